@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorYellowGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorYellowGain.Indent1 = 12;
 			this.paramColorYellowGain.Indent2 = 17;
-			this.paramColorYellowGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorYellowGain.Indent3 = 225;
 			this.paramColorYellowGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorYellowGain.Name = "paramColorYellowGain";
 			this.paramColorYellowGain.NUDIncrement = new decimal(new int[]{
@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorYellowSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorYellowSaturation.Indent1 = 12;
 			this.paramColorYellowSaturation.Indent2 = 17;
-			this.paramColorYellowSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorYellowSaturation.Indent3 = 225;
 			this.paramColorYellowSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorYellowSaturation.Name = "paramColorYellowSaturation";
 			this.paramColorYellowSaturation.NUDIncrement = new decimal(new int[]{
@@ -61,7 +61,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorYellowHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorYellowHue.Indent1 = 12;
 			this.paramColorYellowHue.Indent2 = 17;
-			this.paramColorYellowHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorYellowHue.Indent3 = 225;
 			this.paramColorYellowHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorYellowHue.Name = "paramColorYellowHue";
 			this.paramColorYellowHue.NUDIncrement = new decimal(new int[]{
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorMagentaGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorMagentaGain.Indent1 = 12;
 			this.paramColorMagentaGain.Indent2 = 17;
-			this.paramColorMagentaGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorMagentaGain.Indent3 = 225;
 			this.paramColorMagentaGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorMagentaGain.Name = "paramColorMagentaGain";
 			this.paramColorMagentaGain.NUDIncrement = new decimal(new int[]{
@@ -115,7 +115,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorMagentaSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorMagentaSaturation.Indent1 = 12;
 			this.paramColorMagentaSaturation.Indent2 = 17;
-			this.paramColorMagentaSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorMagentaSaturation.Indent3 = 225;
 			this.paramColorMagentaSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
 			this.paramColorMagentaSaturation.NUDIncrement = new decimal(new int[]{
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorMagentaHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorMagentaHue.Indent1 = 12;
 			this.paramColorMagentaHue.Indent2 = 17;
-			this.paramColorMagentaHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorMagentaHue.Indent3 = 225;
 			this.paramColorMagentaHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorMagentaHue.Name = "paramColorMagentaHue";
 			this.paramColorMagentaHue.NUDIncrement = new decimal(new int[]{
@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorCyanGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorCyanGain.Indent1 = 12;
 			this.paramColorCyanGain.Indent2 = 17;
-			this.paramColorCyanGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorCyanGain.Indent3 = 225;
 			this.paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorCyanGain.Name = "paramColorCyanGain";
 			this.paramColorCyanGain.NUDIncrement = new decimal(new int[]{
@@ -188,7 +188,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorCyanSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorCyanSaturation.Indent1 = 12;
 			this.paramColorCyanSaturation.Indent2 = 17;
-			this.paramColorCyanSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorCyanSaturation.Indent3 = 225;
 			this.paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorCyanSaturation.Name = "paramColorCyanSaturation";
 			this.paramColorCyanSaturation.NUDIncrement = new decimal(new int[]{
@@ -207,7 +207,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorCyanHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorCyanHue.Indent1 = 12;
 			this.paramColorCyanHue.Indent2 = 17;
-			this.paramColorCyanHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorCyanHue.Indent3 = 225;
 			this.paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorCyanHue.Name = "paramColorCyanHue";
 			this.paramColorCyanHue.NUDIncrement = new decimal(new int[]{
@@ -242,7 +242,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorBlueGain.Indent1 = 12;
 			this.paramColorBlueGain.Indent2 = 17;
-			this.paramColorBlueGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorBlueGain.Indent3 = 225;
 			this.paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorBlueGain.Name = "paramColorBlueGain";
 			this.paramColorBlueGain.NUDIncrement = new decimal(new int[]{
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorBlueSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorBlueSaturation.Indent1 = 12;
 			this.paramColorBlueSaturation.Indent2 = 17;
-			this.paramColorBlueSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorBlueSaturation.Indent3 = 225;
 			this.paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorBlueSaturation.Name = "paramColorBlueSaturation";
 			this.paramColorBlueSaturation.NUDIncrement = new decimal(new int[]{
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorBlueHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorBlueHue.Indent1 = 12;
 			this.paramColorBlueHue.Indent2 = 17;
-			this.paramColorBlueHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorBlueHue.Indent3 = 225;
 			this.paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorBlueHue.Name = "paramColorBlueHue";
 			this.paramColorBlueHue.NUDIncrement = new decimal(new int[]{
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorGreenGain.Indent1 = 12;
 			this.paramColorGreenGain.Indent2 = 17;
-			this.paramColorGreenGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorGreenGain.Indent3 = 225;
 			this.paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorGreenGain.Name = "paramColorGreenGain";
 			this.paramColorGreenGain.NUDIncrement = new decimal(new int[]{
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorGreenSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorGreenSaturation.Indent1 = 12;
 			this.paramColorGreenSaturation.Indent2 = 17;
-			this.paramColorGreenSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorGreenSaturation.Indent3 = 225;
 			this.paramColorGreenSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorGreenSaturation.Name = "paramColorGreenSaturation";
 			this.paramColorGreenSaturation.NUDIncrement = new decimal(new int[]{
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorGreenHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorGreenHue.Indent1 = 12;
 			this.paramColorGreenHue.Indent2 = 17;
-			this.paramColorGreenHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorGreenHue.Indent3 = 225;
 			this.paramColorGreenHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorGreenHue.Name = "paramColorGreenHue";
 			this.paramColorGreenHue.NUDIncrement = new decimal(new int[]{
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorRedGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorRedGain.Indent1 = 12;
 			this.paramColorRedGain.Indent2 = 17;
-			this.paramColorRedGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorRedGain.Indent3 = 225;
 			this.paramColorRedGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorRedGain.Name = "paramColorRedGain";
 			this.paramColorRedGain.NUDIncrement = new decimal(new int[]{
@@ -407,7 +407,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorRedSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorRedSaturation.Indent1 = 12;
 			this.paramColorRedSaturation.Indent2 = 17;
-			this.paramColorRedSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorRedSaturation.Indent3 = 225;
 			this.paramColorRedSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorRedSaturation.Name = "paramColorRedSaturation";
 			this.paramColorRedSaturation.NUDIncrement = new decimal(new int[]{
@@ -426,7 +426,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramColorRedHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorRedHue.Indent1 = 12;
 			this.paramColorRedHue.Indent2 = 17;
-			this.paramColorRedHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorRedHue.Indent3 = 225;
 			this.paramColorRedHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorRedHue.Name = "paramColorRedHue";
 			this.paramColorRedHue.NUDIncrement = new decimal(new int[]{
@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlueGain.Indent1 = 12;
 			this.paramBlueGain.Indent2 = 17;
-			this.paramBlueGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlueGain.Indent3 = 225;
 			this.paramBlueGain.Location = new System.Drawing.Point(0, 249);
 			this.paramBlueGain.Name = "paramBlueGain";
 			this.paramBlueGain.NUDIncrement = new decimal(new int[]{
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramGreenGain.Indent1 = 12;
 			this.paramGreenGain.Indent2 = 17;
-			this.paramGreenGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramGreenGain.Indent3 = 225;
 			this.paramGreenGain.Location = new System.Drawing.Point(0, 214);
 			this.paramGreenGain.Name = "paramGreenGain";
 			this.paramGreenGain.NUDIncrement = new decimal(new int[]{
@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramRedGain.Indent1 = 12;
 			this.paramRedGain.Indent2 = 17;
-			this.paramRedGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramRedGain.Indent3 = 225;
 			this.paramRedGain.Location = new System.Drawing.Point(0, 179);
 			this.paramRedGain.Name = "paramRedGain";
 			this.paramRedGain.NUDIncrement = new decimal(new int[]{
@@ -595,7 +595,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlueLift.Indent1 = 12;
 			this.paramBlueLift.Indent2 = 17;
-			this.paramBlueLift.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlueLift.Indent3 = 225;
 			this.paramBlueLift.Location = new System.Drawing.Point(0, 102);
 			this.paramBlueLift.Name = "paramBlueLift";
 			this.paramBlueLift.NUDIncrement = new decimal(new int[]{
@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramGreenLift.Indent1 = 12;
 			this.paramGreenLift.Indent2 = 17;
-			this.paramGreenLift.Indent3 = TCGDCY_MINIMUM;
+			this.paramGreenLift.Indent3 = 225;
 			this.paramGreenLift.Location = new System.Drawing.Point(0, 67);
 			this.paramGreenLift.Name = "paramGreenLift";
 			this.paramGreenLift.NUDIncrement = new decimal(new int[]{
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramRedLift.Indent1 = 12;
 			this.paramRedLift.Indent2 = 17;
-			this.paramRedLift.Indent3 = TCGDCY_MINIMUM;
+			this.paramRedLift.Indent3 = 225;
 			this.paramRedLift.Location = new System.Drawing.Point(0, 32);
 			this.paramRedLift.Name = "paramRedLift";
 			this.paramRedLift.NUDIncrement = new decimal(new int[]{
@@ -856,7 +856,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.buttonLensCenter.Location = new System.Drawing.Point(114, 13);
 			this.buttonLensCenter.Name = "buttonLensCenter";
 			this.buttonLensCenter.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
-			this.buttonLensCenter.Size = new System.Drawing.Size(TCGDMY_MINIMUM, 44);
+			this.buttonLensCenter.Size = new System.Drawing.Size(50, 44);
 			this.buttonLensCenter.TabIndex = 2;
 			this.buttonLensCenter.TabStop = false;
 			this.buttonLensCenter.Text = "Center";
@@ -1091,7 +1091,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 			this.paramInfraredCode.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramInfraredCode.Indent1 = 12;
 			this.paramInfraredCode.Indent2 = 17;
-			this.paramInfraredCode.Indent3 = TCGDCY_MINIMUM;
+			this.paramInfraredCode.Indent3 = 225;
 			this.paramInfraredCode.Location = new System.Drawing.Point(2, 108);
 			this.paramInfraredCode.Name = "paramInfraredCode";
 			this.paramInfraredCode.NUDIncrement = new decimal(new int[]{

@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
       this.paramImageLatency.Name = "paramImageLatency";
       this.paramImageLatency.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
       this.paramImageLatency.Size = new System.Drawing.Size(275, 28);
-      this.paramImageLatency.TabIndex = TCGDMY_MINIMUM;
+      this.paramImageLatency.TabIndex = 50;
       this.paramImageLatency.ValueEnum = 0;
       // 
       // paramStandbyModeSetup

@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			this.linkInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkInformation.Image")));
 			this.linkInformation.Indent1 = 15;
 			this.linkInformation.Indent2 = 0;
-			this.linkInformation.Location = new System.Drawing.Point(2, TCGDYX_MINIMUM);
+			this.linkInformation.Location = new System.Drawing.Point(2, 300);
 			this.linkInformation.Name = "linkInformation";
 			this.linkInformation.Size = new System.Drawing.Size(275, 35);
 			this.linkInformation.TabIndex = 15;
@@ -665,7 +665,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             131072});
-			this.nudTCGDMX2.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+			this.nudTCGDMX2.Location = new System.Drawing.Point(85, 125);
 			this.nudTCGDMX2.Name = "nudTCGDMX2";
 			this.nudTCGDMX2.Size = new System.Drawing.Size(58, 23);
 			this.nudTCGDMX2.TabIndex = 6;
@@ -684,7 +684,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
             0,
             0,
             131072});
-			this.nudTCGDMY2.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+			this.nudTCGDMY2.Location = new System.Drawing.Point(150, 125);
 			this.nudTCGDMY2.Name = "nudTCGDMY2";
 			this.nudTCGDMY2.Size = new System.Drawing.Size(58, 23);
 			this.nudTCGDMY2.TabIndex = 7;
@@ -853,7 +853,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlankingR.Indent1 = 12;
 			this.paramBlankingR.Indent2 = 17;
-			this.paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlankingR.Indent3 = 225;
 			this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
 			this.paramBlankingR.Name = "paramBlankingR";
 			this.paramBlankingR.NUDIncrement = new decimal(new int[] {
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlankingL.Indent1 = 12;
 			this.paramBlankingL.Indent2 = 17;
-			this.paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlankingL.Indent3 = 225;
 			this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
 			this.paramBlankingL.Name = "paramBlankingL";
 			this.paramBlankingL.NUDIncrement = new decimal(new int[] {
@@ -891,7 +891,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlankingB.Indent1 = 12;
 			this.paramBlankingB.Indent2 = 17;
-			this.paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlankingB.Indent3 = 225;
 			this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
 			this.paramBlankingB.Name = "paramBlankingB";
 			this.paramBlankingB.NUDIncrement = new decimal(new int[] {
@@ -910,7 +910,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlankingT.Indent1 = 12;
 			this.paramBlankingT.Indent2 = 17;
-			this.paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlankingT.Indent3 = 225;
 			this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
 			this.paramBlankingT.Name = "paramBlankingT";
 			this.paramBlankingT.NUDIncrement = new decimal(new int[] {
@@ -1426,7 +1426,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			this.paramColorWBBlue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorWBBlue.Indent1 = 12;
 			this.paramColorWBBlue.Indent2 = 17;
-			this.paramColorWBBlue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorWBBlue.Indent3 = 225;
 			this.paramColorWBBlue.Location = new System.Drawing.Point(0, 114);
 			this.paramColorWBBlue.Name = "paramColorWBBlue";
 			this.paramColorWBBlue.NUDIncrement = new decimal(new int[] {
@@ -1445,7 +1445,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			this.paramColorWBGreen.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorWBGreen.Indent1 = 12;
 			this.paramColorWBGreen.Indent2 = 17;
-			this.paramColorWBGreen.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorWBGreen.Indent3 = 225;
 			this.paramColorWBGreen.Location = new System.Drawing.Point(0, 70);
 			this.paramColorWBGreen.Name = "paramColorWBGreen";
 			this.paramColorWBGreen.NUDIncrement = new decimal(new int[] {
@@ -1464,7 +1464,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU {
 			this.paramColorWBRed.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorWBRed.Indent1 = 12;
 			this.paramColorWBRed.Indent2 = 17;
-			this.paramColorWBRed.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorWBRed.Indent3 = 225;
 			this.paramColorWBRed.Location = new System.Drawing.Point(0, 26);
 			this.paramColorWBRed.Name = "paramColorWBRed";
 			this.paramColorWBRed.NUDIncrement = new decimal(new int[] {

@@ -339,7 +339,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.expandableContainerEBWidth.Location = new System.Drawing.Point(2, 134);
         this.expandableContainerEBWidth.Name = "expandableContainerEBWidth";
         this.expandableContainerEBWidth.Size = new System.Drawing.Size(275, 26);
-        this.expandableContainerEBWidth.TabIndex = TCGDMY_MINIMUM;
+        this.expandableContainerEBWidth.TabIndex = 50;
         this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
         this.paramEBWidthR.Caption = "Right blend";
         this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
@@ -774,8 +774,8 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
         this.paramSaturation.Indent1 = 12;
         this.paramSaturation.Indent2 = 17;
-        this.paramSaturation.Indent3 = TCGDCY_MINIMUM;
-        this.paramSaturation.Location = new System.Drawing.Point(2, TCGDMY_MAXIMUM);
+        this.paramSaturation.Indent3 = 225;
+        this.paramSaturation.Location = new System.Drawing.Point(2, 250);
         this.paramSaturation.Name = "paramSaturation";
         this.paramSaturation.NUDIncrement = new decimal(new int[] {
                     1,
@@ -790,7 +790,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
         this.paramHue.Indent1 = 12;
         this.paramHue.Indent2 = 17;
-        this.paramHue.Indent3 = TCGDCY_MINIMUM;
+        this.paramHue.Indent3 = 225;
         this.paramHue.Location = new System.Drawing.Point(2, 212);
         this.paramHue.Name = "paramHue";
         this.paramHue.NUDIncrement = new decimal(new int[] {
@@ -842,7 +842,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
         this.paramContrast.Indent1 = 12;
         this.paramContrast.Indent2 = 17;
-        this.paramContrast.Indent3 = TCGDCY_MINIMUM;
+        this.paramContrast.Indent3 = 225;
         this.paramContrast.Location = new System.Drawing.Point(2, 84);
         this.paramContrast.Name = "paramContrast";
         this.paramContrast.NUDIncrement = new decimal(new int[] {
@@ -858,7 +858,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
         this.paramBrightness.Indent1 = 12;
         this.paramBrightness.Indent2 = 17;
-        this.paramBrightness.Indent3 = TCGDCY_MINIMUM;
+        this.paramBrightness.Indent3 = 225;
         this.paramBrightness.Location = new System.Drawing.Point(2, 46);
         this.paramBrightness.Name = "paramBrightness";
         this.paramBrightness.NUDIncrement = new decimal(new int[] {
@@ -965,7 +965,7 @@ public partial class TasksControl : UserControl, ITasksControl
         this.paramLaserPower.Enabled = false;
         this.paramLaserPower.Indent1 = 12;
         this.paramLaserPower.Indent2 = 17;
-        this.paramLaserPower.Indent3 = TCGDCY_MINIMUM;
+        this.paramLaserPower.Indent3 = 225;
         this.paramLaserPower.Location = new System.Drawing.Point(2, 76);
         this.paramLaserPower.Name = "paramLaserPower";
         this.paramLaserPower.NUDIncrement = new decimal(new int[] {

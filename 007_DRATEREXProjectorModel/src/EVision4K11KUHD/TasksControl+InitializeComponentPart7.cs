@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 				0,
 				0,
 				131072});
-			nudTCGDMX2.Location = new Point(85, TCGDCX_MINIMUM);
+			nudTCGDMX2.Location = new Point(85, 125);
 			nudTCGDMX2.Name = "nudTCGDMX2";
 			nudTCGDMX2.Size = new Size(58, 23);
 			nudTCGDMX2.TabIndex = 6;
@@ -392,7 +392,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
 				0,
 				0,
 				131072});
-			nudTCGDMY2.Location = new Point(150, TCGDCX_MINIMUM);
+			nudTCGDMY2.Location = new Point(150, 125);
 			nudTCGDMY2.Name = "nudTCGDMY2";
 			nudTCGDMY2.Size = new Size(58, 23);
 			nudTCGDMY2.TabIndex = 7;

@@ -38,7 +38,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlueLift.Indent1 = 12;
             this.paramBlueLift.Indent2 = 17;
-            this.paramBlueLift.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlueLift.Indent3 = 225;
             this.paramBlueLift.Location = new System.Drawing.Point(0, 102);
             this.paramBlueLift.Name = "paramBlueLift";
             this.paramBlueLift.NUDIncrement = new decimal(new int[] {
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramGreenLift.Indent1 = 12;
             this.paramGreenLift.Indent2 = 17;
-            this.paramGreenLift.Indent3 = TCGDCY_MINIMUM;
+            this.paramGreenLift.Indent3 = 225;
             this.paramGreenLift.Location = new System.Drawing.Point(0, 67);
             this.paramGreenLift.Name = "paramGreenLift";
             this.paramGreenLift.NUDIncrement = new decimal(new int[] {
@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramRedLift.Indent1 = 12;
             this.paramRedLift.Indent2 = 17;
-            this.paramRedLift.Indent3 = TCGDCY_MINIMUM;
+            this.paramRedLift.Indent3 = 225;
             this.paramRedLift.Location = new System.Drawing.Point(0, 32);
             this.paramRedLift.Name = "paramRedLift";
             this.paramRedLift.NUDIncrement = new decimal(new int[] {
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramInfraredCode.Dock = DockStyle.Top;
             paramInfraredCode.Indent1 = 12;
             paramInfraredCode.Indent2 = 17;
-            paramInfraredCode.Indent3 = TCGDCY_MINIMUM;
+            paramInfraredCode.Indent3 = 225;
             paramInfraredCode.Location = new Point(2, 108);
             paramInfraredCode.Name = "paramInfraredCode";
             paramInfraredCode.NUDIncrement = new decimal(new int[] {
@@ -398,7 +398,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramClockTimeZone.Caption = "Time Zone";
             paramClockTimeZone.Dock = DockStyle.Top;
             paramClockTimeZone.Indent1 = 12;
-            paramClockTimeZone.Indent2 = TCGDCX_MINIMUM;
+            paramClockTimeZone.Indent2 = 125;
             paramClockTimeZone.Indent3 = 230;
             paramClockTimeZone.Location = new Point(2, 95);
             paramClockTimeZone.Name = "paramClockTimeZone";
@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
             paramBlankingR.Indent1 = 12;
             paramBlankingR.Indent2 = 17;
-            paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+            paramBlankingR.Indent3 = 225;
             paramBlankingR.Location = new System.Drawing.Point(2, 173);
             paramBlankingR.Name = "paramBlankingR";
             paramBlankingR.NUDIncrement = new decimal(new int[] {
@@ -506,7 +506,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
             paramBlankingL.Indent1 = 12;
             paramBlankingL.Indent2 = 17;
-            paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+            paramBlankingL.Indent3 = 225;
             paramBlankingL.Location = new System.Drawing.Point(2, 129);
             paramBlankingL.Name = "paramBlankingL";
             paramBlankingL.NUDIncrement = new decimal(new int[] {
@@ -523,7 +523,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
             paramBlankingB.Indent1 = 12;
             paramBlankingB.Indent2 = 17;
-            paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+            paramBlankingB.Indent3 = 225;
             paramBlankingB.Location = new System.Drawing.Point(2, 85);
             paramBlankingB.Name = "paramBlankingB";
             paramBlankingB.NUDIncrement = new decimal(new int[] {
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
             paramBlankingT.Indent1 = 12;
             paramBlankingT.Indent2 = 17;
-            paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+            paramBlankingT.Indent3 = 225;
             paramBlankingT.Location = new System.Drawing.Point(2, 41);
             paramBlankingT.Name = "paramBlankingT";
             paramBlankingT.NUDIncrement = new decimal(new int[] {
@@ -907,7 +907,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             131072});
-            nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             nudTCGDMX1.Name = "nudTCGDMX1";
             nudTCGDMX1.Size = new System.Drawing.Size(58, 23);
             nudTCGDMX1.TabIndex = 6;
@@ -924,7 +924,7 @@ namespace DRATEREX.Projector.Model.EVision4K11KUHD
             0,
             0,
             131072});
-            nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             nudTCGDMY1.Name = "nudTCGDMY1";
             nudTCGDMY1.Size = new System.Drawing.Size(58, 23);
             nudTCGDMY1.TabIndex = 7;

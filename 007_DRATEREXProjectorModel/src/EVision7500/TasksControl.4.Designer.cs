@@ -139,8 +139,8 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
-            this.paramSaturation.Indent3 = TCGDCY_MINIMUM;
-            this.paramSaturation.Location = new System.Drawing.Point(2, TCGDMY_MAXIMUM);
+            this.paramSaturation.Indent3 = 225;
+            this.paramSaturation.Location = new System.Drawing.Point(2, 250);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = new decimal(new int[] {
             1,
@@ -158,7 +158,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
-            this.paramHue.Indent3 = TCGDCY_MINIMUM;
+            this.paramHue.Indent3 = 225;
             this.paramHue.Location = new System.Drawing.Point(2, 212);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = new decimal(new int[] {
@@ -210,7 +210,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
-            this.paramContrast.Indent3 = TCGDCY_MINIMUM;
+            this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = new decimal(new int[] {
@@ -229,7 +229,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
-            this.paramBrightness.Indent3 = TCGDCY_MINIMUM;
+            this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = new decimal(new int[] {
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramDigitalScan.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalScan.Indent1 = 12;
             this.paramDigitalScan.Indent2 = 17;
-            this.paramDigitalScan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalScan.Indent3 = 225;
             this.paramDigitalScan.Location = new System.Drawing.Point(2, 215);
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = new decimal(new int[] {
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramDigitalPan.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalPan.Indent1 = 12;
             this.paramDigitalPan.Indent2 = 17;
-            this.paramDigitalPan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalPan.Indent3 = 225;
             this.paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             this.paramDigitalPan.Name = "paramDigitalPan";
             this.paramDigitalPan.NUDIncrement = new decimal(new int[] {
@@ -414,7 +414,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramDigitalZoom.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalZoom.Indent1 = 12;
             this.paramDigitalZoom.Indent2 = 17;
-            this.paramDigitalZoom.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalZoom.Indent3 = 225;
             this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = new decimal(new int[] {
@@ -939,7 +939,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             131072});
-            this.nudTCGDMX2.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX2.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX2.Name = "nudTCGDMX2";
             this.nudTCGDMX2.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMX2.TabIndex = 6;
@@ -958,7 +958,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             131072});
-            this.nudTCGDMY2.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY2.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY2.Name = "nudTCGDMY2";
             this.nudTCGDMY2.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMY2.TabIndex = 7;
@@ -1459,7 +1459,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             131072});
-            this.nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX1.Name = "nudTCGDMX1";
             this.nudTCGDMX1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMX1.TabIndex = 6;
@@ -1478,7 +1478,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             0,
             0,
             131072});
-            this.nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY1.Name = "nudTCGDMY1";
             this.nudTCGDMY1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMY1.TabIndex = 7;

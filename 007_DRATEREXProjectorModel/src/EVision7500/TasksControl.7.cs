@@ -51,7 +51,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramBlueGain.Dock = DockStyle.Top;
             this.paramBlueGain.Indent1 = 12;
             this.paramBlueGain.Indent2 = 17;
-            this.paramBlueGain.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlueGain.Indent3 = 225;
             this.paramBlueGain.Location = new Point(0, 249);
             this.paramBlueGain.Name = "paramBlueGain";
             this.paramBlueGain.NUDIncrement = new Decimal(new int[]
@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramGreenGain.Dock = DockStyle.Top;
             this.paramGreenGain.Indent1 = 12;
             this.paramGreenGain.Indent2 = 17;
-            this.paramGreenGain.Indent3 = TCGDCY_MINIMUM;
+            this.paramGreenGain.Indent3 = 225;
             this.paramGreenGain.Location = new Point(0, 214);
             this.paramGreenGain.Name = "paramGreenGain";
             this.paramGreenGain.NUDIncrement = new Decimal(new int[]
@@ -93,7 +93,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramRedGain.Dock = DockStyle.Top;
             this.paramRedGain.Indent1 = 12;
             this.paramRedGain.Indent2 = 17;
-            this.paramRedGain.Indent3 = TCGDCY_MINIMUM;
+            this.paramRedGain.Indent3 = 225;
             this.paramRedGain.Location = new Point(0, 179);
             this.paramRedGain.Name = "paramRedGain";
             this.paramRedGain.NUDIncrement = new Decimal(new int[]
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramBlueLift.Dock = DockStyle.Top;
             this.paramBlueLift.Indent1 = 12;
             this.paramBlueLift.Indent2 = 17;
-            this.paramBlueLift.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlueLift.Indent3 = 225;
             this.paramBlueLift.Location = new Point(0, 102);
             this.paramBlueLift.Name = "paramBlueLift";
             this.paramBlueLift.NUDIncrement = new Decimal(new int[]
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramGreenLift.Dock = DockStyle.Top;
             this.paramGreenLift.Indent1 = 12;
             this.paramGreenLift.Indent2 = 17;
-            this.paramGreenLift.Indent3 = TCGDCY_MINIMUM;
+            this.paramGreenLift.Indent3 = 225;
             this.paramGreenLift.Location = new Point(0, 67);
             this.paramGreenLift.Name = "paramGreenLift";
             this.paramGreenLift.NUDIncrement = new Decimal(new int[]
@@ -174,7 +174,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramRedLift.Dock = DockStyle.Top;
             this.paramRedLift.Indent1 = 12;
             this.paramRedLift.Indent2 = 17;
-            this.paramRedLift.Indent3 = TCGDCY_MINIMUM;
+            this.paramRedLift.Indent3 = 225;
             this.paramRedLift.Location = new Point(0, 32);
             this.paramRedLift.Name = "paramRedLift";
             this.paramRedLift.NUDIncrement = new Decimal(new int[]
@@ -402,7 +402,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.buttonLensCenter.Location = new Point(114, 13);
             this.buttonLensCenter.Name = "buttonLensCenter";
             this.buttonLensCenter.Padding = new Padding(0, 3, 0, 0);
-            this.buttonLensCenter.Size = new Size(TCGDMY_MINIMUM, 44);
+            this.buttonLensCenter.Size = new Size(50, 44);
             this.buttonLensCenter.TabIndex = 2;
             this.buttonLensCenter.TabStop = false;
             this.buttonLensCenter.Text = "Center";
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramLaserPower.Enabled = false;
             this.paramLaserPower.Indent1 = 12;
             this.paramLaserPower.Indent2 = 17;
-            this.paramLaserPower.Indent3 = TCGDCY_MINIMUM;
+            this.paramLaserPower.Indent3 = 225;
             this.paramLaserPower.Location = new Point(2, 76);
             this.paramLaserPower.Name = "paramLaserPower";
             this.paramLaserPower.NUDIncrement = new Decimal(new int[]
@@ -771,7 +771,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramInfraredCode.Dock = DockStyle.Top;
             this.paramInfraredCode.Indent1 = 12;
             this.paramInfraredCode.Indent2 = 17;
-            this.paramInfraredCode.Indent3 = TCGDCY_MINIMUM;
+            this.paramInfraredCode.Indent3 = 225;
             this.paramInfraredCode.Location = new Point(2, 108);
             this.paramInfraredCode.Name = "paramInfraredCode";
             this.paramInfraredCode.NUDIncrement = new Decimal(new int[]

@@ -911,7 +911,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramClockTimeZone.Caption = "Time Zone";
             this.paramClockTimeZone.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramClockTimeZone.Indent1 = 12;
-            this.paramClockTimeZone.Indent2 = TCGDCX_MINIMUM;
+            this.paramClockTimeZone.Indent2 = 125;
             this.paramClockTimeZone.Indent3 = 230;
             this.paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
             this.paramClockTimeZone.Name = "paramClockTimeZone";
@@ -1015,7 +1015,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
-            this.paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] {
@@ -1034,7 +1034,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
-            this.paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] {
@@ -1053,7 +1053,7 @@ namespace DRATEREX.Projector.Model.EVision7500
             this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
-            this.paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] {

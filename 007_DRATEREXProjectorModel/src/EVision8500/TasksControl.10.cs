@@ -170,7 +170,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramDigitalScan.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalScan.Indent1 = 12;
             this.paramDigitalScan.Indent2 = 17;
-            this.paramDigitalScan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalScan.Indent3 = 225;
             this.paramDigitalScan.Location = new System.Drawing.Point(2, 215);
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = new decimal(new int[] {1,0,0,0});
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramDigitalPan.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalPan.Indent1 = 12;
             this.paramDigitalPan.Indent2 = 17;
-            this.paramDigitalPan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalPan.Indent3 = 225;
             this.paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             this.paramDigitalPan.Name = "paramDigitalPan";
             this.paramDigitalPan.NUDIncrement = new decimal(new int[] {1,0,0,0});
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramDigitalZoom.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalZoom.Indent1 = 12;
             this.paramDigitalZoom.Indent2 = 17;
-            this.paramDigitalZoom.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalZoom.Indent3 = 225;
             this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = new decimal(new int[] {1,0,0,0});
@@ -727,7 +727,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             131072});
-            this.nudTCGDMX2.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX2.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX2.Name = "nudTCGDMX2";
             this.nudTCGDMX2.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMX2.TabIndex = 6;
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             131072});
-            this.nudTCGDMY2.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY2.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY2.Name = "nudTCGDMY2";
             this.nudTCGDMY2.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMY2.TabIndex = 7;
@@ -1250,7 +1250,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             131072});
-            this.nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX1.Name = "nudTCGDMX1";
             this.nudTCGDMX1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMX1.TabIndex = 6;
@@ -1269,7 +1269,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             0,
             0,
             131072});
-            this.nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY1.Name = "nudTCGDMY1";
             this.nudTCGDMY1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMY1.TabIndex = 7;

@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			paramBlankScreen.Indent1 = 12;
 			paramBlankScreen.Indent2 = 118;
 			paramBlankScreen.Indent3 = 248;
-			paramBlankScreen.Location = new System.Drawing.Point(2, TCGDCX_MINIMUM);
+			paramBlankScreen.Location = new System.Drawing.Point(2, 125);
 			paramBlankScreen.Name = "paramBlankScreen";
 			paramBlankScreen.Parameter = ProjectorCommand.BlankScreen;
 			paramBlankScreen.Size = new System.Drawing.Size(275, 28);
@@ -509,7 +509,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramLanGateway.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramLanGateway.Indent1 = 12;
 			this.paramLanGateway.Indent2 = 109;
-			this.paramLanGateway.Location = new System.Drawing.Point(2, TCGDCX_MINIMUM);
+			this.paramLanGateway.Location = new System.Drawing.Point(2, 125);
 			this.paramLanGateway.MultiLineHeight = 21;
 			this.paramLanGateway.Name = "paramLanGateway";
 			this.paramLanGateway.Parameter = ProjectorCommand.LanGateway;
@@ -652,7 +652,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorWBBlue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorWBBlue.Indent1 = 12;
 			this.paramColorWBBlue.Indent2 = 17;
-			this.paramColorWBBlue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorWBBlue.Indent3 = 225;
 			this.paramColorWBBlue.Location = new System.Drawing.Point(0, 114);
 			this.paramColorWBBlue.Name = "paramColorWBBlue";
 			this.paramColorWBBlue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -667,7 +667,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorWBGreen.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorWBGreen.Indent1 = 12;
 			this.paramColorWBGreen.Indent2 = 17;
-			this.paramColorWBGreen.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorWBGreen.Indent3 = 225;
 			this.paramColorWBGreen.Location = new System.Drawing.Point(0, 70);
 			this.paramColorWBGreen.Name = "paramColorWBGreen";
 			this.paramColorWBGreen.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -682,7 +682,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorWBRed.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorWBRed.Indent1 = 12;
 			this.paramColorWBRed.Indent2 = 17;
-			this.paramColorWBRed.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorWBRed.Indent3 = 225;
 			this.paramColorWBRed.Location = new System.Drawing.Point(0, 26);
 			this.paramColorWBRed.Name = "paramColorWBRed";
 			this.paramColorWBRed.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -713,7 +713,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorYellowGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorYellowGain.Indent1 = 12;
 			this.paramColorYellowGain.Indent2 = 17;
-			this.paramColorYellowGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorYellowGain.Indent3 = 225;
 			this.paramColorYellowGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorYellowGain.Name = "paramColorYellowGain";
 			this.paramColorYellowGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorYellowSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorYellowSaturation.Indent1 = 12;
 			this.paramColorYellowSaturation.Indent2 = 17;
-			this.paramColorYellowSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorYellowSaturation.Indent3 = 225;
 			this.paramColorYellowSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorYellowSaturation.Name = "paramColorYellowSaturation";
 			this.paramColorYellowSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -743,7 +743,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorYellowHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorYellowHue.Indent1 = 12;
 			this.paramColorYellowHue.Indent2 = 17;
-			this.paramColorYellowHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorYellowHue.Indent3 = 225;
 			this.paramColorYellowHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorYellowHue.Name = "paramColorYellowHue";
 			this.paramColorYellowHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -774,7 +774,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorMagentaGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorMagentaGain.Indent1 = 12;
 			this.paramColorMagentaGain.Indent2 = 17;
-			this.paramColorMagentaGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorMagentaGain.Indent3 = 225;
 			this.paramColorMagentaGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorMagentaGain.Name = "paramColorMagentaGain";
 			this.paramColorMagentaGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -789,7 +789,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorMagentaSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorMagentaSaturation.Indent1 = 12;
 			this.paramColorMagentaSaturation.Indent2 = 17;
-			this.paramColorMagentaSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorMagentaSaturation.Indent3 = 225;
 			this.paramColorMagentaSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
 			this.paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -804,7 +804,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorMagentaHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorMagentaHue.Indent1 = 12;
 			this.paramColorMagentaHue.Indent2 = 17;
-			this.paramColorMagentaHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorMagentaHue.Indent3 = 225;
 			this.paramColorMagentaHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorMagentaHue.Name = "paramColorMagentaHue";
 			this.paramColorMagentaHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -835,7 +835,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorCyanGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorCyanGain.Indent1 = 12;
 			this.paramColorCyanGain.Indent2 = 17;
-			this.paramColorCyanGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorCyanGain.Indent3 = 225;
 			this.paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorCyanGain.Name = "paramColorCyanGain";
 			this.paramColorCyanGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorCyanSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorCyanSaturation.Indent1 = 12;
 			this.paramColorCyanSaturation.Indent2 = 17;
-			this.paramColorCyanSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorCyanSaturation.Indent3 = 225;
 			this.paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorCyanSaturation.Name = "paramColorCyanSaturation";
 			this.paramColorCyanSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorCyanHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorCyanHue.Indent1 = 12;
 			this.paramColorCyanHue.Indent2 = 17;
-			this.paramColorCyanHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorCyanHue.Indent3 = 225;
 			this.paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorCyanHue.Name = "paramColorCyanHue";
 			this.paramColorCyanHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorBlueGain.Indent1 = 12;
 			this.paramColorBlueGain.Indent2 = 17;
-			this.paramColorBlueGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorBlueGain.Indent3 = 225;
 			this.paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorBlueGain.Name = "paramColorBlueGain";
 			this.paramColorBlueGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -911,7 +911,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorBlueSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorBlueSaturation.Indent1 = 12;
 			this.paramColorBlueSaturation.Indent2 = 17;
-			this.paramColorBlueSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorBlueSaturation.Indent3 = 225;
 			this.paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorBlueSaturation.Name = "paramColorBlueSaturation";
 			this.paramColorBlueSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -926,7 +926,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorBlueHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorBlueHue.Indent1 = 12;
 			this.paramColorBlueHue.Indent2 = 17;
-			this.paramColorBlueHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorBlueHue.Indent3 = 225;
 			this.paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorBlueHue.Name = "paramColorBlueHue";
 			this.paramColorBlueHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -957,7 +957,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorGreenGain.Indent1 = 12;
 			this.paramColorGreenGain.Indent2 = 17;
-			this.paramColorGreenGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorGreenGain.Indent3 = 225;
 			this.paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorGreenGain.Name = "paramColorGreenGain";
 			this.paramColorGreenGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -972,7 +972,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorGreenSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorGreenSaturation.Indent1 = 12;
 			this.paramColorGreenSaturation.Indent2 = 17;
-			this.paramColorGreenSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorGreenSaturation.Indent3 = 225;
 			this.paramColorGreenSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorGreenSaturation.Name = "paramColorGreenSaturation";
 			this.paramColorGreenSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -987,7 +987,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorGreenHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorGreenHue.Indent1 = 12;
 			this.paramColorGreenHue.Indent2 = 17;
-			this.paramColorGreenHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorGreenHue.Indent3 = 225;
 			this.paramColorGreenHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorGreenHue.Name = "paramColorGreenHue";
 			this.paramColorGreenHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -1018,7 +1018,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorRedGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorRedGain.Indent1 = 12;
 			this.paramColorRedGain.Indent2 = 17;
-			this.paramColorRedGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorRedGain.Indent3 = 225;
 			this.paramColorRedGain.Location = new System.Drawing.Point(0, 114);
 			this.paramColorRedGain.Name = "paramColorRedGain";
 			this.paramColorRedGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -1033,7 +1033,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorRedSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorRedSaturation.Indent1 = 12;
 			this.paramColorRedSaturation.Indent2 = 17;
-			this.paramColorRedSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorRedSaturation.Indent3 = 225;
 			this.paramColorRedSaturation.Location = new System.Drawing.Point(0, 70);
 			this.paramColorRedSaturation.Name = "paramColorRedSaturation";
 			this.paramColorRedSaturation.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -1048,7 +1048,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramColorRedHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramColorRedHue.Indent1 = 12;
 			this.paramColorRedHue.Indent2 = 17;
-			this.paramColorRedHue.Indent3 = TCGDCY_MINIMUM;
+			this.paramColorRedHue.Indent3 = 225;
 			this.paramColorRedHue.Location = new System.Drawing.Point(0, 26);
 			this.paramColorRedHue.Name = "paramColorRedHue";
 			this.paramColorRedHue.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlueGain.Indent1 = 12;
 			this.paramBlueGain.Indent2 = 17;
-			this.paramBlueGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlueGain.Indent3 = 225;
 			this.paramBlueGain.Location = new System.Drawing.Point(0, 249);
 			this.paramBlueGain.Name = "paramBlueGain";
 			this.paramBlueGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -1153,7 +1153,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramGreenGain.Indent1 = 12;
 			this.paramGreenGain.Indent2 = 17;
-			this.paramGreenGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramGreenGain.Indent3 = 225;
 			this.paramGreenGain.Location = new System.Drawing.Point(0, 214);
 			this.paramGreenGain.Name = "paramGreenGain";
 			this.paramGreenGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -1168,7 +1168,7 @@ namespace DRATEREX.Projector.Model.EVision8500
 			this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramRedGain.Indent1 = 12;
 			this.paramRedGain.Indent2 = 17;
-			this.paramRedGain.Indent3 = TCGDCY_MINIMUM;
+			this.paramRedGain.Indent3 = 225;
 			this.paramRedGain.Location = new System.Drawing.Point(0, 179);
 			this.paramRedGain.Name = "paramRedGain";
 			this.paramRedGain.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});

@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramClockTimeZone.Caption = "Time Zone";
             this.paramClockTimeZone.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramClockTimeZone.Indent1 = 12;
-            this.paramClockTimeZone.Indent2 = TCGDCX_MINIMUM;
+            this.paramClockTimeZone.Indent2 = 125;
             this.paramClockTimeZone.Indent3 = ((int)(230));
             this.paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
             this.paramClockTimeZone.Name = "paramClockTimeZone";
@@ -181,7 +181,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
-            this.paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] {
@@ -200,7 +200,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
-            this.paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] {
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
-            this.paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] {
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
-            this.paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new decimal(new int[] {

@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramClockTimeZone.Caption = "Time Zone";
 			paramClockTimeZone.Dock = System.Windows.Forms.DockStyle.Top;
 			paramClockTimeZone.Indent1 = 12;
-			paramClockTimeZone.Indent2 = TCGDCX_MINIMUM;
+			paramClockTimeZone.Indent2 = 125;
 			paramClockTimeZone.Indent3 = 230;
 			paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
 			paramClockTimeZone.Name = "paramClockTimeZone";
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
 			paramBlankingR.Indent1 = 12;
 			paramBlankingR.Indent2 = 17;
-			paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+			paramBlankingR.Indent3 = 225;
 			paramBlankingR.Location = new System.Drawing.Point(2, 173);
 			paramBlankingR.Name = "paramBlankingR";
 			paramBlankingR.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
 			paramBlankingL.Indent1 = 12;
 			paramBlankingL.Indent2 = 17;
-			paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+			paramBlankingL.Indent3 = 225;
 			paramBlankingL.Location = new System.Drawing.Point(2, 129);
 			paramBlankingL.Name = "paramBlankingL";
 			paramBlankingL.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
 			paramBlankingB.Indent1 = 12;
 			paramBlankingB.Indent2 = 17;
-			paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+			paramBlankingB.Indent3 = 225;
 			paramBlankingB.Location = new System.Drawing.Point(2, 85);
 			paramBlankingB.Name = "paramBlankingB";
 			paramBlankingB.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
@@ -306,7 +306,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
 			paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
 			paramBlankingT.Indent1 = 12;
 			paramBlankingT.Indent2 = 17;
-			paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+			paramBlankingT.Indent3 = 225;
 			paramBlankingT.Location = new System.Drawing.Point(2, 41);
 			paramBlankingT.Name = "paramBlankingT";
 			paramBlankingT.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});

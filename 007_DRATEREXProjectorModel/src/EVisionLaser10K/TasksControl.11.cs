@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             paramDigitalPan.Dock = DockStyle.Top;
             paramDigitalPan.Indent1 = 12;
             paramDigitalPan.Indent2 = 17;
-            paramDigitalPan.Indent3 = TCGDCY_MINIMUM;
+            paramDigitalPan.Indent3 = 225;
             paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             paramDigitalPan.Name = "paramDigitalPan";
             paramDigitalPan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -35,7 +35,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             paramDigitalZoom.Dock = DockStyle.Top;
             paramDigitalZoom.Indent1 = 12;
             paramDigitalZoom.Indent2 = 17;
-            paramDigitalZoom.Indent3 = TCGDCY_MINIMUM;
+            paramDigitalZoom.Indent3 = 225;
             paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
             paramDigitalZoom.Name = "paramDigitalZoom";
             paramDigitalZoom.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             nudTCGDMX2.BorderStyle = BorderStyle.FixedSingle;
             nudTCGDMX2.DecimalPlaces = 3;
             nudTCGDMX2.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
-            nudTCGDMX2.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            nudTCGDMX2.Location = new System.Drawing.Point(85, 125);
             nudTCGDMX2.Name = "nudTCGDMX2";
             nudTCGDMX2.Size = new System.Drawing.Size(58, 23);
             nudTCGDMX2.TabIndex = 6;
@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             nudTCGDMY2.BorderStyle = BorderStyle.FixedSingle;
             nudTCGDMY2.DecimalPlaces = 3;
             nudTCGDMY2.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
-            nudTCGDMY2.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            nudTCGDMY2.Location = new System.Drawing.Point(150, 125);
             nudTCGDMY2.Name = "nudTCGDMY2";
             nudTCGDMY2.Size = new System.Drawing.Size(58, 23);
             nudTCGDMY2.TabIndex = 7;
@@ -785,7 +785,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             nudTCGDMX1.BorderStyle = BorderStyle.FixedSingle;
             nudTCGDMX1.DecimalPlaces = 3;
             nudTCGDMX1.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
-            nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             nudTCGDMX1.Name = "nudTCGDMX1";
             nudTCGDMX1.Size = new System.Drawing.Size(58, 23);
             nudTCGDMX1.TabIndex = 6;
@@ -796,7 +796,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             nudTCGDMY1.BorderStyle = BorderStyle.FixedSingle;
             nudTCGDMY1.DecimalPlaces = 3;
             nudTCGDMY1.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
-            nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             nudTCGDMY1.Name = "nudTCGDMY1";
             nudTCGDMY1.Size = new System.Drawing.Size(58, 23);
             nudTCGDMY1.TabIndex = 7;

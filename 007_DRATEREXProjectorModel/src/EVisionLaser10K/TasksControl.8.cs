@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
             this.paramLaserPower.Enabled = false;
             this.paramLaserPower.Indent1 = 12;
             this.paramLaserPower.Indent2 = 17;
-            this.paramLaserPower.Indent3 = TCGDCY_MINIMUM;
+            this.paramLaserPower.Indent3 = 225;
             this.paramLaserPower.Location = new System.Drawing.Point(2, 76);
             this.paramLaserPower.Name = "paramLaserPower";
             this.paramLaserPower.NUDIncrement = new decimal(new int[] {

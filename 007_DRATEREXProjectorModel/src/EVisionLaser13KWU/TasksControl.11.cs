@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             131072});
-            this.nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX1.Name = "nudTCGDMX1";
             this.nudTCGDMX1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMX1.TabIndex = 6;
@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             131072});
-            this.nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY1.Name = "nudTCGDMY1";
             this.nudTCGDMY1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMY1.TabIndex = 7;
@@ -597,7 +597,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramClockTimeZone.Caption = "Time Zone";
             this.paramClockTimeZone.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramClockTimeZone.Indent1 = 12;
-            this.paramClockTimeZone.Indent2 = TCGDCX_MINIMUM;
+            this.paramClockTimeZone.Indent2 = 125;
             this.paramClockTimeZone.Indent3 = 230;
             this.paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
             this.paramClockTimeZone.Name = "paramClockTimeZone";

@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.buttonLensCenter.Location = new System.Drawing.Point( 114, 13 );
             this.buttonLensCenter.Name = "buttonLensCenter";
             this.buttonLensCenter.Padding = new System.Windows.Forms.Padding( 0, 3, 0, 0 );
-            this.buttonLensCenter.Size = new System.Drawing.Size( TCGDMY_MINIMUM, 44 );
+            this.buttonLensCenter.Size = new System.Drawing.Size( 50, 44 );
             this.buttonLensCenter.TabIndex = 2;
             this.buttonLensCenter.TabStop = false;
             this.buttonLensCenter.Text = "Center";
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramInfraredCode.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramInfraredCode.Indent1 = 12;
             this.paramInfraredCode.Indent2 = 17;
-            this.paramInfraredCode.Indent3 = TCGDCY_MINIMUM;
+            this.paramInfraredCode.Indent3 = 225;
             this.paramInfraredCode.Location = new System.Drawing.Point( 2, 108 );
             this.paramInfraredCode.Name = "paramInfraredCode";
             this.paramInfraredCode.NUDIncrement = new decimal( new int[] {
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramDigitalScan.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalScan.Indent1 = 12;
             this.paramDigitalScan.Indent2 = 17;
-            this.paramDigitalScan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalScan.Indent3 = 225;
             this.paramDigitalScan.Location = new System.Drawing.Point( 2, 215 );
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = new decimal( new int[] {
@@ -488,7 +488,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramDigitalPan.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalPan.Indent1 = 12;
             this.paramDigitalPan.Indent2 = 17;
-            this.paramDigitalPan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalPan.Indent3 = 225;
             this.paramDigitalPan.Location = new System.Drawing.Point( 2, 175 );
             this.paramDigitalPan.Name = "paramDigitalPan";
             this.paramDigitalPan.NUDIncrement = new decimal( new int[] {
@@ -507,7 +507,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramDigitalZoom.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalZoom.Indent1 = 12;
             this.paramDigitalZoom.Indent2 = 17;
-            this.paramDigitalZoom.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalZoom.Indent3 = 225;
             this.paramDigitalZoom.Location = new System.Drawing.Point( 2, 135 );
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = new decimal( new int[] {
@@ -1044,7 +1044,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             131072} );
-            this.nudTCGDMX2.Location = new System.Drawing.Point( 85, TCGDCX_MINIMUM );
+            this.nudTCGDMX2.Location = new System.Drawing.Point( 85, 125 );
             this.nudTCGDMX2.Name = "nudTCGDMX2";
             this.nudTCGDMX2.Size = new System.Drawing.Size( 58, 23 );
             this.nudTCGDMX2.TabIndex = 6;
@@ -1063,7 +1063,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             0,
             0,
             131072} );
-            this.nudTCGDMY2.Location = new System.Drawing.Point( 150, TCGDCX_MINIMUM );
+            this.nudTCGDMY2.Location = new System.Drawing.Point( 150, 125 );
             this.nudTCGDMY2.Name = "nudTCGDMY2";
             this.nudTCGDMY2.Size = new System.Drawing.Size( 58, 23 );
             this.nudTCGDMY2.TabIndex = 7;

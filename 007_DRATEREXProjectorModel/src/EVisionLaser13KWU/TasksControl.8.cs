@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             expandableContainerEBWidth.Location = new Point(2, 134);
             expandableContainerEBWidth.Name = "expandableContainerEBWidth";
             expandableContainerEBWidth.Size = new Size(275, 26);
-            expandableContainerEBWidth.TabIndex = TCGDMY_MINIMUM;
+            expandableContainerEBWidth.TabIndex = 50;
             paramEBWidthR.BackColor = Color.Transparent;
             paramEBWidthR.Caption = "Right blend";
             paramEBWidthR.Dock = DockStyle.Top;

@@ -415,8 +415,8 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
-            this.paramSaturation.Indent3 = TCGDCY_MINIMUM;
-            this.paramSaturation.Location = new System.Drawing.Point(2, TCGDMY_MAXIMUM);
+            this.paramSaturation.Indent3 = 225;
+            this.paramSaturation.Location = new System.Drawing.Point(2, 250);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = new decimal(new int[] {
             1,
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
-            this.paramHue.Indent3 = TCGDCY_MINIMUM;
+            this.paramHue.Indent3 = 225;
             this.paramHue.Location = new System.Drawing.Point(2, 212);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = new decimal(new int[] {
@@ -495,7 +495,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
-            this.paramContrast.Indent3 = TCGDCY_MINIMUM;
+            this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = new decimal(new int[] {
@@ -514,7 +514,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
-            this.paramBrightness.Indent3 = TCGDCY_MINIMUM;
+            this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = new decimal(new int[] {
@@ -747,7 +747,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramAutoSourceInput.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramAutoSourceInput.Indent1 = 17;
             this.paramAutoSourceInput.Indent2 = 0;
-            this.paramAutoSourceInput.Location = new System.Drawing.Point(2, TCGDCX_MAXIMUM);
+            this.paramAutoSourceInput.Location = new System.Drawing.Point(2, 325);
             this.paramAutoSourceInput.Name = "paramAutoSourceInput";
             this.paramAutoSourceInput.Parameter = DRATEREX.Tools.ProjectorCommand.AutoSource;
             this.paramAutoSourceInput.Size = new System.Drawing.Size(275, 24);
@@ -796,7 +796,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramImageLatency.Name = "paramImageLatency";
             this.paramImageLatency.Parameter = DRATEREX.Tools.ProjectorCommand.Latency;
             this.paramImageLatency.Size = new System.Drawing.Size(275, 28);
-            this.paramImageLatency.TabIndex = TCGDMY_MINIMUM;
+            this.paramImageLatency.TabIndex = 50;
             this.paramImageLatency.ValueEnum = 0;
             // 
             // paramStandbyModeSetup
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramBlankScreen.Indent1 = 12;
             this.paramBlankScreen.Indent2 = 118;
             this.paramBlankScreen.Indent3 = 248;
-            this.paramBlankScreen.Location = new System.Drawing.Point(2, TCGDCX_MINIMUM);
+            this.paramBlankScreen.Location = new System.Drawing.Point(2, 125);
             this.paramBlankScreen.Name = "paramBlankScreen";
             this.paramBlankScreen.Parameter = DRATEREX.Tools.ProjectorCommand.BlankScreen;
             this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser13KWU
             this.paramLaserPower.Enabled = false;
             this.paramLaserPower.Indent1 = 12;
             this.paramLaserPower.Indent2 = 17;
-            this.paramLaserPower.Indent3 = TCGDCY_MINIMUM;
+            this.paramLaserPower.Indent3 = 225;
             this.paramLaserPower.Location = new System.Drawing.Point(2, 76);
             this.paramLaserPower.Name = "paramLaserPower";
             this.paramLaserPower.NUDIncrement = new decimal(new int[] {

@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.linkInformation.Image = ((Image)(resources.GetObject("linkInformation.Image")));
       this.linkInformation.Indent1 = 15;
       this.linkInformation.Indent2 = 0;
-      this.linkInformation.Location = new Point(2, TCGDYX_MINIMUM);
+      this.linkInformation.Location = new Point(2, 300);
       this.linkInformation.Name = "linkInformation";
       this.linkInformation.Size = new Size(275, 35);
       this.linkInformation.TabIndex = 15;
@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         0,
         0,
         131072});
-      this.nudTCGDMX2.Location = new Point(85, TCGDCX_MINIMUM);
+      this.nudTCGDMX2.Location = new Point(85, 125);
       this.nudTCGDMX2.Name = "nudTCGDMX2";
       this.nudTCGDMX2.Size = new Size(58, 23);
       this.nudTCGDMX2.TabIndex = 6;
@@ -569,7 +569,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
         0,
         0,
         131072});
-      this.nudTCGDMY2.Location = new Point(150, TCGDCX_MINIMUM);
+      this.nudTCGDMY2.Location = new Point(150, 125);
       this.nudTCGDMY2.Name = "nudTCGDMY2";
       this.nudTCGDMY2.Size = new Size(58, 23);
       this.nudTCGDMY2.TabIndex = 7;
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.paramBlankingR.Dock = DockStyle.Top;
       this.paramBlankingR.Indent1 = 12;
       this.paramBlankingR.Indent2 = 17;
-      this.paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+      this.paramBlankingR.Indent3 = 225;
       this.paramBlankingR.Location = new Point(2, 173);
       this.paramBlankingR.Name = "paramBlankingR";
       this.paramBlankingR.NUDIncrement = new decimal(new int[] {
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.paramBlankingL.Dock = DockStyle.Top;
       this.paramBlankingL.Indent1 = 12;
       this.paramBlankingL.Indent2 = 17;
-      this.paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+      this.paramBlankingL.Indent3 = 225;
       this.paramBlankingL.Location = new Point(2, 129);
       this.paramBlankingL.Name = "paramBlankingL";
       this.paramBlankingL.NUDIncrement = new decimal(new int[] {
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.paramBlankingB.Dock = DockStyle.Top;
       this.paramBlankingB.Indent1 = 12;
       this.paramBlankingB.Indent2 = 17;
-      this.paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+      this.paramBlankingB.Indent3 = 225;
       this.paramBlankingB.Location = new Point(2, 85);
       this.paramBlankingB.Name = "paramBlankingB";
       this.paramBlankingB.NUDIncrement = new decimal(new int[] {
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.paramBlankingT.Dock = DockStyle.Top;
       this.paramBlankingT.Indent1 = 12;
       this.paramBlankingT.Indent2 = 17;
-      this.paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+      this.paramBlankingT.Indent3 = 225;
       this.paramBlankingT.Location = new Point(2, 41);
       this.paramBlankingT.Name = "paramBlankingT";
       this.paramBlankingT.NUDIncrement = new decimal(new int[] {
@@ -1176,7 +1176,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.paramColorWBBlue.Dock = DockStyle.Top;
       this.paramColorWBBlue.Indent1 = 12;
       this.paramColorWBBlue.Indent2 = 17;
-      this.paramColorWBBlue.Indent3 = TCGDCY_MINIMUM;
+      this.paramColorWBBlue.Indent3 = 225;
       this.paramColorWBBlue.Location = new Point(0, 114);
       this.paramColorWBBlue.Name = "paramColorWBBlue";
       this.paramColorWBBlue.NUDIncrement = new decimal(new int[] {
@@ -1192,7 +1192,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.paramColorWBGreen.Dock = DockStyle.Top;
       this.paramColorWBGreen.Indent1 = 12;
       this.paramColorWBGreen.Indent2 = 17;
-      this.paramColorWBGreen.Indent3 = TCGDCY_MINIMUM;
+      this.paramColorWBGreen.Indent3 = 225;
       this.paramColorWBGreen.Location = new Point(0, 70);
       this.paramColorWBGreen.Name = "paramColorWBGreen";
       this.paramColorWBGreen.NUDIncrement = new decimal(new int[] {
@@ -1208,7 +1208,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
       this.paramColorWBRed.Dock = DockStyle.Top;
       this.paramColorWBRed.Indent1 = 12;
       this.paramColorWBRed.Indent2 = 17;
-      this.paramColorWBRed.Indent3 = TCGDCY_MINIMUM;
+      this.paramColorWBRed.Indent3 = 225;
       this.paramColorWBRed.Location = new Point(0, 26);
       this.paramColorWBRed.Name = "paramColorWBRed";
       this.paramColorWBRed.NUDIncrement = new decimal(new int[] {

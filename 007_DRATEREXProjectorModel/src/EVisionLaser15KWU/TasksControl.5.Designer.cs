@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorYellowGain.Dock = DockStyle.Top;
             paramColorYellowGain.Indent1 = 12;
             paramColorYellowGain.Indent2 = 17;
-            paramColorYellowGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorYellowGain.Indent3 = 225;
             paramColorYellowGain.Location = new Point(0, 114);
             paramColorYellowGain.Name = "paramColorYellowGain";
             paramColorYellowGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -37,7 +37,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorYellowSaturation.Dock = DockStyle.Top;
             paramColorYellowSaturation.Indent1 = 12;
             paramColorYellowSaturation.Indent2 = 17;
-            paramColorYellowSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorYellowSaturation.Indent3 = 225;
             paramColorYellowSaturation.Location = new Point(0, 70);
             paramColorYellowSaturation.Name = "paramColorYellowSaturation";
             paramColorYellowSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -49,7 +49,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorYellowHue.Dock = DockStyle.Top;
             paramColorYellowHue.Indent1 = 12;
             paramColorYellowHue.Indent2 = 17;
-            paramColorYellowHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorYellowHue.Indent3 = 225;
             paramColorYellowHue.Location = new Point(0, 26);
             paramColorYellowHue.Name = "paramColorYellowHue";
             paramColorYellowHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorMagentaGain.Dock = DockStyle.Top;
             paramColorMagentaGain.Indent1 = 12;
             paramColorMagentaGain.Indent2 = 17;
-            paramColorMagentaGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorMagentaGain.Indent3 = 225;
             paramColorMagentaGain.Location = new Point(0, 114);
             paramColorMagentaGain.Name = "paramColorMagentaGain";
             paramColorMagentaGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorMagentaSaturation.Dock = DockStyle.Top;
             paramColorMagentaSaturation.Indent1 = 12;
             paramColorMagentaSaturation.Indent2 = 17;
-            paramColorMagentaSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorMagentaSaturation.Indent3 = 225;
             paramColorMagentaSaturation.Location = new Point(0, 70);
             paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
             paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -98,7 +98,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorMagentaHue.Dock = DockStyle.Top;
             paramColorMagentaHue.Indent1 = 12;
             paramColorMagentaHue.Indent2 = 17;
-            paramColorMagentaHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorMagentaHue.Indent3 = 225;
             paramColorMagentaHue.Location = new Point(0, 26);
             paramColorMagentaHue.Name = "paramColorMagentaHue";
             paramColorMagentaHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorCyanGain.Dock = DockStyle.Top;
             paramColorCyanGain.Indent1 = 12;
             paramColorCyanGain.Indent2 = 17;
-            paramColorCyanGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorCyanGain.Indent3 = 225;
             paramColorCyanGain.Location = new Point(0, 114);
             paramColorCyanGain.Name = "paramColorCyanGain";
             paramColorCyanGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -135,7 +135,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorCyanSaturation.Dock = DockStyle.Top;
             paramColorCyanSaturation.Indent1 = 12;
             paramColorCyanSaturation.Indent2 = 17;
-            paramColorCyanSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorCyanSaturation.Indent3 = 225;
             paramColorCyanSaturation.Location = new Point(0, 70);
             paramColorCyanSaturation.Name = "paramColorCyanSaturation";
             paramColorCyanSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorCyanHue.Dock = DockStyle.Top;
             paramColorCyanHue.Indent1 = 12;
             paramColorCyanHue.Indent2 = 17;
-            paramColorCyanHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorCyanHue.Indent3 = 225;
             paramColorCyanHue.Location = new Point(0, 26);
             paramColorCyanHue.Name = "paramColorCyanHue";
             paramColorCyanHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -172,7 +172,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorBlueGain.Dock = DockStyle.Top;
             paramColorBlueGain.Indent1 = 12;
             paramColorBlueGain.Indent2 = 17;
-            paramColorBlueGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorBlueGain.Indent3 = 225;
             paramColorBlueGain.Location = new Point(0, 114);
             paramColorBlueGain.Name = "paramColorBlueGain";
             paramColorBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -184,7 +184,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorBlueSaturation.Dock = DockStyle.Top;
             paramColorBlueSaturation.Indent1 = 12;
             paramColorBlueSaturation.Indent2 = 17;
-            paramColorBlueSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorBlueSaturation.Indent3 = 225;
             paramColorBlueSaturation.Location = new Point(0, 70);
             paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             paramColorBlueSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorBlueHue.Dock = DockStyle.Top;
             paramColorBlueHue.Indent1 = 12;
             paramColorBlueHue.Indent2 = 17;
-            paramColorBlueHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorBlueHue.Indent3 = 225;
             paramColorBlueHue.Location = new Point(0, 26);
             paramColorBlueHue.Name = "paramColorBlueHue";
             paramColorBlueHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -221,7 +221,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorGreenGain.Dock = DockStyle.Top;
             paramColorGreenGain.Indent1 = 12;
             paramColorGreenGain.Indent2 = 17;
-            paramColorGreenGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorGreenGain.Indent3 = 225;
             paramColorGreenGain.Location = new Point(0, 114);
             paramColorGreenGain.Name = "paramColorGreenGain";
             paramColorGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorGreenSaturation.Dock = DockStyle.Top;
             paramColorGreenSaturation.Indent1 = 12;
             paramColorGreenSaturation.Indent2 = 17;
-            paramColorGreenSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorGreenSaturation.Indent3 = 225;
             paramColorGreenSaturation.Location = new Point(0, 70);
             paramColorGreenSaturation.Name = "paramColorGreenSaturation";
             paramColorGreenSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorGreenHue.Dock = DockStyle.Top;
             paramColorGreenHue.Indent1 = 12;
             paramColorGreenHue.Indent2 = 17;
-            paramColorGreenHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorGreenHue.Indent3 = 225;
             paramColorGreenHue.Location = new Point(0, 26);
             paramColorGreenHue.Name = "paramColorGreenHue";
             paramColorGreenHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorRedGain.Dock = DockStyle.Top;
             paramColorRedGain.Indent1 = 12;
             paramColorRedGain.Indent2 = 17;
-            paramColorRedGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorRedGain.Indent3 = 225;
             paramColorRedGain.Location = new Point(0, 114);
             paramColorRedGain.Name = "paramColorRedGain";
             paramColorRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorRedSaturation.Dock = DockStyle.Top;
             paramColorRedSaturation.Indent1 = 12;
             paramColorRedSaturation.Indent2 = 17;
-            paramColorRedSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorRedSaturation.Indent3 = 225;
             paramColorRedSaturation.Location = new Point(0, 70);
             paramColorRedSaturation.Name = "paramColorRedSaturation";
             paramColorRedSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramColorRedHue.Dock = DockStyle.Top;
             paramColorRedHue.Indent1 = 12;
             paramColorRedHue.Indent2 = 17;
-            paramColorRedHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorRedHue.Indent3 = 225;
             paramColorRedHue.Location = new Point(0, 26);
             paramColorRedHue.Name = "paramColorRedHue";
             paramColorRedHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -366,7 +366,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramBlueGain.Dock = DockStyle.Top;
             paramBlueGain.Indent1 = 12;
             paramBlueGain.Indent2 = 17;
-            paramBlueGain.Indent3 = TCGDCY_MINIMUM;
+            paramBlueGain.Indent3 = 225;
             paramBlueGain.Location = new Point(0, 249);
             paramBlueGain.Name = "paramBlueGain";
             paramBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -378,7 +378,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramGreenGain.Dock = DockStyle.Top;
             paramGreenGain.Indent1 = 12;
             paramGreenGain.Indent2 = 17;
-            paramGreenGain.Indent3 = TCGDCY_MINIMUM;
+            paramGreenGain.Indent3 = 225;
             paramGreenGain.Location = new Point(0, 214);
             paramGreenGain.Name = "paramGreenGain";
             paramGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -390,7 +390,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramRedGain.Dock = DockStyle.Top;
             paramRedGain.Indent1 = 12;
             paramRedGain.Indent2 = 17;
-            paramRedGain.Indent3 = TCGDCY_MINIMUM;
+            paramRedGain.Indent3 = 225;
             paramRedGain.Location = new Point(0, 179);
             paramRedGain.Name = "paramRedGain";
             paramRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramBlueLift.Dock = DockStyle.Top;
             paramBlueLift.Indent1 = 12;
             paramBlueLift.Indent2 = 17;
-            paramBlueLift.Indent3 = TCGDCY_MINIMUM;
+            paramBlueLift.Indent3 = 225;
             paramBlueLift.Location = new Point(0, 102);
             paramBlueLift.Name = "paramBlueLift";
             paramBlueLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -429,7 +429,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramGreenLift.Dock = DockStyle.Top;
             paramGreenLift.Indent1 = 12;
             paramGreenLift.Indent2 = 17;
-            paramGreenLift.Indent3 = TCGDCY_MINIMUM;
+            paramGreenLift.Indent3 = 225;
             paramGreenLift.Location = new Point(0, 67);
             paramGreenLift.Name = "paramGreenLift";
             paramGreenLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -441,7 +441,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramRedLift.Dock = DockStyle.Top;
             paramRedLift.Indent1 = 12;
             paramRedLift.Indent2 = 17;
-            paramRedLift.Indent3 = TCGDCY_MINIMUM;
+            paramRedLift.Indent3 = 225;
             paramRedLift.Location = new Point(0, 32);
             paramRedLift.Name = "paramRedLift";
             paramRedLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             buttonLensCenter.Location = new Point(114, 13);
             buttonLensCenter.Name = "buttonLensCenter";
             buttonLensCenter.Padding = new Padding(0, 3, 0, 0);
-            buttonLensCenter.Size = new Size(TCGDMY_MINIMUM, 44);
+            buttonLensCenter.Size = new Size(50, 44);
             buttonLensCenter.TabIndex = 2;
             buttonLensCenter.TabStop = false;
             buttonLensCenter.Text = "Center";
@@ -785,7 +785,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
             paramInfraredCode.Dock = DockStyle.Top;
             paramInfraredCode.Indent1 = 12;
             paramInfraredCode.Indent2 = 17;
-            paramInfraredCode.Indent3 = TCGDCY_MINIMUM;
+            paramInfraredCode.Indent3 = 225;
             paramInfraredCode.Location = new Point(2, 108);
             paramInfraredCode.Name = "paramInfraredCode";
             paramInfraredCode.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });

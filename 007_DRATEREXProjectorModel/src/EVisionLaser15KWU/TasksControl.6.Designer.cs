@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU {
             0,
             0,
             131072});
-            this.nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX1.Name = "nudTCGDMX1";
             this.nudTCGDMX1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMX1.TabIndex = 6;
@@ -345,7 +345,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU {
             0,
             0,
             131072});
-            this.nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY1.Name = "nudTCGDMY1";
             this.nudTCGDMY1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMY1.TabIndex = 7;

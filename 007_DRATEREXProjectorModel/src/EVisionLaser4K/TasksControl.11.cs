@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlueGain.Indent1 = 12;
             this.paramBlueGain.Indent2 = 17;
-            this.paramBlueGain.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlueGain.Indent3 = 225;
             this.paramBlueGain.Location = new System.Drawing.Point(0, 249);
             this.paramBlueGain.Name = "paramBlueGain";
             this.paramBlueGain.NUDIncrement = new decimal(new int[] {
@@ -120,7 +120,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramGreenGain.Indent1 = 12;
             this.paramGreenGain.Indent2 = 17;
-            this.paramGreenGain.Indent3 = TCGDCY_MINIMUM;
+            this.paramGreenGain.Indent3 = 225;
             this.paramGreenGain.Location = new System.Drawing.Point(0, 214);
             this.paramGreenGain.Name = "paramGreenGain";
             this.paramGreenGain.NUDIncrement = new decimal(new int[] {
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramRedGain.Indent1 = 12;
             this.paramRedGain.Indent2 = 17;
-            this.paramRedGain.Indent3 = TCGDCY_MINIMUM;
+            this.paramRedGain.Indent3 = 225;
             this.paramRedGain.Location = new System.Drawing.Point(0, 179);
             this.paramRedGain.Name = "paramRedGain";
             this.paramRedGain.NUDIncrement = new decimal(new int[] {
@@ -176,7 +176,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlueLift.Indent1 = 12;
             this.paramBlueLift.Indent2 = 17;
-            this.paramBlueLift.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlueLift.Indent3 = 225;
             this.paramBlueLift.Location = new System.Drawing.Point(0, 102);
             this.paramBlueLift.Name = "paramBlueLift";
             this.paramBlueLift.NUDIncrement = new decimal(new int[] {
@@ -195,7 +195,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramGreenLift.Indent1 = 12;
             this.paramGreenLift.Indent2 = 17;
-            this.paramGreenLift.Indent3 = TCGDCY_MINIMUM;
+            this.paramGreenLift.Indent3 = 225;
             this.paramGreenLift.Location = new System.Drawing.Point(0, 67);
             this.paramGreenLift.Name = "paramGreenLift";
             this.paramGreenLift.NUDIncrement = new decimal(new int[] {
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramRedLift.Indent1 = 12;
             this.paramRedLift.Indent2 = 17;
-            this.paramRedLift.Indent3 = TCGDCY_MINIMUM;
+            this.paramRedLift.Indent3 = 225;
             this.paramRedLift.Location = new System.Drawing.Point(0, 32);
             this.paramRedLift.Name = "paramRedLift";
             this.paramRedLift.NUDIncrement = new decimal(new int[] {
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramInfraredCode.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramInfraredCode.Indent1 = 12;
             this.paramInfraredCode.Indent2 = 17;
-            this.paramInfraredCode.Indent3 = TCGDCY_MINIMUM;
+            this.paramInfraredCode.Indent3 = 225;
             this.paramInfraredCode.Location = new System.Drawing.Point(2, 108);
             this.paramInfraredCode.Name = "paramInfraredCode";
             this.paramInfraredCode.NUDIncrement = new decimal(new int[] {
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramClockTimeZone.Caption = "Time Zone";
             this.paramClockTimeZone.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramClockTimeZone.Indent1 = 12;
-            this.paramClockTimeZone.Indent2 = TCGDCX_MINIMUM;
+            this.paramClockTimeZone.Indent2 = 125;
             this.paramClockTimeZone.Indent3 = 230;
             this.paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
             this.paramClockTimeZone.Name = "paramClockTimeZone";
@@ -549,7 +549,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
-            this.paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] {
@@ -568,7 +568,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
-            this.paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] {
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
-            this.paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] {
@@ -606,7 +606,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
-            this.paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new decimal(new int[] {
@@ -1015,7 +1015,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             131072});
-            this.nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX1.Name = "nudTCGDMX1";
             this.nudTCGDMX1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMX1.TabIndex = 6;
@@ -1034,7 +1034,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             131072});
-            this.nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY1.Name = "nudTCGDMY1";
             this.nudTCGDMY1.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMY1.TabIndex = 7;

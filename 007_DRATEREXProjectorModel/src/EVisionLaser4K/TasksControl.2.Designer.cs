@@ -387,7 +387,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.buttonLensCenter.Location = new System.Drawing.Point(114, 13);
             this.buttonLensCenter.Name = "buttonLensCenter";
             this.buttonLensCenter.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
-            this.buttonLensCenter.Size = new System.Drawing.Size(TCGDMY_MINIMUM, 44);
+            this.buttonLensCenter.Size = new System.Drawing.Size(50, 44);
             this.buttonLensCenter.TabIndex = 2;
             this.buttonLensCenter.TabStop = false;
             this.buttonLensCenter.Text = "Center";
@@ -1154,7 +1154,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.expandableContainerEBWidth.Location = new System.Drawing.Point(2, 134);
             this.expandableContainerEBWidth.Name = "expandableContainerEBWidth";
             this.expandableContainerEBWidth.Size = new System.Drawing.Size(275, 26);
-            this.expandableContainerEBWidth.TabIndex = TCGDMY_MINIMUM;
+            this.expandableContainerEBWidth.TabIndex = 50;
             // 
             // paramEBWidthR
             // 

@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.headingImagePicture.Image = ((System.Drawing.Image)(resources.GetObject("headingImagePicture.Image")));
             this.headingImagePicture.Indent1 = 3;
             this.headingImagePicture.Indent2 = 0;
-            this.headingImagePicture.Location = new System.Drawing.Point(2, TCGDCX_MAXIMUM);
+            this.headingImagePicture.Location = new System.Drawing.Point(2, 325);
             this.headingImagePicture.Name = "headingImagePicture";
             this.headingImagePicture.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingImagePicture.SeperatorColor = System.Drawing.SystemColors.ControlDark;
@@ -911,7 +911,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
-            this.paramSaturation.Indent3 = TCGDCY_MINIMUM;
+            this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new System.Drawing.Point(2, 278);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = new decimal(new int[] {
@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
-            this.paramHue.Indent3 = TCGDCY_MINIMUM;
+            this.paramHue.Indent3 = 225;
             this.paramHue.Location = new System.Drawing.Point(2, 240);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = new decimal(new int[] {
@@ -987,7 +987,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
-            this.paramContrast.Indent3 = TCGDCY_MINIMUM;
+            this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = new decimal(new int[] {
@@ -1004,7 +1004,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
-            this.paramBrightness.Indent3 = TCGDCY_MINIMUM;
+            this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = new decimal(new int[] {

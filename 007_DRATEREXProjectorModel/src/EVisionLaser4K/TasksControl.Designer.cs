@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramPinBarrelRotation.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramPinBarrelRotation.Indent1 = 12;
             this.paramPinBarrelRotation.Indent2 = 17;
-            this.paramPinBarrelRotation.Indent3 = TCGDCY_MINIMUM;
+            this.paramPinBarrelRotation.Indent3 = 225;
             this.paramPinBarrelRotation.Location = new System.Drawing.Point(0, 209);
             this.paramPinBarrelRotation.Name = "paramPinBarrelRotation";
             this.paramPinBarrelRotation.NUDIncrement = new decimal(new int[] {
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramPinBarrelKeystoneV.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramPinBarrelKeystoneV.Indent1 = 12;
             this.paramPinBarrelKeystoneV.Indent2 = 17;
-            this.paramPinBarrelKeystoneV.Indent3 = TCGDCY_MINIMUM;
+            this.paramPinBarrelKeystoneV.Indent3 = 225;
             this.paramPinBarrelKeystoneV.Location = new System.Drawing.Point(0, 165);
             this.paramPinBarrelKeystoneV.Name = "paramPinBarrelKeystoneV";
             this.paramPinBarrelKeystoneV.NUDIncrement = new decimal(new int[] {
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramPinBarrelKeystoneH.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramPinBarrelKeystoneH.Indent1 = 12;
             this.paramPinBarrelKeystoneH.Indent2 = 17;
-            this.paramPinBarrelKeystoneH.Indent3 = TCGDCY_MINIMUM;
+            this.paramPinBarrelKeystoneH.Indent3 = 225;
             this.paramPinBarrelKeystoneH.Location = new System.Drawing.Point(0, 121);
             this.paramPinBarrelKeystoneH.Name = "paramPinBarrelKeystoneH";
             this.paramPinBarrelKeystoneH.NUDIncrement = new decimal(new int[] {
@@ -156,7 +156,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramVertPinBarrel.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramVertPinBarrel.Indent1 = 12;
             this.paramVertPinBarrel.Indent2 = 17;
-            this.paramVertPinBarrel.Indent3 = TCGDCY_MINIMUM;
+            this.paramVertPinBarrel.Indent3 = 225;
             this.paramVertPinBarrel.Location = new System.Drawing.Point(0, 77);
             this.paramVertPinBarrel.Name = "paramVertPinBarrel";
             this.paramVertPinBarrel.NUDIncrement = new decimal(new int[] {
@@ -691,7 +691,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramDigitalScan.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalScan.Indent1 = 12;
             this.paramDigitalScan.Indent2 = 17;
-            this.paramDigitalScan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalScan.Indent3 = 225;
             this.paramDigitalScan.Location = new System.Drawing.Point(2, 215);
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = new decimal(new int[] {
@@ -710,7 +710,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramDigitalPan.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalPan.Indent1 = 12;
             this.paramDigitalPan.Indent2 = 17;
-            this.paramDigitalPan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalPan.Indent3 = 225;
             this.paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             this.paramDigitalPan.Name = "paramDigitalPan";
             this.paramDigitalPan.NUDIncrement = new decimal(new int[] {
@@ -729,7 +729,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramDigitalZoom.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalZoom.Indent1 = 12;
             this.paramDigitalZoom.Indent2 = 17;
-            this.paramDigitalZoom.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalZoom.Indent3 = 225;
             this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = new decimal(new int[] {
@@ -1168,7 +1168,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramLaserPower.Enabled = false;
             this.paramLaserPower.Indent1 = 12;
             this.paramLaserPower.Indent2 = 17;
-            this.paramLaserPower.Indent3 = TCGDCY_MINIMUM;
+            this.paramLaserPower.Indent3 = 225;
             this.paramLaserPower.Location = new System.Drawing.Point(2, 76);
             this.paramLaserPower.Name = "paramLaserPower";
             this.paramLaserPower.NUDIncrement = new decimal(new int[] {

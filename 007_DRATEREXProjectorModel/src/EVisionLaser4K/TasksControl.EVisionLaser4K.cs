@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             131072});
-            this.nudTCGDMX2.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX2.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX2.Name = "nudTCGDMX2";
             this.nudTCGDMX2.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMX2.TabIndex = 6;
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             0,
             0,
             131072});
-            this.nudTCGDMY2.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY2.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY2.Name = "nudTCGDMY2";
             this.nudTCGDMY2.Size = new System.Drawing.Size(58, 23);
             this.nudTCGDMY2.TabIndex = 7;

@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             this.headingMCGD.Indent2 = 0;
             this.headingMCGD.Location = new System.Drawing.Point(2, 391);
             this.headingMCGD.Name = "headingMCGD";
-            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingMCGD.Size = new System.Drawing.Size(275, 28);
             this.headingMCGD.TabIndex = 4;
@@ -831,7 +831,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             this.nudTCGDBY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDBY2.Name = "nudTCGDBY2";
             this.nudTCGDBY2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDBY2.TabIndex = EBMASK_ALL;
+            this.nudTCGDBY2.TabIndex = 15;
             // 
             // lblTCGDW2
             // 
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             this.nudTCGDBX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDBX2.Name = "nudTCGDBX2";
             this.nudTCGDBX2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDBX2.TabIndex = EBMASK_O;
+            this.nudTCGDBX2.TabIndex = 14;
             // 
             // nudTCGDRX2
             // 
@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             this.nudTCGDRX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDRX2.Name = "nudTCGDRX2";
             this.nudTCGDRX2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDRX2.TabIndex = EBMASK_K;
+            this.nudTCGDRX2.TabIndex = 10;
             // 
             // nudTCGDGY2
             // 
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             this.nudTCGDGY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDGY2.Name = "nudTCGDGY2";
             this.nudTCGDGY2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDGY2.TabIndex = EBMASK_N;
+            this.nudTCGDGY2.TabIndex = 13;
             // 
             // nudTCGDRY2
             // 
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             this.nudTCGDRY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDRY2.Name = "nudTCGDRY2";
             this.nudTCGDRY2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDRY2.TabIndex = EBMASK_L;
+            this.nudTCGDRY2.TabIndex = 11;
             // 
             // nudTCGDGX2
             // 
@@ -895,7 +895,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             this.nudTCGDGX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDGX2.Name = "nudTCGDGX2";
             this.nudTCGDGX2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDGX2.TabIndex = EBMASK_M;
+            this.nudTCGDGX2.TabIndex = 12;
             // 
             // btnSendTCGD2
             // 
@@ -918,7 +918,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             this.headingTCGD2.Indent2 = 0;
             this.headingTCGD2.Location = new System.Drawing.Point(2, 200);
             this.headingTCGD2.Name = "headingTCGD2";
-            this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingTCGD2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTCGD2.Size = new System.Drawing.Size(275, 28);
             this.headingTCGD2.TabIndex = 2;
@@ -1111,7 +1111,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D
             this.headingTCGD1.Indent2 = 0;
             this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
             this.headingTCGD1.Name = "headingTCGD1";
-            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTCGD1.Size = new System.Drawing.Size(275, 28);
             this.headingTCGD1.TabIndex = 0;

@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0});
             this.paramVPos.Parameter = DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
-            this.paramVPos.TabIndex = EBMASK_ALL;
+            this.paramVPos.TabIndex = 15;
             // 
             // paramHPos
             // 
@@ -254,7 +254,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             0});
             this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
-            this.paramHPos.TabIndex = EBMASK_N;
+            this.paramHPos.TabIndex = 13;
             // 
             // paramSizePosScope
             // 
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-            this.headingGeometryPos.TabIndex = EBMASK_O;
+            this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
             // 
             // taskPanePIP
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 6);
             this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-            this.headingEBBLUB.TabIndex = EBMASK_L;
+            this.headingEBBLUB.TabIndex = 11;
             this.headingEBBLUB.TabStop = false;
             // 
             // paramEBBLUMR
@@ -1155,7 +1155,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.paramGreenDMD.Name = "paramGreenDMD";
             this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
-            this.paramGreenDMD.TabIndex = EBMASK_N;
+            this.paramGreenDMD.TabIndex = 13;
             // 
             // paramRedDMD
             // 
@@ -1184,7 +1184,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 6);
             this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingRGBDMD.Size = new System.Drawing.Size(275, 32);
-            this.headingRGBDMD.TabIndex = EBMASK_L;
+            this.headingRGBDMD.TabIndex = 11;
             this.headingRGBDMD.TabStop = false;
             // 
             // paramBlueGain
@@ -1340,7 +1340,7 @@ namespace DRATEREX.Projector.Model.HIGHlite7402D {
             this.linkColorColorMax.Location = new System.Drawing.Point(2, 73);
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new System.Drawing.Size(275, 47);
-            this.linkColorColorMax.TabIndex = EBMASK_ALL;
+            this.linkColorColorMax.TabIndex = 15;
             this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
             // 
             // paramGamutTable

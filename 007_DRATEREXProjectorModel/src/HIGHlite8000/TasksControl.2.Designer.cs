@@ -17,7 +17,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramWarpMap.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramWarpMap.Caption = "Warp map";
 			this.paramWarpMap.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramWarpMap.Indent1 = EBMASK_M;
+			this.paramWarpMap.Indent1 = 12;
 			this.paramWarpMap.Indent2 = 117;
 			this.paramWarpMap.Indent3 = 248;
 			this.paramWarpMap.Location = new global::System.Drawing.Point(2, 68);
@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramWarpMode.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramWarpMode.Caption = "Warp mode";
 			this.paramWarpMode.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramWarpMode.Indent1 = EBMASK_M;
+			this.paramWarpMode.Indent1 = 12;
 			this.paramWarpMode.Indent2 = 117;
 			this.paramWarpMode.Indent3 = 248;
 			this.paramWarpMode.Location = new global::System.Drawing.Point(2, 41);
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.taskPaneVideoFilters.Location = new global::System.Drawing.Point(0, 0);
 			this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
 			this.taskPaneVideoFilters.Size = new global::System.Drawing.Size(279, 822);
-			this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+			this.taskPaneVideoFilters.TabIndex = 14;
 			this.groupVideoFilters.AutoScroll = true;
 			this.groupVideoFilters.Controls.Add(this.paramCCS);
 			this.groupVideoFilters.Controls.Add(this.paramMpegNR);
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramMpegNR.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramMpegNR.Caption = "Mosquito NR";
 			this.paramMpegNR.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramMpegNR.Indent1 = EBMASK_M;
+			this.paramMpegNR.Indent1 = 12;
 			this.paramMpegNR.Indent2 = 130;
 			this.paramMpegNR.Indent3 = 248;
 			this.paramMpegNR.Location = new global::System.Drawing.Point(2, 329);
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramRecursiveNR.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramRecursiveNR.Caption = "Recursive NR";
 			this.paramRecursiveNR.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramRecursiveNR.Indent1 = EBMASK_M;
+			this.paramRecursiveNR.Indent1 = 12;
 			this.paramRecursiveNR.Indent2 = 130;
 			this.paramRecursiveNR.Indent3 = 248;
 			this.paramRecursiveNR.Location = new global::System.Drawing.Point(2, 302);
@@ -113,7 +113,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.headingNoiseReduction.Indent2 = 0;
 			this.headingNoiseReduction.Location = new global::System.Drawing.Point(2, 263);
 			this.headingNoiseReduction.Name = "headingNoiseReduction";
-			this.headingNoiseReduction.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingNoiseReduction.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingNoiseReduction.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
 			this.headingNoiseReduction.Size = new global::System.Drawing.Size(275, 39);
 			this.headingNoiseReduction.TabIndex = 29;
@@ -121,7 +121,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramChromaFilter.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramChromaFilter.Caption = "Chroma Sharpness";
 			this.paramChromaFilter.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramChromaFilter.Indent1 = EBMASK_M;
+			this.paramChromaFilter.Indent1 = 12;
 			this.paramChromaFilter.Indent2 = 130;
 			this.paramChromaFilter.Indent3 = 248;
 			this.paramChromaFilter.Location = new global::System.Drawing.Point(2, 212);
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramLumaFilter.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramLumaFilter.Caption = "Luma Sharpness";
 			this.paramLumaFilter.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramLumaFilter.Indent1 = EBMASK_M;
+			this.paramLumaFilter.Indent1 = 12;
 			this.paramLumaFilter.Indent2 = 130;
 			this.paramLumaFilter.Indent3 = 248;
 			this.paramLumaFilter.Location = new global::System.Drawing.Point(2, 185);
@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramSharpness.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramSharpness.Caption = "Picture Sharpness";
 			this.paramSharpness.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramSharpness.Indent1 = EBMASK_M;
+			this.paramSharpness.Indent1 = 12;
 			this.paramSharpness.Indent2 = 17;
 			this.paramSharpness.Indent3 = 224;
 			this.paramSharpness.Location = new global::System.Drawing.Point(2, 134);
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.headingSharpness.Indent2 = 0;
 			this.headingSharpness.Location = new global::System.Drawing.Point(2, 94);
 			this.headingSharpness.Name = "headingSharpness";
-			this.headingSharpness.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingSharpness.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingSharpness.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
 			this.headingSharpness.Size = new global::System.Drawing.Size(275, 40);
 			this.headingSharpness.TabIndex = 24;
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramDetail.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramDetail.Caption = "Detail Level";
 			this.paramDetail.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramDetail.Indent1 = EBMASK_M;
+			this.paramDetail.Indent1 = 12;
 			this.paramDetail.Indent2 = 17;
 			this.paramDetail.Indent3 = 224;
 			this.paramDetail.Location = new global::System.Drawing.Point(2, 41);
@@ -232,7 +232,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramHSamples.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramHSamples.Caption = "Total H Samples";
 			this.paramHSamples.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramHSamples.Indent1 = EBMASK_M;
+			this.paramHSamples.Indent1 = 12;
 			this.paramHSamples.Indent2 = 24;
 			this.paramHSamples.Indent3 = 214;
 			this.paramHSamples.Location = new global::System.Drawing.Point(2, 83);
@@ -248,7 +248,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramVGAPhase.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramVGAPhase.Caption = "Phase";
 			this.paramVGAPhase.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramVGAPhase.Indent1 = EBMASK_M;
+			this.paramVGAPhase.Indent1 = 12;
 			this.paramVGAPhase.Indent2 = 24;
 			this.paramVGAPhase.Indent3 = 214;
 			this.paramVGAPhase.Location = new global::System.Drawing.Point(2, 41);
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramVSize.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramVSize.Caption = "V-Size";
 			this.paramVSize.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramVSize.Indent1 = EBMASK_M;
+			this.paramVSize.Indent1 = 12;
 			this.paramVSize.Indent2 = 17;
 			this.paramVSize.Indent3 = 215;
 			this.paramVSize.Location = new global::System.Drawing.Point(2, 276);
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramHSize.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramHSize.Caption = "H-Size";
 			this.paramHSize.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramHSize.Indent1 = EBMASK_M;
+			this.paramHSize.Indent1 = 12;
 			this.paramHSize.Indent2 = 17;
 			this.paramHSize.Indent3 = 215;
 			this.paramHSize.Location = new global::System.Drawing.Point(2, 232);
@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramAspectLock.TabIndex = 20;
 			this.paramVPos.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramVPos.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramVPos.Indent1 = EBMASK_M;
+			this.paramVPos.Indent1 = 12;
 			this.paramVPos.Indent2 = 17;
 			this.paramVPos.Indent3 = 215;
 			this.paramVPos.Location = new global::System.Drawing.Point(2, 151);
@@ -352,10 +352,10 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			0});
 			this.paramVPos.Parameter = ProjectorCommand.VPosition;
 			this.paramVPos.Size = new global::System.Drawing.Size(275, 52);
-			this.paramVPos.TabIndex = EBMASK_ALL;
+			this.paramVPos.TabIndex = 15;
 			this.paramHPos.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramHPos.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramHPos.Indent1 = EBMASK_M;
+			this.paramHPos.Indent1 = 12;
 			this.paramHPos.Indent2 = 17;
 			this.paramHPos.Indent3 = 215;
 			this.paramHPos.Location = new global::System.Drawing.Point(2, 109);
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			0});
 			this.paramHPos.Parameter = ProjectorCommand.HPosition;
 			this.paramHPos.Size = new global::System.Drawing.Size(275, 42);
-			this.paramHPos.TabIndex = EBMASK_N;
+			this.paramHPos.TabIndex = 13;
 			this.paramSizePosScope.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramSizePosScope.Caption = "Mode Setting";
 			this.paramSizePosScope.DisplayNames = new global::System.String[] {
@@ -375,7 +375,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			"PerMode"};
 			this.paramSizePosScope.Dock = global::System.Windows.Forms.DockStyle.Top;
 			this.paramSizePosScope.Enabled = false;
-			this.paramSizePosScope.Indent1 = EBMASK_M;
+			this.paramSizePosScope.Indent1 = 12;
 			this.paramSizePosScope.Indent2 = 122;
 			this.paramSizePosScope.Indent3 = 0;
 			this.paramSizePosScope.Location = new global::System.Drawing.Point(2, 65);
@@ -404,14 +404,14 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.headingGeometryPos.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 9);
 			this.headingGeometryPos.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
 			this.headingGeometryPos.Size = new global::System.Drawing.Size(275, 34);
-			this.headingGeometryPos.TabIndex = EBMASK_O;
+			this.headingGeometryPos.TabIndex = 14;
 			this.headingGeometryPos.TabStop = false;
 			this.taskPaneSetup.Controls.Add(this.groupSetup);
 			this.taskPaneSetup.Dock = global::System.Windows.Forms.DockStyle.Fill;
 			this.taskPaneSetup.Location = new global::System.Drawing.Point(0, 0);
 			this.taskPaneSetup.Name = "taskPaneSetup";
 			this.taskPaneSetup.Size = new global::System.Drawing.Size(279, 822);
-			this.taskPaneSetup.TabIndex = EBMASK_K;
+			this.taskPaneSetup.TabIndex = 10;
 			this.groupSetup.AutoScroll = true;
 			this.groupSetup.Controls.Add(this.linkSetupInputConfig);
 			this.groupSetup.Controls.Add(this.linkSetupNetwork);
@@ -438,7 +438,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.linkSetupInputConfig.Caption = "Input Configuration";
 			this.linkSetupInputConfig.Dock = global::System.Windows.Forms.DockStyle.Top;
 			this.linkSetupInputConfig.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupInputConfig.Image")));
-			this.linkSetupInputConfig.Indent1 = EBMASK_ALL;
+			this.linkSetupInputConfig.Indent1 = 15;
 			this.linkSetupInputConfig.Indent2 = 0;
 			this.linkSetupInputConfig.Location = new global::System.Drawing.Point(2, 496);
 			this.linkSetupInputConfig.Name = "linkSetupInputConfig";
@@ -449,7 +449,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.linkSetupNetwork.Caption = "Network Setup";
 			this.linkSetupNetwork.Dock = global::System.Windows.Forms.DockStyle.Top;
 			this.linkSetupNetwork.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupNetwork.Image")));
-			this.linkSetupNetwork.Indent1 = EBMASK_ALL;
+			this.linkSetupNetwork.Indent1 = 15;
 			this.linkSetupNetwork.Indent2 = 0;
 			this.linkSetupNetwork.Location = new global::System.Drawing.Point(2, 474);
 			this.linkSetupNetwork.Name = "linkSetupNetwork";
@@ -460,7 +460,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.linkSetupVGA.Caption = "VGA Setup";
 			this.linkSetupVGA.Dock = global::System.Windows.Forms.DockStyle.Top;
 			this.linkSetupVGA.Image = ((global::System.Drawing.Image)(resources.GetObject("linkSetupVGA.Image")));
-			this.linkSetupVGA.Indent1 = EBMASK_ALL;
+			this.linkSetupVGA.Indent1 = 15;
 			this.linkSetupVGA.Indent2 = 0;
 			this.linkSetupVGA.Location = new global::System.Drawing.Point(2, 452);
 			this.linkSetupVGA.Name = "linkSetupVGA";
@@ -509,7 +509,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramIRAddress.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramIRAddress.Caption = "Address";
 			this.paramIRAddress.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramIRAddress.Indent1 = EBMASK_M;
+			this.paramIRAddress.Indent1 = 12;
 			this.paramIRAddress.Indent2 = 17;
 			this.paramIRAddress.Indent3 = 225;
 			this.paramIRAddress.Location = new global::System.Drawing.Point(2, 286);
@@ -521,7 +521,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			0});
 			this.paramIRAddress.Parameter = ProjectorCommand.IRAddress;
 			this.paramIRAddress.Size = new global::System.Drawing.Size(275, 56);
-			this.paramIRAddress.TabIndex = EBMASK_O;
+			this.paramIRAddress.TabIndex = 14;
 			this.headingRCUAddress.BackColor = global::System.Drawing.Color.Transparent;
 			this.headingRCUAddress.Caption = "IR Remote";
 			this.headingRCUAddress.Dock = global::System.Windows.Forms.DockStyle.Top;
@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.headingRCUAddress.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.headingRCUAddress.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
 			this.headingRCUAddress.Size = new global::System.Drawing.Size(275, 32);
-			this.headingRCUAddress.TabIndex = EBMASK_ALL;
+			this.headingRCUAddress.TabIndex = 15;
 			this.paramPicMute.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramPicMute.Caption = " Picture Mute";
 			this.paramPicMute.Dock = global::System.Windows.Forms.DockStyle.Top;
@@ -560,7 +560,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramSystemConfig.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramSystemConfig.Caption = "Configuration";
 			this.paramSystemConfig.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramSystemConfig.Indent1 = EBMASK_M;
+			this.paramSystemConfig.Indent1 = 12;
 			this.paramSystemConfig.Indent2 = 118;
 			this.paramSystemConfig.Indent3 = 0;
 			this.paramSystemConfig.Location = new global::System.Drawing.Point(2, 148);
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.headingSystem.Indent2 = 0;
 			this.headingSystem.Location = new global::System.Drawing.Point(2, 116);
 			this.headingSystem.Name = "headingSystem";
-			this.headingSystem.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingSystem.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingSystem.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
 			this.headingSystem.Size = new global::System.Drawing.Size(275, 32);
 			this.headingSystem.TabIndex = 6;
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			"Lowest",
 			"Best Video"};
 			this.paramSetupDisplayMode.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramSetupDisplayMode.Indent1 = EBMASK_M;
+			this.paramSetupDisplayMode.Indent1 = 12;
 			this.paramSetupDisplayMode.Indent2 = 118;
 			this.paramSetupDisplayMode.Indent3 = 248;
 			this.paramSetupDisplayMode.Location = new global::System.Drawing.Point(2, 68);
@@ -599,7 +599,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramSetupOrientation.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramSetupOrientation.Caption = "Orientation";
 			this.paramSetupOrientation.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramSetupOrientation.Indent1 = EBMASK_M;
+			this.paramSetupOrientation.Indent1 = 12;
 			this.paramSetupOrientation.Indent2 = 118;
 			this.paramSetupOrientation.Indent3 = 248;
 			this.paramSetupOrientation.Location = new global::System.Drawing.Point(2, 41);
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.taskPanePIP.Location = new global::System.Drawing.Point(0, 0);
 			this.taskPanePIP.Name = "taskPanePIP";
 			this.taskPanePIP.Size = new global::System.Drawing.Size(279, 822);
-			this.taskPanePIP.TabIndex = EBMASK_M;
+			this.taskPanePIP.TabIndex = 12;
 			this.groupPIP.AutoScroll = true;
 			this.groupPIP.Controls.Add(this.paramPIPCustomVPosition);
 			this.groupPIP.Controls.Add(this.paramPIPCustomHPosition);
@@ -646,7 +646,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramPIPCustomVPosition.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramPIPCustomVPosition.Caption = "V-Position";
 			this.paramPIPCustomVPosition.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramPIPCustomVPosition.Indent1 = EBMASK_M;
+			this.paramPIPCustomVPosition.Indent1 = 12;
 			this.paramPIPCustomVPosition.Indent2 = 17;
 			this.paramPIPCustomVPosition.Indent3 = 224;
 			this.paramPIPCustomVPosition.Location = new global::System.Drawing.Point(2, 303);
@@ -662,7 +662,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramPIPCustomHPosition.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramPIPCustomHPosition.Caption = "H-Position";
 			this.paramPIPCustomHPosition.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramPIPCustomHPosition.Indent1 = EBMASK_M;
+			this.paramPIPCustomHPosition.Indent1 = 12;
 			this.paramPIPCustomHPosition.Indent2 = 17;
 			this.paramPIPCustomHPosition.Indent3 = 224;
 			this.paramPIPCustomHPosition.Location = new global::System.Drawing.Point(2, 259);
@@ -692,7 +692,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramPIPPosition.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramPIPPosition.Caption = "Position";
 			this.paramPIPPosition.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramPIPPosition.Indent1 = EBMASK_M;
+			this.paramPIPPosition.Indent1 = 12;
 			this.paramPIPPosition.Indent2 = 109;
 			this.paramPIPPosition.Indent3 = 248;
 			this.paramPIPPosition.Location = new global::System.Drawing.Point(2, 177);
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramPIPSize.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramPIPSize.Caption = "Size";
 			this.paramPIPSize.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramPIPSize.Indent1 = EBMASK_M;
+			this.paramPIPSize.Indent1 = 12;
 			this.paramPIPSize.Indent2 = 109;
 			this.paramPIPSize.Indent3 = 248;
 			this.paramPIPSize.Location = new global::System.Drawing.Point(2, 150);
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramPIPInput.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramPIPInput.Caption = "Input source";
 			this.paramPIPInput.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramPIPInput.Indent1 = EBMASK_M;
+			this.paramPIPInput.Indent1 = 12;
 			this.paramPIPInput.Indent2 = 109;
 			this.paramPIPInput.Indent3 = 248;
 			this.paramPIPInput.Location = new global::System.Drawing.Point(2, 68);
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramPIPMode.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramPIPMode.Caption = "Mode";
 			this.paramPIPMode.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramPIPMode.Indent1 = EBMASK_M;
+			this.paramPIPMode.Indent1 = 12;
 			this.paramPIPMode.Indent2 = 109;
 			this.paramPIPMode.Indent3 = 248;
 			this.paramPIPMode.Location = new global::System.Drawing.Point(2, 41);
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramControlDHCP.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramControlDHCP.Caption = "Enable DHCP";
 			this.paramControlDHCP.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramControlDHCP.Indent1 = EBMASK_ALL;
+			this.paramControlDHCP.Indent1 = 15;
 			this.paramControlDHCP.Indent2 = 0;
 			this.paramControlDHCP.Location = new global::System.Drawing.Point(2, 255);
 			this.paramControlDHCP.Name = "paramControlDHCP";
@@ -811,7 +811,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramControlSubnet.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramControlSubnet.Caption = "Subnet";
 			this.paramControlSubnet.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramControlSubnet.Indent1 = EBMASK_M;
+			this.paramControlSubnet.Indent1 = 12;
 			this.paramControlSubnet.Indent2 = 109;
 			this.paramControlSubnet.Location = new global::System.Drawing.Point(2, 223);
 			this.paramControlSubnet.Name = "paramControlSubnet";
@@ -824,7 +824,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramControlIP.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramControlIP.Caption = "IP Address";
 			this.paramControlIP.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramControlIP.Indent1 = EBMASK_M;
+			this.paramControlIP.Indent1 = 12;
 			this.paramControlIP.Indent2 = 109;
 			this.paramControlIP.Location = new global::System.Drawing.Point(2, 196);
 			this.paramControlIP.Name = "paramControlIP";
@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramLanDHCP.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramLanDHCP.Caption = "Enable DHCP";
 			this.paramLanDHCP.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramLanDHCP.Indent1 = EBMASK_ALL;
+			this.paramLanDHCP.Indent1 = 15;
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new global::System.Drawing.Point(2, 100);
 			this.paramLanDHCP.Name = "paramLanDHCP";
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramLanSubnet.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramLanSubnet.Caption = "Subnet";
 			this.paramLanSubnet.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramLanSubnet.Indent1 = EBMASK_M;
+			this.paramLanSubnet.Indent1 = 12;
 			this.paramLanSubnet.Indent2 = 109;
 			this.paramLanSubnet.Location = new global::System.Drawing.Point(2, 68);
 			this.paramLanSubnet.Name = "paramLanSubnet";
@@ -886,7 +886,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.paramLanIP.BackColor = global::System.Drawing.Color.Transparent;
 			this.paramLanIP.Caption = "IP Address";
 			this.paramLanIP.Dock = global::System.Windows.Forms.DockStyle.Top;
-			this.paramLanIP.Indent1 = EBMASK_M;
+			this.paramLanIP.Indent1 = 12;
 			this.paramLanIP.Indent2 = 109;
 			this.paramLanIP.Location = new global::System.Drawing.Point(2, 41);
 			this.paramLanIP.Name = "paramLanIP";
@@ -949,7 +949,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.buttonLensCalibrate.Location = new global::System.Drawing.Point(164, 73);
 			this.buttonLensCalibrate.Name = "buttonLensCalibrate";
 			this.buttonLensCalibrate.Size = new global::System.Drawing.Size(98, 24);
-			this.buttonLensCalibrate.TabIndex = EBMASK_N;
+			this.buttonLensCalibrate.TabIndex = 13;
 			this.buttonLensCalibrate.Text = "Calibrate";
 			this.buttonLensCalibrate.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			this.buttonLensCalibrate.UseVisualStyleBackColor = true;
@@ -959,14 +959,14 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.buttonLensSettings.Location = new global::System.Drawing.Point(164, 46);
 			this.buttonLensSettings.Name = "buttonLensSettings";
 			this.buttonLensSettings.Size = new global::System.Drawing.Size(98, 24);
-			this.buttonLensSettings.TabIndex = EBMASK_M;
+			this.buttonLensSettings.TabIndex = 12;
 			this.buttonLensSettings.Text = "Settings";
 			this.buttonLensSettings.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageBeforeText;
 			this.buttonLensSettings.UseVisualStyleBackColor = true;
 			this.buttonLensSettings.Click += new global::System.EventHandler(this.buttonLensSettings_Click);
 			this.buttonLensRecall.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensRecall.Image")));
 			this.buttonLensRecall.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonLensRecall.Location = new global::System.Drawing.Point(EBMASK_M, 73);
+			this.buttonLensRecall.Location = new global::System.Drawing.Point(12, 73);
 			this.buttonLensRecall.Name = "buttonLensRecall";
 			this.buttonLensRecall.Size = new global::System.Drawing.Size(98, 24);
 			this.buttonLensRecall.TabIndex = 3;
@@ -976,7 +976,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000 {
 			this.buttonLensRecall.Click += new global::System.EventHandler(this.buttonLensRecall_Click);
 			this.buttonLensSave.Image = ((global::System.Drawing.Image)(resources.GetObject("buttonLensSave.Image")));
 			this.buttonLensSave.ImageAlign = global::System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonLensSave.Location = new global::System.Drawing.Point(EBMASK_M, 46);
+			this.buttonLensSave.Location = new global::System.Drawing.Point(12, 46);
 			this.buttonLensSave.Name = "buttonLensSave";
 			this.buttonLensSave.Size = new global::System.Drawing.Size(98, 24);
 			this.buttonLensSave.TabIndex = 2;

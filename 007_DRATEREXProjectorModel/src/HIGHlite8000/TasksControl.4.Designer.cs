@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.param3DSourceDominance.BackColor = Color.Transparent;
             this.param3DSourceDominance.Caption = "Source dominance";
             this.param3DSourceDominance.Dock = DockStyle.Top;
-            this.param3DSourceDominance.Indent1 = EBMASK_M;
+            this.param3DSourceDominance.Indent1 = 12;
             this.param3DSourceDominance.Indent2 = 142;
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new Point(2, 275);
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.param3DSyncPolarity.BackColor = Color.Transparent;
             this.param3DSyncPolarity.Caption = "Sync polarity";
             this.param3DSyncPolarity.Dock = DockStyle.Top;
-            this.param3DSyncPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncPolarity.Indent1 = 12;
             this.param3DSyncPolarity.Indent2 = 142;
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new Point(2, 247);
@@ -97,7 +97,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.param3DSyncOffset.BackColor = Color.Transparent;
             this.param3DSyncOffset.Caption = "Sync offset";
             this.param3DSyncOffset.Dock = DockStyle.Top;
-            this.param3DSyncOffset.Indent1 = EBMASK_M;
+            this.param3DSyncOffset.Indent1 = 12;
             this.param3DSyncOffset.Indent2 = 17;
             this.param3DSyncOffset.Indent3 = 220;
             this.param3DSyncOffset.Location = new Point(2, 200);
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
                                                         "Minimum", "650 µs", "1300 µs", "7500 µs"
                                                     };
             this.param3DDarktime.Dock = DockStyle.Top;
-            this.param3DDarktime.Indent1 = EBMASK_M;
+            this.param3DDarktime.Indent1 = 12;
             this.param3DDarktime.Indent2 = 142;
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new Point(2, 165);
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.param3DFormat.BackColor = Color.Transparent;
             this.param3DFormat.Caption = "Format";
             this.param3DFormat.Dock = DockStyle.Top;
-            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent1 = 12;
             this.param3DFormat.Indent2 = 142;
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new Point(2, 137);
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.param3DFrameRate.BackColor = Color.Transparent;
             this.param3DFrameRate.Caption = "Frame rate multiplier";
             this.param3DFrameRate.Dock = DockStyle.Top;
-            this.param3DFrameRate.Indent1 = EBMASK_M;
+            this.param3DFrameRate.Indent1 = 12;
             this.param3DFrameRate.Indent2 = 142;
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new Point(2, 109);
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000
             this.param3DEnable.BackColor = Color.Transparent;
             this.param3DEnable.Caption = "Enable 3D";
             this.param3DEnable.Dock = DockStyle.Top;
-            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent1 = 12;
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";

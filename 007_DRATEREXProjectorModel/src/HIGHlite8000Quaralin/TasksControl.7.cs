@@ -37,7 +37,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramOverscan.BackColor = Color.Transparent;
             this.paramOverscan.Caption = "Overscan";
             this.paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOverscan.Indent1 = EBMASK_M;
+            this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 17;
             this.paramOverscan.Indent3 = 225;
             this.paramOverscan.Location = new Point(2, 77);
@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             // 
             this.paramAspectRatio.BackColor = Color.Transparent;
             this.paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramAspectRatio.Indent1 = EBMASK_M;
+            this.paramAspectRatio.Indent1 = 12;
             this.paramAspectRatio.Indent2 = 122;
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new Point(2, 41);
@@ -115,7 +115,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.param3DSourceDominance.BackColor = Color.Transparent;
             this.param3DSourceDominance.Caption = "Source dominance";
             this.param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSourceDominance.Indent1 = EBMASK_M;
+            this.param3DSourceDominance.Indent1 = 12;
             this.param3DSourceDominance.Indent2 = 142;
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new Point(2, 275);
@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.param3DSyncPolarity.BackColor = Color.Transparent;
             this.param3DSyncPolarity.Caption = "Sync polarity";
             this.param3DSyncPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncPolarity.Indent1 = 12;
             this.param3DSyncPolarity.Indent2 = 142;
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new Point(2, 247);
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.param3DSyncOffset.BackColor = Color.Transparent;
             this.param3DSyncOffset.Caption = "Sync offset";
             this.param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncOffset.Indent1 = EBMASK_M;
+            this.param3DSyncOffset.Indent1 = 12;
             this.param3DSyncOffset.Indent2 = 17;
             this.param3DSyncOffset.Indent3 = 220;
             this.param3DSyncOffset.Location = new Point(2, 200);
@@ -162,7 +162,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.param3DDarktime.Caption = "Dark time";
             this.param3DDarktime.DisplayNames = new[] {"Minimum", "650 µs", "1300 µs", "7500 µs"};
             this.param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DDarktime.Indent1 = EBMASK_M;
+            this.param3DDarktime.Indent1 = 12;
             this.param3DDarktime.Indent2 = 142;
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new Point(2, 165);
@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.param3DFormat.BackColor = Color.Transparent;
             this.param3DFormat.Caption = "Format";
             this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent1 = 12;
             this.param3DFormat.Indent2 = 142;
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new Point(2, 137);
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.param3DFrameRate.BackColor = Color.Transparent;
             this.param3DFrameRate.Caption = "Frame rate multiplier";
             this.param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFrameRate.Indent1 = EBMASK_M;
+            this.param3DFrameRate.Indent1 = 12;
             this.param3DFrameRate.Indent2 = 142;
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new Point(2, 109);
@@ -225,7 +225,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.param3DEnable.BackColor = Color.Transparent;
             this.param3DEnable.Caption = "Enable 3D";
             this.param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent1 = 12;
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramControlDHCP.BackColor = Color.Transparent;
             this.paramControlDHCP.Caption = "Enable DHCP";
             this.paramControlDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlDHCP.Indent1 = EBMASK_ALL;
+            this.paramControlDHCP.Indent1 = 15;
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramControlSubnet.BackColor = Color.Transparent;
             this.paramControlSubnet.Caption = "Subnet";
             this.paramControlSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlSubnet.Indent1 = EBMASK_M;
+            this.paramControlSubnet.Indent1 = 12;
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
@@ -332,7 +332,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramControlIP.BackColor = Color.Transparent;
             this.paramControlIP.Caption = "IP Address";
             this.paramControlIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlIP.Indent1 = EBMASK_M;
+            this.paramControlIP.Indent1 = 12;
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
@@ -380,7 +380,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramLanDHCP.BackColor = Color.Transparent;
             this.paramLanDHCP.Caption = "Enable DHCP";
             this.paramLanDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanDHCP.Indent1 = EBMASK_ALL;
+            this.paramLanDHCP.Indent1 = 15;
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramLanSubnet.BackColor = Color.Transparent;
             this.paramLanSubnet.Caption = "Subnet";
             this.paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanSubnet.Indent1 = EBMASK_M;
+            this.paramLanSubnet.Indent1 = 12;
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramLanIP.BackColor = Color.Transparent;
             this.paramLanIP.Caption = "IP Address";
             this.paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanIP.Indent1 = EBMASK_M;
+            this.paramLanIP.Indent1 = 12;
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.taskPaneVideoFilters.Location = new Point(0, 0);
             this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             this.taskPaneVideoFilters.Size = new Size(279, 822);
-            this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+            this.taskPaneVideoFilters.TabIndex = 14;
 	        // 
             // groupVideoFilters
             // 
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramMpegNR.BackColor = Color.Transparent;
             this.paramMpegNR.Caption = "Mosquito NR";
             this.paramMpegNR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramMpegNR.Indent1 = EBMASK_M;
+            this.paramMpegNR.Indent1 = 12;
             this.paramMpegNR.Indent2 = 130;
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new Point(2, 329);
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramRecursiveNR.BackColor = Color.Transparent;
             this.paramRecursiveNR.Caption = "Recursive NR";
             this.paramRecursiveNR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRecursiveNR.Indent1 = EBMASK_M;
+            this.paramRecursiveNR.Indent1 = 12;
             this.paramRecursiveNR.Indent2 = 130;
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new Point(2, 302);
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.headingNoiseReduction.Indent2 = 0;
             this.headingNoiseReduction.Location = new Point(2, 263);
             this.headingNoiseReduction.Name = "headingNoiseReduction";
-            this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingNoiseReduction.SeperatorColor = SystemColors.ControlDark;
             this.headingNoiseReduction.Size = new Size(275, 39);
             this.headingNoiseReduction.TabIndex = 29;
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramChromaFilter.BackColor = Color.Transparent;
             this.paramChromaFilter.Caption = "Chroma Sharpness";
             this.paramChromaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramChromaFilter.Indent1 = EBMASK_M;
+            this.paramChromaFilter.Indent1 = 12;
             this.paramChromaFilter.Indent2 = 130;
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new Point(2, 212);
@@ -543,7 +543,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramLumaFilter.BackColor = Color.Transparent;
             this.paramLumaFilter.Caption = "Luma Sharpness";
             this.paramLumaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLumaFilter.Indent1 = EBMASK_M;
+            this.paramLumaFilter.Indent1 = 12;
             this.paramLumaFilter.Indent2 = 130;
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new Point(2, 185);
@@ -557,7 +557,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramSharpness.BackColor = Color.Transparent;
             this.paramSharpness.Caption = "Picture Sharpness";
             this.paramSharpness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSharpness.Indent1 = EBMASK_M;
+            this.paramSharpness.Indent1 = 12;
             this.paramSharpness.Indent2 = 17;
             this.paramSharpness.Indent3 = 224;
             this.paramSharpness.Location = new Point(2, 134);
@@ -578,7 +578,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.headingSharpness.Indent2 = 0;
             this.headingSharpness.Location = new Point(2, 94);
             this.headingSharpness.Name = "headingSharpness";
-            this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingSharpness.SeperatorColor = SystemColors.ControlDark;
             this.headingSharpness.Size = new Size(275, 40);
             this.headingSharpness.TabIndex = 24;
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramDetail.BackColor = Color.Transparent;
             this.paramDetail.Caption = "Detail Level";
             this.paramDetail.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDetail.Indent1 = EBMASK_M;
+            this.paramDetail.Indent1 = 12;
             this.paramDetail.Indent2 = 17;
             this.paramDetail.Indent3 = 224;
             this.paramDetail.Location = new Point(2, 41);
@@ -660,7 +660,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramHSamples.BackColor = Color.Transparent;
             this.paramHSamples.Caption = "Total H Samples";
             this.paramHSamples.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHSamples.Indent1 = EBMASK_M;
+            this.paramHSamples.Indent1 = 12;
             this.paramHSamples.Indent2 = 24;
             this.paramHSamples.Indent3 = 214;
             this.paramHSamples.Location = new Point(2, 83);
@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramVGAPhase.BackColor = Color.Transparent;
             this.paramVGAPhase.Caption = "Phase";
             this.paramVGAPhase.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVGAPhase.Indent1 = EBMASK_M;
+            this.paramVGAPhase.Indent1 = 12;
             this.paramVGAPhase.Indent2 = 24;
             this.paramVGAPhase.Indent3 = 214;
             this.paramVGAPhase.Location = new Point(2, 41);
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.linkInputVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInputVGASetup.Enabled = false;
             this.linkInputVGASetup.Image = (System.Drawing.Image)resources.GetObject("linkInputVGASetup.Image");
-            this.linkInputVGASetup.Indent1 = EBMASK_ALL;
+            this.linkInputVGASetup.Indent1 = 15;
             this.linkInputVGASetup.Indent2 = 0;
             this.linkInputVGASetup.Location = new Point(2, 152);
             this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -750,7 +750,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramTestPattern.BackColor = Color.Transparent;
             this.paramTestPattern.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramTestPattern.Enabled = false;
-            this.paramTestPattern.Indent1 = EBMASK_M;
+            this.paramTestPattern.Indent1 = 12;
             this.paramTestPattern.Indent2 = 109;
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new Point(2, 120);
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             // 
             this.paramInput.BackColor = Color.Transparent;
             this.paramInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramInput.Indent1 = EBMASK_M;
+            this.paramInput.Indent1 = 12;
             this.paramInput.Indent2 = 109;
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new Point(2, 41);
@@ -812,7 +812,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.taskPaneInformation.Location = new Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new Size(279, 822);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
 	        // 
             // groupInformation
             // 
@@ -858,7 +858,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramLamp4Serial.BackColor = Color.Transparent;
             this.paramLamp4Serial.Caption = "Lamp 4 serial";
             this.paramLamp4Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp4Serial.Indent1 = EBMASK_M;
+            this.paramLamp4Serial.Indent1 = 12;
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramLamp3Serial.BackColor = Color.Transparent;
             this.paramLamp3Serial.Caption = "Lamp 3 serial";
             this.paramLamp3Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp3Serial.Indent1 = EBMASK_M;
+            this.paramLamp3Serial.Indent1 = 12;
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -888,7 +888,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramLamp2Serial.BackColor = Color.Transparent;
             this.paramLamp2Serial.Caption = "Lamp 2 serial";
             this.paramLamp2Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Serial.Indent1 = EBMASK_M;
+            this.paramLamp2Serial.Indent1 = 12;
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -903,7 +903,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramLamp1Serial.BackColor = Color.Transparent;
             this.paramLamp1Serial.Caption = "Lamp 1 serial";
             this.paramLamp1Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Serial.Indent1 = EBMASK_M;
+            this.paramLamp1Serial.Indent1 = 12;
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -941,7 +941,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new System.Windows.Forms.Padding(2);
             this.group3DInformation.Size = new Size(275, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
             // 
             // param3DBoardID
@@ -949,13 +949,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.param3DBoardID.BackColor = Color.Transparent;
             this.param3DBoardID.Caption = "3D Board ID";
             this.param3DBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DBoardID.Indent1 = EBMASK_M;
+            this.param3DBoardID.Indent1 = 12;
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new Size(271, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             // 
             // param3DFirmwareVer
@@ -963,13 +963,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.param3DFirmwareVer.BackColor = Color.Transparent;
             this.param3DFirmwareVer.Caption = "3D Firmware";
             this.param3DFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFirmwareVer.Indent1 = EBMASK_M;
+            this.param3DFirmwareVer.Indent1 = 12;
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
             this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new Size(271, 27);
-            this.param3DFirmwareVer.TabIndex = EBMASK_M;
+            this.param3DFirmwareVer.TabIndex = 12;
             this.param3DFirmwareVer.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             // 
             // heading3DInfo
@@ -986,14 +986,14 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = SystemColors.ControlDark;
             this.heading3DInfo.Size = new Size(271, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
             // 
             // paramSeqVer
             // 
             this.paramSeqVer.BackColor = Color.Transparent;
             this.paramSeqVer.Caption = "Sequences";
             this.paramSeqVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSeqVer.Indent1 = EBMASK_M;
+            this.paramSeqVer.Indent1 = 12;
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramLensVer.BackColor = Color.Transparent;
             this.paramLensVer.Caption = "Lens mount";
             this.paramLensVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLensVer.Indent1 = EBMASK_M;
+            this.paramLensVer.Indent1 = 12;
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
@@ -1023,7 +1023,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramBoardID.BackColor = Color.Transparent;
             this.paramBoardID.Caption = "Hardware";
             this.paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBoardID.Indent1 = EBMASK_M;
+            this.paramBoardID.Indent1 = 12;
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
@@ -1055,7 +1055,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramFactoryROM.BackColor = Color.Transparent;
             this.paramFactoryROM.Caption = "Factory ROM";
             this.paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFactoryROM.Indent1 = EBMASK_M;
+            this.paramFactoryROM.Indent1 = 12;
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
@@ -1070,7 +1070,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramFirmwareVer.BackColor = Color.Transparent;
             this.paramFirmwareVer.Caption = "Firmware";
             this.paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFirmwareVer.Indent1 = EBMASK_M;
+            this.paramFirmwareVer.Indent1 = 12;
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -1085,7 +1085,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramSoftwareVer.BackColor = Color.Transparent;
             this.paramSoftwareVer.Caption = "Interface";
             this.paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSoftwareVer.Indent1 = EBMASK_M;
+            this.paramSoftwareVer.Indent1 = 12;
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -1117,13 +1117,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramProjectorSerial.BackColor = Color.Transparent;
             this.paramProjectorSerial.Caption = "Serial no";
             this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorSerial.Indent1 = EBMASK_M;
+            this.paramProjectorSerial.Indent1 = 12;
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
             this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new Size(275, 38);
-            this.paramProjectorSerial.TabIndex = EBMASK_N;
+            this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
             this.paramProjectorSerial.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             // 
@@ -1132,13 +1132,13 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.paramProjectorModel.BackColor = Color.Transparent;
             this.paramProjectorModel.Caption = "Model";
             this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorModel.Indent1 = EBMASK_M;
+            this.paramProjectorModel.Indent1 = 12;
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
             this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new Size(275, 27);
-            this.paramProjectorModel.TabIndex = EBMASK_M;
+            this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
             this.paramProjectorModel.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             // 
@@ -1156,7 +1156,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingProjectorInfo.SeperatorColor = SystemColors.ControlDark;
             this.headingProjectorInfo.Size = new Size(275, 32);
-            this.headingProjectorInfo.TabIndex = EBMASK_L;
+            this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
 
 			// 
@@ -1167,7 +1167,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000Quaralin
             this.taskPaneLamps.Location = new Point(0, 0);
             this.taskPaneLamps.Name = "taskPaneLamps";
             this.taskPaneLamps.Size = new Size(279, 822);
-            this.taskPaneLamps.TabIndex = EBMASK_N;
+            this.taskPaneLamps.TabIndex = 13;
 	        this.taskPaneLamps.EnabledChanged += new EventHandler(this.taskPaneLamps_EnabledChanged);
             // 
             // groupLamps

@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
             0});
 			this.paramVPos.Parameter = ProjectorCommand.VPosition;
 			this.paramVPos.Size = new System.Drawing.Size(275, 52);
-			this.paramVPos.TabIndex = EBMASK_ALL;
+			this.paramVPos.TabIndex = 15;
 			this.paramHPos.BackColor = System.Drawing.Color.Transparent;
 			this.paramHPos.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramHPos.Indent1 = ((int)(2u));
@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
             0});
 			this.paramHPos.Parameter = ProjectorCommand.HPosition;
 			this.paramHPos.Size = new System.Drawing.Size(275, 42);
-			this.paramHPos.TabIndex = EBMASK_N;
+			this.paramHPos.TabIndex = 13;
 			this.paramSizePosScope.BackColor = System.Drawing.Color.Transparent;
 			this.paramSizePosScope.Caption = "Mode Setting";
 			this.paramSizePosScope.DisplayNames = new string[] {
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 			this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
 			this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-			this.headingGeometryPos.TabIndex = EBMASK_O;
+			this.headingGeometryPos.TabIndex = 14;
 			this.headingGeometryPos.TabStop = false;
 			this.taskPanePIP.Controls.Add(this.groupPIP);
 			this.taskPanePIP.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -793,7 +793,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 			this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 2);
 			this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-			this.headingEBBLUB.TabIndex = EBMASK_L;
+			this.headingEBBLUB.TabIndex = 11;
 			this.headingEBBLUB.TabStop = false;
 			this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUMR.Caption = "Middle-Right";
@@ -966,7 +966,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 			this.paramGreenDMD.Name = "paramGreenDMD";
 			this.paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
 			this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
-			this.paramGreenDMD.TabIndex = EBMASK_N;
+			this.paramGreenDMD.TabIndex = 13;
 			this.paramRedDMD.BackColor = System.Drawing.Color.Transparent;
 			this.paramRedDMD.Caption = "Red DMD";
 			this.paramRedDMD.Dock = System.Windows.Forms.DockStyle.Top;
@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 			this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 2);
 			this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingRGBDMD.Size = new System.Drawing.Size(275, 32);
-			this.headingRGBDMD.TabIndex = EBMASK_L;
+			this.headingRGBDMD.TabIndex = 11;
 			this.headingRGBDMD.TabStop = false;
 			this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
@@ -1118,7 +1118,7 @@ namespace DRATEREX.Projector.Model.HIGHlite8000c3D
 			this.linkColorColorMax.Location = new System.Drawing.Point(2, 73);
 			this.linkColorColorMax.Name = "linkColorColorMax";
 			this.linkColorColorMax.Size = new System.Drawing.Size(275, 47);
-			this.linkColorColorMax.TabIndex = EBMASK_ALL;
+			this.linkColorColorMax.TabIndex = 15;
 			this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
 			this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
 			this.paramGamutTable.Caption = "Gamut table";

@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.headingEBRegions.Indent2 = 0;
             this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
             this.headingEBRegions.Name = "headingEBRegions";
-            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBRegions.Size = new System.Drawing.Size(282, 35);
             this.headingEBRegions.TabIndex = 8;
@@ -100,7 +100,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
             this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
             this.buttonEBApplyDimensions.Size = new System.Drawing.Size(282, 42);
-            this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            this.buttonEBApplyDimensions.TabIndex = 10;
             this.buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
             //
             // paramEBVPosition
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramEBVPosition.Caption = "V-Position";
             this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBVPosition.Indent1 = EBMASK_M;
+            this.paramEBVPosition.Indent1 = 12;
             this.paramEBVPosition.Indent2 = 17;
             this.paramEBVPosition.Indent3 = 228;
             this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramEBHPosition.Caption = "H-Position";
             this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBHPosition.Indent1 = EBMASK_M;
+            this.paramEBHPosition.Indent1 = 12;
             this.paramEBHPosition.Indent2 = 17;
             this.paramEBHPosition.Indent3 = 228;
             this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -146,7 +146,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
             this.paramEBArrayHeight.Caption = "Height";
             this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBArrayHeight.Indent1 = EBMASK_M;
+            this.paramEBArrayHeight.Indent1 = 12;
             this.paramEBArrayHeight.Indent2 = 17;
             this.paramEBArrayHeight.Indent3 = 228;
             this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
             this.paramEBArrayWidth.Caption = "Width";
             this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBArrayWidth.Indent1 = EBMASK_M;
+            this.paramEBArrayWidth.Indent1 = 12;
             this.paramEBArrayWidth.Indent2 = 17;
             this.paramEBArrayWidth.Indent3 = 228;
             this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.headingEBArrayDim.Indent2 = 0;
             this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
             this.headingEBArrayDim.Name = "headingEBArrayDim";
-            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBArrayDim.Size = new System.Drawing.Size(282, 38);
             this.headingEBArrayDim.TabIndex = 3;
@@ -215,7 +215,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
             this.paramEBSCurveLevel.Caption = "S-Curve level";
             this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+            this.paramEBSCurveLevel.Indent1 = 12;
             this.paramEBSCurveLevel.Indent2 = 17;
             this.paramEBSCurveLevel.Indent3 = 228;
             this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -234,7 +234,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
             this.paramEBMode.Caption = "Blend mode";
             this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBMode.Indent1 = EBMASK_M;
+            this.paramEBMode.Indent1 = 12;
             this.paramEBMode.Indent2 = 86;
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -254,7 +254,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.headingEBSettings.Indent2 = 0;
             this.headingEBSettings.Location = new System.Drawing.Point(2, 9);
             this.headingEBSettings.Name = "headingEBSettings";
-            this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBSettings.Size = new System.Drawing.Size(282, 37);
             this.headingEBSettings.TabIndex = 0;
@@ -285,7 +285,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // paramBlankingCoords
             //
             this.paramBlankingCoords.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingCoords.Indent1 = EBMASK_M;
+            this.paramBlankingCoords.Indent1 = 12;
             this.paramBlankingCoords.Indent2 = 160;
             this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingCoords.Name = "paramBlankingCoords";
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramBlankingCoords.ResetButtonIndent = 202;
             this.paramBlankingCoords.SelectButtonIndent = 96;
             this.paramBlankingCoords.Size = new System.Drawing.Size(282, 156);
-            this.paramBlankingCoords.TabIndex = EBMASK_ALL;
+            this.paramBlankingCoords.TabIndex = 15;
             this.paramBlankingCoords.VerticalIndent = 30;
             //
             // headingBlanking

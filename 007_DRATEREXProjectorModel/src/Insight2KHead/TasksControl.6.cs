@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.linkGeometryBlanking.Location = new System.Drawing.Point(2, 393);
             this.linkGeometryBlanking.Name = "linkGeometryBlanking";
             this.linkGeometryBlanking.Size = new System.Drawing.Size(282, 24);
-            this.linkGeometryBlanking.TabIndex = EBMASK_K;
+            this.linkGeometryBlanking.TabIndex = 10;
             this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
             // 
             // linkGeometrySizePos
@@ -110,7 +110,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // paramScalerCoords
             // 
             this.paramScalerCoords.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramScalerCoords.Indent1 = EBMASK_M;
+            this.paramScalerCoords.Indent1 = 12;
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             this.paramScalerCoords.Name = "paramScalerCoords";
@@ -120,20 +120,20 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramScalerCoords.ResetButtonIndent = 202;
             this.paramScalerCoords.SelectButtonIndent = 96;
             this.paramScalerCoords.Size = new System.Drawing.Size(282, 156);
-            this.paramScalerCoords.TabIndex = EBMASK_O;
+            this.paramScalerCoords.TabIndex = 14;
             this.paramScalerCoords.VerticalIndent = 30;
             // 
             // paramScalerEnabled
             // 
             this.paramScalerEnabled.Caption = "Enable Scaler";
             this.paramScalerEnabled.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramScalerEnabled.Indent1 = EBMASK_O;
+            this.paramScalerEnabled.Indent1 = 14;
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 159);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
             this.paramScalerEnabled.Parameter = ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
-            this.paramScalerEnabled.TabIndex = EBMASK_ALL;
+            this.paramScalerEnabled.TabIndex = 15;
             this.paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
             // 
             // parameterHeading6
@@ -158,7 +158,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramOverscan.BackColor = System.Drawing.Color.Transparent;
             this.paramOverscan.Caption = "Overscan";
             this.paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOverscan.Indent1 = EBMASK_M;
+            this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 17;
             this.paramOverscan.Indent3 = 225;
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
             this.paramAspectRatio.Caption = "Aspect ratio";
             this.paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramAspectRatio.Indent1 = EBMASK_M;
+            this.paramAspectRatio.Indent1 = 12;
             this.paramAspectRatio.Indent2 = 122;
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -233,13 +233,13 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
             this.paramDMDTemp.Caption = "DMD";
             this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDMDTemp.Indent1 = EBMASK_M;
+            this.paramDMDTemp.Indent1 = 12;
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
             this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(282, 38);
-            this.paramDMDTemp.TabIndex = EBMASK_O;
+            this.paramDMDTemp.TabIndex = 14;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
             // paramInletTemp
@@ -247,13 +247,13 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
             this.paramInletTemp.Caption = "Inlet ";
             this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramInletTemp.Indent1 = EBMASK_M;
+            this.paramInletTemp.Indent1 = 12;
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
             this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(282, 26);
-            this.paramInletTemp.TabIndex = EBMASK_N;
+            this.paramInletTemp.TabIndex = 13;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
             // headingDiagnostics
@@ -267,10 +267,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.headingDiagnostics.Indent2 = 0;
             this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
             this.headingDiagnostics.Name = "headingDiagnostics";
-            this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingDiagnostics.Size = new System.Drawing.Size(282, 38);
-            this.headingDiagnostics.TabIndex = EBMASK_M;
+            this.headingDiagnostics.TabIndex = 12;
             // 
             // taskPaneColorMax
             // 
@@ -547,7 +547,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.headingMCGD.Indent2 = 0;
             this.headingMCGD.Location = new System.Drawing.Point(2, 200);
             this.headingMCGD.Name = "headingMCGD";
-            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingMCGD.Size = new System.Drawing.Size(282, 28);
             this.headingMCGD.TabIndex = 4;
@@ -804,7 +804,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.headingTCGD1.Indent2 = 0;
             this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
             this.headingTCGD1.Name = "headingTCGD1";
-            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTCGD1.Size = new System.Drawing.Size(282, 28);
             this.headingTCGD1.TabIndex = 0;
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // 
             this.buttonLensRecall.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRecall.Image")));
             this.buttonLensRecall.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensRecall.Location = new System.Drawing.Point(EBMASK_M, 73);
+            this.buttonLensRecall.Location = new System.Drawing.Point(12, 73);
             this.buttonLensRecall.Name = "buttonLensRecall";
             this.buttonLensRecall.Size = new System.Drawing.Size(98, 24);
             this.buttonLensRecall.TabIndex = 3;
@@ -897,7 +897,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // 
             this.buttonLensSave.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensSave.Image")));
             this.buttonLensSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensSave.Location = new System.Drawing.Point(EBMASK_M, 46);
+            this.buttonLensSave.Location = new System.Drawing.Point(12, 46);
             this.buttonLensSave.Name = "buttonLensSave";
             this.buttonLensSave.Size = new System.Drawing.Size(98, 24);
             this.buttonLensSave.TabIndex = 2;
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // 
             // nudLensMemory
             // 
-            this.nudLensMemory.Location = new System.Drawing.Point(166, EBMASK_K);
+            this.nudLensMemory.Location = new System.Drawing.Point(166, 10);
             this.nudLensMemory.Maximum = new decimal(new int[] {
             9,
             0,
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.labelSaveLens.AutoSize = true;
             this.labelSaveLens.Location = new System.Drawing.Point(9, 18);
             this.labelSaveLens.Name = "labelSaveLens";
-            this.labelSaveLens.Size = new System.Drawing.Size(111, EBMASK_ALL);
+            this.labelSaveLens.Size = new System.Drawing.Size(111, 15);
             this.labelSaveLens.TabIndex = 0;
             this.labelSaveLens.Text = "Select memory slot:";
             // 
@@ -963,7 +963,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // buttonLensCentre2
             // 
             this.buttonLensCentre2.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensCentre2.Image")));
-            this.buttonLensCentre2.Location = new System.Drawing.Point(111, EBMASK_N);
+            this.buttonLensCentre2.Location = new System.Drawing.Point(111, 13);
             this.buttonLensCentre2.Name = "buttonLensCentre2";
             this.buttonLensCentre2.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensCentre2.Size = new System.Drawing.Size(50, 44);
@@ -981,7 +981,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.buttonLensMoveStop.Name = "buttonLensMoveStop";
             this.buttonLensMoveStop.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensMoveStop.Size = new System.Drawing.Size(50, 44);
-            this.buttonLensMoveStop.TabIndex = EBMASK_N;
+            this.buttonLensMoveStop.TabIndex = 13;
             this.buttonLensMoveStop.TabStop = false;
             this.buttonLensMoveStop.Text = "Stop";
             this.buttonLensMoveStop.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // buttonLensDown
             // 
             this.buttonLensDown.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensDown.Image")));
-            this.buttonLensDown.Location = new System.Drawing.Point(216, EBMASK_N);
+            this.buttonLensDown.Location = new System.Drawing.Point(216, 13);
             this.buttonLensDown.Name = "buttonLensDown";
             this.buttonLensDown.Size = new System.Drawing.Size(46, 44);
             this.buttonLensDown.TabIndex = 30;
@@ -1004,7 +1004,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // buttonLensUp
             // 
             this.buttonLensUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensUp.Image")));
-            this.buttonLensUp.Location = new System.Drawing.Point(170, EBMASK_N);
+            this.buttonLensUp.Location = new System.Drawing.Point(170, 13);
             this.buttonLensUp.Margin = new System.Windows.Forms.Padding(0);
             this.buttonLensUp.Name = "buttonLensUp";
             this.buttonLensUp.Size = new System.Drawing.Size(45, 44);
@@ -1018,7 +1018,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // buttonLensRight
             // 
             this.buttonLensRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRight.Image")));
-            this.buttonLensRight.Location = new System.Drawing.Point(57, EBMASK_N);
+            this.buttonLensRight.Location = new System.Drawing.Point(57, 13);
             this.buttonLensRight.Name = "buttonLensRight";
             this.buttonLensRight.Size = new System.Drawing.Size(45, 44);
             this.buttonLensRight.TabIndex = 31;
@@ -1031,7 +1031,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // buttonLensLeft
             // 
             this.buttonLensLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensLeft.Image")));
-            this.buttonLensLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+            this.buttonLensLeft.Location = new System.Drawing.Point(12, 13);
             this.buttonLensLeft.Name = "buttonLensLeft";
             this.buttonLensLeft.Size = new System.Drawing.Size(45, 44);
             this.buttonLensLeft.TabIndex = 29;
@@ -1075,7 +1075,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // buttonLensCentre
             // 
             this.buttonLensCentre.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensCentre.Image")));
-            this.buttonLensCentre.Location = new System.Drawing.Point(111, EBMASK_N);
+            this.buttonLensCentre.Location = new System.Drawing.Point(111, 13);
             this.buttonLensCentre.Name = "buttonLensCentre";
             this.buttonLensCentre.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensCentre.Size = new System.Drawing.Size(50, 44);
@@ -1089,7 +1089,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // buttonNudgeDown
             // 
             this.buttonNudgeDown.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeDown.Image")));
-            this.buttonNudgeDown.Location = new System.Drawing.Point(216, EBMASK_N);
+            this.buttonNudgeDown.Location = new System.Drawing.Point(216, 13);
             this.buttonNudgeDown.Name = "buttonNudgeDown";
             this.buttonNudgeDown.Size = new System.Drawing.Size(46, 44);
             this.buttonNudgeDown.TabIndex = 24;
@@ -1101,7 +1101,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // buttonNudgeUp
             // 
             this.buttonNudgeUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeUp.Image")));
-            this.buttonNudgeUp.Location = new System.Drawing.Point(170, EBMASK_N);
+            this.buttonNudgeUp.Location = new System.Drawing.Point(170, 13);
             this.buttonNudgeUp.Margin = new System.Windows.Forms.Padding(0);
             this.buttonNudgeUp.Name = "buttonNudgeUp";
             this.buttonNudgeUp.Size = new System.Drawing.Size(45, 44);
@@ -1114,7 +1114,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // buttonNudgeRight
             // 
             this.buttonNudgeRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeRight.Image")));
-            this.buttonNudgeRight.Location = new System.Drawing.Point(57, EBMASK_N);
+            this.buttonNudgeRight.Location = new System.Drawing.Point(57, 13);
             this.buttonNudgeRight.Name = "buttonNudgeRight";
             this.buttonNudgeRight.Size = new System.Drawing.Size(45, 44);
             this.buttonNudgeRight.TabIndex = 23;
@@ -1126,7 +1126,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // buttonNudgeLeft
             // 
             this.buttonNudgeLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeLeft.Image")));
-            this.buttonNudgeLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+            this.buttonNudgeLeft.Location = new System.Drawing.Point(12, 13);
             this.buttonNudgeLeft.Name = "buttonNudgeLeft";
             this.buttonNudgeLeft.Size = new System.Drawing.Size(45, 44);
             this.buttonNudgeLeft.TabIndex = 21;
@@ -1168,7 +1168,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // 
             this.buttonFocusStop.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusStop.Image")));
             this.buttonFocusStop.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusStop.Location = new System.Drawing.Point(164, EBMASK_K);
+            this.buttonFocusStop.Location = new System.Drawing.Point(164, 10);
             this.buttonFocusStop.Name = "buttonFocusStop";
             this.buttonFocusStop.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusStop.TabIndex = 6;
@@ -1182,7 +1182,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // 
             this.buttonFocusFar.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusFar.Image")));
             this.buttonFocusFar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusFar.Location = new System.Drawing.Point(EBMASK_M, 37);
+            this.buttonFocusFar.Location = new System.Drawing.Point(12, 37);
             this.buttonFocusFar.Name = "buttonFocusFar";
             this.buttonFocusFar.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusFar.TabIndex = 5;
@@ -1197,7 +1197,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // 
             this.buttonFocusNear.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusNear.Image")));
             this.buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusNear.Location = new System.Drawing.Point(EBMASK_M, EBMASK_K);
+            this.buttonFocusNear.Location = new System.Drawing.Point(12, 10);
             this.buttonFocusNear.Name = "buttonFocusNear";
             this.buttonFocusNear.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusNear.TabIndex = 4;
@@ -1255,7 +1255,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // 
             this.buttonZoomOut.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomOut.Image")));
             this.buttonZoomOut.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonZoomOut.Location = new System.Drawing.Point(EBMASK_M, 36);
+            this.buttonZoomOut.Location = new System.Drawing.Point(12, 36);
             this.buttonZoomOut.Name = "buttonZoomOut";
             this.buttonZoomOut.Size = new System.Drawing.Size(98, 24);
             this.buttonZoomOut.TabIndex = 1;
@@ -1270,7 +1270,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             // 
             this.buttonZoomIn.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomIn.Image")));
             this.buttonZoomIn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonZoomIn.Location = new System.Drawing.Point(EBMASK_M, 9);
+            this.buttonZoomIn.Location = new System.Drawing.Point(12, 9);
             this.buttonZoomIn.Name = "buttonZoomIn";
             this.buttonZoomIn.Size = new System.Drawing.Size(98, 24);
             this.buttonZoomIn.TabIndex = 0;

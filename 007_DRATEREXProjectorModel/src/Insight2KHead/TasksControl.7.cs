@@ -267,7 +267,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.headingTasksSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTasksSetup.Size = new System.Drawing.Size(282, 31);
-            this.headingTasksSetup.TabIndex = EBMASK_N;
+            this.headingTasksSetup.TabIndex = 13;
             this.headingTasksSetup.TabStop = false;
             //
             // linkInformation
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.linkDiagnostics.Location = new System.Drawing.Point(2, 348);
             this.linkDiagnostics.Name = "linkDiagnostics";
             this.linkDiagnostics.Size = new System.Drawing.Size(282, 24);
-            this.linkDiagnostics.TabIndex = EBMASK_O;
+            this.linkDiagnostics.TabIndex = 14;
             this.linkDiagnostics.Visible = false;
             this.linkDiagnostics.Clicked += new System.EventHandler(this.linkDiagnostics_Clicked);
             //
@@ -325,7 +325,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.link3DSettings.Location = new System.Drawing.Point(2, 300);
             this.link3DSettings.Name = "link3DSettings";
             this.link3DSettings.Size = new System.Drawing.Size(282, 24);
-            this.link3DSettings.TabIndex = EBMASK_N;
+            this.link3DSettings.TabIndex = 13;
             this.link3DSettings.Visible = false;
             this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
             //
@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.linkPIPMode.Location = new System.Drawing.Point(2, 276);
             this.linkPIPMode.Name = "linkPIPMode";
             this.linkPIPMode.Size = new System.Drawing.Size(282, 24);
-            this.linkPIPMode.TabIndex = EBMASK_L;
+            this.linkPIPMode.TabIndex = 11;
             this.linkPIPMode.Visible = false;
             this.linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
             //
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.taskPaneLamps.Location = new System.Drawing.Point(0, 0);
             this.taskPaneLamps.Name = "taskPaneLamps";
             this.taskPaneLamps.Size = new System.Drawing.Size(286, 822);
-            this.taskPaneLamps.TabIndex = EBMASK_N;
+            this.taskPaneLamps.TabIndex = 13;
             //
             // groupLamps
             //
@@ -591,7 +591,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.taskPaneInformation.Location = new System.Drawing.Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new System.Drawing.Size(286, 822);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
             //
             // groupInformation
             //
@@ -629,7 +629,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new System.Windows.Forms.Padding(2);
             this.group3DInformation.Size = new System.Drawing.Size(282, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
             this.group3DInformation.Visible = false;
             //
@@ -644,7 +644,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(278, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             //
             // param3DFirmwareVer
@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.heading3DInfo.Size = new System.Drawing.Size(278, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
             //
             // paramSeqVer
             //
@@ -843,7 +843,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.paramProjectorSerial.Name = "paramProjectorSerial";
             this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
-            this.paramProjectorSerial.TabIndex = EBMASK_N;
+            this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
             this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             //
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingProjectorInfo.Size = new System.Drawing.Size(282, 32);
-            this.headingProjectorInfo.TabIndex = EBMASK_L;
+            this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
             //
             // taskPane3D
@@ -1170,7 +1170,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0});
             this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(282, 43);
-            this.param4CornerLRY.TabIndex = EBMASK_N;
+            this.param4CornerLRY.TabIndex = 13;
             //
             // param4CornerLRX
             //
@@ -1208,7 +1208,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
             0});
             this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(282, 38);
-            this.param4CornerLLY.TabIndex = EBMASK_L;
+            this.param4CornerLLY.TabIndex = 11;
             //
             // param4CornerLLX
             //

@@ -578,7 +578,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.linkColorColorMax.Location = new System.Drawing.Point(2, 737);
 			this.linkColorColorMax.Name = "linkColorColorMax";
 			this.linkColorColorMax.Size = new System.Drawing.Size(282, 37);
-			this.linkColorColorMax.TabIndex = EBMASK_K;
+			this.linkColorColorMax.TabIndex = 10;
 			this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
 			// 
 			// headingColorFurtherSettings
@@ -592,7 +592,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.headingColorFurtherSettings.Indent2 = 0;
 			this.headingColorFurtherSettings.Location = new System.Drawing.Point(2, 705);
 			this.headingColorFurtherSettings.Name = "headingColorFurtherSettings";
-			this.headingColorFurtherSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingColorFurtherSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingColorFurtherSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingColorFurtherSettings.Size = new System.Drawing.Size(282, 32);
 			this.headingColorFurtherSettings.TabIndex = 18;
@@ -648,10 +648,10 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.headingRGBDMD.Indent2 = 0;
 			this.headingRGBDMD.Location = new System.Drawing.Point(2, 598);
 			this.headingRGBDMD.Name = "headingRGBDMD";
-			this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingRGBDMD.Size = new System.Drawing.Size(282, 32);
-			this.headingRGBDMD.TabIndex = EBMASK_L;
+			this.headingRGBDMD.TabIndex = 11;
 			this.headingRGBDMD.TabStop = false;
 			// 
 			// paramBlueGain
@@ -659,7 +659,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlueGain.Caption = "Blue";
 			this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlueGain.Indent1 = EBMASK_M;
+			this.paramBlueGain.Indent1 = 12;
 			this.paramBlueGain.Indent2 = 17;
 			this.paramBlueGain.Indent3 = 225;
 			this.paramBlueGain.Location = new System.Drawing.Point(2, 551);
@@ -674,7 +674,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramGreenGain.Caption = "Green";
 			this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGreenGain.Indent1 = EBMASK_M;
+			this.paramGreenGain.Indent1 = 12;
 			this.paramGreenGain.Indent2 = 17;
 			this.paramGreenGain.Indent3 = 225;
 			this.paramGreenGain.Location = new System.Drawing.Point(2, 514);
@@ -689,7 +689,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramRedGain.Caption = "Red";
 			this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRedGain.Indent1 = EBMASK_M;
+			this.paramRedGain.Indent1 = 12;
 			this.paramRedGain.Indent2 = 17;
 			this.paramRedGain.Indent3 = 225;
 			this.paramRedGain.Location = new System.Drawing.Point(2, 477);
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlueLift.Caption = "Blue";
 			this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlueLift.Indent1 = EBMASK_M;
+			this.paramBlueLift.Indent1 = 12;
 			this.paramBlueLift.Indent2 = 17;
 			this.paramBlueLift.Indent3 = 225;
 			this.paramBlueLift.Location = new System.Drawing.Point(2, 398);
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramGreenLift.Caption = "Green";
 			this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGreenLift.Indent1 = EBMASK_M;
+			this.paramGreenLift.Indent1 = 12;
 			this.paramGreenLift.Indent2 = 17;
 			this.paramGreenLift.Indent3 = 225;
 			this.paramGreenLift.Location = new System.Drawing.Point(2, 361);
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramRedLift.Caption = "Red";
 			this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRedLift.Indent1 = EBMASK_M;
+			this.paramRedLift.Indent1 = 12;
 			this.paramRedLift.Indent2 = 17;
 			this.paramRedLift.Indent3 = 225;
 			this.paramRedLift.Location = new System.Drawing.Point(2, 324);
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.labelCSCr.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.labelCSCr.Location = new System.Drawing.Point(257, 102);
 			this.labelCSCr.Name = "labelCSCr";
-			this.labelCSCr.Size = new System.Drawing.Size(18, EBMASK_N);
+			this.labelCSCr.Size = new System.Drawing.Size(18, 13);
 			this.labelCSCr.TabIndex = 25;
 			this.labelCSCr.Text = "Cr";
 			// 
@@ -811,7 +811,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.labelCSCb.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.labelCSCb.Location = new System.Drawing.Point(257, 69);
 			this.labelCSCb.Name = "labelCSCb";
-			this.labelCSCb.Size = new System.Drawing.Size(21, EBMASK_N);
+			this.labelCSCb.Size = new System.Drawing.Size(21, 13);
 			this.labelCSCb.TabIndex = 24;
 			this.labelCSCb.Text = "Cb";
 			// 
@@ -821,7 +821,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.labelCSy.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			this.labelCSy.Location = new System.Drawing.Point(258, 37);
 			this.labelCSy.Name = "labelCSy";
-			this.labelCSy.Size = new System.Drawing.Size(EBMASK_M, EBMASK_N);
+			this.labelCSy.Size = new System.Drawing.Size(12, 13);
 			this.labelCSy.TabIndex = 23;
 			this.labelCSy.Text = "Y";
 			// 
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			// 
 			this.labelCSPreset.Location = new System.Drawing.Point(3, 142);
 			this.labelCSPreset.Name = "labelCSPreset";
-			this.labelCSPreset.Size = new System.Drawing.Size(86, EBMASK_ALL);
+			this.labelCSPreset.Size = new System.Drawing.Size(86, 15);
 			this.labelCSPreset.TabIndex = 21;
 			this.labelCSPreset.Text = "Select preset:";
 			// 
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.labelEnterCS.AutoSize = true;
 			this.labelEnterCS.Location = new System.Drawing.Point(3, 5);
 			this.labelEnterCS.Name = "labelEnterCS";
-			this.labelEnterCS.Size = new System.Drawing.Size(167, EBMASK_ALL);
+			this.labelEnterCS.Size = new System.Drawing.Size(167, 15);
 			this.labelEnterCS.TabIndex = 20;
 			this.labelEnterCS.Text = "Enter color space coefficients: ";
 			// 
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.nudCSCb.Maximum = new decimal(new int[] {255, 0, 0, 0});
 			this.nudCSCb.Name = "nudCSCb";
 			this.nudCSCb.Size = new System.Drawing.Size(48, 23);
-			this.nudCSCb.TabIndex = EBMASK_K;
+			this.nudCSCb.TabIndex = 10;
 			// 
 			// nudCSC7
 			// 
@@ -1016,7 +1016,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
 			this.nudCSCr.Maximum = new decimal(new int[] {255, 0, 0, 0});
 			this.nudCSCr.Name = "nudCSCr";
 			this.nudCSCr.Size = new System.Drawing.Size(48, 23);
-			this.nudCSCr.TabIndex = EBMASK_L;
+			this.nudCSCr.TabIndex = 11;
 			// 
 			// nudCSC5
 			// 
@@ -1075,7 +1075,7 @@ namespace DRATEREX.Projector.Model.Insight2KHead
         "User 1",
         "User 2"};
 			this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGamutTable.Indent1 = EBMASK_M;
+			this.paramGamutTable.Indent1 = 12;
 			this.paramGamutTable.Indent2 = 109;
 			this.paramGamutTable.Indent3 = 248;
 			this.paramGamutTable.Location = new System.Drawing.Point(2, 36);

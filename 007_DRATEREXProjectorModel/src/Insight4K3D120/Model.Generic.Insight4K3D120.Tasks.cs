@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 		{
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
             this.paramLamp1Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Starts.Indent1 = EBMASK_O;
+            this.paramLamp1Starts.Indent1 = 14;
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramLamp1Hours.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp1Hours.Caption = "Laser hours";
             this.paramLamp1Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Hours.Indent1 = EBMASK_O;
+            this.paramLamp1Hours.Indent1 = 14;
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramLampPower.BackColor = System.Drawing.Color.Transparent;
             this.paramLampPower.Caption = "Power";
             this.paramLampPower.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLampPower.Indent1 = EBMASK_M;
+            this.paramLampPower.Indent1 = 12;
             this.paramLampPower.Indent2 = 94;
             this.paramLampPower.Indent3 = 225;
             this.paramLampPower.Location = new System.Drawing.Point(2, 41);
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupTasks.Location = new System.Drawing.Point(0, 0);
             this.groupTasks.Name = "groupTasks";
-            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, EBMASK_M, 2, 2);
+            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, 12, 2, 2);
             this.groupTasks.Size = new System.Drawing.Size(286, 822);
             this.groupTasks.TabIndex = 0;
             this.groupTasks.Tag = "";
@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkSysSetup.Caption = "System Setup";
             this.linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSysSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
-            this.linkSysSetup.Indent1 = EBMASK_ALL;
+            this.linkSysSetup.Indent1 = 15;
             this.linkSysSetup.Indent2 = 0;
             this.linkSysSetup.Location = new System.Drawing.Point(2, 497);
             this.linkSysSetup.Name = "linkSysSetup";
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkNetworkSetup.Caption = "Network Setup";
             this.linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkNetworkSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
-            this.linkNetworkSetup.Indent1 = EBMASK_ALL;
+            this.linkNetworkSetup.Indent1 = 15;
             this.linkNetworkSetup.Indent2 = 0;
             this.linkNetworkSetup.Location = new System.Drawing.Point(2, 475);
             this.linkNetworkSetup.Name = "linkNetworkSetup";
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkVGASetup.Caption = "VGA Setup";
             this.linkVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkVGASetup.Image")));
-            this.linkVGASetup.Indent1 = EBMASK_ALL;
+            this.linkVGASetup.Indent1 = 15;
             this.linkVGASetup.Indent2 = 0;
             this.linkVGASetup.Location = new System.Drawing.Point(2, 451);
             this.linkVGASetup.Name = "linkVGASetup";
@@ -201,7 +201,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.headingTasksSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTasksSetup.Size = new System.Drawing.Size(282, 31);
-            this.headingTasksSetup.TabIndex = EBMASK_N;
+            this.headingTasksSetup.TabIndex = 13;
             this.headingTasksSetup.TabStop = false;
             // 
             // linkInformation
@@ -210,12 +210,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkInformation.Caption = "Information";
             this.linkInformation.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkInformation.Image")));
-            this.linkInformation.Indent1 = EBMASK_ALL;
+            this.linkInformation.Indent1 = 15;
             this.linkInformation.Indent2 = 0;
             this.linkInformation.Location = new System.Drawing.Point(2, 396);
             this.linkInformation.Name = "linkInformation";
             this.linkInformation.Size = new System.Drawing.Size(282, 24);
-            this.linkInformation.TabIndex = EBMASK_ALL;
+            this.linkInformation.TabIndex = 15;
             this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
             // 
             // linkDiagnostics
@@ -224,12 +224,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkDiagnostics.Caption = "Diagnostics";
             this.linkDiagnostics.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkDiagnostics.Image = ((System.Drawing.Image)(resources.GetObject("linkDiagnostics.Image")));
-            this.linkDiagnostics.Indent1 = EBMASK_ALL;
+            this.linkDiagnostics.Indent1 = 15;
             this.linkDiagnostics.Indent2 = 0;
             this.linkDiagnostics.Location = new System.Drawing.Point(2, 372);
             this.linkDiagnostics.Name = "linkDiagnostics";
             this.linkDiagnostics.Size = new System.Drawing.Size(282, 24);
-            this.linkDiagnostics.TabIndex = EBMASK_O;
+            this.linkDiagnostics.TabIndex = 14;
             this.linkDiagnostics.Visible = false;
             this.linkDiagnostics.Clicked += new System.EventHandler(this.linkDiagnostics_Clicked);
             // 
@@ -239,7 +239,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.parameterTOD.Caption = "Time of day";
             this.parameterTOD.Dock = System.Windows.Forms.DockStyle.Top;
             this.parameterTOD.Image = ((System.Drawing.Image)(resources.GetObject("parameterTOD.Image")));
-            this.parameterTOD.Indent1 = EBMASK_ALL;
+            this.parameterTOD.Indent1 = 15;
             this.parameterTOD.Indent2 = 0;
             this.parameterTOD.Location = new System.Drawing.Point(2, 348);
             this.parameterTOD.Name = "parameterTOD";
@@ -254,12 +254,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.link3DSettings.Caption = "3D Settings";
             this.link3DSettings.Dock = System.Windows.Forms.DockStyle.Top;
             this.link3DSettings.Image = ((System.Drawing.Image)(resources.GetObject("link3DSettings.Image")));
-            this.link3DSettings.Indent1 = EBMASK_ALL;
+            this.link3DSettings.Indent1 = 15;
             this.link3DSettings.Indent2 = 0;
             this.link3DSettings.Location = new System.Drawing.Point(2, 324);
             this.link3DSettings.Name = "link3DSettings";
             this.link3DSettings.Size = new System.Drawing.Size(282, 24);
-            this.link3DSettings.TabIndex = EBMASK_N;
+            this.link3DSettings.TabIndex = 13;
             this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
             // 
             // linkLamps
@@ -268,12 +268,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkLamps.Caption = "Laser";
             this.linkLamps.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkLamps.Image = ((System.Drawing.Image)(resources.GetObject("linkLamps.Image")));
-            this.linkLamps.Indent1 = EBMASK_ALL;
+            this.linkLamps.Indent1 = 15;
             this.linkLamps.Indent2 = 0;
             this.linkLamps.Location = new System.Drawing.Point(2, 300);
             this.linkLamps.Name = "linkLamps";
             this.linkLamps.Size = new System.Drawing.Size(282, 24);
-            this.linkLamps.TabIndex = EBMASK_M;
+            this.linkLamps.TabIndex = 12;
             this.linkLamps.Clicked += new System.EventHandler(this.linkLamps_Clicked);
             // 
             // linkPIPMode
@@ -282,12 +282,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkPIPMode.Caption = "PIP Mode";
             this.linkPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkPIPMode.Image = ((System.Drawing.Image)(resources.GetObject("linkPIPMode.Image")));
-            this.linkPIPMode.Indent1 = EBMASK_ALL;
+            this.linkPIPMode.Indent1 = 15;
             this.linkPIPMode.Indent2 = 0;
             this.linkPIPMode.Location = new System.Drawing.Point(2, 276);
             this.linkPIPMode.Name = "linkPIPMode";
             this.linkPIPMode.Size = new System.Drawing.Size(282, 24);
-            this.linkPIPMode.TabIndex = EBMASK_L;
+            this.linkPIPMode.TabIndex = 11;
             this.linkPIPMode.Visible = false;
             this.linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
             // 
@@ -297,12 +297,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkEdgeBlend.Caption = "Edge Blend";
             this.linkEdgeBlend.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkEdgeBlend.Image = ((System.Drawing.Image)(resources.GetObject("linkEdgeBlend.Image")));
-            this.linkEdgeBlend.Indent1 = EBMASK_ALL;
+            this.linkEdgeBlend.Indent1 = 15;
             this.linkEdgeBlend.Indent2 = 0;
             this.linkEdgeBlend.Location = new System.Drawing.Point(2, 252);
             this.linkEdgeBlend.Name = "linkEdgeBlend";
             this.linkEdgeBlend.Size = new System.Drawing.Size(282, 24);
-            this.linkEdgeBlend.TabIndex = EBMASK_K;
+            this.linkEdgeBlend.TabIndex = 10;
             this.linkEdgeBlend.Visible = false;
             this.linkEdgeBlend.Clicked += new System.EventHandler(this.linkEdgeBlend_Clicked);
             // 
@@ -312,7 +312,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkVideoFilters.Caption = "Video Filters";
             this.linkVideoFilters.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkVideoFilters.Image = ((System.Drawing.Image)(resources.GetObject("linkVideoFilters.Image")));
-            this.linkVideoFilters.Indent1 = EBMASK_ALL;
+            this.linkVideoFilters.Indent1 = 15;
             this.linkVideoFilters.Indent2 = 0;
             this.linkVideoFilters.Location = new System.Drawing.Point(2, 228);
             this.linkVideoFilters.Name = "linkVideoFilters";
@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkWarpMode.Caption = "Warp Mode";
             this.linkWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkWarpMode.Image = ((System.Drawing.Image)(resources.GetObject("linkWarpMode.Image")));
-            this.linkWarpMode.Indent1 = EBMASK_ALL;
+            this.linkWarpMode.Indent1 = 15;
             this.linkWarpMode.Indent2 = 0;
             this.linkWarpMode.Location = new System.Drawing.Point(2, 204);
             this.linkWarpMode.Name = "linkWarpMode";
@@ -342,7 +342,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkSizePosition.Caption = "Size and Position";
             this.linkSizePosition.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSizePosition.Image = ((System.Drawing.Image)(resources.GetObject("linkSizePosition.Image")));
-            this.linkSizePosition.Indent1 = EBMASK_ALL;
+            this.linkSizePosition.Indent1 = 15;
             this.linkSizePosition.Indent2 = 0;
             this.linkSizePosition.Location = new System.Drawing.Point(2, 180);
             this.linkSizePosition.Name = "linkSizePosition";
@@ -357,7 +357,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkGeometry.Caption = "Geometry";
             this.linkGeometry.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkGeometry.Image = ((System.Drawing.Image)(resources.GetObject("linkGeometry.Image")));
-            this.linkGeometry.Indent1 = EBMASK_ALL;
+            this.linkGeometry.Indent1 = 15;
             this.linkGeometry.Indent2 = 0;
             this.linkGeometry.Location = new System.Drawing.Point(2, 156);
             this.linkGeometry.Name = "linkGeometry";
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkColorMax.Caption = "ColorMax";
             this.linkColorMax.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkColorMax.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMax.Image")));
-            this.linkColorMax.Indent1 = EBMASK_ALL;
+            this.linkColorMax.Indent1 = 15;
             this.linkColorMax.Indent2 = 0;
             this.linkColorMax.Location = new System.Drawing.Point(2, 132);
             this.linkColorMax.Name = "linkColorMax";
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkColor.Caption = "Color";
             this.linkColor.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkColor.Image = ((System.Drawing.Image)(resources.GetObject("linkColor.Image")));
-            this.linkColor.Indent1 = EBMASK_ALL;
+            this.linkColor.Indent1 = 15;
             this.linkColor.Indent2 = 0;
             this.linkColor.Location = new System.Drawing.Point(2, 108);
             this.linkColor.Name = "linkColor";
@@ -400,7 +400,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkImage.Caption = "Image";
             this.linkImage.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkImage.Image = ((System.Drawing.Image)(resources.GetObject("linkImage.Image")));
-            this.linkImage.Indent1 = EBMASK_ALL;
+            this.linkImage.Indent1 = 15;
             this.linkImage.Indent2 = 0;
             this.linkImage.Location = new System.Drawing.Point(2, 84);
             this.linkImage.Name = "linkImage";
@@ -414,7 +414,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkLens.Caption = "Lens";
             this.linkLens.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkLens.Image = ((System.Drawing.Image)(resources.GetObject("linkLens.Image")));
-            this.linkLens.Indent1 = EBMASK_ALL;
+            this.linkLens.Indent1 = 15;
             this.linkLens.Indent2 = 0;
             this.linkLens.Location = new System.Drawing.Point(2, 60);
             this.linkLens.Name = "linkLens";
@@ -428,7 +428,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkInputConfig.Caption = "Input Config";
             this.linkInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInputConfig.Image = ((System.Drawing.Image)(resources.GetObject("linkInputConfig.Image")));
-            this.linkInputConfig.Indent1 = EBMASK_ALL;
+            this.linkInputConfig.Indent1 = 15;
             this.linkInputConfig.Indent2 = 0;
             this.linkInputConfig.Location = new System.Drawing.Point(2, 36);
             this.linkInputConfig.Name = "linkInputConfig";
@@ -443,9 +443,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkInput.Caption = "Input Source";
             this.linkInput.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInput.Image = ((System.Drawing.Image)(resources.GetObject("linkInput.Image")));
-            this.linkInput.Indent1 = EBMASK_ALL;
+            this.linkInput.Indent1 = 15;
             this.linkInput.Indent2 = 0;
-            this.linkInput.Location = new System.Drawing.Point(2, EBMASK_M);
+            this.linkInput.Location = new System.Drawing.Point(2, 12);
             this.linkInput.Name = "linkInput";
             this.linkInput.Size = new System.Drawing.Size(282, 24);
             this.linkInput.TabIndex = 0;
@@ -488,7 +488,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncOffset.Caption = "Sync Out Offset ( µs )";
             this.param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncOffset.Indent1 = EBMASK_M;
+            this.param3DSyncOffset.Indent1 = 12;
             this.param3DSyncOffset.Indent2 = 17;
             this.param3DSyncOffset.Indent3 = 220;
             this.param3DSyncOffset.LargeChange = 100;
@@ -509,7 +509,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DSyncOutPolarity.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncOutPolarity.Caption = "Sync Out Polarity";
             this.param3DSyncOutPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncOutPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncOutPolarity.Indent1 = 12;
             this.param3DSyncOutPolarity.Indent2 = 142;
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 374);
@@ -523,7 +523,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DSyncInPolarity.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncInPolarity.Caption = "Sync In Polarity";
             this.param3DSyncInPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncInPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncInPolarity.Indent1 = 12;
             this.param3DSyncInPolarity.Indent2 = 142;
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 338);
@@ -578,7 +578,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DDarktime.BackColor = System.Drawing.Color.Transparent;
             this.param3DDarktime.Caption = "Dark Time ( µs )";
             this.param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DDarktime.Indent1 = EBMASK_M;
+            this.param3DDarktime.Indent1 = 12;
             this.param3DDarktime.Indent2 = 17;
             this.param3DDarktime.Indent3 = 220;
             this.param3DDarktime.LargeChange = 50;
@@ -599,7 +599,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
             this.param3DFrameRate.Caption = "Frame Rate Multiplier";
             this.param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFrameRate.Indent1 = EBMASK_M;
+            this.param3DFrameRate.Indent1 = 12;
             this.param3DFrameRate.Indent2 = 142;
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
             this.param3DSourceDominance.Caption = "Source Dominance";
             this.param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSourceDominance.Indent1 = EBMASK_M;
+            this.param3DSourceDominance.Indent1 = 12;
             this.param3DSourceDominance.Indent2 = 142;
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         "Top and Bottom",
         "Side by Side"};
             this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent1 = 12;
             this.param3DFormat.Indent2 = 142;
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
@@ -664,7 +664,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3DEnable.BackColor = System.Drawing.Color.Transparent;
             this.param3DEnable.Caption = "Enable 3D";
             this.param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent1 = 12;
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
@@ -743,7 +743,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.linkGeometryBlanking.Location = new System.Drawing.Point(2, 393);
             this.linkGeometryBlanking.Name = "linkGeometryBlanking";
             this.linkGeometryBlanking.Size = new System.Drawing.Size(282, 24);
-            this.linkGeometryBlanking.TabIndex = EBMASK_K;
+            this.linkGeometryBlanking.TabIndex = 10;
             this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
             // 
             // linkGeometrySizePos
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // paramScalerCoords
             // 
             this.paramScalerCoords.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramScalerCoords.Indent1 = EBMASK_M;
+            this.paramScalerCoords.Indent1 = 12;
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             this.paramScalerCoords.Name = "paramScalerCoords";
@@ -791,20 +791,20 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramScalerCoords.ResetButtonIndent = 202;
             this.paramScalerCoords.SelectButtonIndent = 96;
             this.paramScalerCoords.Size = new System.Drawing.Size(282, 156);
-            this.paramScalerCoords.TabIndex = EBMASK_O;
+            this.paramScalerCoords.TabIndex = 14;
             this.paramScalerCoords.VerticalIndent = 30;
             // 
             // paramScalerEnabled
             // 
             this.paramScalerEnabled.Caption = "Enable Scaler";
             this.paramScalerEnabled.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramScalerEnabled.Indent1 = EBMASK_O;
+            this.paramScalerEnabled.Indent1 = 14;
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 159);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
             this.paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
-            this.paramScalerEnabled.TabIndex = EBMASK_ALL;
+            this.paramScalerEnabled.TabIndex = 15;
             this.paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
             // 
             // parameterHeading6
@@ -829,7 +829,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramOverscan.BackColor = System.Drawing.Color.Transparent;
             this.paramOverscan.Caption = "Overscan";
             this.paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOverscan.Indent1 = EBMASK_M;
+            this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 17;
             this.paramOverscan.Indent3 = 225;
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -849,7 +849,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
             this.paramAspectRatio.Caption = "Aspect ratio";
             this.paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramAspectRatio.Indent1 = EBMASK_M;
+            this.paramAspectRatio.Indent1 = 12;
             this.paramAspectRatio.Indent2 = 122;
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.taskPaneWarp.Location = new System.Drawing.Point(0, 0);
             this.taskPaneWarp.Name = "taskPaneWarp";
             this.taskPaneWarp.Size = new System.Drawing.Size(286, 822);
-            this.taskPaneWarp.TabIndex = EBMASK_ALL;
+            this.taskPaneWarp.TabIndex = 15;
             // 
             // groupWarp
             // 
@@ -919,7 +919,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param4CornerLRY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRY.Caption = "Low-Right Y";
             this.param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRY.Indent1 = EBMASK_M;
+            this.param4CornerLRY.Indent1 = 12;
             this.param4CornerLRY.Indent2 = 17;
             this.param4CornerLRY.Indent3 = 216;
             this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
@@ -931,14 +931,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0});
             this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(282, 43);
-            this.param4CornerLRY.TabIndex = EBMASK_N;
+            this.param4CornerLRY.TabIndex = 13;
             // 
             // param4CornerLRX
             // 
             this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRX.Caption = "Low-Right X";
             this.param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRX.Indent1 = EBMASK_M;
+            this.param4CornerLRX.Indent1 = 12;
             this.param4CornerLRX.Indent2 = 17;
             this.param4CornerLRX.Indent3 = 216;
             this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
@@ -950,14 +950,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0});
             this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(282, 38);
-            this.param4CornerLRX.TabIndex = EBMASK_M;
+            this.param4CornerLRX.TabIndex = 12;
             // 
             // param4CornerLLY
             // 
             this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLY.Caption = "Low-Left Y";
             this.param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLY.Indent1 = EBMASK_M;
+            this.param4CornerLLY.Indent1 = 12;
             this.param4CornerLLY.Indent2 = 17;
             this.param4CornerLLY.Indent3 = 216;
             this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
@@ -969,14 +969,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0});
             this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(282, 38);
-            this.param4CornerLLY.TabIndex = EBMASK_L;
+            this.param4CornerLLY.TabIndex = 11;
             // 
             // param4CornerLLX
             // 
             this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLX.Caption = "Low-Left X";
             this.param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLX.Indent1 = EBMASK_M;
+            this.param4CornerLLX.Indent1 = 12;
             this.param4CornerLLX.Indent2 = 17;
             this.param4CornerLLX.Indent3 = 216;
             this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
@@ -988,14 +988,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             0});
             this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(282, 38);
-            this.param4CornerLLX.TabIndex = EBMASK_K;
+            this.param4CornerLLX.TabIndex = 10;
             // 
             // param4CornerURY
             // 
             this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerURY.Caption = "Up-Right Y";
             this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURY.Indent1 = EBMASK_M;
+            this.param4CornerURY.Indent1 = 12;
             this.param4CornerURY.Indent2 = 17;
             this.param4CornerURY.Indent3 = 216;
             this.param4CornerURY.Location = new System.Drawing.Point(2, 480);
@@ -1014,7 +1014,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param4CornerURX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerURX.Caption = "Up-Right X";
             this.param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURX.Indent1 = EBMASK_M;
+            this.param4CornerURX.Indent1 = 12;
             this.param4CornerURX.Indent2 = 17;
             this.param4CornerURX.Indent3 = 216;
             this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
@@ -1033,7 +1033,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerULY.Caption = "Up-Left Y";
             this.param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULY.Indent1 = EBMASK_M;
+            this.param4CornerULY.Indent1 = 12;
             this.param4CornerULY.Indent2 = 17;
             this.param4CornerULY.Indent3 = 216;
             this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
@@ -1052,7 +1052,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerULX.Caption = "Up-Left X";
             this.param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULX.Indent1 = EBMASK_M;
+            this.param4CornerULX.Indent1 = 12;
             this.param4CornerULX.Indent2 = 17;
             this.param4CornerULX.Indent3 = 216;
             this.param4CornerULX.Location = new System.Drawing.Point(2, 366);
@@ -1088,7 +1088,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramPincushion.BackColor = System.Drawing.Color.Transparent;
             this.paramPincushion.Caption = "Pincushion";
             this.paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPincushion.Indent1 = EBMASK_M;
+            this.paramPincushion.Indent1 = 12;
             this.paramPincushion.Indent2 = 17;
             this.paramPincushion.Indent3 = 222;
             this.paramPincushion.Location = new System.Drawing.Point(2, 284);
@@ -1107,7 +1107,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramRotation.BackColor = System.Drawing.Color.Transparent;
             this.paramRotation.Caption = "Rotation";
             this.paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRotation.Indent1 = EBMASK_M;
+            this.paramRotation.Indent1 = 12;
             this.paramRotation.Indent2 = 17;
             this.paramRotation.Indent3 = 222;
             this.paramRotation.Location = new System.Drawing.Point(2, 243);
@@ -1143,7 +1143,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramVKeystone.BackColor = System.Drawing.Color.Transparent;
             this.paramVKeystone.Caption = "V-Keystone";
             this.paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVKeystone.Indent1 = EBMASK_M;
+            this.paramVKeystone.Indent1 = 12;
             this.paramVKeystone.Indent2 = 86;
             this.paramVKeystone.Indent3 = 222;
             this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
@@ -1162,7 +1162,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
             this.paramHKeyStone.Caption = "H-Keystone";
             this.paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHKeyStone.Indent1 = EBMASK_M;
+            this.paramHKeyStone.Indent1 = 12;
             this.paramHKeyStone.Indent2 = 86;
             this.paramHKeyStone.Indent3 = 222;
             this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);
@@ -1198,7 +1198,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramWarpMap.BackColor = System.Drawing.Color.Transparent;
             this.paramWarpMap.Caption = "Warp map";
             this.paramWarpMap.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMap.Indent1 = EBMASK_M;
+            this.paramWarpMap.Indent1 = 12;
             this.paramWarpMap.Indent2 = 117;
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
@@ -1212,7 +1212,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramWarpMode.BackColor = System.Drawing.Color.Transparent;
             this.paramWarpMode.Caption = "Warp mode";
             this.paramWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMode.Indent1 = EBMASK_M;
+            this.paramWarpMode.Indent1 = 12;
             this.paramWarpMode.Indent2 = 117;
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
@@ -1245,7 +1245,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
             this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             this.taskPaneVideoFilters.Size = new System.Drawing.Size(286, 822);
-            this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+            this.taskPaneVideoFilters.TabIndex = 14;
             // 
             // groupVideoFilters
             // 

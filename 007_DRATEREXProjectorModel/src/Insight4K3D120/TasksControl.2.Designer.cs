@@ -14,7 +14,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomHPosition.Caption = "H-Position";
             this.paramPIPCustomHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomHPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomHPosition.Indent1 = 12;
             this.paramPIPCustomHPosition.Indent2 = 17;
             this.paramPIPCustomHPosition.Indent3 = 224;
             this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramPIPPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPPosition.Caption = "Position";
             this.paramPIPPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPPosition.Indent1 = EBMASK_M;
+            this.paramPIPPosition.Indent1 = 12;
             this.paramPIPPosition.Indent2 = 109;
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPSize.Caption = "Size";
             this.paramPIPSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPSize.Indent1 = EBMASK_M;
+            this.paramPIPSize.Indent1 = 12;
             this.paramPIPSize.Indent2 = 109;
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
@@ -95,7 +95,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramPIPInput.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPInput.Caption = "Input source";
             this.paramPIPInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPInput.Indent1 = EBMASK_M;
+            this.paramPIPInput.Indent1 = 12;
             this.paramPIPInput.Indent2 = 109;
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPMode.Caption = "Mode";
             this.paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPMode.Indent1 = EBMASK_M;
+            this.paramPIPMode.Indent1 = 12;
             this.paramPIPMode.Indent2 = 109;
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramControlDHCP.BackColor = System.Drawing.Color.Transparent;
             this.paramControlDHCP.Caption = "Enable DHCP";
             this.paramControlDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlDHCP.Indent1 = EBMASK_ALL;
+            this.paramControlDHCP.Indent1 = 15;
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
@@ -201,7 +201,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramControlSubnet.BackColor = System.Drawing.Color.Transparent;
             this.paramControlSubnet.Caption = "Subnet";
             this.paramControlSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlSubnet.Indent1 = EBMASK_M;
+            this.paramControlSubnet.Indent1 = 12;
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
@@ -218,7 +218,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramControlIP.BackColor = System.Drawing.Color.Transparent;
             this.paramControlIP.Caption = "IP Address";
             this.paramControlIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlIP.Indent1 = EBMASK_M;
+            this.paramControlIP.Indent1 = 12;
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
@@ -268,7 +268,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramLanDHCP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanDHCP.Caption = "Enable DHCP";
             this.paramLanDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanDHCP.Indent1 = EBMASK_ALL;
+            this.paramLanDHCP.Indent1 = 15;
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
@@ -281,7 +281,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
             this.paramLanSubnet.Caption = "Subnet";
             this.paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanSubnet.Indent1 = EBMASK_M;
+            this.paramLanSubnet.Indent1 = 12;
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
@@ -297,7 +297,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramLanIP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanIP.Caption = "IP Address";
             this.paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanIP.Indent1 = EBMASK_M;
+            this.paramLanIP.Indent1 = 12;
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
@@ -398,7 +398,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // 
             this.buttonLensRecall.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRecall.Image")));
             this.buttonLensRecall.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensRecall.Location = new System.Drawing.Point(EBMASK_M, 73);
+            this.buttonLensRecall.Location = new System.Drawing.Point(12, 73);
             this.buttonLensRecall.Name = "buttonLensRecall";
             this.buttonLensRecall.Size = new System.Drawing.Size(98, 24);
             this.buttonLensRecall.TabIndex = 3;
@@ -411,7 +411,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // 
             this.buttonLensSave.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensSave.Image")));
             this.buttonLensSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensSave.Location = new System.Drawing.Point(EBMASK_M, 46);
+            this.buttonLensSave.Location = new System.Drawing.Point(12, 46);
             this.buttonLensSave.Name = "buttonLensSave";
             this.buttonLensSave.Size = new System.Drawing.Size(98, 24);
             this.buttonLensSave.TabIndex = 2;
@@ -422,7 +422,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // 
             // nudLensMemory
             // 
-            this.nudLensMemory.Location = new System.Drawing.Point(166, EBMASK_K);
+            this.nudLensMemory.Location = new System.Drawing.Point(166, 10);
             this.nudLensMemory.Maximum = new decimal(new int[] {
             9,
             0,
@@ -437,7 +437,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.labelSaveLens.AutoSize = true;
             this.labelSaveLens.Location = new System.Drawing.Point(9, 18);
             this.labelSaveLens.Name = "labelSaveLens";
-            this.labelSaveLens.Size = new System.Drawing.Size(111, EBMASK_ALL);
+            this.labelSaveLens.Size = new System.Drawing.Size(111, 15);
             this.labelSaveLens.TabIndex = 0;
             this.labelSaveLens.Text = "Select memory slot:";
             // 
@@ -476,7 +476,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // buttonLensCentre2
             // 
             this.buttonLensCentre2.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensCentre2.Image")));
-            this.buttonLensCentre2.Location = new System.Drawing.Point(111, EBMASK_N);
+            this.buttonLensCentre2.Location = new System.Drawing.Point(111, 13);
             this.buttonLensCentre2.Name = "buttonLensCentre2";
             this.buttonLensCentre2.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensCentre2.Size = new System.Drawing.Size(50, 44);
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.buttonLensMoveStop.Name = "buttonLensMoveStop";
             this.buttonLensMoveStop.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensMoveStop.Size = new System.Drawing.Size(50, 44);
-            this.buttonLensMoveStop.TabIndex = EBMASK_N;
+            this.buttonLensMoveStop.TabIndex = 13;
             this.buttonLensMoveStop.TabStop = false;
             this.buttonLensMoveStop.Text = "Stop";
             this.buttonLensMoveStop.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
@@ -504,7 +504,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // buttonLensDown
             // 
             this.buttonLensDown.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensDown.Image")));
-            this.buttonLensDown.Location = new System.Drawing.Point(216, EBMASK_N);
+            this.buttonLensDown.Location = new System.Drawing.Point(216, 13);
             this.buttonLensDown.Name = "buttonLensDown";
             this.buttonLensDown.Size = new System.Drawing.Size(46, 44);
             this.buttonLensDown.TabIndex = 30;
@@ -517,7 +517,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // buttonLensUp
             // 
             this.buttonLensUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensUp.Image")));
-            this.buttonLensUp.Location = new System.Drawing.Point(170, EBMASK_N);
+            this.buttonLensUp.Location = new System.Drawing.Point(170, 13);
             this.buttonLensUp.Margin = new System.Windows.Forms.Padding(0);
             this.buttonLensUp.Name = "buttonLensUp";
             this.buttonLensUp.Size = new System.Drawing.Size(45, 44);
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // buttonLensRight
             // 
             this.buttonLensRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRight.Image")));
-            this.buttonLensRight.Location = new System.Drawing.Point(57, EBMASK_N);
+            this.buttonLensRight.Location = new System.Drawing.Point(57, 13);
             this.buttonLensRight.Name = "buttonLensRight";
             this.buttonLensRight.Size = new System.Drawing.Size(45, 44);
             this.buttonLensRight.TabIndex = 31;
@@ -544,7 +544,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // buttonLensLeft
             // 
             this.buttonLensLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensLeft.Image")));
-            this.buttonLensLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+            this.buttonLensLeft.Location = new System.Drawing.Point(12, 13);
             this.buttonLensLeft.Name = "buttonLensLeft";
             this.buttonLensLeft.Size = new System.Drawing.Size(45, 44);
             this.buttonLensLeft.TabIndex = 29;
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // buttonLensCentre
             // 
             this.buttonLensCentre.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensCentre.Image")));
-            this.buttonLensCentre.Location = new System.Drawing.Point(111, EBMASK_N);
+            this.buttonLensCentre.Location = new System.Drawing.Point(111, 13);
             this.buttonLensCentre.Name = "buttonLensCentre";
             this.buttonLensCentre.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensCentre.Size = new System.Drawing.Size(50, 44);
@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // buttonNudgeDown
             // 
             this.buttonNudgeDown.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeDown.Image")));
-            this.buttonNudgeDown.Location = new System.Drawing.Point(216, EBMASK_N);
+            this.buttonNudgeDown.Location = new System.Drawing.Point(216, 13);
             this.buttonNudgeDown.Name = "buttonNudgeDown";
             this.buttonNudgeDown.Size = new System.Drawing.Size(46, 44);
             this.buttonNudgeDown.TabIndex = 24;
@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // buttonNudgeUp
             // 
             this.buttonNudgeUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeUp.Image")));
-            this.buttonNudgeUp.Location = new System.Drawing.Point(170, EBMASK_N);
+            this.buttonNudgeUp.Location = new System.Drawing.Point(170, 13);
             this.buttonNudgeUp.Margin = new System.Windows.Forms.Padding(0);
             this.buttonNudgeUp.Name = "buttonNudgeUp";
             this.buttonNudgeUp.Size = new System.Drawing.Size(45, 44);
@@ -627,7 +627,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // buttonNudgeRight
             // 
             this.buttonNudgeRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeRight.Image")));
-            this.buttonNudgeRight.Location = new System.Drawing.Point(57, EBMASK_N);
+            this.buttonNudgeRight.Location = new System.Drawing.Point(57, 13);
             this.buttonNudgeRight.Name = "buttonNudgeRight";
             this.buttonNudgeRight.Size = new System.Drawing.Size(45, 44);
             this.buttonNudgeRight.TabIndex = 23;
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // buttonNudgeLeft
             // 
             this.buttonNudgeLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeLeft.Image")));
-            this.buttonNudgeLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+            this.buttonNudgeLeft.Location = new System.Drawing.Point(12, 13);
             this.buttonNudgeLeft.Name = "buttonNudgeLeft";
             this.buttonNudgeLeft.Size = new System.Drawing.Size(45, 44);
             this.buttonNudgeLeft.TabIndex = 21;
@@ -681,7 +681,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // 
             this.buttonFocusStop.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusStop.Image")));
             this.buttonFocusStop.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusStop.Location = new System.Drawing.Point(164, EBMASK_K);
+            this.buttonFocusStop.Location = new System.Drawing.Point(164, 10);
             this.buttonFocusStop.Name = "buttonFocusStop";
             this.buttonFocusStop.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusStop.TabIndex = 6;
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // 
             this.buttonFocusFar.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusFar.Image")));
             this.buttonFocusFar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusFar.Location = new System.Drawing.Point(EBMASK_M, 37);
+            this.buttonFocusFar.Location = new System.Drawing.Point(12, 37);
             this.buttonFocusFar.Name = "buttonFocusFar";
             this.buttonFocusFar.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusFar.TabIndex = 5;
@@ -710,7 +710,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // 
             this.buttonFocusNear.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusNear.Image")));
             this.buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusNear.Location = new System.Drawing.Point(EBMASK_M, EBMASK_K);
+            this.buttonFocusNear.Location = new System.Drawing.Point(12, 10);
             this.buttonFocusNear.Name = "buttonFocusNear";
             this.buttonFocusNear.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusNear.TabIndex = 4;
@@ -768,7 +768,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // 
             this.buttonZoomOut.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomOut.Image")));
             this.buttonZoomOut.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonZoomOut.Location = new System.Drawing.Point(EBMASK_M, 36);
+            this.buttonZoomOut.Location = new System.Drawing.Point(12, 36);
             this.buttonZoomOut.Name = "buttonZoomOut";
             this.buttonZoomOut.Size = new System.Drawing.Size(98, 24);
             this.buttonZoomOut.TabIndex = 1;
@@ -783,7 +783,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             // 
             this.buttonZoomIn.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomIn.Image")));
             this.buttonZoomIn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonZoomIn.Location = new System.Drawing.Point(EBMASK_M, 9);
+            this.buttonZoomIn.Location = new System.Drawing.Point(12, 9);
             this.buttonZoomIn.Name = "buttonZoomIn";
             this.buttonZoomIn.Size = new System.Drawing.Size(98, 24);
             this.buttonZoomIn.TabIndex = 0;
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.param3GSDI.BackColor = System.Drawing.Color.Transparent;
             this.param3GSDI.Caption = "3G-SDI";
             this.param3GSDI.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3GSDI.Indent1 = EBMASK_M;
+            this.param3GSDI.Indent1 = 12;
             this.param3GSDI.Indent2 = 109;
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new System.Drawing.Point(2, 313);
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramCompSyncType.BackColor = System.Drawing.Color.Transparent;
             this.paramCompSyncType.Caption = "Sync type";
             this.paramCompSyncType.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramCompSyncType.Indent1 = EBMASK_M;
+            this.paramCompSyncType.Indent1 = 12;
             this.paramCompSyncType.Indent2 = 109;
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
@@ -890,7 +890,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
             this.paramCompColorSpace.Caption = "Color space";
             this.paramCompColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramCompColorSpace.Indent1 = EBMASK_M;
+            this.paramCompColorSpace.Indent1 = 12;
             this.paramCompColorSpace.Indent2 = 109;
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramDVIPort.BackColor = System.Drawing.Color.Transparent;
             this.paramDVIPort.Caption = "DVI port";
             this.paramDVIPort.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDVIPort.Indent1 = EBMASK_M;
+            this.paramDVIPort.Indent1 = 12;
             this.paramDVIPort.Indent2 = 109;
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
@@ -948,7 +948,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramDigitalRange.BackColor = System.Drawing.Color.Transparent;
             this.paramDigitalRange.Caption = "Digital range";
             this.paramDigitalRange.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDigitalRange.Indent1 = EBMASK_M;
+            this.paramDigitalRange.Indent1 = 12;
             this.paramDigitalRange.Indent2 = 109;
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
@@ -962,7 +962,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramDigitalColorSpace.BackColor = System.Drawing.Color.Transparent;
             this.paramDigitalColorSpace.Caption = "Color space";
             this.paramDigitalColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+            this.paramDigitalColorSpace.Indent1 = 12;
             this.paramDigitalColorSpace.Indent2 = 109;
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
@@ -1075,7 +1075,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         "0 IRE",
         "7.5 IRE"};
             this.paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+            this.paramBlackLevelOffset.Indent1 = 12;
             this.paramBlackLevelOffset.Indent2 = 135;
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 350);
@@ -1090,7 +1090,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
             this.paramSaturation.Caption = "Saturation";
             this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSaturation.Indent1 = EBMASK_M;
+            this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
             this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new System.Drawing.Point(2, 308);
@@ -1110,7 +1110,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramHue.BackColor = System.Drawing.Color.Transparent;
             this.paramHue.Caption = "Hue";
             this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHue.Indent1 = EBMASK_M;
+            this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
             this.paramHue.Indent3 = 225;
             this.paramHue.Location = new System.Drawing.Point(2, 270);
@@ -1148,7 +1148,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
             this.paramGamma.BackColor = System.Drawing.Color.Transparent;
             this.paramGamma.Caption = "Gamma";
             this.paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamma.Indent1 = EBMASK_M;
+            this.paramGamma.Indent1 = 12;
             this.paramGamma.Indent2 = 17;
             this.paramGamma.Indent3 = 225;
             this.paramGamma.Location = new System.Drawing.Point(2, 177);

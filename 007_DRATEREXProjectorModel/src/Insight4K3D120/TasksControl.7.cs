@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.headingTCGD1.Indent2 = 0;
             this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
             this.headingTCGD1.Name = "headingTCGD1";
-            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTCGD1.Size = new System.Drawing.Size(282, 28);
             this.headingTCGD1.TabIndex = 0;
@@ -262,10 +262,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.headingRGBDMD.Indent2 = 0;
             this.headingRGBDMD.Location = new System.Drawing.Point(2, 635);
             this.headingRGBDMD.Name = "headingRGBDMD";
-            this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingRGBDMD.Size = new System.Drawing.Size(282, 32);
-            this.headingRGBDMD.TabIndex = EBMASK_L;
+            this.headingRGBDMD.TabIndex = 11;
             this.headingRGBDMD.TabStop = false;
             this.headingRGBDMD.Visible = false;
             // 
@@ -274,7 +274,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
             this.paramBlueGain.Caption = "Blue";
             this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlueGain.Indent1 = EBMASK_M;
+            this.paramBlueGain.Indent1 = 12;
             this.paramBlueGain.Indent2 = 17;
             this.paramBlueGain.Indent3 = 225;
             this.paramBlueGain.Location = new System.Drawing.Point(2, 588);
@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
             this.paramGreenGain.Caption = "Green";
             this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGreenGain.Indent1 = EBMASK_M;
+            this.paramGreenGain.Indent1 = 12;
             this.paramGreenGain.Indent2 = 17;
             this.paramGreenGain.Indent3 = 225;
             this.paramGreenGain.Location = new System.Drawing.Point(2, 551);
@@ -312,7 +312,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
             this.paramRedGain.Caption = "Red";
             this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRedGain.Indent1 = EBMASK_M;
+            this.paramRedGain.Indent1 = 12;
             this.paramRedGain.Indent2 = 17;
             this.paramRedGain.Indent3 = 225;
             this.paramRedGain.Location = new System.Drawing.Point(2, 514);
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
             this.paramBlueLift.Caption = "Blue";
             this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlueLift.Indent1 = EBMASK_M;
+            this.paramBlueLift.Indent1 = 12;
             this.paramBlueLift.Indent2 = 17;
             this.paramBlueLift.Indent3 = 225;
             this.paramBlueLift.Location = new System.Drawing.Point(2, 435);
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
             this.paramGreenLift.Caption = "Green";
             this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGreenLift.Indent1 = EBMASK_M;
+            this.paramGreenLift.Indent1 = 12;
             this.paramGreenLift.Indent2 = 17;
             this.paramGreenLift.Indent3 = 225;
             this.paramGreenLift.Location = new System.Drawing.Point(2, 398);
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
             this.paramRedLift.Caption = "Red";
             this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRedLift.Indent1 = EBMASK_M;
+            this.paramRedLift.Indent1 = 12;
             this.paramRedLift.Indent2 = 17;
             this.paramRedLift.Indent3 = 225;
             this.paramRedLift.Location = new System.Drawing.Point(2, 361);
@@ -439,7 +439,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.labelCSCr.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelCSCr.Location = new System.Drawing.Point(257, 102);
             this.labelCSCr.Name = "labelCSCr";
-            this.labelCSCr.Size = new System.Drawing.Size(18, EBMASK_N);
+            this.labelCSCr.Size = new System.Drawing.Size(18, 13);
             this.labelCSCr.TabIndex = 25;
             this.labelCSCr.Text = "Cr";
             // 
@@ -449,7 +449,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.labelCSCb.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelCSCb.Location = new System.Drawing.Point(257, 69);
             this.labelCSCb.Name = "labelCSCb";
-            this.labelCSCb.Size = new System.Drawing.Size(21, EBMASK_N);
+            this.labelCSCb.Size = new System.Drawing.Size(21, 13);
             this.labelCSCb.TabIndex = 24;
             this.labelCSCb.Text = "Cb";
             // 
@@ -459,7 +459,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.labelCSy.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.labelCSy.Location = new System.Drawing.Point(258, 37);
             this.labelCSy.Name = "labelCSy";
-            this.labelCSy.Size = new System.Drawing.Size(EBMASK_M, EBMASK_N);
+            this.labelCSy.Size = new System.Drawing.Size(12, 13);
             this.labelCSy.TabIndex = 23;
             this.labelCSy.Text = "Y";
             // 
@@ -483,7 +483,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             // 
             this.labelCSPreset.Location = new System.Drawing.Point(3, 142);
             this.labelCSPreset.Name = "labelCSPreset";
-            this.labelCSPreset.Size = new System.Drawing.Size(86, EBMASK_ALL);
+            this.labelCSPreset.Size = new System.Drawing.Size(86, 15);
             this.labelCSPreset.TabIndex = 21;
             this.labelCSPreset.Text = "Select preset:";
             // 
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.labelEnterCS.AutoSize = true;
             this.labelEnterCS.Location = new System.Drawing.Point(3, 5);
             this.labelEnterCS.Name = "labelEnterCS";
-            this.labelEnterCS.Size = new System.Drawing.Size(167, EBMASK_ALL);
+            this.labelEnterCS.Size = new System.Drawing.Size(167, 15);
             this.labelEnterCS.TabIndex = 20;
             this.labelEnterCS.Text = "Enter color space coefficients: ";
             // 
@@ -538,7 +538,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             0});
             this.nudCSCb.Name = "nudCSCb";
             this.nudCSCb.Size = new System.Drawing.Size(48, 23);
-            this.nudCSCb.TabIndex = EBMASK_K;
+            this.nudCSCb.TabIndex = 10;
             // 
             // nudCSC7
             // 
@@ -762,7 +762,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             0});
             this.nudCSCr.Name = "nudCSCr";
             this.nudCSCr.Size = new System.Drawing.Size(48, 23);
-            this.nudCSCr.TabIndex = EBMASK_L;
+            this.nudCSCr.TabIndex = 11;
             // 
             // nudCSC5
             // 
@@ -827,7 +827,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             this.linkColorColorMax.Location = new System.Drawing.Point(2, 68);
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new System.Drawing.Size(282, 37);
-            this.linkColorColorMax.TabIndex = EBMASK_K;
+            this.linkColorColorMax.TabIndex = 10;
             this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
             // 
             // paramGamutTable
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
         "C9000K",
         " "};
             this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamutTable.Indent1 = EBMASK_M;
+            this.paramGamutTable.Indent1 = 12;
             this.paramGamutTable.Indent2 = 109;
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120 {
             // paramBlankingCoords
             // 
             this.paramBlankingCoords.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingCoords.Indent1 = EBMASK_M;
+            this.paramBlankingCoords.Indent1 = 12;
             this.paramBlankingCoords.Indent2 = 160;
             this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingCoords.Name = "paramBlankingCoords";

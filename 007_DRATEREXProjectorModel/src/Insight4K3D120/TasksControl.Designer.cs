@@ -596,7 +596,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         "Native blue",
         "Off"};
 			this.paramFormatterPattern.Dock = DockStyle.Top;
-			this.paramFormatterPattern.Indent1 = EBMASK_M;
+			this.paramFormatterPattern.Indent1 = 12;
 			this.paramFormatterPattern.Indent2 = 118;
 			this.paramFormatterPattern.Indent3 = 248;
 			this.paramFormatterPattern.Location = new Point(2, 152);
@@ -610,7 +610,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramTestPattern.BackColor = Color.Transparent;
 			this.paramTestPattern.Caption = "Test pattern";
 			this.paramTestPattern.Dock = DockStyle.Top;
-			this.paramTestPattern.Indent1 = EBMASK_M;
+			this.paramTestPattern.Indent1 = 12;
 			this.paramTestPattern.Indent2 = 118;
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new Point(2, 120);
@@ -647,7 +647,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
         "Display Port B",
         "Display Port DualPipe LR"};
 			this.paramInput.Dock = DockStyle.Top;
-			this.paramInput.Indent1 = EBMASK_M;
+			this.paramInput.Indent1 = 12;
 			this.paramInput.Indent2 = 118;
 			this.paramInput.Indent3 = 248;
 			this.paramInput.Location = new Point(2, 41);
@@ -680,7 +680,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.taskPaneInformation.Location = new Point(0, 0);
 			this.taskPaneInformation.Name = "taskPaneInformation";
 			this.taskPaneInformation.Size = new Size(286, 822);
-			this.taskPaneInformation.TabIndex = EBMASK_L;
+			this.taskPaneInformation.TabIndex = 11;
 			// 
 			// groupInformation
 			// 
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramLamp1Serial.BackColor = Color.Transparent;
 			this.paramLamp1Serial.Caption = "Laser serial";
 			this.paramLamp1Serial.Dock = DockStyle.Top;
-			this.paramLamp1Serial.Indent1 = EBMASK_M;
+			this.paramLamp1Serial.Indent1 = 12;
 			this.paramLamp1Serial.Indent2 = 109;
 			this.paramLamp1Serial.Location = new Point(2, 34);
 			this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.group3DInformation.Name = "group3DInformation";
 			this.group3DInformation.Padding = new Padding(2);
 			this.group3DInformation.Size = new Size(282, 101);
-			this.group3DInformation.TabIndex = EBMASK_O;
+			this.group3DInformation.TabIndex = 14;
 			this.group3DInformation.TabStop = false;
 			this.group3DInformation.Visible = false;
 			// 
@@ -772,13 +772,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.param3DBoardID.BackColor = Color.Transparent;
 			this.param3DBoardID.Caption = "3D Board ID";
 			this.param3DBoardID.Dock = DockStyle.Top;
-			this.param3DBoardID.Indent1 = EBMASK_M;
+			this.param3DBoardID.Indent1 = 12;
 			this.param3DBoardID.Indent2 = 109;
 			this.param3DBoardID.Location = new Point(2, 61);
 			this.param3DBoardID.Name = "param3DBoardID";
 			this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
 			this.param3DBoardID.Size = new Size(278, 33);
-			this.param3DBoardID.TabIndex = EBMASK_N;
+			this.param3DBoardID.TabIndex = 13;
 			this.param3DBoardID.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			// 
 			// param3DFirmwareVer
@@ -786,13 +786,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.param3DFirmwareVer.BackColor = Color.Transparent;
 			this.param3DFirmwareVer.Caption = "3D Firmware";
 			this.param3DFirmwareVer.Dock = DockStyle.Top;
-			this.param3DFirmwareVer.Indent1 = EBMASK_M;
+			this.param3DFirmwareVer.Indent1 = 12;
 			this.param3DFirmwareVer.Indent2 = 109;
 			this.param3DFirmwareVer.Location = new Point(2, 34);
 			this.param3DFirmwareVer.Name = "param3DFirmwareVer";
 			this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
 			this.param3DFirmwareVer.Size = new Size(278, 27);
-			this.param3DFirmwareVer.TabIndex = EBMASK_M;
+			this.param3DFirmwareVer.TabIndex = 12;
 			this.param3DFirmwareVer.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			// 
 			// heading3DInfo
@@ -809,14 +809,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.heading3DInfo.Padding = new Padding(0, 0, 0, 8);
 			this.heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.heading3DInfo.Size = new Size(278, 32);
-			this.heading3DInfo.TabIndex = EBMASK_L;
+			this.heading3DInfo.TabIndex = 11;
 			// 
 			// paramSeqVer
 			// 
 			this.paramSeqVer.BackColor = Color.Transparent;
 			this.paramSeqVer.Caption = "Sequences";
 			this.paramSeqVer.Dock = DockStyle.Top;
-			this.paramSeqVer.Indent1 = EBMASK_M;
+			this.paramSeqVer.Indent1 = 12;
 			this.paramSeqVer.Indent2 = 109;
 			this.paramSeqVer.Location = new Point(2, 376);
 			this.paramSeqVer.Name = "paramSeqVer";
@@ -831,7 +831,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramLensVer.BackColor = Color.Transparent;
 			this.paramLensVer.Caption = "Lens mount";
 			this.paramLensVer.Dock = DockStyle.Top;
-			this.paramLensVer.Indent1 = EBMASK_M;
+			this.paramLensVer.Indent1 = 12;
 			this.paramLensVer.Indent2 = 109;
 			this.paramLensVer.Location = new Point(2, 349);
 			this.paramLensVer.Name = "paramLensVer";
@@ -846,7 +846,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramBoardID.BackColor = Color.Transparent;
 			this.paramBoardID.Caption = "Hardware";
 			this.paramBoardID.Dock = DockStyle.Top;
-			this.paramBoardID.Indent1 = EBMASK_M;
+			this.paramBoardID.Indent1 = 12;
 			this.paramBoardID.Indent2 = 109;
 			this.paramBoardID.Location = new Point(2, 322);
 			this.paramBoardID.Name = "paramBoardID";
@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramVideoSoftwareVersion.BackColor = Color.Transparent;
 			this.paramVideoSoftwareVersion.Caption = "Video software";
 			this.paramVideoSoftwareVersion.Dock = DockStyle.Top;
-			this.paramVideoSoftwareVersion.Indent1 = EBMASK_M;
+			this.paramVideoSoftwareVersion.Indent1 = 12;
 			this.paramVideoSoftwareVersion.Indent2 = 109;
 			this.paramVideoSoftwareVersion.Location = new Point(2, 246);
 			this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
@@ -893,7 +893,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramVideoBoardId.BackColor = Color.Transparent;
 			this.paramVideoBoardId.Caption = "Video Board ID";
 			this.paramVideoBoardId.Dock = DockStyle.Top;
-			this.paramVideoBoardId.Indent1 = EBMASK_M;
+			this.paramVideoBoardId.Indent1 = 12;
 			this.paramVideoBoardId.Indent2 = 109;
 			this.paramVideoBoardId.Location = new Point(2, 219);
 			this.paramVideoBoardId.Name = "paramVideoBoardId";
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramFactoryROM.BackColor = Color.Transparent;
 			this.paramFactoryROM.Caption = "Factory ROM";
 			this.paramFactoryROM.Dock = DockStyle.Top;
-			this.paramFactoryROM.Indent1 = EBMASK_M;
+			this.paramFactoryROM.Indent1 = 12;
 			this.paramFactoryROM.Indent2 = 109;
 			this.paramFactoryROM.Location = new Point(2, 192);
 			this.paramFactoryROM.Name = "paramFactoryROM";
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramFirmwareVer.BackColor = Color.Transparent;
 			this.paramFirmwareVer.Caption = "Firmware";
 			this.paramFirmwareVer.Dock = DockStyle.Top;
-			this.paramFirmwareVer.Indent1 = EBMASK_M;
+			this.paramFirmwareVer.Indent1 = 12;
 			this.paramFirmwareVer.Indent2 = 109;
 			this.paramFirmwareVer.Location = new Point(2, 165);
 			this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -938,7 +938,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramSoftwareVer.BackColor = Color.Transparent;
 			this.paramSoftwareVer.Caption = "Interface";
 			this.paramSoftwareVer.Dock = DockStyle.Top;
-			this.paramSoftwareVer.Indent1 = EBMASK_M;
+			this.paramSoftwareVer.Indent1 = 12;
 			this.paramSoftwareVer.Indent2 = 109;
 			this.paramSoftwareVer.Location = new Point(2, 138);
 			this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -970,13 +970,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramProjectorSerial.BackColor = Color.Transparent;
 			this.paramProjectorSerial.Caption = "Serial no";
 			this.paramProjectorSerial.Dock = DockStyle.Top;
-			this.paramProjectorSerial.Indent1 = EBMASK_M;
+			this.paramProjectorSerial.Indent1 = 12;
 			this.paramProjectorSerial.Indent2 = 109;
 			this.paramProjectorSerial.Location = new Point(2, 68);
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
 			this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
 			this.paramProjectorSerial.Size = new Size(282, 38);
-			this.paramProjectorSerial.TabIndex = EBMASK_N;
+			this.paramProjectorSerial.TabIndex = 13;
 			this.paramProjectorSerial.TabStop = false;
 			this.paramProjectorSerial.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			// 
@@ -985,13 +985,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.paramProjectorModel.BackColor = Color.Transparent;
 			this.paramProjectorModel.Caption = "Model";
 			this.paramProjectorModel.Dock = DockStyle.Top;
-			this.paramProjectorModel.Indent1 = EBMASK_M;
+			this.paramProjectorModel.Indent1 = 12;
 			this.paramProjectorModel.Indent2 = 109;
 			this.paramProjectorModel.Location = new Point(2, 41);
 			this.paramProjectorModel.Name = "paramProjectorModel";
 			this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new Size(282, 27);
-			this.paramProjectorModel.TabIndex = EBMASK_M;
+			this.paramProjectorModel.TabIndex = 12;
 			this.paramProjectorModel.TabStop = false;
 			this.paramProjectorModel.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			// 
@@ -1009,7 +1009,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.headingProjectorInfo.Padding = new Padding(0, 0, 0, 8);
 			this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingProjectorInfo.Size = new Size(282, 32);
-			this.headingProjectorInfo.TabIndex = EBMASK_L;
+			this.headingProjectorInfo.TabIndex = 11;
 			this.headingProjectorInfo.TabStop = false;
 			// 
 			// taskPaneLamps
@@ -1019,7 +1019,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
 			this.taskPaneLamps.Location = new Point(0, 0);
 			this.taskPaneLamps.Name = "taskPaneLamps";
 			this.taskPaneLamps.Size = new Size(286, 822);
-			this.taskPaneLamps.TabIndex = EBMASK_N;
+			this.taskPaneLamps.TabIndex = 13;
 			// 
 			// groupLamps
 			// 

@@ -174,7 +174,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.headingTCGD1.Indent2 = 0;
 			this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
 			this.headingTCGD1.Name = "headingTCGD1";
-			this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingTCGD1.Size = new System.Drawing.Size(282, 28);
 			this.headingTCGD1.TabIndex = 0;
@@ -269,10 +269,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.headingRGBDMD.Indent2 = 0;
 			this.headingRGBDMD.Location = new System.Drawing.Point(2, 635);
 			this.headingRGBDMD.Name = "headingRGBDMD";
-			this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingRGBDMD.Size = new System.Drawing.Size(282, 32);
-			this.headingRGBDMD.TabIndex = EBMASK_L;
+			this.headingRGBDMD.TabIndex = 11;
 			this.headingRGBDMD.TabStop = false;
 			this.headingRGBDMD.Visible = false;
 			// 
@@ -281,7 +281,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlueGain.Caption = "Blue";
 			this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlueGain.Indent1 = EBMASK_M;
+			this.paramBlueGain.Indent1 = 12;
 			this.paramBlueGain.Indent2 = 17;
 			this.paramBlueGain.Indent3 = 225;
 			this.paramBlueGain.Location = new System.Drawing.Point(2, 588);
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramGreenGain.Caption = "Green";
 			this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGreenGain.Indent1 = EBMASK_M;
+			this.paramGreenGain.Indent1 = 12;
 			this.paramGreenGain.Indent2 = 17;
 			this.paramGreenGain.Indent3 = 225;
 			this.paramGreenGain.Location = new System.Drawing.Point(2, 551);
@@ -319,7 +319,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramRedGain.Caption = "Red";
 			this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRedGain.Indent1 = EBMASK_M;
+			this.paramRedGain.Indent1 = 12;
 			this.paramRedGain.Indent2 = 17;
 			this.paramRedGain.Indent3 = 225;
 			this.paramRedGain.Location = new System.Drawing.Point(2, 514);
@@ -355,7 +355,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlueLift.Caption = "Blue";
 			this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlueLift.Indent1 = EBMASK_M;
+			this.paramBlueLift.Indent1 = 12;
 			this.paramBlueLift.Indent2 = 17;
 			this.paramBlueLift.Indent3 = 225;
 			this.paramBlueLift.Location = new System.Drawing.Point(2, 435);
@@ -374,7 +374,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramGreenLift.Caption = "Green";
 			this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGreenLift.Indent1 = EBMASK_M;
+			this.paramGreenLift.Indent1 = 12;
 			this.paramGreenLift.Indent2 = 17;
 			this.paramGreenLift.Indent3 = 225;
 			this.paramGreenLift.Location = new System.Drawing.Point(2, 398);
@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramRedLift.Caption = "Red";
 			this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRedLift.Indent1 = EBMASK_M;
+			this.paramRedLift.Indent1 = 12;
 			this.paramRedLift.Indent2 = 17;
 			this.paramRedLift.Indent3 = 225;
 			this.paramRedLift.Location = new System.Drawing.Point(2, 361);
@@ -446,7 +446,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.labelCSCr.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.labelCSCr.Location = new System.Drawing.Point(257, 102);
 			this.labelCSCr.Name = "labelCSCr";
-			this.labelCSCr.Size = new System.Drawing.Size(18, EBMASK_N);
+			this.labelCSCr.Size = new System.Drawing.Size(18, 13);
 			this.labelCSCr.TabIndex = 25;
 			this.labelCSCr.Text = "Cr";
 			// 
@@ -456,7 +456,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.labelCSCb.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.labelCSCb.Location = new System.Drawing.Point(257, 69);
 			this.labelCSCb.Name = "labelCSCb";
-			this.labelCSCb.Size = new System.Drawing.Size(21, EBMASK_N);
+			this.labelCSCb.Size = new System.Drawing.Size(21, 13);
 			this.labelCSCb.TabIndex = 24;
 			this.labelCSCb.Text = "Cb";
 			// 
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.labelCSy.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.labelCSy.Location = new System.Drawing.Point(258, 37);
 			this.labelCSy.Name = "labelCSy";
-			this.labelCSy.Size = new System.Drawing.Size(EBMASK_M, EBMASK_N);
+			this.labelCSy.Size = new System.Drawing.Size(12, 13);
 			this.labelCSy.TabIndex = 23;
 			this.labelCSy.Text = "Y";
 			// 
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			// 
 			this.labelCSPreset.Location = new System.Drawing.Point(3, 142);
 			this.labelCSPreset.Name = "labelCSPreset";
-			this.labelCSPreset.Size = new System.Drawing.Size(86, EBMASK_ALL);
+			this.labelCSPreset.Size = new System.Drawing.Size(86, 15);
 			this.labelCSPreset.TabIndex = 21;
 			this.labelCSPreset.Text = "Select preset:";
 			// 
@@ -499,7 +499,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.labelEnterCS.AutoSize = true;
 			this.labelEnterCS.Location = new System.Drawing.Point(3, 5);
 			this.labelEnterCS.Name = "labelEnterCS";
-			this.labelEnterCS.Size = new System.Drawing.Size(167, EBMASK_ALL);
+			this.labelEnterCS.Size = new System.Drawing.Size(167, 15);
 			this.labelEnterCS.TabIndex = 20;
 			this.labelEnterCS.Text = "Enter color space coefficients: ";
 			// 
@@ -545,7 +545,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0});
 			this.nudCSCb.Name = "nudCSCb";
 			this.nudCSCb.Size = new System.Drawing.Size(48, 23);
-			this.nudCSCb.TabIndex = EBMASK_K;
+			this.nudCSCb.TabIndex = 10;
 			// 
 			// nudCSC7
 			// 
@@ -769,7 +769,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             0});
 			this.nudCSCr.Name = "nudCSCr";
 			this.nudCSCr.Size = new System.Drawing.Size(48, 23);
-			this.nudCSCr.TabIndex = EBMASK_L;
+			this.nudCSCr.TabIndex = 11;
 			// 
 			// nudCSC5
 			// 
@@ -834,7 +834,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			this.linkColorColorMax.Location = new System.Drawing.Point(2, 68);
 			this.linkColorColorMax.Name = "linkColorColorMax";
 			this.linkColorColorMax.Size = new System.Drawing.Size(282, 37);
-			this.linkColorColorMax.TabIndex = EBMASK_K;
+			this.linkColorColorMax.TabIndex = 10;
 			this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
 			// 
 			// paramGamutTable
@@ -852,7 +852,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         "C9000K",
         " "};
 			this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGamutTable.Indent1 = EBMASK_M;
+			this.paramGamutTable.Indent1 = 12;
 			this.paramGamutTable.Indent2 = 109;
 			this.paramGamutTable.Indent3 = 248;
 			this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
@@ -903,7 +903,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 			// paramBlankingCoords
 			// 
 			this.paramBlankingCoords.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlankingCoords.Indent1 = EBMASK_M;
+			this.paramBlankingCoords.Indent1 = 12;
 			this.paramBlankingCoords.Indent2 = 160;
 			this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
 			this.paramBlankingCoords.Name = "paramBlankingCoords";

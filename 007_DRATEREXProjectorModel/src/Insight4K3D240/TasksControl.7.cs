@@ -606,7 +606,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         "Native blue",
         "Off"};
             this.paramFormatterPattern.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFormatterPattern.Indent1 = EBMASK_M;
+            this.paramFormatterPattern.Indent1 = 12;
             this.paramFormatterPattern.Indent2 = 118;
             this.paramFormatterPattern.Indent3 = 248;
             this.paramFormatterPattern.Location = new System.Drawing.Point(2, 152);
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramTestPattern.BackColor = System.Drawing.Color.Transparent;
             this.paramTestPattern.Caption = "Test pattern";
             this.paramTestPattern.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramTestPattern.Indent1 = EBMASK_M;
+            this.paramTestPattern.Indent1 = 12;
             this.paramTestPattern.Indent2 = 118;
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         "Display Port B",
         "Display Port DualPipe LR"};
             this.paramInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramInput.Indent1 = EBMASK_M;
+            this.paramInput.Indent1 = 12;
             this.paramInput.Indent2 = 118;
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
@@ -690,7 +690,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.taskPaneInformation.Location = new System.Drawing.Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new System.Drawing.Size(286, 822);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
             //
             // groupInformation
             //
@@ -735,7 +735,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramLamp1Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp1Serial.Caption = "Laser serial";
             this.paramLamp1Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Serial.Indent1 = EBMASK_M;
+            this.paramLamp1Serial.Indent1 = 12;
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new System.Windows.Forms.Padding(2);
             this.group3DInformation.Size = new System.Drawing.Size(282, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
             this.group3DInformation.Visible = false;
             //
@@ -782,13 +782,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DBoardID.BackColor = System.Drawing.Color.Transparent;
             this.param3DBoardID.Caption = "3D Board ID";
             this.param3DBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DBoardID.Indent1 = EBMASK_M;
+            this.param3DBoardID.Indent1 = 12;
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(278, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             //
             // param3DFirmwareVer
@@ -796,13 +796,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.param3DFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.param3DFirmwareVer.Caption = "3D Firmware";
             this.param3DFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFirmwareVer.Indent1 = EBMASK_M;
+            this.param3DFirmwareVer.Indent1 = 12;
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
             this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(278, 27);
-            this.param3DFirmwareVer.TabIndex = EBMASK_M;
+            this.param3DFirmwareVer.TabIndex = 12;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             //
             // heading3DInfo
@@ -819,14 +819,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.heading3DInfo.Size = new System.Drawing.Size(278, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
             //
             // paramSeqVer
             //
             this.paramSeqVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSeqVer.Caption = "Sequences";
             this.paramSeqVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSeqVer.Indent1 = EBMASK_M;
+            this.paramSeqVer.Indent1 = 12;
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 376);
             this.paramSeqVer.Name = "paramSeqVer";
@@ -841,7 +841,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramLensVer.BackColor = System.Drawing.Color.Transparent;
             this.paramLensVer.Caption = "Lens mount";
             this.paramLensVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLensVer.Indent1 = EBMASK_M;
+            this.paramLensVer.Indent1 = 12;
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 349);
             this.paramLensVer.Name = "paramLensVer";
@@ -856,7 +856,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramBoardID.BackColor = System.Drawing.Color.Transparent;
             this.paramBoardID.Caption = "Hardware";
             this.paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBoardID.Indent1 = EBMASK_M;
+            this.paramBoardID.Indent1 = 12;
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 322);
             this.paramBoardID.Name = "paramBoardID";
@@ -888,7 +888,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramVideoSoftwareVersion.BackColor = System.Drawing.Color.Transparent;
             this.paramVideoSoftwareVersion.Caption = "Video software";
             this.paramVideoSoftwareVersion.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVideoSoftwareVersion.Indent1 = EBMASK_M;
+            this.paramVideoSoftwareVersion.Indent1 = 12;
             this.paramVideoSoftwareVersion.Indent2 = 109;
             this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 246);
             this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
@@ -903,7 +903,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramVideoBoardId.BackColor = System.Drawing.Color.Transparent;
             this.paramVideoBoardId.Caption = "Video Board ID";
             this.paramVideoBoardId.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVideoBoardId.Indent1 = EBMASK_M;
+            this.paramVideoBoardId.Indent1 = 12;
             this.paramVideoBoardId.Indent2 = 109;
             this.paramVideoBoardId.Location = new System.Drawing.Point(2, 219);
             this.paramVideoBoardId.Name = "paramVideoBoardId";
@@ -918,7 +918,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
             this.paramFactoryROM.Caption = "Factory ROM";
             this.paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFactoryROM.Indent1 = EBMASK_M;
+            this.paramFactoryROM.Indent1 = 12;
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
@@ -933,7 +933,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramFirmwareVer.Caption = "Firmware";
             this.paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFirmwareVer.Indent1 = EBMASK_M;
+            this.paramFirmwareVer.Indent1 = 12;
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -948,7 +948,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSoftwareVer.Caption = "Interface";
             this.paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSoftwareVer.Indent1 = EBMASK_M;
+            this.paramSoftwareVer.Indent1 = 12;
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -980,13 +980,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorSerial.Caption = "Serial no";
             this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorSerial.Indent1 = EBMASK_M;
+            this.paramProjectorSerial.Indent1 = 12;
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
             this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
-            this.paramProjectorSerial.TabIndex = EBMASK_N;
+            this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
             this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             //
@@ -995,13 +995,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorModel.Caption = "Model";
             this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorModel.Indent1 = EBMASK_M;
+            this.paramProjectorModel.Indent1 = 12;
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
             this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 27);
-            this.paramProjectorModel.TabIndex = EBMASK_M;
+            this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
             this.paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             //
@@ -1019,7 +1019,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingProjectorInfo.Size = new System.Drawing.Size(282, 32);
-            this.headingProjectorInfo.TabIndex = EBMASK_L;
+            this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
             //
             // taskPaneLamps
@@ -1029,7 +1029,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
             this.taskPaneLamps.Location = new System.Drawing.Point(0, 0);
             this.taskPaneLamps.Name = "taskPaneLamps";
             this.taskPaneLamps.Size = new System.Drawing.Size(286, 822);
-            this.taskPaneLamps.TabIndex = EBMASK_N;
+            this.taskPaneLamps.TabIndex = 13;
             //
             // groupLamps
             //

@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 
             this.paramLamp1Starts.Caption = "Laser starts";
             this.paramLamp1Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Starts.Indent1 = EBMASK_O;
+            this.paramLamp1Starts.Indent1 = 14;
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -36,7 +36,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramLamp1Hours.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp1Hours.Caption = "Laser hours";
             this.paramLamp1Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Hours.Indent1 = EBMASK_O;
+            this.paramLamp1Hours.Indent1 = 14;
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramLampPower.BackColor = System.Drawing.Color.Transparent;
             this.paramLampPower.Caption = "Power";
             this.paramLampPower.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLampPower.Indent1 = EBMASK_M;
+            this.paramLampPower.Indent1 = 12;
             this.paramLampPower.Indent2 = 94;
             this.paramLampPower.Indent3 = 225;
             this.paramLampPower.Location = new System.Drawing.Point(2, 41);
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.groupTasks.Dock = DockStyle.Fill;
             this.groupTasks.Location = new Point(0, 0);
             this.groupTasks.Name = "groupTasks";
-            this.groupTasks.Padding = new Padding(2, EBMASK_M, 2, 2);
+            this.groupTasks.Padding = new Padding(2, 12, 2, 2);
             this.groupTasks.Size = new Size(286, 822);
             this.groupTasks.TabIndex = 0;
             this.groupTasks.Tag = "";
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             // paramScalerCoords
             // 
             this.paramScalerCoords.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramScalerCoords.Indent1 = EBMASK_M;
+            this.paramScalerCoords.Indent1 = 12;
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             this.paramScalerCoords.Name = "paramScalerCoords";
@@ -826,7 +826,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             this.paramOverscan.BackColor = System.Drawing.Color.Transparent;
             this.paramOverscan.Caption = "Overscan";
             this.paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOverscan.Indent1 = EBMASK_M;
+            this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 17;
             this.paramOverscan.Indent3 = 225;
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);

@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			headingTCGD1.Indent2 = 0;
 			headingTCGD1.Location = new System.Drawing.Point(2, 9);
 			headingTCGD1.Name = "headingTCGD1";
-			headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingTCGD1.Size = new System.Drawing.Size(282, 28);
 			headingTCGD1.TabIndex = 0;
@@ -220,16 +220,16 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			headingRGBDMD.Indent2 = 0;
 			headingRGBDMD.Location = new System.Drawing.Point(2, 635);
 			headingRGBDMD.Name = "headingRGBDMD";
-			headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingRGBDMD.Size = new System.Drawing.Size(282, 32);
-			headingRGBDMD.TabIndex = EBMASK_L;
+			headingRGBDMD.TabIndex = 11;
 			headingRGBDMD.TabStop = false;
 			headingRGBDMD.Visible = false;
 			paramBlueGain.BackColor = System.Drawing.Color.Transparent;
 			paramBlueGain.Caption = "Blue";
 			paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-			paramBlueGain.Indent1 = EBMASK_M;
+			paramBlueGain.Indent1 = 12;
 			paramBlueGain.Indent2 = 17;
 			paramBlueGain.Indent3 = 225;
 			paramBlueGain.Location = new System.Drawing.Point(2, 588);
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			paramGreenGain.BackColor = System.Drawing.Color.Transparent;
 			paramGreenGain.Caption = "Green";
 			paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-			paramGreenGain.Indent1 = EBMASK_M;
+			paramGreenGain.Indent1 = 12;
 			paramGreenGain.Indent2 = 17;
 			paramGreenGain.Indent3 = 225;
 			paramGreenGain.Location = new System.Drawing.Point(2, 551);
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			paramRedGain.BackColor = System.Drawing.Color.Transparent;
 			paramRedGain.Caption = "Red";
 			paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-			paramRedGain.Indent1 = EBMASK_M;
+			paramRedGain.Indent1 = 12;
 			paramRedGain.Indent2 = 17;
 			paramRedGain.Indent3 = 225;
 			paramRedGain.Location = new System.Drawing.Point(2, 514);
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			paramBlueLift.BackColor = System.Drawing.Color.Transparent;
 			paramBlueLift.Caption = "Blue";
 			paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-			paramBlueLift.Indent1 = EBMASK_M;
+			paramBlueLift.Indent1 = 12;
 			paramBlueLift.Indent2 = 17;
 			paramBlueLift.Indent3 = 225;
 			paramBlueLift.Location = new System.Drawing.Point(2, 435);
@@ -307,7 +307,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			paramGreenLift.BackColor = System.Drawing.Color.Transparent;
 			paramGreenLift.Caption = "Green";
 			paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-			paramGreenLift.Indent1 = EBMASK_M;
+			paramGreenLift.Indent1 = 12;
 			paramGreenLift.Indent2 = 17;
 			paramGreenLift.Indent3 = 225;
 			paramGreenLift.Location = new System.Drawing.Point(2, 398);
@@ -323,7 +323,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			paramRedLift.BackColor = System.Drawing.Color.Transparent;
 			paramRedLift.Caption = "Red";
 			paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-			paramRedLift.Indent1 = EBMASK_M;
+			paramRedLift.Indent1 = 12;
 			paramRedLift.Indent2 = 17;
 			paramRedLift.Indent3 = 225;
 			paramRedLift.Location = new System.Drawing.Point(2, 361);
@@ -367,21 +367,21 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			labelCSCr.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			labelCSCr.Location = new System.Drawing.Point(257, 102);
 			labelCSCr.Name = "labelCSCr";
-			labelCSCr.Size = new System.Drawing.Size(18, EBMASK_N);
+			labelCSCr.Size = new System.Drawing.Size(18, 13);
 			labelCSCr.TabIndex = 25;
 			labelCSCr.Text = "Cr";
 			labelCSCb.AutoSize = true;
 			labelCSCb.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			labelCSCb.Location = new System.Drawing.Point(257, 69);
 			labelCSCb.Name = "labelCSCb";
-			labelCSCb.Size = new System.Drawing.Size(21, EBMASK_N);
+			labelCSCb.Size = new System.Drawing.Size(21, 13);
 			labelCSCb.TabIndex = 24;
 			labelCSCb.Text = "Cb";
 			labelCSy.AutoSize = true;
 			labelCSy.Font = new System.Drawing.Font("Segoe UI", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
 			labelCSy.Location = new System.Drawing.Point(258, 37);
 			labelCSy.Name = "labelCSy";
-			labelCSy.Size = new System.Drawing.Size(EBMASK_M, EBMASK_N);
+			labelCSy.Size = new System.Drawing.Size(12, 13);
 			labelCSy.TabIndex = 23;
 			labelCSy.Text = "Y";
 			cboCSPresets.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
@@ -399,13 +399,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			cboCSPresets.SelectedIndexChanged += new System.EventHandler(this.cboCSPresets_SelectedIndexChanged);
 			labelCSPreset.Location = new System.Drawing.Point(3, 142);
 			labelCSPreset.Name = "labelCSPreset";
-			labelCSPreset.Size = new System.Drawing.Size(86, EBMASK_ALL);
+			labelCSPreset.Size = new System.Drawing.Size(86, 15);
 			labelCSPreset.TabIndex = 21;
 			labelCSPreset.Text = "Select preset:";
 			labelEnterCS.AutoSize = true;
 			labelEnterCS.Location = new System.Drawing.Point(3, 5);
 			labelEnterCS.Name = "labelEnterCS";
-			labelEnterCS.Size = new System.Drawing.Size(167, EBMASK_ALL);
+			labelEnterCS.Size = new System.Drawing.Size(167, 15);
 			labelEnterCS.TabIndex = 20;
 			labelEnterCS.Text = "Enter color space coefficients: ";
 			tableLayoutCSCMatrix.BackColor = System.Drawing.SystemColors.Window;
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0});
 			nudCSCb.Name = "nudCSCb";
 			nudCSCb.Size = new System.Drawing.Size(48, 23);
-			nudCSCb.TabIndex = EBMASK_K;
+			nudCSCb.TabIndex = 10;
 			nudCSC7.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			nudCSC7.DecimalPlaces = 4;
 			nudCSC7.Increment = new decimal(new int[] {
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
             0});
 			nudCSCr.Name = "nudCSCr";
 			nudCSCr.Size = new System.Drawing.Size(48, 23);
-			nudCSCr.TabIndex = EBMASK_L;
+			nudCSCr.TabIndex = 11;
 			nudCSC5.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
 			nudCSC5.DecimalPlaces = 4;
 			nudCSC5.Increment = new decimal(new int[] {
@@ -692,7 +692,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			linkColorColorMax.Location = new System.Drawing.Point(2, 68);
 			linkColorColorMax.Name = "linkColorColorMax";
 			linkColorColorMax.Size = new System.Drawing.Size(282, 37);
-			linkColorColorMax.TabIndex = EBMASK_K;
+			linkColorColorMax.TabIndex = 10;
 			linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
 			paramGamutTable.BackColor = System.Drawing.Color.Transparent;
 			paramGamutTable.Caption = "Gamut table";
@@ -707,7 +707,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
         "C9000K",
         " "};
 			paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-			paramGamutTable.Indent1 = EBMASK_M;
+			paramGamutTable.Indent1 = 12;
 			paramGamutTable.Indent2 = 109;
 			paramGamutTable.Indent3 = 248;
 			paramGamutTable.Location = new System.Drawing.Point(2, 36);
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
 			groupBlanking.Size = new System.Drawing.Size(286, 822);
 			groupBlanking.TabIndex = 0;
 			paramBlankingCoords.Dock = System.Windows.Forms.DockStyle.Top;
-			paramBlankingCoords.Indent1 = EBMASK_M;
+			paramBlankingCoords.Indent1 = 12;
 			paramBlankingCoords.Indent2 = 160;
 			paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
 			paramBlankingCoords.Name = "paramBlankingCoords";

@@ -17,7 +17,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
 
             paramLamp1Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            paramLamp1Starts.Indent1 = EBMASK_O;
+            paramLamp1Starts.Indent1 = 14;
             paramLamp1Starts.Indent2 = 130;
             paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             paramLamp1Starts.Name = "paramLamp1Starts";
@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramLamp1Hours.BackColor = System.Drawing.Color.Transparent;
             paramLamp1Hours.Caption = "Laser hours";
             paramLamp1Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            paramLamp1Hours.Indent1 = EBMASK_O;
+            paramLamp1Hours.Indent1 = 14;
             paramLamp1Hours.Indent2 = 130;
             paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             paramLamp1Hours.Name = "paramLamp1Hours";
@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramLampPower.BackColor = System.Drawing.Color.Transparent;
             paramLampPower.Caption = "Power";
             paramLampPower.Dock = System.Windows.Forms.DockStyle.Top;
-            paramLampPower.Indent1 = EBMASK_M;
+            paramLampPower.Indent1 = 12;
             paramLampPower.Indent2 = 94;
             paramLampPower.Indent3 = 225;
             paramLampPower.Location = new System.Drawing.Point(2, 41);
@@ -128,7 +128,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
             groupTasks.Location = new System.Drawing.Point(0, 0);
             groupTasks.Name = "groupTasks";
-            groupTasks.Padding = new System.Windows.Forms.Padding(2, EBMASK_M, 2, 2);
+            groupTasks.Padding = new System.Windows.Forms.Padding(2, 12, 2, 2);
             groupTasks.Size = new System.Drawing.Size(286, 822);
             groupTasks.TabIndex = 0;
             groupTasks.Tag = "";
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkSysSetup.Caption = "System Setup";
             linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
             linkSysSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
-            linkSysSetup.Indent1 = EBMASK_ALL;
+            linkSysSetup.Indent1 = 15;
             linkSysSetup.Indent2 = 0;
             linkSysSetup.Location = new System.Drawing.Point(2, 497);
             linkSysSetup.Name = "linkSysSetup";
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkNetworkSetup.Caption = "Network Setup";
             linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
             linkNetworkSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
-            linkNetworkSetup.Indent1 = EBMASK_ALL;
+            linkNetworkSetup.Indent1 = 15;
             linkNetworkSetup.Indent2 = 0;
             linkNetworkSetup.Location = new System.Drawing.Point(2, 475);
             linkNetworkSetup.Name = "linkNetworkSetup";
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkVGASetup.Caption = "VGA Setup";
             linkVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
             linkVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkVGASetup.Image")));
-            linkVGASetup.Indent1 = EBMASK_ALL;
+            linkVGASetup.Indent1 = 15;
             linkVGASetup.Indent2 = 0;
             linkVGASetup.Location = new System.Drawing.Point(2, 451);
             linkVGASetup.Name = "linkVGASetup";
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             headingTasksSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingTasksSetup.Size = new System.Drawing.Size(282, 31);
-            headingTasksSetup.TabIndex = EBMASK_N;
+            headingTasksSetup.TabIndex = 13;
             headingTasksSetup.TabStop = false;
             // 
             // linkInformation
@@ -199,12 +199,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkInformation.Caption = "Information";
             linkInformation.Dock = System.Windows.Forms.DockStyle.Top;
             linkInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkInformation.Image")));
-            linkInformation.Indent1 = EBMASK_ALL;
+            linkInformation.Indent1 = 15;
             linkInformation.Indent2 = 0;
             linkInformation.Location = new System.Drawing.Point(2, 396);
             linkInformation.Name = "linkInformation";
             linkInformation.Size = new System.Drawing.Size(282, 24);
-            linkInformation.TabIndex = EBMASK_ALL;
+            linkInformation.TabIndex = 15;
             linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
             // 
             // linkDiagnostics
@@ -213,12 +213,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkDiagnostics.Caption = "Diagnostics";
             linkDiagnostics.Dock = System.Windows.Forms.DockStyle.Top;
             linkDiagnostics.Image = ((System.Drawing.Image)(resources.GetObject("linkDiagnostics.Image")));
-            linkDiagnostics.Indent1 = EBMASK_ALL;
+            linkDiagnostics.Indent1 = 15;
             linkDiagnostics.Indent2 = 0;
             linkDiagnostics.Location = new System.Drawing.Point(2, 372);
             linkDiagnostics.Name = "linkDiagnostics";
             linkDiagnostics.Size = new System.Drawing.Size(282, 24);
-            linkDiagnostics.TabIndex = EBMASK_O;
+            linkDiagnostics.TabIndex = 14;
             linkDiagnostics.Visible = false;
             linkDiagnostics.Clicked += new System.EventHandler(this.linkDiagnostics_Clicked);
             // 
@@ -228,7 +228,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             parameterTOD.Caption = "Time of day";
             parameterTOD.Dock = System.Windows.Forms.DockStyle.Top;
             parameterTOD.Image = ((System.Drawing.Image)(resources.GetObject("parameterTOD.Image")));
-            parameterTOD.Indent1 = EBMASK_ALL;
+            parameterTOD.Indent1 = 15;
             parameterTOD.Indent2 = 0;
             parameterTOD.Location = new System.Drawing.Point(2, 348);
             parameterTOD.Name = "parameterTOD";
@@ -243,12 +243,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             link3DSettings.Caption = "3D Settings";
             link3DSettings.Dock = System.Windows.Forms.DockStyle.Top;
             link3DSettings.Image = ((System.Drawing.Image)(resources.GetObject("link3DSettings.Image")));
-            link3DSettings.Indent1 = EBMASK_ALL;
+            link3DSettings.Indent1 = 15;
             link3DSettings.Indent2 = 0;
             link3DSettings.Location = new System.Drawing.Point(2, 324);
             link3DSettings.Name = "link3DSettings";
             link3DSettings.Size = new System.Drawing.Size(282, 24);
-            link3DSettings.TabIndex = EBMASK_N;
+            link3DSettings.TabIndex = 13;
             link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
             // 
             // linkLamps
@@ -257,12 +257,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkLamps.Caption = "Laser";
             linkLamps.Dock = System.Windows.Forms.DockStyle.Top;
             linkLamps.Image = ((System.Drawing.Image)(resources.GetObject("linkLamps.Image")));
-            linkLamps.Indent1 = EBMASK_ALL;
+            linkLamps.Indent1 = 15;
             linkLamps.Indent2 = 0;
             linkLamps.Location = new System.Drawing.Point(2, 300);
             linkLamps.Name = "linkLamps";
             linkLamps.Size = new System.Drawing.Size(282, 24);
-            linkLamps.TabIndex = EBMASK_M;
+            linkLamps.TabIndex = 12;
             linkLamps.Clicked += new System.EventHandler(this.linkLamps_Clicked);
             // 
             // linkPIPMode
@@ -271,12 +271,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkPIPMode.Caption = "PIP Mode";
             linkPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
             linkPIPMode.Image = ((System.Drawing.Image)(resources.GetObject("linkPIPMode.Image")));
-            linkPIPMode.Indent1 = EBMASK_ALL;
+            linkPIPMode.Indent1 = 15;
             linkPIPMode.Indent2 = 0;
             linkPIPMode.Location = new System.Drawing.Point(2, 276);
             linkPIPMode.Name = "linkPIPMode";
             linkPIPMode.Size = new System.Drawing.Size(282, 24);
-            linkPIPMode.TabIndex = EBMASK_L;
+            linkPIPMode.TabIndex = 11;
             linkPIPMode.Visible = false;
             linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
             // 
@@ -286,12 +286,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkEdgeBlend.Caption = "Edge Blend";
             linkEdgeBlend.Dock = System.Windows.Forms.DockStyle.Top;
             linkEdgeBlend.Image = ((System.Drawing.Image)(resources.GetObject("linkEdgeBlend.Image")));
-            linkEdgeBlend.Indent1 = EBMASK_ALL;
+            linkEdgeBlend.Indent1 = 15;
             linkEdgeBlend.Indent2 = 0;
             linkEdgeBlend.Location = new System.Drawing.Point(2, 252);
             linkEdgeBlend.Name = "linkEdgeBlend";
             linkEdgeBlend.Size = new System.Drawing.Size(282, 24);
-            linkEdgeBlend.TabIndex = EBMASK_K;
+            linkEdgeBlend.TabIndex = 10;
             linkEdgeBlend.Visible = false;
             linkEdgeBlend.Clicked += new System.EventHandler(this.linkEdgeBlend_Clicked);
             // 
@@ -301,7 +301,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkVideoFilters.Caption = "Video Filters";
             linkVideoFilters.Dock = System.Windows.Forms.DockStyle.Top;
             linkVideoFilters.Image = ((System.Drawing.Image)(resources.GetObject("linkVideoFilters.Image")));
-            linkVideoFilters.Indent1 = EBMASK_ALL;
+            linkVideoFilters.Indent1 = 15;
             linkVideoFilters.Indent2 = 0;
             linkVideoFilters.Location = new System.Drawing.Point(2, 228);
             linkVideoFilters.Name = "linkVideoFilters";
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkWarpMode.Caption = "Warp Mode";
             linkWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
             linkWarpMode.Image = ((System.Drawing.Image)(resources.GetObject("linkWarpMode.Image")));
-            linkWarpMode.Indent1 = EBMASK_ALL;
+            linkWarpMode.Indent1 = 15;
             linkWarpMode.Indent2 = 0;
             linkWarpMode.Location = new System.Drawing.Point(2, 204);
             linkWarpMode.Name = "linkWarpMode";
@@ -331,7 +331,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkSizePosition.Caption = "Size and Position";
             linkSizePosition.Dock = System.Windows.Forms.DockStyle.Top;
             linkSizePosition.Image = ((System.Drawing.Image)(resources.GetObject("linkSizePosition.Image")));
-            linkSizePosition.Indent1 = EBMASK_ALL;
+            linkSizePosition.Indent1 = 15;
             linkSizePosition.Indent2 = 0;
             linkSizePosition.Location = new System.Drawing.Point(2, 180);
             linkSizePosition.Name = "linkSizePosition";
@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkGeometry.Caption = "Geometry";
             linkGeometry.Dock = System.Windows.Forms.DockStyle.Top;
             linkGeometry.Image = ((System.Drawing.Image)(resources.GetObject("linkGeometry.Image")));
-            linkGeometry.Indent1 = EBMASK_ALL;
+            linkGeometry.Indent1 = 15;
             linkGeometry.Indent2 = 0;
             linkGeometry.Location = new System.Drawing.Point(2, 156);
             linkGeometry.Name = "linkGeometry";
@@ -361,7 +361,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkColorMax.Caption = "ColorMax";
             linkColorMax.Dock = System.Windows.Forms.DockStyle.Top;
             linkColorMax.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMax.Image")));
-            linkColorMax.Indent1 = EBMASK_ALL;
+            linkColorMax.Indent1 = 15;
             linkColorMax.Indent2 = 0;
             linkColorMax.Location = new System.Drawing.Point(2, 132);
             linkColorMax.Name = "linkColorMax";
@@ -375,7 +375,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkColor.Caption = "Color";
             linkColor.Dock = System.Windows.Forms.DockStyle.Top;
             linkColor.Image = ((System.Drawing.Image)(resources.GetObject("linkColor.Image")));
-            linkColor.Indent1 = EBMASK_ALL;
+            linkColor.Indent1 = 15;
             linkColor.Indent2 = 0;
             linkColor.Location = new System.Drawing.Point(2, 108);
             linkColor.Name = "linkColor";
@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkImage.Caption = "Image";
             linkImage.Dock = System.Windows.Forms.DockStyle.Top;
             linkImage.Image = ((System.Drawing.Image)(resources.GetObject("linkImage.Image")));
-            linkImage.Indent1 = EBMASK_ALL;
+            linkImage.Indent1 = 15;
             linkImage.Indent2 = 0;
             linkImage.Location = new System.Drawing.Point(2, 84);
             linkImage.Name = "linkImage";
@@ -403,7 +403,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkLens.Caption = "Lens";
             linkLens.Dock = System.Windows.Forms.DockStyle.Top;
             linkLens.Image = ((System.Drawing.Image)(resources.GetObject("linkLens.Image")));
-            linkLens.Indent1 = EBMASK_ALL;
+            linkLens.Indent1 = 15;
             linkLens.Indent2 = 0;
             linkLens.Location = new System.Drawing.Point(2, 60);
             linkLens.Name = "linkLens";
@@ -417,7 +417,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkInputConfig.Caption = "Input Config";
             linkInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
             linkInputConfig.Image = ((System.Drawing.Image)(resources.GetObject("linkInputConfig.Image")));
-            linkInputConfig.Indent1 = EBMASK_ALL;
+            linkInputConfig.Indent1 = 15;
             linkInputConfig.Indent2 = 0;
             linkInputConfig.Location = new System.Drawing.Point(2, 36);
             linkInputConfig.Name = "linkInputConfig";
@@ -432,9 +432,9 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkInput.Caption = "Input Source";
             linkInput.Dock = System.Windows.Forms.DockStyle.Top;
             linkInput.Image = ((System.Drawing.Image)(resources.GetObject("linkInput.Image")));
-            linkInput.Indent1 = EBMASK_ALL;
+            linkInput.Indent1 = 15;
             linkInput.Indent2 = 0;
-            linkInput.Location = new System.Drawing.Point(2, EBMASK_M);
+            linkInput.Location = new System.Drawing.Point(2, 12);
             linkInput.Name = "linkInput";
             linkInput.Size = new System.Drawing.Size(282, 24);
             linkInput.TabIndex = 0;
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
             param3DSyncOffset.Caption = "Sync Out Offset ( µs )";
             param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            param3DSyncOffset.Indent1 = EBMASK_M;
+            param3DSyncOffset.Indent1 = 12;
             param3DSyncOffset.Indent2 = 17;
             param3DSyncOffset.Indent3 = 220;
             param3DSyncOffset.LargeChange = 100;
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DSyncOutPolarity.BackColor = System.Drawing.Color.Transparent;
             param3DSyncOutPolarity.Caption = "Sync Out Polarity";
             param3DSyncOutPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            param3DSyncOutPolarity.Indent1 = EBMASK_M;
+            param3DSyncOutPolarity.Indent1 = 12;
             param3DSyncOutPolarity.Indent2 = 142;
             param3DSyncOutPolarity.Indent3 = 248;
             param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 374);
@@ -512,7 +512,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DSyncInPolarity.BackColor = System.Drawing.Color.Transparent;
             param3DSyncInPolarity.Caption = "Sync In Polarity";
             param3DSyncInPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            param3DSyncInPolarity.Indent1 = EBMASK_M;
+            param3DSyncInPolarity.Indent1 = 12;
             param3DSyncInPolarity.Indent2 = 142;
             param3DSyncInPolarity.Indent3 = 248;
             param3DSyncInPolarity.Location = new System.Drawing.Point(2, 338);
@@ -567,7 +567,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DDarktime.BackColor = System.Drawing.Color.Transparent;
             param3DDarktime.Caption = "Dark Time ( µs )";
             param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-            param3DDarktime.Indent1 = EBMASK_M;
+            param3DDarktime.Indent1 = 12;
             param3DDarktime.Indent2 = 17;
             param3DDarktime.Indent3 = 220;
             param3DDarktime.LargeChange = 50;
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
             param3DFrameRate.Caption = "Frame Rate Multiplier";
             param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-            param3DFrameRate.Indent1 = EBMASK_M;
+            param3DFrameRate.Indent1 = 12;
             param3DFrameRate.Indent2 = 142;
             param3DFrameRate.Indent3 = 248;
             param3DFrameRate.Location = new System.Drawing.Point(2, 165);
@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
             param3DSourceDominance.Caption = "Source Dominance";
             param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-            param3DSourceDominance.Indent1 = EBMASK_M;
+            param3DSourceDominance.Indent1 = 12;
             param3DSourceDominance.Indent2 = 142;
             param3DSourceDominance.Indent3 = 248;
             param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
@@ -622,7 +622,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             "Top and Bottom",
             "Side by Side"};
             param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-            param3DFormat.Indent1 = EBMASK_M;
+            param3DFormat.Indent1 = 12;
             param3DFormat.Indent2 = 142;
             param3DFormat.Indent3 = 248;
             param3DFormat.Location = new System.Drawing.Point(2, 109);
@@ -653,7 +653,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param3DEnable.BackColor = System.Drawing.Color.Transparent;
             param3DEnable.Caption = "Enable 3D";
             param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-            param3DEnable.Indent1 = EBMASK_M;
+            param3DEnable.Indent1 = 12;
             param3DEnable.Indent2 = 0;
             param3DEnable.Location = new System.Drawing.Point(2, 41);
             param3DEnable.Name = "param3DEnable";
@@ -732,7 +732,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             linkGeometryBlanking.Location = new System.Drawing.Point(2, 393);
             linkGeometryBlanking.Name = "linkGeometryBlanking";
             linkGeometryBlanking.Size = new System.Drawing.Size(282, 24);
-            linkGeometryBlanking.TabIndex = EBMASK_K;
+            linkGeometryBlanking.TabIndex = 10;
             linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
             // 
             // linkGeometrySizePos
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             // paramScalerCoords
             // 
             paramScalerCoords.Dock = System.Windows.Forms.DockStyle.Top;
-            paramScalerCoords.Indent1 = EBMASK_M;
+            paramScalerCoords.Indent1 = 12;
             paramScalerCoords.Indent2 = 160;
             paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             paramScalerCoords.Name = "paramScalerCoords";
@@ -780,20 +780,20 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramScalerCoords.ResetButtonIndent = 202;
             paramScalerCoords.SelectButtonIndent = 96;
             paramScalerCoords.Size = new System.Drawing.Size(282, 156);
-            paramScalerCoords.TabIndex = EBMASK_O;
+            paramScalerCoords.TabIndex = 14;
             paramScalerCoords.VerticalIndent = 30;
             // 
             // paramScalerEnabled
             // 
             paramScalerEnabled.Caption = "Enable Scaler";
             paramScalerEnabled.Dock = System.Windows.Forms.DockStyle.Top;
-            paramScalerEnabled.Indent1 = EBMASK_O;
+            paramScalerEnabled.Indent1 = 14;
             paramScalerEnabled.Indent2 = 0;
             paramScalerEnabled.Location = new System.Drawing.Point(2, 159);
             paramScalerEnabled.Name = "paramScalerEnabled";
             paramScalerEnabled.Parameter = DRATEREX.Tools.ProjectorCommand.ScalerEnabled;
             paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
-            paramScalerEnabled.TabIndex = EBMASK_ALL;
+            paramScalerEnabled.TabIndex = 15;
             paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
             // 
             // parameterHeading6
@@ -818,7 +818,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramOverscan.BackColor = System.Drawing.Color.Transparent;
             paramOverscan.Caption = "Overscan";
             paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            paramOverscan.Indent1 = EBMASK_M;
+            paramOverscan.Indent1 = 12;
             paramOverscan.Indent2 = 17;
             paramOverscan.Indent3 = 225;
             paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -838,7 +838,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
             paramAspectRatio.Caption = "Aspect ratio";
             paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-            paramAspectRatio.Indent1 = EBMASK_M;
+            paramAspectRatio.Indent1 = 12;
             paramAspectRatio.Indent2 = 122;
             paramAspectRatio.Indent3 = 248;
             paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             taskPaneWarp.Location = new System.Drawing.Point(0, 0);
             taskPaneWarp.Name = "taskPaneWarp";
             taskPaneWarp.Size = new System.Drawing.Size(286, 822);
-            taskPaneWarp.TabIndex = EBMASK_ALL;
+            taskPaneWarp.TabIndex = 15;
             // 
             // groupWarp
             // 
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param4CornerLRY.BackColor = System.Drawing.Color.Transparent;
             param4CornerLRY.Caption = "Low-Right Y";
             param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-            param4CornerLRY.Indent1 = EBMASK_M;
+            param4CornerLRY.Indent1 = 12;
             param4CornerLRY.Indent2 = 17;
             param4CornerLRY.Indent3 = 216;
             param4CornerLRY.Location = new System.Drawing.Point(2, 632);
@@ -920,14 +920,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0});
             param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             param4CornerLRY.Size = new System.Drawing.Size(282, 43);
-            param4CornerLRY.TabIndex = EBMASK_N;
+            param4CornerLRY.TabIndex = 13;
             // 
             // param4CornerLRX
             // 
             param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
             param4CornerLRX.Caption = "Low-Right X";
             param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-            param4CornerLRX.Indent1 = EBMASK_M;
+            param4CornerLRX.Indent1 = 12;
             param4CornerLRX.Indent2 = 17;
             param4CornerLRX.Indent3 = 216;
             param4CornerLRX.Location = new System.Drawing.Point(2, 594);
@@ -939,14 +939,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0});
             param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             param4CornerLRX.Size = new System.Drawing.Size(282, 38);
-            param4CornerLRX.TabIndex = EBMASK_M;
+            param4CornerLRX.TabIndex = 12;
             // 
             // param4CornerLLY
             // 
             param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
             param4CornerLLY.Caption = "Low-Left Y";
             param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-            param4CornerLLY.Indent1 = EBMASK_M;
+            param4CornerLLY.Indent1 = 12;
             param4CornerLLY.Indent2 = 17;
             param4CornerLLY.Indent3 = 216;
             param4CornerLLY.Location = new System.Drawing.Point(2, 556);
@@ -958,14 +958,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0});
             param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             param4CornerLLY.Size = new System.Drawing.Size(282, 38);
-            param4CornerLLY.TabIndex = EBMASK_L;
+            param4CornerLLY.TabIndex = 11;
             // 
             // param4CornerLLX
             // 
             param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
             param4CornerLLX.Caption = "Low-Left X";
             param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-            param4CornerLLX.Indent1 = EBMASK_M;
+            param4CornerLLX.Indent1 = 12;
             param4CornerLLX.Indent2 = 17;
             param4CornerLLX.Indent3 = 216;
             param4CornerLLX.Location = new System.Drawing.Point(2, 518);
@@ -977,14 +977,14 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             0});
             param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             param4CornerLLX.Size = new System.Drawing.Size(282, 38);
-            param4CornerLLX.TabIndex = EBMASK_K;
+            param4CornerLLX.TabIndex = 10;
             // 
             // param4CornerURY
             // 
             param4CornerURY.BackColor = System.Drawing.Color.Transparent;
             param4CornerURY.Caption = "Up-Right Y";
             param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-            param4CornerURY.Indent1 = EBMASK_M;
+            param4CornerURY.Indent1 = 12;
             param4CornerURY.Indent2 = 17;
             param4CornerURY.Indent3 = 216;
             param4CornerURY.Location = new System.Drawing.Point(2, 480);
@@ -1003,7 +1003,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param4CornerURX.BackColor = System.Drawing.Color.Transparent;
             param4CornerURX.Caption = "Up-Right X";
             param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-            param4CornerURX.Indent1 = EBMASK_M;
+            param4CornerURX.Indent1 = 12;
             param4CornerURX.Indent2 = 17;
             param4CornerURX.Indent3 = 216;
             param4CornerURX.Location = new System.Drawing.Point(2, 442);
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param4CornerULY.BackColor = System.Drawing.Color.Transparent;
             param4CornerULY.Caption = "Up-Left Y";
             param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-            param4CornerULY.Indent1 = EBMASK_M;
+            param4CornerULY.Indent1 = 12;
             param4CornerULY.Indent2 = 17;
             param4CornerULY.Indent3 = 216;
             param4CornerULY.Location = new System.Drawing.Point(2, 404);
@@ -1041,7 +1041,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             param4CornerULX.BackColor = System.Drawing.Color.Transparent;
             param4CornerULX.Caption = "Up-Left X";
             param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-            param4CornerULX.Indent1 = EBMASK_M;
+            param4CornerULX.Indent1 = 12;
             param4CornerULX.Indent2 = 17;
             param4CornerULX.Indent3 = 216;
             param4CornerULX.Location = new System.Drawing.Point(2, 366);
@@ -1077,7 +1077,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramPincushion.BackColor = System.Drawing.Color.Transparent;
             paramPincushion.Caption = "Pincushion";
             paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-            paramPincushion.Indent1 = EBMASK_M;
+            paramPincushion.Indent1 = 12;
             paramPincushion.Indent2 = 17;
             paramPincushion.Indent3 = 222;
             paramPincushion.Location = new System.Drawing.Point(2, 284);
@@ -1096,7 +1096,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramRotation.BackColor = System.Drawing.Color.Transparent;
             paramRotation.Caption = "Rotation";
             paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-            paramRotation.Indent1 = EBMASK_M;
+            paramRotation.Indent1 = 12;
             paramRotation.Indent2 = 17;
             paramRotation.Indent3 = 222;
             paramRotation.Location = new System.Drawing.Point(2, 243);
@@ -1132,7 +1132,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramVKeystone.BackColor = System.Drawing.Color.Transparent;
             paramVKeystone.Caption = "V-Keystone";
             paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-            paramVKeystone.Indent1 = EBMASK_M;
+            paramVKeystone.Indent1 = 12;
             paramVKeystone.Indent2 = 86;
             paramVKeystone.Indent3 = 222;
             paramVKeystone.Location = new System.Drawing.Point(2, 169);
@@ -1151,7 +1151,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
             paramHKeyStone.Caption = "H-Keystone";
             paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-            paramHKeyStone.Indent1 = EBMASK_M;
+            paramHKeyStone.Indent1 = 12;
             paramHKeyStone.Indent2 = 86;
             paramHKeyStone.Indent3 = 222;
             paramHKeyStone.Location = new System.Drawing.Point(2, 143);
@@ -1187,7 +1187,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramWarpMap.BackColor = System.Drawing.Color.Transparent;
             paramWarpMap.Caption = "Warp map";
             paramWarpMap.Dock = System.Windows.Forms.DockStyle.Top;
-            paramWarpMap.Indent1 = EBMASK_M;
+            paramWarpMap.Indent1 = 12;
             paramWarpMap.Indent2 = 117;
             paramWarpMap.Indent3 = 248;
             paramWarpMap.Location = new System.Drawing.Point(2, 68);
@@ -1201,7 +1201,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             paramWarpMode.BackColor = System.Drawing.Color.Transparent;
             paramWarpMode.Caption = "Warp mode";
             paramWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
-            paramWarpMode.Indent1 = EBMASK_M;
+            paramWarpMode.Indent1 = 12;
             paramWarpMode.Indent2 = 117;
             paramWarpMode.Indent3 = 248;
             paramWarpMode.Location = new System.Drawing.Point(2, 41);
@@ -1234,7 +1234,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
             taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             taskPaneVideoFilters.Size = new System.Drawing.Size(286, 822);
-            taskPaneVideoFilters.TabIndex = EBMASK_O;
+            taskPaneVideoFilters.TabIndex = 14;
             // 
             // groupVideoFilters
             // 

@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
 			this.group3DInformation.Name = "group3DInformation";
 			this.group3DInformation.Padding = new System.Windows.Forms.Padding(2);
 			this.group3DInformation.Size = new System.Drawing.Size(282, 101);
-			this.group3DInformation.TabIndex = EBMASK_O;
+			this.group3DInformation.TabIndex = 14;
 			this.group3DInformation.TabStop = false;
 			this.group3DInformation.Visible = false;
 			// 

@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.parameterHeading3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
 		this.parameterHeading3.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.parameterHeading3.Size = new System.Drawing.Size(282, 37);
-		this.parameterHeading3.TabIndex = EBMASK_K;
+		this.parameterHeading3.TabIndex = 10;
 		this.parameterHeading3.TabStop = false;
 		// 
 		// paramContrast
@@ -36,7 +36,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramContrast.BackColor = System.Drawing.Color.Transparent;
 		this.paramContrast.Caption = "Contrast";
 		this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramContrast.Indent1 = EBMASK_M;
+		this.paramContrast.Indent1 = 12;
 		this.paramContrast.Indent2 = 17;
 		this.paramContrast.Indent3 = 225;
 		this.paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
 		this.paramBrightness.Caption = "Brightness";
 		this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramBrightness.Indent1 = EBMASK_M;
+		this.paramBrightness.Indent1 = 12;
 		this.paramBrightness.Indent2 = 17;
 		this.paramBrightness.Indent3 = 225;
 		this.paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBWidthR.Caption = "Right Blend Region";
 		this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBWidthR.Indent1 = EBMASK_M;
+		this.paramEBWidthR.Indent1 = 12;
 		this.paramEBWidthR.Indent2 = 17;
 		this.paramEBWidthR.Indent3 = 220;
 		this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -135,7 +135,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBWidthL.Caption = "Left Blend Region";
 		this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBWidthL.Indent1 = EBMASK_M;
+		this.paramEBWidthL.Indent1 = 12;
 		this.paramEBWidthL.Indent2 = 17;
 		this.paramEBWidthL.Indent3 = 220;
 		this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -154,7 +154,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBWidthB.Caption = "Bottom Blend Region";
 		this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBWidthB.Indent1 = EBMASK_M;
+		this.paramEBWidthB.Indent1 = 12;
 		this.paramEBWidthB.Indent2 = 17;
 		this.paramEBWidthB.Indent3 = 220;
 		this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBWidthT.Caption = "Top Blend Region";
 		this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBWidthT.Indent1 = EBMASK_M;
+		this.paramEBWidthT.Indent1 = 12;
 		this.paramEBWidthT.Indent2 = 17;
 		this.paramEBWidthT.Indent3 = 220;
 		this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBWidth.Indent2 = 0;
 		this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
 		this.headingEBWidth.Name = "headingEBWidth";
-		this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBWidth.Size = new System.Drawing.Size(282, 38);
 		this.headingEBWidth.TabIndex = 0;
@@ -240,7 +240,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLURBRY4.Caption = "Y";
 		this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+		this.paramEBBLURBRY4.Indent1 = 12;
 		this.paramEBBLURBRY4.Indent2 = 17;
 		this.paramEBBLURBRY4.Indent3 = 220;
 		this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -259,7 +259,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLURBRX4.Caption = "X";
 		this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+		this.paramEBBLURBRX4.Indent1 = 12;
 		this.paramEBBLURBRX4.Indent2 = 17;
 		this.paramEBBLURBRX4.Indent3 = 220;
 		this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -284,7 +284,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBBLURBR.Indent2 = 0;
 		this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
 		this.headingEBBLURBR.Name = "headingEBBLURBR";
-		this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBBLURBR.Size = new System.Drawing.Size(282, 32);
 		this.headingEBBLURBR.TabIndex = 9;
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLURBLY3.Caption = "Y";
 		this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+		this.paramEBBLURBLY3.Indent1 = 12;
 		this.paramEBBLURBLY3.Indent2 = 17;
 		this.paramEBBLURBLY3.Indent3 = 220;
 		this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLURBLX3.Caption = "X";
 		this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+		this.paramEBBLURBLX3.Indent1 = 12;
 		this.paramEBBLURBLX3.Indent2 = 17;
 		this.paramEBBLURBLX3.Indent3 = 220;
 		this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -339,7 +339,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBBLURBL.Indent2 = 0;
 		this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
 		this.headingEBBLURBL.Name = "headingEBBLURBL";
-		this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBBLURBL.Size = new System.Drawing.Size(282, 32);
 		this.headingEBBLURBL.TabIndex = 6;
@@ -350,7 +350,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLURTRY2.Caption = "Y";
 		this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+		this.paramEBBLURTRY2.Indent1 = 12;
 		this.paramEBBLURTRY2.Indent2 = 17;
 		this.paramEBBLURTRY2.Indent3 = 220;
 		this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -369,7 +369,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLURTRX2.Caption = "X";
 		this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+		this.paramEBBLURTRX2.Indent1 = 12;
 		this.paramEBBLURTRX2.Indent2 = 17;
 		this.paramEBBLURTRX2.Indent3 = 220;
 		this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -394,7 +394,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBBLUTTR.Indent2 = 0;
 		this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
 		this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-		this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBBLUTTR.Size = new System.Drawing.Size(282, 32);
 		this.headingEBBLUTTR.TabIndex = 3;
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLURTLY1.Caption = "Y";
 		this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+		this.paramEBBLURTLY1.Indent1 = 12;
 		this.paramEBBLURTLY1.Indent2 = 17;
 		this.paramEBBLURTLY1.Indent3 = 220;
 		this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -424,7 +424,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLURTLX1.Caption = "X";
 		this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+		this.paramEBBLURTLX1.Indent1 = 12;
 		this.paramEBBLURTLX1.Indent2 = 17;
 		this.paramEBBLURTLX1.Indent3 = 220;
 		this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -449,7 +449,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBBLURTL.Indent2 = 0;
 		this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
 		this.headingEBBLURTL.Name = "headingEBBLURTL";
-		this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBBLURTL.Size = new System.Drawing.Size(282, 32);
 		this.headingEBBLURTL.TabIndex = 0;
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLUBR.Caption = "Lower-Right";
 		this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLUBR.Indent1 = EBMASK_M;
+		this.paramEBBLUBR.Indent1 = 12;
 		this.paramEBBLUBR.Indent2 = 17;
 		this.paramEBBLUBR.Indent3 = 220;
 		this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLUBL.Caption = "Lower-Left";
 		this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLUBL.Indent1 = EBMASK_M;
+		this.paramEBBLUBL.Indent1 = 12;
 		this.paramEBBLUBL.Indent2 = 17;
 		this.paramEBBLUBL.Indent3 = 220;
 		this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLUB.Caption = "Lower-Middle";
 		this.paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLUB.Indent1 = EBMASK_M;
+		this.paramEBBLUB.Indent1 = 12;
 		this.paramEBBLUB.Indent2 = 17;
 		this.paramEBBLUB.Indent3 = 220;
 		this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -554,10 +554,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBBLUB.Indent2 = 0;
 		this.headingEBBLUB.Location = new System.Drawing.Point(2, 335);
 		this.headingEBBLUB.Name = "headingEBBLUB";
-		this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBBLUB.Size = new System.Drawing.Size(282, 37);
-		this.headingEBBLUB.TabIndex = EBMASK_L;
+		this.headingEBBLUB.TabIndex = 11;
 		this.headingEBBLUB.TabStop = false;
 		// 
 		// paramEBBLUMR
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLUMR.Caption = "Middle-Right";
 		this.paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLUMR.Indent1 = EBMASK_M;
+		this.paramEBBLUMR.Indent1 = 12;
 		this.paramEBBLUMR.Indent2 = 17;
 		this.paramEBBLUMR.Indent3 = 220;
 		this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -584,7 +584,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLUML.Caption = "Middle-Left";
 		this.paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLUML.Indent1 = EBMASK_M;
+		this.paramEBBLUML.Indent1 = 12;
 		this.paramEBBLUML.Indent2 = 17;
 		this.paramEBBLUML.Indent3 = 220;
 		this.paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLUUnBlended.Caption = "Unblended Region";
 		this.paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+		this.paramEBBLUUnBlended.Indent1 = 12;
 		this.paramEBBLUUnBlended.Indent2 = 17;
 		this.paramEBBLUUnBlended.Indent3 = 220;
 		this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -628,10 +628,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBBLUM.Indent2 = 0;
 		this.headingEBBLUM.Location = new System.Drawing.Point(2, 172);
 		this.headingEBBLUM.Name = "headingEBBLUM";
-		this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBBLUM.Size = new System.Drawing.Size(282, 37);
-		this.headingEBBLUM.TabIndex = EBMASK_M;
+		this.headingEBBLUM.TabIndex = 12;
 		this.headingEBBLUM.TabStop = false;
 		// 
 		// paramEBBLUTR
@@ -639,7 +639,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLUTR.Caption = "Upper-Right";
 		this.paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLUTR.Indent1 = EBMASK_M;
+		this.paramEBBLUTR.Indent1 = 12;
 		this.paramEBBLUTR.Indent2 = 17;
 		this.paramEBBLUTR.Indent3 = 220;
 		this.paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLUTL.Caption = "Upper-Left";
 		this.paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLUTL.Indent1 = EBMASK_M;
+		this.paramEBBLUTL.Indent1 = 12;
 		this.paramEBBLUTL.Indent2 = 17;
 		this.paramEBBLUTL.Indent3 = 220;
 		this.paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBBLUT.Caption = "Upper-Middle";
 		this.paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBBLUT.Indent1 = EBMASK_M;
+		this.paramEBBLUT.Indent1 = 12;
 		this.paramEBBLUT.Indent2 = 17;
 		this.paramEBBLUT.Indent3 = 220;
 		this.paramEBBLUT.Location = new System.Drawing.Point(2, 46);
@@ -702,7 +702,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBBLUT.Indent2 = 0;
 		this.headingEBBLUT.Location = new System.Drawing.Point(2, 9);
 		this.headingEBBLUT.Name = "headingEBBLUT";
-		this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBBLUT.Size = new System.Drawing.Size(282, 37);
 		this.headingEBBLUT.TabIndex = 0;
@@ -794,7 +794,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBRegions.Indent2 = 0;
 		this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
 		this.headingEBRegions.Name = "headingEBRegions";
-		this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBRegions.Size = new System.Drawing.Size(282, 35);
 		this.headingEBRegions.TabIndex = 8;
@@ -812,7 +812,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
 		this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
 		this.buttonEBApplyDimensions.Size = new System.Drawing.Size(282, 42);
-		this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+		this.buttonEBApplyDimensions.TabIndex = 10;
 		this.buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
 		// 
 		// paramEBVPosition
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBVPosition.Caption = "V-Position";
 		this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBVPosition.Indent1 = EBMASK_M;
+		this.paramEBVPosition.Indent1 = 12;
 		this.paramEBVPosition.Indent2 = 17;
 		this.paramEBVPosition.Indent3 = 228;
 		this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -839,7 +839,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBHPosition.Caption = "H-Position";
 		this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBHPosition.Indent1 = EBMASK_M;
+		this.paramEBHPosition.Indent1 = 12;
 		this.paramEBHPosition.Indent2 = 17;
 		this.paramEBHPosition.Indent3 = 228;
 		this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -858,7 +858,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBArrayHeight.Caption = "Height";
 		this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBArrayHeight.Indent1 = EBMASK_M;
+		this.paramEBArrayHeight.Indent1 = 12;
 		this.paramEBArrayHeight.Indent2 = 17;
 		this.paramEBArrayHeight.Indent3 = 228;
 		this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -877,7 +877,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBArrayWidth.Caption = "Width";
 		this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBArrayWidth.Indent1 = EBMASK_M;
+		this.paramEBArrayWidth.Indent1 = 12;
 		this.paramEBArrayWidth.Indent2 = 17;
 		this.paramEBArrayWidth.Indent3 = 228;
 		this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -902,7 +902,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBArrayDim.Indent2 = 0;
 		this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
 		this.headingEBArrayDim.Name = "headingEBArrayDim";
-		this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBArrayDim.Size = new System.Drawing.Size(282, 38);
 		this.headingEBArrayDim.TabIndex = 3;
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBSCurveLevel.Caption = "S-Curve level";
 		this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+		this.paramEBSCurveLevel.Indent1 = 12;
 		this.paramEBSCurveLevel.Indent2 = 17;
 		this.paramEBSCurveLevel.Indent3 = 228;
 		this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
 		this.paramEBMode.Caption = "Blend mode";
 		this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramEBMode.Indent1 = EBMASK_M;
+		this.paramEBMode.Indent1 = 12;
 		this.paramEBMode.Indent2 = 86;
 		this.paramEBMode.Indent3 = 48;
 		this.paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -966,7 +966,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingEBSettings.Indent2 = 0;
 		this.headingEBSettings.Location = new System.Drawing.Point(2, 9);
 		this.headingEBSettings.Name = "headingEBSettings";
-		this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingEBSettings.Size = new System.Drawing.Size(282, 37);
 		this.headingEBSettings.TabIndex = 0;
@@ -1000,13 +1000,13 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
 		this.paramDMDTemp.Caption = "DMD";
 		this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramDMDTemp.Indent1 = EBMASK_M;
+		this.paramDMDTemp.Indent1 = 12;
 		this.paramDMDTemp.Indent2 = 118;
 		this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
 		this.paramDMDTemp.Name = "paramDMDTemp";
 		this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
 		this.paramDMDTemp.Size = new System.Drawing.Size(282, 38);
-		this.paramDMDTemp.TabIndex = EBMASK_O;
+		this.paramDMDTemp.TabIndex = 14;
 		this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		
 		// 
@@ -1015,13 +1015,13 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
 		this.paramInletTemp.Caption = "Inlet ";
 		this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-		this.paramInletTemp.Indent1 = EBMASK_M;
+		this.paramInletTemp.Indent1 = 12;
 		this.paramInletTemp.Indent2 = 118;
 		this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
 		this.paramInletTemp.Name = "paramInletTemp";
 		this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
 		this.paramInletTemp.Size = new System.Drawing.Size(282, 26);
-		this.paramInletTemp.TabIndex = EBMASK_N;
+		this.paramInletTemp.TabIndex = 13;
 		this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
 		// 
@@ -1036,10 +1036,10 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingDiagnostics.Indent2 = 0;
 		this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
 		this.headingDiagnostics.Name = "headingDiagnostics";
-		this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingDiagnostics.Size = new System.Drawing.Size(282, 38);
-		this.headingDiagnostics.TabIndex = EBMASK_M;
+		this.headingDiagnostics.TabIndex = 12;
 		// 
 		// taskPaneColorMax
 		// 
@@ -1317,7 +1317,7 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 		this.headingMCGD.Indent2 = 0;
 		this.headingMCGD.Location = new System.Drawing.Point(2, 200);
 		this.headingMCGD.Name = "headingMCGD";
-		this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		this.headingMCGD.Size = new System.Drawing.Size(282, 28);
 		this.headingMCGD.TabIndex = 4;

@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncOffset.Caption = "Sync Out Offset ( µs )";
             this.param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncOffset.Indent1 = EBMASK_M;
+            this.param3DSyncOffset.Indent1 = 12;
             this.param3DSyncOffset.Indent2 = 17;
             this.param3DSyncOffset.Indent3 = 220;
             this.param3DSyncOffset.LargeChange = 100;
@@ -610,7 +610,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DSyncOutPolarity.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncOutPolarity.Caption = "Sync Out Polarity";
             this.param3DSyncOutPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncOutPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncOutPolarity.Indent1 = 12;
             this.param3DSyncOutPolarity.Indent2 = 142;
             this.param3DSyncOutPolarity.Indent3 = 248;
             this.param3DSyncOutPolarity.Location = new System.Drawing.Point(2, 377);
@@ -624,7 +624,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DSyncInPolarity.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncInPolarity.Caption = "Sync In Polarity";
             this.param3DSyncInPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncInPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncInPolarity.Indent1 = 12;
             this.param3DSyncInPolarity.Indent2 = 142;
             this.param3DSyncInPolarity.Indent3 = 248;
             this.param3DSyncInPolarity.Location = new System.Drawing.Point(2, 341);
@@ -671,7 +671,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.parameterHeading5.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.parameterHeading5.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.parameterHeading5.Size = new System.Drawing.Size(282, 32);
-            this.parameterHeading5.TabIndex = EBMASK_K;
+            this.parameterHeading5.TabIndex = 10;
             this.parameterHeading5.TabStop = false;
             // 
             // param3DDarktime
@@ -679,7 +679,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DDarktime.BackColor = System.Drawing.Color.Transparent;
             this.param3DDarktime.Caption = "Dark Time ( µs )";
             this.param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DDarktime.Indent1 = EBMASK_M;
+            this.param3DDarktime.Indent1 = 12;
             this.param3DDarktime.Indent2 = 17;
             this.param3DDarktime.Indent3 = 220;
             this.param3DDarktime.LargeChange = 50;
@@ -700,7 +700,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
             this.param3DFrameRate.Caption = "Frame Rate Multiplier";
             this.param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFrameRate.Indent1 = EBMASK_M;
+            this.param3DFrameRate.Indent1 = 12;
             this.param3DFrameRate.Indent2 = 142;
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 165);
@@ -714,7 +714,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
             this.param3DSourceDominance.Caption = "Source Dominance";
             this.param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSourceDominance.Indent1 = EBMASK_M;
+            this.param3DSourceDominance.Indent1 = 12;
             this.param3DSourceDominance.Indent2 = 142;
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 137);
@@ -734,7 +734,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         "Top and Bottom",
         "Side by Side"};
             this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent1 = 12;
             this.param3DFormat.Indent2 = 142;
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 109);
@@ -765,7 +765,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DEnable.BackColor = System.Drawing.Color.Transparent;
             this.param3DEnable.Caption = "Enable 3D";
             this.param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent1 = 12;
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
@@ -844,7 +844,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.linkGeometryBlanking.Location = new System.Drawing.Point(2, 393);
             this.linkGeometryBlanking.Name = "linkGeometryBlanking";
             this.linkGeometryBlanking.Size = new System.Drawing.Size(282, 24);
-            this.linkGeometryBlanking.TabIndex = EBMASK_K;
+            this.linkGeometryBlanking.TabIndex = 10;
             this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
             // 
             // linkGeometrySizePos
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // paramScalerCoords
             // 
             this.paramScalerCoords.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramScalerCoords.Indent1 = EBMASK_M;
+            this.paramScalerCoords.Indent1 = 12;
             this.paramScalerCoords.Indent2 = 160;
             this.paramScalerCoords.Location = new System.Drawing.Point(2, 187);
             this.paramScalerCoords.Name = "paramScalerCoords";
@@ -892,20 +892,20 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramScalerCoords.ResetButtonIndent = 202;
             this.paramScalerCoords.SelectButtonIndent = 96;
             this.paramScalerCoords.Size = new System.Drawing.Size(282, 156);
-            this.paramScalerCoords.TabIndex = EBMASK_O;
+            this.paramScalerCoords.TabIndex = 14;
             this.paramScalerCoords.VerticalIndent = 30;
             // 
             // paramScalerEnabled
             // 
             this.paramScalerEnabled.Caption = "Enable Scaler";
             this.paramScalerEnabled.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramScalerEnabled.Indent1 = EBMASK_O;
+            this.paramScalerEnabled.Indent1 = 14;
             this.paramScalerEnabled.Indent2 = 0;
             this.paramScalerEnabled.Location = new System.Drawing.Point(2, 159);
             this.paramScalerEnabled.Name = "paramScalerEnabled";
             this.paramScalerEnabled.Parameter = ProjectorCommand.ScalerEnabled;
             this.paramScalerEnabled.Size = new System.Drawing.Size(282, 28);
-            this.paramScalerEnabled.TabIndex = EBMASK_ALL;
+            this.paramScalerEnabled.TabIndex = 15;
             this.paramScalerEnabled.ValueChanged += new System.EventHandler(this.paramScalerEnabled_ValueChanged);
             // 
             // parameterHeading6
@@ -930,7 +930,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramOverscan.BackColor = System.Drawing.Color.Transparent;
             this.paramOverscan.Caption = "Overscan";
             this.paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOverscan.Indent1 = EBMASK_M;
+            this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 17;
             this.paramOverscan.Indent3 = 225;
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -950,7 +950,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
             this.paramAspectRatio.Caption = "Aspect ratio";
             this.paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramAspectRatio.Indent1 = EBMASK_M;
+            this.paramAspectRatio.Indent1 = 12;
             this.paramAspectRatio.Indent2 = 122;
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -1014,7 +1014,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupTasks.Location = new System.Drawing.Point(0, 0);
             this.groupTasks.Name = "groupTasks";
-            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, EBMASK_M, 2, 2);
+            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, 12, 2, 2);
             this.groupTasks.Size = new System.Drawing.Size(286, 822);
             this.groupTasks.TabIndex = 0;
             this.groupTasks.Tag = "";
@@ -1025,7 +1025,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.linkSysSetup.Caption = "System Setup";
             this.linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSysSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
-            this.linkSysSetup.Indent1 = EBMASK_ALL;
+            this.linkSysSetup.Indent1 = 15;
             this.linkSysSetup.Indent2 = 0;
             this.linkSysSetup.Location = new System.Drawing.Point(2, 473);
             this.linkSysSetup.Name = "linkSysSetup";
@@ -1039,7 +1039,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.linkNetworkSetup.Caption = "Network Setup";
             this.linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkNetworkSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
-            this.linkNetworkSetup.Indent1 = EBMASK_ALL;
+            this.linkNetworkSetup.Indent1 = 15;
             this.linkNetworkSetup.Indent2 = 0;
             this.linkNetworkSetup.Location = new System.Drawing.Point(2, 451);
             this.linkNetworkSetup.Name = "linkNetworkSetup";
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.linkVGASetup.Caption = "VGA Setup";
             this.linkVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkVGASetup.Image")));
-            this.linkVGASetup.Indent1 = EBMASK_ALL;
+            this.linkVGASetup.Indent1 = 15;
             this.linkVGASetup.Indent2 = 0;
             this.linkVGASetup.Location = new System.Drawing.Point(2, 427);
             this.linkVGASetup.Name = "linkVGASetup";
@@ -1077,7 +1077,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingTasksSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTasksSetup.Size = new System.Drawing.Size(282, 31);
-            this.headingTasksSetup.TabIndex = EBMASK_N;
+            this.headingTasksSetup.TabIndex = 13;
             this.headingTasksSetup.TabStop = false;
             // 
             // linkInformation

@@ -26,10 +26,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.headingRGBDMD.Indent2 = 0;
 			this.headingRGBDMD.Location = new Point(2, 635);
 			this.headingRGBDMD.Name = "headingRGBDMD";
-			this.headingRGBDMD.Padding = new Padding(0, 0, 0, EBMASK_M);
+			this.headingRGBDMD.Padding = new Padding(0, 0, 0, 12);
 			this.headingRGBDMD.SeperatorColor = SystemColors.ControlDark;
 			this.headingRGBDMD.Size = new Size(282, 32);
-			this.headingRGBDMD.TabIndex = EBMASK_L;
+			this.headingRGBDMD.TabIndex = 11;
 			this.headingRGBDMD.TabStop = false;
 			this.headingRGBDMD.Visible = false;
 			// 
@@ -38,7 +38,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.paramBlueGain.BackColor = Color.Transparent;
 			this.paramBlueGain.Caption = "Blue";
 			this.paramBlueGain.Dock = DockStyle.Top;
-			this.paramBlueGain.Indent1 = EBMASK_M;
+			this.paramBlueGain.Indent1 = 12;
 			this.paramBlueGain.Indent2 = 17;
 			this.paramBlueGain.Indent3 = 225;
 			this.paramBlueGain.Location = new Point(2, 588);
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.paramGreenGain.BackColor = Color.Transparent;
 			this.paramGreenGain.Caption = "Green";
 			this.paramGreenGain.Dock = DockStyle.Top;
-			this.paramGreenGain.Indent1 = EBMASK_M;
+			this.paramGreenGain.Indent1 = 12;
 			this.paramGreenGain.Indent2 = 17;
 			this.paramGreenGain.Indent3 = 225;
 			this.paramGreenGain.Location = new Point(2, 551);
@@ -76,7 +76,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.paramRedGain.BackColor = Color.Transparent;
 			this.paramRedGain.Caption = "Red";
 			this.paramRedGain.Dock = DockStyle.Top;
-			this.paramRedGain.Indent1 = EBMASK_M;
+			this.paramRedGain.Indent1 = 12;
 			this.paramRedGain.Indent2 = 17;
 			this.paramRedGain.Indent3 = 225;
 			this.paramRedGain.Location = new Point(2, 514);
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.paramBlueLift.BackColor = Color.Transparent;
 			this.paramBlueLift.Caption = "Blue";
 			this.paramBlueLift.Dock = DockStyle.Top;
-			this.paramBlueLift.Indent1 = EBMASK_M;
+			this.paramBlueLift.Indent1 = 12;
 			this.paramBlueLift.Indent2 = 17;
 			this.paramBlueLift.Indent3 = 225;
 			this.paramBlueLift.Location = new Point(2, 435);
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.paramGreenLift.BackColor = Color.Transparent;
 			this.paramGreenLift.Caption = "Green";
 			this.paramGreenLift.Dock = DockStyle.Top;
-			this.paramGreenLift.Indent1 = EBMASK_M;
+			this.paramGreenLift.Indent1 = 12;
 			this.paramGreenLift.Indent2 = 17;
 			this.paramGreenLift.Indent3 = 225;
 			this.paramGreenLift.Location = new Point(2, 398);
@@ -150,7 +150,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.paramRedLift.BackColor = Color.Transparent;
 			this.paramRedLift.Caption = "Red";
 			this.paramRedLift.Dock = DockStyle.Top;
-			this.paramRedLift.Indent1 = EBMASK_M;
+			this.paramRedLift.Indent1 = 12;
 			this.paramRedLift.Indent2 = 17;
 			this.paramRedLift.Indent3 = 225;
 			this.paramRedLift.Location = new Point(2, 361);
@@ -203,7 +203,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.labelCSCr.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.labelCSCr.Location = new Point(257, 102);
 			this.labelCSCr.Name = "labelCSCr";
-			this.labelCSCr.Size = new Size(18, EBMASK_N);
+			this.labelCSCr.Size = new Size(18, 13);
 			this.labelCSCr.TabIndex = 25;
 			this.labelCSCr.Text = "Cr";
 			// 
@@ -213,7 +213,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.labelCSCb.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.labelCSCb.Location = new Point(257, 69);
 			this.labelCSCb.Name = "labelCSCb";
-			this.labelCSCb.Size = new Size(21, EBMASK_N);
+			this.labelCSCb.Size = new Size(21, 13);
 			this.labelCSCb.TabIndex = 24;
 			this.labelCSCb.Text = "Cb";
 			// 
@@ -223,7 +223,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.labelCSy.Font = new Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.labelCSy.Location = new Point(258, 37);
 			this.labelCSy.Name = "labelCSy";
-			this.labelCSy.Size = new Size(EBMASK_M, EBMASK_N);
+			this.labelCSy.Size = new Size(12, 13);
 			this.labelCSy.TabIndex = 23;
 			this.labelCSy.Text = "Y";
 			// 
@@ -247,7 +247,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			// 
 			this.labelCSPreset.Location = new Point(3, 142);
 			this.labelCSPreset.Name = "labelCSPreset";
-			this.labelCSPreset.Size = new Size(86, EBMASK_ALL);
+			this.labelCSPreset.Size = new Size(86, 15);
 			this.labelCSPreset.TabIndex = 21;
 			this.labelCSPreset.Text = "Select preset:";
 			// 
@@ -256,7 +256,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.labelEnterCS.AutoSize = true;
 			this.labelEnterCS.Location = new Point(3, 5);
 			this.labelEnterCS.Name = "labelEnterCS";
-			this.labelEnterCS.Size = new Size(167, EBMASK_ALL);
+			this.labelEnterCS.Size = new Size(167, 15);
 			this.labelEnterCS.TabIndex = 20;
 			this.labelEnterCS.Text = "Enter color space coefficients: ";
 			// 
@@ -302,7 +302,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0});
 			this.nudCSCb.Name = "nudCSCb";
 			this.nudCSCb.Size = new Size(48, 23);
-			this.nudCSCb.TabIndex = EBMASK_K;
+			this.nudCSCb.TabIndex = 10;
 			// 
 			// nudCSC7
 			// 
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             0});
 			this.nudCSCr.Name = "nudCSCr";
 			this.nudCSCr.Size = new Size(48, 23);
-			this.nudCSCr.TabIndex = EBMASK_L;
+			this.nudCSCr.TabIndex = 11;
 			// 
 			// nudCSC5
 			// 
@@ -591,7 +591,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.linkColorColorMax.Location = new Point(2, 68);
 			this.linkColorColorMax.Name = "linkColorColorMax";
 			this.linkColorColorMax.Size = new Size(282, 37);
-			this.linkColorColorMax.TabIndex = EBMASK_K;
+			this.linkColorColorMax.TabIndex = 10;
 			this.linkColorColorMax.Clicked += new EventHandler(this.linkColorColorMax_Clicked);
 			// 
 			// paramGamutTable
@@ -609,7 +609,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         "C9000K",
         " "};
 			this.paramGamutTable.Dock = DockStyle.Top;
-			this.paramGamutTable.Indent1 = EBMASK_M;
+			this.paramGamutTable.Indent1 = 12;
 			this.paramGamutTable.Indent2 = 109;
 			this.paramGamutTable.Indent3 = 248;
 			this.paramGamutTable.Location = new Point(2, 36);
@@ -660,7 +660,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			// paramBlankingCoords
 			// 
 			this.paramBlankingCoords.Dock = DockStyle.Top;
-			this.paramBlankingCoords.Indent1 = EBMASK_M;
+			this.paramBlankingCoords.Indent1 = 12;
 			this.paramBlankingCoords.Indent2 = 160;
 			this.paramBlankingCoords.Location = new Point(2, 41);
 			this.paramBlankingCoords.Name = "paramBlankingCoords";
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 			this.paramBlankingCoords.ResetButtonIndent = 202;
 			this.paramBlankingCoords.SelectButtonIndent = 96;
 			this.paramBlankingCoords.Size = new Size(282, 156);
-			this.paramBlankingCoords.TabIndex = EBMASK_ALL;
+			this.paramBlankingCoords.TabIndex = 15;
 			this.paramBlankingCoords.VerticalIndent = 30;
 			// 
 			// headingBlanking

@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // buttonNudgeUp
             // 
             this.buttonNudgeUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeUp.Image")));
-            this.buttonNudgeUp.Location = new System.Drawing.Point(170, EBMASK_N);
+            this.buttonNudgeUp.Location = new System.Drawing.Point(170, 13);
             this.buttonNudgeUp.Margin = new System.Windows.Forms.Padding(0);
             this.buttonNudgeUp.Name = "buttonNudgeUp";
             this.buttonNudgeUp.Size = new System.Drawing.Size(45, 44);
@@ -34,7 +34,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // buttonNudgeRight
             // 
             this.buttonNudgeRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeRight.Image")));
-            this.buttonNudgeRight.Location = new System.Drawing.Point(57, EBMASK_N);
+            this.buttonNudgeRight.Location = new System.Drawing.Point(57, 13);
             this.buttonNudgeRight.Name = "buttonNudgeRight";
             this.buttonNudgeRight.Size = new System.Drawing.Size(45, 44);
             this.buttonNudgeRight.TabIndex = 23;
@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // buttonNudgeLeft
             // 
             this.buttonNudgeLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeLeft.Image")));
-            this.buttonNudgeLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+            this.buttonNudgeLeft.Location = new System.Drawing.Point(12, 13);
             this.buttonNudgeLeft.Name = "buttonNudgeLeft";
             this.buttonNudgeLeft.Size = new System.Drawing.Size(45, 44);
             this.buttonNudgeLeft.TabIndex = 21;
@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // 
             this.buttonFocusStop.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusStop.Image")));
             this.buttonFocusStop.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusStop.Location = new System.Drawing.Point(164, EBMASK_K);
+            this.buttonFocusStop.Location = new System.Drawing.Point(164, 10);
             this.buttonFocusStop.Name = "buttonFocusStop";
             this.buttonFocusStop.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusStop.TabIndex = 6;
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // 
             this.buttonFocusFar.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusFar.Image")));
             this.buttonFocusFar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusFar.Location = new System.Drawing.Point(EBMASK_M, 37);
+            this.buttonFocusFar.Location = new System.Drawing.Point(12, 37);
             this.buttonFocusFar.Name = "buttonFocusFar";
             this.buttonFocusFar.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusFar.TabIndex = 5;
@@ -117,7 +117,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // 
             this.buttonFocusNear.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusNear.Image")));
             this.buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusNear.Location = new System.Drawing.Point(EBMASK_M, EBMASK_K);
+            this.buttonFocusNear.Location = new System.Drawing.Point(12, 10);
             this.buttonFocusNear.Name = "buttonFocusNear";
             this.buttonFocusNear.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusNear.TabIndex = 4;
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // 
             this.buttonZoomOut.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomOut.Image")));
             this.buttonZoomOut.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonZoomOut.Location = new System.Drawing.Point(EBMASK_M, 36);
+            this.buttonZoomOut.Location = new System.Drawing.Point(12, 36);
             this.buttonZoomOut.Name = "buttonZoomOut";
             this.buttonZoomOut.Size = new System.Drawing.Size(98, 24);
             this.buttonZoomOut.TabIndex = 1;
@@ -190,7 +190,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             // 
             this.buttonZoomIn.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomIn.Image")));
             this.buttonZoomIn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonZoomIn.Location = new System.Drawing.Point(EBMASK_M, 9);
+            this.buttonZoomIn.Location = new System.Drawing.Point(12, 9);
             this.buttonZoomIn.Name = "buttonZoomIn";
             this.buttonZoomIn.Size = new System.Drawing.Size(98, 24);
             this.buttonZoomIn.TabIndex = 0;
@@ -225,7 +225,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.taskPaneLamps.Location = new System.Drawing.Point(0, 0);
             this.taskPaneLamps.Name = "taskPaneLamps";
             this.taskPaneLamps.Size = new System.Drawing.Size(286, 822);
-            this.taskPaneLamps.TabIndex = EBMASK_N;
+            this.taskPaneLamps.TabIndex = 13;
             // 
             // groupLamps
             // 
@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3GSDI.BackColor = System.Drawing.Color.Transparent;
             this.param3GSDI.Caption = "3G-SDI";
             this.param3GSDI.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3GSDI.Indent1 = EBMASK_M;
+            this.param3GSDI.Indent1 = 12;
             this.param3GSDI.Indent2 = 109;
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new System.Drawing.Point(2, 313);
@@ -302,7 +302,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramCompSyncType.BackColor = System.Drawing.Color.Transparent;
             this.paramCompSyncType.Caption = "Sync type";
             this.paramCompSyncType.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramCompSyncType.Indent1 = EBMASK_M;
+            this.paramCompSyncType.Indent1 = 12;
             this.paramCompSyncType.Indent2 = 109;
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
             this.paramCompColorSpace.Caption = "Color space";
             this.paramCompColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramCompColorSpace.Indent1 = EBMASK_M;
+            this.paramCompColorSpace.Indent1 = 12;
             this.paramCompColorSpace.Indent2 = 109;
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
@@ -360,7 +360,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramDVIPort.BackColor = System.Drawing.Color.Transparent;
             this.paramDVIPort.Caption = "DVI port";
             this.paramDVIPort.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDVIPort.Indent1 = EBMASK_M;
+            this.paramDVIPort.Indent1 = 12;
             this.paramDVIPort.Indent2 = 109;
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
@@ -374,7 +374,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramDigitalRange.BackColor = System.Drawing.Color.Transparent;
             this.paramDigitalRange.Caption = "Digital range";
             this.paramDigitalRange.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDigitalRange.Indent1 = EBMASK_M;
+            this.paramDigitalRange.Indent1 = 12;
             this.paramDigitalRange.Indent2 = 109;
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramDigitalColorSpace.BackColor = System.Drawing.Color.Transparent;
             this.paramDigitalColorSpace.Caption = "Color space";
             this.paramDigitalColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+            this.paramDigitalColorSpace.Indent1 = 12;
             this.paramDigitalColorSpace.Indent2 = 109;
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         "Native blue",
         "Off"};
             this.paramFormatterPattern.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFormatterPattern.Indent1 = EBMASK_M;
+            this.paramFormatterPattern.Indent1 = 12;
             this.paramFormatterPattern.Indent2 = 118;
             this.paramFormatterPattern.Indent3 = 248;
             this.paramFormatterPattern.Location = new System.Drawing.Point(2, 152);
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramTestPattern.BackColor = System.Drawing.Color.Transparent;
             this.paramTestPattern.Caption = "Test pattern";
             this.paramTestPattern.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramTestPattern.Indent1 = EBMASK_M;
+            this.paramTestPattern.Indent1 = 12;
             this.paramTestPattern.Indent2 = 118;
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
@@ -505,7 +505,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         "Option Slot B",
         "Display Port DualPipe LR"};
             this.paramInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramInput.Indent1 = EBMASK_M;
+            this.paramInput.Indent1 = 12;
             this.paramInput.Indent2 = 118;
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
@@ -538,7 +538,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.taskPaneInformation.Location = new System.Drawing.Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new System.Drawing.Size(286, 822);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
             // 
             // groupInformation
             // 
@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new System.Windows.Forms.Padding(2);
             this.group3DInformation.Size = new System.Drawing.Size(282, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
             this.group3DInformation.Visible = false;
             // 
@@ -585,13 +585,13 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DBoardID.BackColor = System.Drawing.Color.Transparent;
             this.param3DBoardID.Caption = "3D Board ID";
             this.param3DBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DBoardID.Indent1 = EBMASK_M;
+            this.param3DBoardID.Indent1 = 12;
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(278, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
             // param3DFirmwareVer
@@ -599,13 +599,13 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.param3DFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.param3DFirmwareVer.Caption = "3D Firmware";
             this.param3DFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFirmwareVer.Indent1 = EBMASK_M;
+            this.param3DFirmwareVer.Indent1 = 12;
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
             this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(278, 27);
-            this.param3DFirmwareVer.TabIndex = EBMASK_M;
+            this.param3DFirmwareVer.TabIndex = 12;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
             // heading3DInfo
@@ -622,14 +622,14 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.heading3DInfo.Size = new System.Drawing.Size(278, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
             // 
             // paramSeqVer
             // 
             this.paramSeqVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSeqVer.Caption = "Sequences";
             this.paramSeqVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSeqVer.Indent1 = EBMASK_M;
+            this.paramSeqVer.Indent1 = 12;
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 376);
             this.paramSeqVer.Name = "paramSeqVer";
@@ -644,7 +644,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramLensVer.BackColor = System.Drawing.Color.Transparent;
             this.paramLensVer.Caption = "Lens mount";
             this.paramLensVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLensVer.Indent1 = EBMASK_M;
+            this.paramLensVer.Indent1 = 12;
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 349);
             this.paramLensVer.Name = "paramLensVer";
@@ -659,7 +659,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramBoardID.BackColor = System.Drawing.Color.Transparent;
             this.paramBoardID.Caption = "Hardware";
             this.paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBoardID.Indent1 = EBMASK_M;
+            this.paramBoardID.Indent1 = 12;
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 322);
             this.paramBoardID.Name = "paramBoardID";
@@ -691,7 +691,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramVideoSoftwareVersion.BackColor = System.Drawing.Color.Transparent;
             this.paramVideoSoftwareVersion.Caption = "Video software";
             this.paramVideoSoftwareVersion.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVideoSoftwareVersion.Indent1 = EBMASK_M;
+            this.paramVideoSoftwareVersion.Indent1 = 12;
             this.paramVideoSoftwareVersion.Indent2 = 109;
             this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 246);
             this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
@@ -706,7 +706,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramVideoBoardId.BackColor = System.Drawing.Color.Transparent;
             this.paramVideoBoardId.Caption = "Video Board ID";
             this.paramVideoBoardId.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVideoBoardId.Indent1 = EBMASK_M;
+            this.paramVideoBoardId.Indent1 = 12;
             this.paramVideoBoardId.Indent2 = 109;
             this.paramVideoBoardId.Location = new System.Drawing.Point(2, 219);
             this.paramVideoBoardId.Name = "paramVideoBoardId";
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
             this.paramFactoryROM.Caption = "Factory ROM";
             this.paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFactoryROM.Indent1 = EBMASK_M;
+            this.paramFactoryROM.Indent1 = 12;
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramFirmwareVer.Caption = "Firmware";
             this.paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFirmwareVer.Indent1 = EBMASK_M;
+            this.paramFirmwareVer.Indent1 = 12;
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSoftwareVer.Caption = "Interface";
             this.paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSoftwareVer.Indent1 = EBMASK_M;
+            this.paramSoftwareVer.Indent1 = 12;
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -783,13 +783,13 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorSerial.Caption = "Serial no";
             this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorSerial.Indent1 = EBMASK_M;
+            this.paramProjectorSerial.Indent1 = 12;
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
             this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(282, 38);
-            this.paramProjectorSerial.TabIndex = EBMASK_N;
+            this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
             this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
@@ -798,13 +798,13 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorModel.Caption = "Model";
             this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorModel.Indent1 = EBMASK_M;
+            this.paramProjectorModel.Indent1 = 12;
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
             this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(282, 27);
-            this.paramProjectorModel.TabIndex = EBMASK_M;
+            this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
             this.paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingProjectorInfo.Size = new System.Drawing.Size(282, 32);
-            this.headingProjectorInfo.TabIndex = EBMASK_L;
+            this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
             // 
             // taskPaneImage
@@ -912,7 +912,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         "0 IRE",
         "7.5 IRE"};
             this.paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+            this.paramBlackLevelOffset.Indent1 = 12;
             this.paramBlackLevelOffset.Indent2 = 135;
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 350);
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
             this.paramSaturation.Caption = "Saturation";
             this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSaturation.Indent1 = EBMASK_M;
+            this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
             this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new System.Drawing.Point(2, 308);
@@ -947,7 +947,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramHue.BackColor = System.Drawing.Color.Transparent;
             this.paramHue.Caption = "Hue";
             this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHue.Indent1 = EBMASK_M;
+            this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
             this.paramHue.Indent3 = 225;
             this.paramHue.Location = new System.Drawing.Point(2, 270);
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramGamma.BackColor = System.Drawing.Color.Transparent;
             this.paramGamma.Caption = "Gamma";
             this.paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamma.Indent1 = EBMASK_M;
+            this.paramGamma.Indent1 = 12;
             this.paramGamma.Indent2 = 17;
             this.paramGamma.Indent3 = 225;
             this.paramGamma.Location = new System.Drawing.Point(2, 177);
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.parameterHeading3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.parameterHeading3.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.parameterHeading3.Size = new System.Drawing.Size(282, 37);
-            this.parameterHeading3.TabIndex = EBMASK_K;
+            this.parameterHeading3.TabIndex = 10;
             this.parameterHeading3.TabStop = false;
             // 
             // paramContrast
@@ -1021,7 +1021,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramContrast.BackColor = System.Drawing.Color.Transparent;
             this.paramContrast.Caption = "Contrast";
             this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramContrast.Indent1 = EBMASK_M;
+            this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
             this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -1040,7 +1040,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
             this.paramBrightness.Caption = "Brightness";
             this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBrightness.Indent1 = EBMASK_M;
+            this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
             this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -1101,7 +1101,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthR.Caption = "Right Blend Region";
             this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthR.Indent1 = EBMASK_M;
+            this.paramEBWidthR.Indent1 = 12;
             this.paramEBWidthR.Indent2 = 17;
             this.paramEBWidthR.Indent3 = 220;
             this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -1120,7 +1120,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthL.Caption = "Left Blend Region";
             this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthL.Indent1 = EBMASK_M;
+            this.paramEBWidthL.Indent1 = 12;
             this.paramEBWidthL.Indent2 = 17;
             this.paramEBWidthL.Indent3 = 220;
             this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -1139,7 +1139,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthB.Caption = "Bottom Blend Region";
             this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthB.Indent1 = EBMASK_M;
+            this.paramEBWidthB.Indent1 = 12;
             this.paramEBWidthB.Indent2 = 17;
             this.paramEBWidthB.Indent3 = 220;
             this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -1158,7 +1158,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthT.Caption = "Top Blend Region";
             this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthT.Indent1 = EBMASK_M;
+            this.paramEBWidthT.Indent1 = 12;
             this.paramEBWidthT.Indent2 = 17;
             this.paramEBWidthT.Indent3 = 220;
             this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -1183,7 +1183,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBWidth.Indent2 = 0;
             this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
             this.headingEBWidth.Name = "headingEBWidth";
-            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBWidth.Size = new System.Drawing.Size(282, 38);
             this.headingEBWidth.TabIndex = 0;

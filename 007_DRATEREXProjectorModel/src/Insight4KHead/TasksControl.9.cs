@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURBRY4.BackColor = Color.Transparent;
             this.paramEBBLURBRY4.Caption = "Y";
             this.paramEBBLURBRY4.Dock = DockStyle.Top;
-            this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRY4.Indent1 = 12;
             this.paramEBBLURBRY4.Indent2 = 17;
             this.paramEBBLURBRY4.Indent3 = 220;
             this.paramEBBLURBRY4.Location = new Point(2, 439);
@@ -54,7 +54,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURBRX4.BackColor = Color.Transparent;
             this.paramEBBLURBRX4.Caption = "X";
             this.paramEBBLURBRX4.Dock = DockStyle.Top;
-            this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRX4.Indent1 = 12;
             this.paramEBBLURBRX4.Indent2 = 17;
             this.paramEBBLURBRX4.Indent3 = 220;
             this.paramEBBLURBRX4.Location = new Point(2, 401);
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBBLURBR.Indent2 = 0;
             this.headingEBBLURBR.Location = new Point(2, 369);
             this.headingEBBLURBR.Name = "headingEBBLURBR";
-            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBR.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLURBR.Size = new Size(282, 32);
             this.headingEBBLURBR.TabIndex = 9;
@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURBLY3.BackColor = Color.Transparent;
             this.paramEBBLURBLY3.Caption = "Y";
             this.paramEBBLURBLY3.Dock = DockStyle.Top;
-            this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLY3.Indent1 = 12;
             this.paramEBBLURBLY3.Indent2 = 17;
             this.paramEBBLURBLY3.Indent3 = 220;
             this.paramEBBLURBLY3.Location = new Point(2, 319);
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURBLX3.BackColor = Color.Transparent;
             this.paramEBBLURBLX3.Caption = "X";
             this.paramEBBLURBLX3.Dock = DockStyle.Top;
-            this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLX3.Indent1 = 12;
             this.paramEBBLURBLX3.Indent2 = 17;
             this.paramEBBLURBLX3.Indent3 = 220;
             this.paramEBBLURBLX3.Location = new Point(2, 281);
@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBBLURBL.Indent2 = 0;
             this.headingEBBLURBL.Location = new Point(2, 249);
             this.headingEBBLURBL.Name = "headingEBBLURBL";
-            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBL.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLURBL.Size = new Size(282, 32);
             this.headingEBBLURBL.TabIndex = 6;
@@ -133,7 +133,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURTRY2.BackColor = Color.Transparent;
             this.paramEBBLURTRY2.Caption = "Y";
             this.paramEBBLURTRY2.Dock = DockStyle.Top;
-            this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRY2.Indent1 = 12;
             this.paramEBBLURTRY2.Indent2 = 17;
             this.paramEBBLURTRY2.Indent3 = 220;
             this.paramEBBLURTRY2.Location = new Point(2, 199);
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURTRX2.BackColor = Color.Transparent;
             this.paramEBBLURTRX2.Caption = "X";
             this.paramEBBLURTRX2.Dock = DockStyle.Top;
-            this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRX2.Indent1 = 12;
             this.paramEBBLURTRX2.Indent2 = 17;
             this.paramEBBLURTRX2.Indent3 = 220;
             this.paramEBBLURTRX2.Location = new Point(2, 161);
@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBBLUTTR.Indent2 = 0;
             this.headingEBBLUTTR.Location = new Point(2, 129);
             this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUTTR.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUTTR.Size = new Size(282, 32);
             this.headingEBBLUTTR.TabIndex = 3;
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURTLY1.BackColor = Color.Transparent;
             this.paramEBBLURTLY1.Caption = "Y";
             this.paramEBBLURTLY1.Dock = DockStyle.Top;
-            this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLY1.Indent1 = 12;
             this.paramEBBLURTLY1.Indent2 = 17;
             this.paramEBBLURTLY1.Indent3 = 220;
             this.paramEBBLURTLY1.Location = new Point(2, 79);
@@ -195,7 +195,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLURTLX1.BackColor = Color.Transparent;
             this.paramEBBLURTLX1.Caption = "X";
             this.paramEBBLURTLX1.Dock = DockStyle.Top;
-            this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLX1.Indent1 = 12;
             this.paramEBBLURTLX1.Indent2 = 17;
             this.paramEBBLURTLX1.Indent3 = 220;
             this.paramEBBLURTLX1.Location = new Point(2, 41);
@@ -216,7 +216,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBBLURTL.Indent2 = 0;
             this.headingEBBLURTL.Location = new Point(2, 9);
             this.headingEBBLURTL.Name = "headingEBBLURTL";
-            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURTL.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLURTL.Size = new Size(282, 32);
             this.headingEBBLURTL.TabIndex = 0;
@@ -258,7 +258,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUBR.BackColor = Color.Transparent;
             this.paramEBBLUBR.Caption = "Lower-Right";
             this.paramEBBLUBR.Dock = DockStyle.Top;
-            this.paramEBBLUBR.Indent1 = EBMASK_M;
+            this.paramEBBLUBR.Indent1 = 12;
             this.paramEBBLUBR.Indent2 = 17;
             this.paramEBBLUBR.Indent3 = 220;
             this.paramEBBLUBR.Location = new Point(2, 448);
@@ -273,7 +273,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUBL.BackColor = Color.Transparent;
             this.paramEBBLUBL.Caption = "Lower-Left";
             this.paramEBBLUBL.Dock = DockStyle.Top;
-            this.paramEBBLUBL.Indent1 = EBMASK_M;
+            this.paramEBBLUBL.Indent1 = 12;
             this.paramEBBLUBL.Indent2 = 17;
             this.paramEBBLUBL.Indent3 = 220;
             this.paramEBBLUBL.Location = new Point(2, 410);
@@ -288,7 +288,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUB.BackColor = Color.Transparent;
             this.paramEBBLUB.Caption = "Lower-Middle";
             this.paramEBBLUB.Dock = DockStyle.Top;
-            this.paramEBBLUB.Indent1 = EBMASK_M;
+            this.paramEBBLUB.Indent1 = 12;
             this.paramEBBLUB.Indent2 = 17;
             this.paramEBBLUB.Indent3 = 220;
             this.paramEBBLUB.Location = new Point(2, 372);
@@ -309,10 +309,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBBLUB.Indent2 = 0;
             this.headingEBBLUB.Location = new Point(2, 335);
             this.headingEBBLUB.Name = "headingEBBLUB";
-            this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUB.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUB.Size = new Size(282, 37);
-            this.headingEBBLUB.TabIndex = EBMASK_L;
+            this.headingEBBLUB.TabIndex = 11;
             this.headingEBBLUB.TabStop = false;
             // 
             // paramEBBLUMR
@@ -320,7 +320,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUMR.BackColor = Color.Transparent;
             this.paramEBBLUMR.Caption = "Middle-Right";
             this.paramEBBLUMR.Dock = DockStyle.Top;
-            this.paramEBBLUMR.Indent1 = EBMASK_M;
+            this.paramEBBLUMR.Indent1 = 12;
             this.paramEBBLUMR.Indent2 = 17;
             this.paramEBBLUMR.Indent3 = 220;
             this.paramEBBLUMR.Location = new Point(2, 285);
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUML.BackColor = Color.Transparent;
             this.paramEBBLUML.Caption = "Middle-Left";
             this.paramEBBLUML.Dock = DockStyle.Top;
-            this.paramEBBLUML.Indent1 = EBMASK_M;
+            this.paramEBBLUML.Indent1 = 12;
             this.paramEBBLUML.Indent2 = 17;
             this.paramEBBLUML.Indent3 = 220;
             this.paramEBBLUML.Location = new Point(2, 247);
@@ -350,7 +350,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUUnBlended.BackColor = Color.Transparent;
             this.paramEBBLUUnBlended.Caption = "Unblended Region";
             this.paramEBBLUUnBlended.Dock = DockStyle.Top;
-            this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            this.paramEBBLUUnBlended.Indent1 = 12;
             this.paramEBBLUUnBlended.Indent2 = 17;
             this.paramEBBLUUnBlended.Indent3 = 220;
             this.paramEBBLUUnBlended.Location = new Point(2, 209);
@@ -371,10 +371,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBBLUM.Indent2 = 0;
             this.headingEBBLUM.Location = new Point(2, 172);
             this.headingEBBLUM.Name = "headingEBBLUM";
-            this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUM.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUM.Size = new Size(282, 37);
-            this.headingEBBLUM.TabIndex = EBMASK_M;
+            this.headingEBBLUM.TabIndex = 12;
             this.headingEBBLUM.TabStop = false;
             // 
             // paramEBBLUTR
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUTR.BackColor = Color.Transparent;
             this.paramEBBLUTR.Caption = "Upper-Right";
             this.paramEBBLUTR.Dock = DockStyle.Top;
-            this.paramEBBLUTR.Indent1 = EBMASK_M;
+            this.paramEBBLUTR.Indent1 = 12;
             this.paramEBBLUTR.Indent2 = 17;
             this.paramEBBLUTR.Indent3 = 220;
             this.paramEBBLUTR.Location = new Point(2, 122);
@@ -397,7 +397,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUTL.BackColor = Color.Transparent;
             this.paramEBBLUTL.Caption = "Upper-Left";
             this.paramEBBLUTL.Dock = DockStyle.Top;
-            this.paramEBBLUTL.Indent1 = EBMASK_M;
+            this.paramEBBLUTL.Indent1 = 12;
             this.paramEBBLUTL.Indent2 = 17;
             this.paramEBBLUTL.Indent3 = 220;
             this.paramEBBLUTL.Location = new Point(2, 84);
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBBLUT.BackColor = Color.Transparent;
             this.paramEBBLUT.Caption = "Upper-Middle";
             this.paramEBBLUT.Dock = DockStyle.Top;
-            this.paramEBBLUT.Indent1 = EBMASK_M;
+            this.paramEBBLUT.Indent1 = 12;
             this.paramEBBLUT.Indent2 = 17;
             this.paramEBBLUT.Indent3 = 220;
             this.paramEBBLUT.Location = new Point(2, 46);
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBBLUT.Indent2 = 0;
             this.headingEBBLUT.Location = new Point(2, 9);
             this.headingEBBLUT.Name = "headingEBBLUT";
-            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUT.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUT.Size = new Size(282, 37);
             this.headingEBBLUT.TabIndex = 0;
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBRegions.Indent2 = 0;
             this.headingEBRegions.Location = new Point(2, 408);
             this.headingEBRegions.Name = "headingEBRegions";
-            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBRegions.SeperatorColor = SystemColors.ControlDark;
             this.headingEBRegions.Size = new Size(282, 35);
             this.headingEBRegions.TabIndex = 8;
@@ -543,7 +543,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.buttonEBApplyDimensions.Location = new Point(2, 366);
             this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
             this.buttonEBApplyDimensions.Size = new Size(282, 42);
-            this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            this.buttonEBApplyDimensions.TabIndex = 10;
             this.buttonEBApplyDimensions.Clicked += new EventHandler(this.buttonEBApplyDimensions_Clicked);
             // 
             // paramEBVPosition
@@ -551,7 +551,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBVPosition.BackColor = Color.Transparent;
             this.paramEBVPosition.Caption = "V-Position";
             this.paramEBVPosition.Dock = DockStyle.Top;
-            this.paramEBVPosition.Indent1 = EBMASK_M;
+            this.paramEBVPosition.Indent1 = 12;
             this.paramEBVPosition.Indent2 = 17;
             this.paramEBVPosition.Indent3 = 228;
             this.paramEBVPosition.Location = new Point(2, 320);
@@ -566,7 +566,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBHPosition.BackColor = Color.Transparent;
             this.paramEBHPosition.Caption = "H-Position";
             this.paramEBHPosition.Dock = DockStyle.Top;
-            this.paramEBHPosition.Indent1 = EBMASK_M;
+            this.paramEBHPosition.Indent1 = 12;
             this.paramEBHPosition.Indent2 = 17;
             this.paramEBHPosition.Indent3 = 228;
             this.paramEBHPosition.Location = new Point(2, 282);
@@ -581,7 +581,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBArrayHeight.BackColor = Color.Transparent;
             this.paramEBArrayHeight.Caption = "Height";
             this.paramEBArrayHeight.Dock = DockStyle.Top;
-            this.paramEBArrayHeight.Indent1 = EBMASK_M;
+            this.paramEBArrayHeight.Indent1 = 12;
             this.paramEBArrayHeight.Indent2 = 17;
             this.paramEBArrayHeight.Indent3 = 228;
             this.paramEBArrayHeight.Location = new Point(2, 244);
@@ -596,7 +596,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBArrayWidth.BackColor = Color.Transparent;
             this.paramEBArrayWidth.Caption = "Width";
             this.paramEBArrayWidth.Dock = DockStyle.Top;
-            this.paramEBArrayWidth.Indent1 = EBMASK_M;
+            this.paramEBArrayWidth.Indent1 = 12;
             this.paramEBArrayWidth.Indent2 = 17;
             this.paramEBArrayWidth.Indent3 = 228;
             this.paramEBArrayWidth.Location = new Point(2, 206);
@@ -617,7 +617,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBArrayDim.Indent2 = 0;
             this.headingEBArrayDim.Location = new Point(2, 168);
             this.headingEBArrayDim.Name = "headingEBArrayDim";
-            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBArrayDim.SeperatorColor = SystemColors.ControlDark;
             this.headingEBArrayDim.Size = new Size(282, 38);
             this.headingEBArrayDim.TabIndex = 3;
@@ -642,7 +642,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBSCurveLevel.BackColor = Color.Transparent;
             this.paramEBSCurveLevel.Caption = "S-Curve level";
             this.paramEBSCurveLevel.Dock = DockStyle.Top;
-            this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+            this.paramEBSCurveLevel.Indent1 = 12;
             this.paramEBSCurveLevel.Indent2 = 17;
             this.paramEBSCurveLevel.Indent3 = 228;
             this.paramEBSCurveLevel.Location = new Point(2, 84);
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramEBMode.BackColor = Color.Transparent;
             this.paramEBMode.Caption = "Blend mode";
             this.paramEBMode.Dock = DockStyle.Top;
-            this.paramEBMode.Indent1 = EBMASK_M;
+            this.paramEBMode.Indent1 = 12;
             this.paramEBMode.Indent2 = 86;
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new Point(2, 46);
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingEBSettings.Indent2 = 0;
             this.headingEBSettings.Location = new Point(2, 9);
             this.headingEBSettings.Name = "headingEBSettings";
-            this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBSettings.SeperatorColor = SystemColors.ControlDark;
             this.headingEBSettings.Size = new Size(282, 37);
             this.headingEBSettings.TabIndex = 0;
@@ -710,13 +710,13 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramDMDTemp.BackColor = Color.Transparent;
             this.paramDMDTemp.Caption = "DMD";
             this.paramDMDTemp.Dock = DockStyle.Top;
-            this.paramDMDTemp.Indent1 = EBMASK_M;
+            this.paramDMDTemp.Indent1 = 12;
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
             this.paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DmdTemperature;
             this.paramDMDTemp.Size = new Size(282, 38);
-            this.paramDMDTemp.TabIndex = EBMASK_O;
+            this.paramDMDTemp.TabIndex = 14;
             this.paramDMDTemp.TextFont = new Font( "Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             // 
             // paramInletTemp
@@ -724,13 +724,13 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.paramInletTemp.BackColor = Color.Transparent;
             this.paramInletTemp.Caption = "Inlet ";
             this.paramInletTemp.Dock = DockStyle.Top;
-            this.paramInletTemp.Indent1 = EBMASK_M;
+            this.paramInletTemp.Indent1 = 12;
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
             this.paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new Size(282, 26);
-            this.paramInletTemp.TabIndex = EBMASK_N;
+            this.paramInletTemp.TabIndex = 13;
             this.paramInletTemp.TextFont = new Font( "Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             // 
             // headingDiagnostics
@@ -744,10 +744,10 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingDiagnostics.Indent2 = 0;
             this.headingDiagnostics.Location = new Point(2, 9);
             this.headingDiagnostics.Name = "headingDiagnostics";
-            this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingDiagnostics.SeperatorColor = SystemColors.ControlDark;
             this.headingDiagnostics.Size = new Size(282, 38);
-            this.headingDiagnostics.TabIndex = EBMASK_M;
+            this.headingDiagnostics.TabIndex = 12;
             // 
             // taskPaneColorMax
             // 
@@ -960,7 +960,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingMCGD.Indent2 = 0;
             this.headingMCGD.Location = new Point( 2, 200 );
             this.headingMCGD.Name = "headingMCGD";
-            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingMCGD.SeperatorColor = SystemColors.ControlDark;
             this.headingMCGD.Size = new Size( 282, 28 );
             this.headingMCGD.TabIndex = 4;
@@ -1153,7 +1153,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
             this.headingTCGD1.Indent2 = 0;
             this.headingTCGD1.Location = new Point(2, 9);
             this.headingTCGD1.Name = "headingTCGD1";
-            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingTCGD1.SeperatorColor = SystemColors.ControlDark;
             this.headingTCGD1.Size = new Size(282, 28);
             this.headingTCGD1.TabIndex = 0;

@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
         private void InitializeComponentPart6()
         {
 	        var resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
-	        this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+	        this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 	        this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 	        this.headingEBSettings.Size = new System.Drawing.Size(283, 37);
 	        this.headingEBSettings.TabIndex = 0;
@@ -55,13 +55,13 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
 	        this.paramDMDTemp.Caption = "DMD";
 	        this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-	        this.paramDMDTemp.Indent1 = EBMASK_M;
+	        this.paramDMDTemp.Indent1 = 12;
 	        this.paramDMDTemp.Indent2 = 118;
 	        this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
 	        this.paramDMDTemp.Name = "paramDMDTemp";
 	        this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
 	        this.paramDMDTemp.Size = new System.Drawing.Size(283, 38);
-	        this.paramDMDTemp.TabIndex = EBMASK_O;
+	        this.paramDMDTemp.TabIndex = 14;
 	        this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
 	        // 
 	        // paramInletTemp
@@ -69,13 +69,13 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
 	        this.paramInletTemp.Caption = "Inlet ";
 	        this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-	        this.paramInletTemp.Indent1 = EBMASK_M;
+	        this.paramInletTemp.Indent1 = 12;
 	        this.paramInletTemp.Indent2 = 118;
 	        this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
 	        this.paramInletTemp.Name = "paramInletTemp";
 	        this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
 	        this.paramInletTemp.Size = new System.Drawing.Size(283, 26);
-	        this.paramInletTemp.TabIndex = EBMASK_N;
+	        this.paramInletTemp.TabIndex = 13;
 	        this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
 	        // 
 	        // headingDiagnostics
@@ -89,10 +89,10 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.headingDiagnostics.Indent2 = 0;
 	        this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
 	        this.headingDiagnostics.Name = "headingDiagnostics";
-	        this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+	        this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 	        this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 	        this.headingDiagnostics.Size = new System.Drawing.Size(283, 38);
-	        this.headingDiagnostics.TabIndex = EBMASK_M;
+	        this.headingDiagnostics.TabIndex = 12;
 	        // 
 	        // taskPaneColorMax
 	        // 
@@ -369,7 +369,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.headingMCGD.Indent2 = 0;
 	        this.headingMCGD.Location = new System.Drawing.Point(2, 200);
 	        this.headingMCGD.Name = "headingMCGD";
-	        this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+	        this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 	        this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 	        this.headingMCGD.Size = new System.Drawing.Size(283, 28);
 	        this.headingMCGD.TabIndex = 4;
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.headingTCGD1.Indent2 = 0;
 	        this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
 	        this.headingTCGD1.Name = "headingTCGD1";
-	        this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+	        this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 	        this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 	        this.headingTCGD1.Size = new System.Drawing.Size(283, 28);
 	        this.headingTCGD1.TabIndex = 0;
@@ -721,10 +721,10 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.headingRGBDMD.Indent2 = 0;
 	        this.headingRGBDMD.Location = new System.Drawing.Point(2, 635);
 	        this.headingRGBDMD.Name = "headingRGBDMD";
-	        this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+	        this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 	        this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 	        this.headingRGBDMD.Size = new System.Drawing.Size(283, 32);
-	        this.headingRGBDMD.TabIndex = EBMASK_L;
+	        this.headingRGBDMD.TabIndex = 11;
 	        this.headingRGBDMD.TabStop = false;
 	        this.headingRGBDMD.Visible = false;
 	        // 
@@ -733,7 +733,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
 	        this.paramBlueGain.Caption = "Blue";
 	        this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-	        this.paramBlueGain.Indent1 = EBMASK_M;
+	        this.paramBlueGain.Indent1 = 12;
 	        this.paramBlueGain.Indent2 = 17;
 	        this.paramBlueGain.Indent3 = 225;
 	        this.paramBlueGain.Location = new System.Drawing.Point(2, 588);
@@ -752,7 +752,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
 	        this.paramGreenGain.Caption = "Green";
 	        this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-	        this.paramGreenGain.Indent1 = EBMASK_M;
+	        this.paramGreenGain.Indent1 = 12;
 	        this.paramGreenGain.Indent2 = 17;
 	        this.paramGreenGain.Indent3 = 225;
 	        this.paramGreenGain.Location = new System.Drawing.Point(2, 551);
@@ -771,7 +771,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
 	        this.paramRedGain.Caption = "Red";
 	        this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-	        this.paramRedGain.Indent1 = EBMASK_M;
+	        this.paramRedGain.Indent1 = 12;
 	        this.paramRedGain.Indent2 = 17;
 	        this.paramRedGain.Indent3 = 225;
 	        this.paramRedGain.Location = new System.Drawing.Point(2, 514);
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
 	        this.paramBlueLift.Caption = "Blue";
 	        this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-	        this.paramBlueLift.Indent1 = EBMASK_M;
+	        this.paramBlueLift.Indent1 = 12;
 	        this.paramBlueLift.Indent2 = 17;
 	        this.paramBlueLift.Indent3 = 225;
 	        this.paramBlueLift.Location = new System.Drawing.Point(2, 435);
@@ -826,7 +826,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
 	        this.paramGreenLift.Caption = "Green";
 	        this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-	        this.paramGreenLift.Indent1 = EBMASK_M;
+	        this.paramGreenLift.Indent1 = 12;
 	        this.paramGreenLift.Indent2 = 17;
 	        this.paramGreenLift.Indent3 = 225;
 	        this.paramGreenLift.Location = new System.Drawing.Point(2, 398);
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
 	        this.paramRedLift.Caption = "Red";
 	        this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-	        this.paramRedLift.Indent1 = EBMASK_M;
+	        this.paramRedLift.Indent1 = 12;
 	        this.paramRedLift.Indent2 = 17;
 	        this.paramRedLift.Indent3 = 225;
 	        this.paramRedLift.Location = new System.Drawing.Point(2, 361);
@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.labelCSCr.Font = new System.Drawing.Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
 	        this.labelCSCr.Location = new System.Drawing.Point(259, 103);
 	        this.labelCSCr.Name = "labelCSCr";
-	        this.labelCSCr.Size = new System.Drawing.Size(18, EBMASK_N);
+	        this.labelCSCr.Size = new System.Drawing.Size(18, 13);
 	        this.labelCSCr.TabIndex = 17;
 	        this.labelCSCr.Text = "Cr";
 	        // 
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.labelCSCb.Font = new System.Drawing.Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
 	        this.labelCSCb.Location = new System.Drawing.Point(259, 70);
 	        this.labelCSCb.Name = "labelCSCb";
-	        this.labelCSCb.Size = new System.Drawing.Size(21, EBMASK_N);
+	        this.labelCSCb.Size = new System.Drawing.Size(21, 13);
 	        this.labelCSCb.TabIndex = 16;
 	        this.labelCSCb.Text = "Cb";
 	        // 
@@ -918,8 +918,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.labelCSy.Font = new System.Drawing.Font("Segoe UI", 8.25F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
 	        this.labelCSy.Location = new System.Drawing.Point(259, 38);
 	        this.labelCSy.Name = "labelCSy";
-	        this.labelCSy.Size = new System.Drawing.Size(EBMASK_M, EBMASK_N);
-	        this.labelCSy.TabIndex = EBMASK_ALL;
+	        this.labelCSy.Size = new System.Drawing.Size(12, 13);
+	        this.labelCSy.TabIndex = 15;
 	        this.labelCSy.Text = "Y";
 	        // 
 	        // cboCSPresets
@@ -935,15 +935,15 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.cboCSPresets.Location = new System.Drawing.Point(95, 134);
 	        this.cboCSPresets.Name = "cboCSPresets";
 	        this.cboCSPresets.Size = new System.Drawing.Size(161, 23);
-	        this.cboCSPresets.TabIndex = EBMASK_N;
+	        this.cboCSPresets.TabIndex = 13;
 	        this.cboCSPresets.SelectedIndexChanged += new System.EventHandler(this.cboCSPresets_SelectedIndexChanged);
 	        // 
 	        // labelCSPreset
 	        // 
 	        this.labelCSPreset.Location = new System.Drawing.Point(3, 142);
 	        this.labelCSPreset.Name = "labelCSPreset";
-	        this.labelCSPreset.Size = new System.Drawing.Size(86, EBMASK_ALL);
-	        this.labelCSPreset.TabIndex = EBMASK_M;
+	        this.labelCSPreset.Size = new System.Drawing.Size(86, 15);
+	        this.labelCSPreset.TabIndex = 12;
 	        this.labelCSPreset.Text = "Select preset:";
 	        // 
 	        // labelEnterCS
@@ -951,8 +951,8 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.labelEnterCS.AutoSize = true;
 	        this.labelEnterCS.Location = new System.Drawing.Point(3, 5);
 	        this.labelEnterCS.Name = "labelEnterCS";
-	        this.labelEnterCS.Size = new System.Drawing.Size(167, EBMASK_ALL);
-	        this.labelEnterCS.TabIndex = EBMASK_L;
+	        this.labelEnterCS.Size = new System.Drawing.Size(167, 15);
+	        this.labelEnterCS.TabIndex = 11;
 	        this.labelEnterCS.Text = "Enter color space coefficients: ";
 	        // 
 	        // tableLayoutCSCMatrix
@@ -984,7 +984,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.tableLayoutCSCMatrix.RowStyles.Add(new System.Windows.Forms.RowStyle());
 	        this.tableLayoutCSCMatrix.RowStyles.Add(new System.Windows.Forms.RowStyle());
 	        this.tableLayoutCSCMatrix.Size = new System.Drawing.Size(250, 99);
-	        this.tableLayoutCSCMatrix.TabIndex = EBMASK_K;
+	        this.tableLayoutCSCMatrix.TabIndex = 10;
 	        this.tableLayoutCSCMatrix.Tag = "XC";
 	        // 
 	        // nudCSCb
@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        0});
 	        this.nudCSCb.Name = "nudCSCb";
 	        this.nudCSCb.Size = new System.Drawing.Size(48, 23);
-	        this.nudCSCb.TabIndex = EBMASK_K;
+	        this.nudCSCb.TabIndex = 10;
 	        // 
 	        // nudCSC7
 	        // 
@@ -1221,7 +1221,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        0});
 	        this.nudCSCr.Name = "nudCSCr";
 	        this.nudCSCr.Size = new System.Drawing.Size(48, 23);
-	        this.nudCSCr.TabIndex = EBMASK_L;
+	        this.nudCSCr.TabIndex = 11;
 	        // 
 	        // nudCSC5
 	        // 
@@ -1286,7 +1286,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        this.linkColorColorMax.Location = new System.Drawing.Point(2, 68);
 	        this.linkColorColorMax.Name = "linkColorColorMax";
 	        this.linkColorColorMax.Size = new System.Drawing.Size(283, 37);
-	        this.linkColorColorMax.TabIndex = EBMASK_K;
+	        this.linkColorColorMax.TabIndex = 10;
 	        this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
 	        // 
 	        // paramGamutTable
@@ -1304,7 +1304,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        "C9000K",
 	        " "};
 	        this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-	        this.paramGamutTable.Indent1 = EBMASK_M;
+	        this.paramGamutTable.Indent1 = 12;
 	        this.paramGamutTable.Indent2 = 109;
 	        this.paramGamutTable.Indent3 = 248;
 	        this.paramGamutTable.Location = new System.Drawing.Point(2, 36);
@@ -1355,7 +1355,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
 	        // paramBlankingCoords
 	        // 
 	        this.paramBlankingCoords.Dock = System.Windows.Forms.DockStyle.Top;
-	        this.paramBlankingCoords.Indent1 = EBMASK_M;
+	        this.paramBlankingCoords.Indent1 = 12;
 	        this.paramBlankingCoords.Indent2 = 160;
 	        this.paramBlankingCoords.Location = new System.Drawing.Point(2, 41);
 	        this.paramBlankingCoords.Name = "paramBlankingCoords";

@@ -25,7 +25,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             ComponentResourceManager resources = new ComponentResourceManager(typeof(TasksControl));
             this.paramControlDHCP.Caption = "Enable DHCP";
             this.paramControlDHCP.Dock = DockStyle.Top;
-            this.paramControlDHCP.Indent1 = EBMASK_ALL;
+            this.paramControlDHCP.Indent1 = 15;
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
@@ -36,7 +36,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramControlSubnet.BackColor = Color.Transparent;
             this.paramControlSubnet.Caption = "Subnet";
             this.paramControlSubnet.Dock = DockStyle.Top;
-            this.paramControlSubnet.Indent1 = EBMASK_M;
+            this.paramControlSubnet.Indent1 = 12;
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramControlIP.BackColor = Color.Transparent;
             this.paramControlIP.Caption = "IP Address";
             this.paramControlIP.Dock = DockStyle.Top;
-            this.paramControlIP.Indent1 = EBMASK_M;
+            this.paramControlIP.Indent1 = 12;
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramLanDHCP.BackColor = Color.Transparent;
             this.paramLanDHCP.Caption = "Enable DHCP";
             this.paramLanDHCP.Dock = DockStyle.Top;
-            this.paramLanDHCP.Indent1 = EBMASK_ALL;
+            this.paramLanDHCP.Indent1 = 15;
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
@@ -101,7 +101,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramLanSubnet.BackColor = Color.Transparent;
             this.paramLanSubnet.Caption = "Subnet";
             this.paramLanSubnet.Dock = DockStyle.Top;
-            this.paramLanSubnet.Indent1 = EBMASK_M;
+            this.paramLanSubnet.Indent1 = 12;
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramLanIP.BackColor = Color.Transparent;
             this.paramLanIP.Caption = "IP Address";
             this.paramLanIP.Dock = DockStyle.Top;
-            this.paramLanIP.Indent1 = EBMASK_M;
+            this.paramLanIP.Indent1 = 12;
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonLensSettings.Click += new EventHandler(this.buttonLensSettings_Click);
             this.buttonLensRecall.Image = (Image)resources.GetObject("buttonLensRecall.Image");
             this.buttonLensRecall.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonLensRecall.Location = new Point(EBMASK_M, 73);
+            this.buttonLensRecall.Location = new Point(12, 73);
             this.buttonLensRecall.Name = "buttonLensRecall";
             this.buttonLensRecall.Size = new Size(98, 24);
             this.buttonLensRecall.TabIndex = 3;
@@ -204,7 +204,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonLensRecall.Click += new EventHandler(this.buttonLensRecall_Click);
             this.buttonLensSave.Image = (Image)resources.GetObject("buttonLensSave.Image");
             this.buttonLensSave.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonLensSave.Location = new Point(EBMASK_M, 46);
+            this.buttonLensSave.Location = new Point(12, 46);
             this.buttonLensSave.Name = "buttonLensSave";
             this.buttonLensSave.Size = new Size(98, 24);
             this.buttonLensSave.TabIndex = 2;
@@ -212,7 +212,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonLensSave.TextImageRelation = TextImageRelation.ImageBeforeText;
             this.buttonLensSave.UseVisualStyleBackColor = true;
             this.buttonLensSave.Click += new EventHandler(this.buttonLensSave_Click);
-            this.nudLensMemory.Location = new Point(166, EBMASK_K);
+            this.nudLensMemory.Location = new Point(166, 10);
             this.nudLensMemory.Maximum = new Decimal(9);
             this.nudLensMemory.Name = "nudLensMemory";
             this.nudLensMemory.Size = new Size(96, 23);
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.labelSaveLens.AutoSize = true;
             this.labelSaveLens.Location = new Point(9, 18);
             this.labelSaveLens.Name = "labelSaveLens";
-            this.labelSaveLens.Size = new Size(111, EBMASK_ALL);
+            this.labelSaveLens.Size = new Size(111, 15);
             this.labelSaveLens.TabIndex = 0;
             this.labelSaveLens.Text = "Select memory slot:";
             this.headingLensSaveRecall.BackColor = Color.Transparent;
@@ -250,7 +250,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.panelLensMove.Size = new Size(283, 115);
             this.panelLensMove.TabIndex = 7;
             this.buttonLensCentre2.Image = (Image)resources.GetObject("buttonLensCentre2.Image");
-            this.buttonLensCentre2.Location = new Point(111, EBMASK_N);
+            this.buttonLensCentre2.Location = new Point(111, 13);
             this.buttonLensCentre2.Name = "buttonLensCentre2";
             this.buttonLensCentre2.Padding = new Padding(0, 3, 0, 0);
             this.buttonLensCentre2.Size = new Size(50, 44);
@@ -265,14 +265,14 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonLensMoveStop.Name = "buttonLensMoveStop";
             this.buttonLensMoveStop.Padding = new Padding(0, 3, 0, 0);
             this.buttonLensMoveStop.Size = new Size(50, 44);
-            this.buttonLensMoveStop.TabIndex = EBMASK_N;
+            this.buttonLensMoveStop.TabIndex = 13;
             this.buttonLensMoveStop.TabStop = false;
             this.buttonLensMoveStop.Text = "Stop";
             this.buttonLensMoveStop.TextImageRelation = TextImageRelation.ImageAboveText;
             this.buttonLensMoveStop.UseVisualStyleBackColor = true;
             this.buttonLensMoveStop.Click += new EventHandler(this.buttonLensMoveStop_Click);
             this.buttonLensDown.Image = (Image)resources.GetObject("buttonLensDown.Image");
-            this.buttonLensDown.Location = new Point(216, EBMASK_N);
+            this.buttonLensDown.Location = new Point(216, 13);
             this.buttonLensDown.Name = "buttonLensDown";
             this.buttonLensDown.Size = new Size(46, 44);
             this.buttonLensDown.TabIndex = 30;
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonLensDown.MouseDown += new MouseEventHandler(this.buttonLensDown_MouseDown);
             this.buttonLensDown.MouseUp += new MouseEventHandler(this.buttonLensDown_MouseUp);
             this.buttonLensUp.Image = (Image)resources.GetObject("buttonLensUp.Image");
-            this.buttonLensUp.Location = new Point(170, EBMASK_N);
+            this.buttonLensUp.Location = new Point(170, 13);
             this.buttonLensUp.Margin = new Padding(0);
             this.buttonLensUp.Name = "buttonLensUp";
             this.buttonLensUp.Size = new Size(45, 44);
@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonLensUp.MouseDown += new MouseEventHandler(this.buttonLensUp_MouseDown);
             this.buttonLensUp.MouseUp += new MouseEventHandler(this.buttonLensUp_MouseUp);
             this.buttonLensRight.Image = (Image)resources.GetObject("buttonLensRight.Image");
-            this.buttonLensRight.Location = new Point(57, EBMASK_N);
+            this.buttonLensRight.Location = new Point(57, 13);
             this.buttonLensRight.Name = "buttonLensRight";
             this.buttonLensRight.Size = new Size(45, 44);
             this.buttonLensRight.TabIndex = 31;
@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonLensRight.MouseDown += new MouseEventHandler(this.buttonLensRight_MouseDown);
             this.buttonLensRight.MouseUp += new MouseEventHandler(this.buttonLensRight_MouseUp);
             this.buttonLensLeft.Image = (Image)resources.GetObject("buttonLensLeft.Image");
-            this.buttonLensLeft.Location = new Point(EBMASK_M, EBMASK_N);
+            this.buttonLensLeft.Location = new Point(12, 13);
             this.buttonLensLeft.Name = "buttonLensLeft";
             this.buttonLensLeft.Size = new Size(45, 44);
             this.buttonLensLeft.TabIndex = 29;
@@ -338,7 +338,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.panelLensNudge.Size = new Size(283, 71);
             this.panelLensNudge.TabIndex = 5;
             this.buttonLensCentre.Image = (Image)resources.GetObject("buttonLensCentre.Image");
-            this.buttonLensCentre.Location = new Point(111, EBMASK_N);
+            this.buttonLensCentre.Location = new Point(111, 13);
             this.buttonLensCentre.Name = "buttonLensCentre";
             this.buttonLensCentre.Padding = new Padding(0, 3, 0, 0);
             this.buttonLensCentre.Size = new Size(50, 44);
@@ -349,7 +349,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonLensCentre.UseVisualStyleBackColor = true;
             this.buttonLensCentre.Click += new EventHandler(this.buttonLensCentre_Click);
             this.buttonNudgeDown.Image = (Image)resources.GetObject("buttonNudgeDown.Image");
-            this.buttonNudgeDown.Location = new Point(216, EBMASK_N);
+            this.buttonNudgeDown.Location = new Point(216, 13);
             this.buttonNudgeDown.Name = "buttonNudgeDown";
             this.buttonNudgeDown.Size = new Size(46, 44);
             this.buttonNudgeDown.TabIndex = 24;
@@ -358,7 +358,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonNudgeDown.UseVisualStyleBackColor = true;
             this.buttonNudgeDown.Click += new EventHandler(this.buttonNudgeDown_Click);
             this.buttonNudgeUp.Image = (Image)resources.GetObject("buttonNudgeUp.Image");
-            this.buttonNudgeUp.Location = new Point(170, EBMASK_N);
+            this.buttonNudgeUp.Location = new Point(170, 13);
             this.buttonNudgeUp.Margin = new Padding(0);
             this.buttonNudgeUp.Name = "buttonNudgeUp";
             this.buttonNudgeUp.Size = new Size(45, 44);
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonNudgeUp.UseVisualStyleBackColor = true;
             this.buttonNudgeUp.Click += new EventHandler(this.buttonNudgeUp_Click);
             this.buttonNudgeRight.Image = (Image)resources.GetObject("buttonNudgeRight.Image");
-            this.buttonNudgeRight.Location = new Point(57, EBMASK_N);
+            this.buttonNudgeRight.Location = new Point(57, 13);
             this.buttonNudgeRight.Name = "buttonNudgeRight";
             this.buttonNudgeRight.Size = new Size(45, 44);
             this.buttonNudgeRight.TabIndex = 23;
@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonNudgeRight.UseVisualStyleBackColor = true;
             this.buttonNudgeRight.Click += new EventHandler(this.buttonNudgeRight_Click);
             this.buttonNudgeLeft.Image = (Image)resources.GetObject("buttonNudgeLeft.Image");
-            this.buttonNudgeLeft.Location = new Point(EBMASK_M, EBMASK_N);
+            this.buttonNudgeLeft.Location = new Point(12, 13);
             this.buttonNudgeLeft.Name = "buttonNudgeLeft";
             this.buttonNudgeLeft.Size = new Size(45, 44);
             this.buttonNudgeLeft.TabIndex = 21;
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.panelLensFocus.TabIndex = 3;
             this.buttonFocusStop.Image = (Image)resources.GetObject("buttonFocusStop.Image");
             this.buttonFocusStop.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonFocusStop.Location = new Point(164, EBMASK_K);
+            this.buttonFocusStop.Location = new Point(164, 10);
             this.buttonFocusStop.Name = "buttonFocusStop";
             this.buttonFocusStop.Size = new Size(98, 24);
             this.buttonFocusStop.TabIndex = 6;
@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonFocusStop.Click += new EventHandler(this.buttonFocusStop_Click);
             this.buttonFocusFar.Image = (Image)resources.GetObject("buttonFocusFar.Image");
             this.buttonFocusFar.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonFocusFar.Location = new Point(EBMASK_M, 37);
+            this.buttonFocusFar.Location = new Point(12, 37);
             this.buttonFocusFar.Name = "buttonFocusFar";
             this.buttonFocusFar.Size = new Size(98, 24);
             this.buttonFocusFar.TabIndex = 5;
@@ -433,7 +433,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonFocusFar.MouseUp += new MouseEventHandler(this.buttonFocus_MouseUp);
             this.buttonFocusNear.Image = (Image)resources.GetObject("buttonFocusNear.Image");
             this.buttonFocusNear.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonFocusNear.Location = new Point(EBMASK_M, EBMASK_K);
+            this.buttonFocusNear.Location = new Point(12, 10);
             this.buttonFocusNear.Name = "buttonFocusNear";
             this.buttonFocusNear.Size = new Size(98, 24);
             this.buttonFocusNear.TabIndex = 4;
@@ -479,7 +479,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonZoomStop.Click += new EventHandler(this.buttonZoomStop_Click);
             this.buttonZoomOut.Image = (Image)resources.GetObject("buttonZoomOut.Image");
             this.buttonZoomOut.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonZoomOut.Location = new Point(EBMASK_M, 36);
+            this.buttonZoomOut.Location = new Point(12, 36);
             this.buttonZoomOut.Name = "buttonZoomOut";
             this.buttonZoomOut.Size = new Size(98, 24);
             this.buttonZoomOut.TabIndex = 1;
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonZoomOut.MouseUp += new MouseEventHandler(this.buttonZoom_MouseUp);
             this.buttonZoomIn.Image = (Image)resources.GetObject("buttonZoomIn.Image");
             this.buttonZoomIn.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonZoomIn.Location = new Point(EBMASK_M, 9);
+            this.buttonZoomIn.Location = new Point(12, 9);
             this.buttonZoomIn.Name = "buttonZoomIn";
             this.buttonZoomIn.Size = new Size(98, 24);
             this.buttonZoomIn.TabIndex = 0;
@@ -541,7 +541,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.param3GSDI.BackColor = Color.Transparent;
             this.param3GSDI.Caption = "3G-SDI";
             this.param3GSDI.Dock = DockStyle.Top;
-            this.param3GSDI.Indent1 = EBMASK_M;
+            this.param3GSDI.Indent1 = 12;
             this.param3GSDI.Indent2 = 109;
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new Point(2, 313);
@@ -566,7 +566,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramCompSyncType.BackColor = Color.Transparent;
             this.paramCompSyncType.Caption = "Sync type";
             this.paramCompSyncType.Dock = DockStyle.Top;
-            this.paramCompSyncType.Indent1 = EBMASK_M;
+            this.paramCompSyncType.Indent1 = 12;
             this.paramCompSyncType.Indent2 = 109;
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new Point(2, 233);
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramCompColorSpace.BackColor = Color.Transparent;
             this.paramCompColorSpace.Caption = "Color space";
             this.paramCompColorSpace.Dock = DockStyle.Top;
-            this.paramCompColorSpace.Indent1 = EBMASK_M;
+            this.paramCompColorSpace.Indent1 = 12;
             this.paramCompColorSpace.Indent2 = 109;
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new Point(2, 206);
@@ -612,7 +612,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramDVIPort.BackColor = Color.Transparent;
             this.paramDVIPort.Caption = "DVI port";
             this.paramDVIPort.Dock = DockStyle.Top;
-            this.paramDVIPort.Indent1 = EBMASK_M;
+            this.paramDVIPort.Indent1 = 12;
             this.paramDVIPort.Indent2 = 109;
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new Point(2, 95);
@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramDigitalRange.BackColor = Color.Transparent;
             this.paramDigitalRange.Caption = "Digital range";
             this.paramDigitalRange.Dock = DockStyle.Top;
-            this.paramDigitalRange.Indent1 = EBMASK_M;
+            this.paramDigitalRange.Indent1 = 12;
             this.paramDigitalRange.Indent2 = 109;
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new Point(2, 68);
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramDigitalColorSpace.BackColor = Color.Transparent;
             this.paramDigitalColorSpace.Caption = "Color space";
             this.paramDigitalColorSpace.Dock = DockStyle.Top;
-            this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+            this.paramDigitalColorSpace.Indent1 = 12;
             this.paramDigitalColorSpace.Indent2 = 109;
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new Point(2, 41);
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         "Off"
             };
             this.paramFormatterPattern.Dock = DockStyle.Top;
-            this.paramFormatterPattern.Indent1 = EBMASK_M;
+            this.paramFormatterPattern.Indent1 = 12;
             this.paramFormatterPattern.Indent2 = 118;
             this.paramFormatterPattern.Indent3 = 248;
             this.paramFormatterPattern.Location = new Point(2, 152);
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramTestPattern.BackColor = Color.Transparent;
             this.paramTestPattern.Caption = "Test pattern";
             this.paramTestPattern.Dock = DockStyle.Top;
-            this.paramTestPattern.Indent1 = EBMASK_M;
+            this.paramTestPattern.Indent1 = 12;
             this.paramTestPattern.Indent2 = 118;
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new Point(2, 120);
@@ -734,7 +734,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         "Display Port DualPipe LR"
             };
             this.paramInput.Dock = DockStyle.Top;
-            this.paramInput.Indent1 = EBMASK_M;
+            this.paramInput.Indent1 = 12;
             this.paramInput.Indent2 = 118;
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new Point(2, 41);
@@ -761,7 +761,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.taskPaneInformation.Location = new Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new Size(287, 822);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
             this.groupInformation.AutoScroll = true;
             this.groupInformation.Controls.Add((Control)this.groupInfoLamps);
             this.groupInformation.Controls.Add((Control)this.group3DInformation);
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramLamp4Serial.BackColor = Color.Transparent;
             this.paramLamp4Serial.Caption = "Lamp 4 serial";
             this.paramLamp4Serial.Dock = DockStyle.Top;
-            this.paramLamp4Serial.Indent1 = EBMASK_M;
+            this.paramLamp4Serial.Indent1 = 12;
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -812,7 +812,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramLamp3Serial.BackColor = Color.Transparent;
             this.paramLamp3Serial.Caption = "Lamp 3 serial";
             this.paramLamp3Serial.Dock = DockStyle.Top;
-            this.paramLamp3Serial.Indent1 = EBMASK_M;
+            this.paramLamp3Serial.Indent1 = 12;
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -824,7 +824,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramLamp2Serial.BackColor = Color.Transparent;
             this.paramLamp2Serial.Caption = "Lamp 2 serial";
             this.paramLamp2Serial.Dock = DockStyle.Top;
-            this.paramLamp2Serial.Indent1 = EBMASK_M;
+            this.paramLamp2Serial.Indent1 = 12;
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramLamp1Serial.BackColor = Color.Transparent;
             this.paramLamp1Serial.Caption = "Lamp 1 serial";
             this.paramLamp1Serial.Dock = DockStyle.Top;
-            this.paramLamp1Serial.Indent1 = EBMASK_M;
+            this.paramLamp1Serial.Indent1 = 12;
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -868,30 +868,30 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new Padding(2);
             this.group3DInformation.Size = new Size(283, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
             this.group3DInformation.Visible = false;
             this.param3DBoardID.BackColor = Color.Transparent;
             this.param3DBoardID.Caption = "3D Board ID";
             this.param3DBoardID.Dock = DockStyle.Top;
-            this.param3DBoardID.Indent1 = EBMASK_M;
+            this.param3DBoardID.Indent1 = 12;
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new Size(279, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.param3DFirmwareVer.BackColor = Color.Transparent;
             this.param3DFirmwareVer.Caption = "3D Firmware";
             this.param3DFirmwareVer.Dock = DockStyle.Top;
-            this.param3DFirmwareVer.Indent1 = EBMASK_M;
+            this.param3DFirmwareVer.Indent1 = 12;
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
             this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new Size(279, 27);
-            this.param3DFirmwareVer.TabIndex = EBMASK_M;
+            this.param3DFirmwareVer.TabIndex = 12;
             this.param3DFirmwareVer.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.heading3DInfo.BackColor = Color.Transparent;
             this.heading3DInfo.Caption = "3D Config";
@@ -905,11 +905,11 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.heading3DInfo.Padding = new Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = SystemColors.ControlDark;
             this.heading3DInfo.Size = new Size(279, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
             this.paramSeqVer.BackColor = Color.Transparent;
             this.paramSeqVer.Caption = "Sequences";
             this.paramSeqVer.Dock = DockStyle.Top;
-            this.paramSeqVer.Indent1 = EBMASK_M;
+            this.paramSeqVer.Indent1 = 12;
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new Point(2, 376);
             this.paramSeqVer.Name = "paramSeqVer";
@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramLensVer.BackColor = Color.Transparent;
             this.paramLensVer.Caption = "Lens mount";
             this.paramLensVer.Dock = DockStyle.Top;
-            this.paramLensVer.Indent1 = EBMASK_M;
+            this.paramLensVer.Indent1 = 12;
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new Point(2, 349);
             this.paramLensVer.Name = "paramLensVer";

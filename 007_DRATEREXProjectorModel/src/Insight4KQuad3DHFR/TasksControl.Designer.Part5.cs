@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramBoardID.BackColor = System.Drawing.Color.Transparent;
             this.paramBoardID.Caption = "Hardware";
             this.paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBoardID.Indent1 = EBMASK_M;
+            this.paramBoardID.Indent1 = 12;
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 322);
             this.paramBoardID.Name = "paramBoardID";
@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramVideoSoftwareVersion.BackColor = System.Drawing.Color.Transparent;
             this.paramVideoSoftwareVersion.Caption = "Video software";
             this.paramVideoSoftwareVersion.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVideoSoftwareVersion.Indent1 = EBMASK_M;
+            this.paramVideoSoftwareVersion.Indent1 = 12;
             this.paramVideoSoftwareVersion.Indent2 = 109;
             this.paramVideoSoftwareVersion.Location = new System.Drawing.Point(2, 246);
             this.paramVideoSoftwareVersion.Name = "paramVideoSoftwareVersion";
@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramVideoBoardId.BackColor = System.Drawing.Color.Transparent;
             this.paramVideoBoardId.Caption = "Video Board ID";
             this.paramVideoBoardId.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVideoBoardId.Indent1 = EBMASK_M;
+            this.paramVideoBoardId.Indent1 = 12;
             this.paramVideoBoardId.Indent2 = 109;
             this.paramVideoBoardId.Location = new System.Drawing.Point(2, 219);
             this.paramVideoBoardId.Name = "paramVideoBoardId";
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
             this.paramFactoryROM.Caption = "Factory ROM";
             this.paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFactoryROM.Indent1 = EBMASK_M;
+            this.paramFactoryROM.Indent1 = 12;
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramFirmwareVer.Caption = "Firmware";
             this.paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFirmwareVer.Indent1 = EBMASK_M;
+            this.paramFirmwareVer.Indent1 = 12;
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -124,7 +124,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSoftwareVer.Caption = "Interface";
             this.paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSoftwareVer.Indent1 = EBMASK_M;
+            this.paramSoftwareVer.Indent1 = 12;
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -156,13 +156,13 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorSerial.Caption = "Serial no";
             this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorSerial.Indent1 = EBMASK_M;
+            this.paramProjectorSerial.Indent1 = 12;
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
             this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(283, 38);
-            this.paramProjectorSerial.TabIndex = EBMASK_N;
+            this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
             this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             // 
@@ -171,13 +171,13 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorModel.Caption = "Model";
             this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorModel.Indent1 = EBMASK_M;
+            this.paramProjectorModel.Indent1 = 12;
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
             this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(283, 27);
-            this.paramProjectorModel.TabIndex = EBMASK_M;
+            this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
             this.paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             // 
@@ -195,7 +195,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingProjectorInfo.Size = new System.Drawing.Size(283, 32);
-            this.headingProjectorInfo.TabIndex = EBMASK_L;
+            this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
             // 
             // taskPaneImage
@@ -284,7 +284,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
         "0 IRE",
         "7.5 IRE"};
             this.paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+            this.paramBlackLevelOffset.Indent1 = 12;
             this.paramBlackLevelOffset.Indent2 = 135;
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 350);
@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
             this.paramSaturation.Caption = "Saturation";
             this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSaturation.Indent1 = EBMASK_M;
+            this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
             this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new System.Drawing.Point(2, 308);
@@ -319,7 +319,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramHue.BackColor = System.Drawing.Color.Transparent;
             this.paramHue.Caption = "Hue";
             this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHue.Indent1 = EBMASK_M;
+            this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
             this.paramHue.Indent3 = 225;
             this.paramHue.Location = new System.Drawing.Point(2, 270);
@@ -357,7 +357,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramGamma.BackColor = System.Drawing.Color.Transparent;
             this.paramGamma.Caption = "Gamma";
             this.paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamma.Indent1 = EBMASK_M;
+            this.paramGamma.Indent1 = 12;
             this.paramGamma.Indent2 = 17;
             this.paramGamma.Indent3 = 225;
             this.paramGamma.Location = new System.Drawing.Point(2, 177);
@@ -385,7 +385,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.parameterHeading3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.parameterHeading3.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.parameterHeading3.Size = new System.Drawing.Size(283, 37);
-            this.parameterHeading3.TabIndex = EBMASK_K;
+            this.parameterHeading3.TabIndex = 10;
             this.parameterHeading3.TabStop = false;
             // 
             // paramContrast
@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramContrast.BackColor = System.Drawing.Color.Transparent;
             this.paramContrast.Caption = "Contrast";
             this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramContrast.Indent1 = EBMASK_M;
+            this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
             this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
             this.paramBrightness.Caption = "Brightness";
             this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBrightness.Indent1 = EBMASK_M;
+            this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
             this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -472,7 +472,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthR.Caption = "Right Blend Region";
             this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthR.Indent1 = EBMASK_M;
+            this.paramEBWidthR.Indent1 = 12;
             this.paramEBWidthR.Indent2 = 17;
             this.paramEBWidthR.Indent3 = 220;
             this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthL.Caption = "Left Blend Region";
             this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthL.Indent1 = EBMASK_M;
+            this.paramEBWidthL.Indent1 = 12;
             this.paramEBWidthL.Indent2 = 17;
             this.paramEBWidthL.Indent3 = 220;
             this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthB.Caption = "Bottom Blend Region";
             this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthB.Indent1 = EBMASK_M;
+            this.paramEBWidthB.Indent1 = 12;
             this.paramEBWidthB.Indent2 = 17;
             this.paramEBWidthB.Indent3 = 220;
             this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthT.Caption = "Top Blend Region";
             this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthT.Indent1 = EBMASK_M;
+            this.paramEBWidthT.Indent1 = 12;
             this.paramEBWidthT.Indent2 = 17;
             this.paramEBWidthT.Indent3 = 220;
             this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -554,7 +554,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingEBWidth.Indent2 = 0;
             this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
             this.headingEBWidth.Name = "headingEBWidth";
-            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBWidth.Size = new System.Drawing.Size(283, 38);
             this.headingEBWidth.TabIndex = 0;
@@ -596,7 +596,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRY4.Caption = "Y";
             this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRY4.Indent1 = 12;
             this.paramEBBLURBRY4.Indent2 = 17;
             this.paramEBBLURBRY4.Indent3 = 220;
             this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRX4.Caption = "X";
             this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRX4.Indent1 = 12;
             this.paramEBBLURBRX4.Indent2 = 17;
             this.paramEBBLURBRX4.Indent3 = 220;
             this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -640,7 +640,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingEBBLURBR.Indent2 = 0;
             this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
             this.headingEBBLURBR.Name = "headingEBBLURBR";
-            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBR.Size = new System.Drawing.Size(283, 32);
             this.headingEBBLURBR.TabIndex = 9;
@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLY3.Caption = "Y";
             this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLY3.Indent1 = 12;
             this.paramEBBLURBLY3.Indent2 = 17;
             this.paramEBBLURBLY3.Indent3 = 220;
             this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLX3.Caption = "X";
             this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLX3.Indent1 = 12;
             this.paramEBBLURBLX3.Indent2 = 17;
             this.paramEBBLURBLX3.Indent3 = 220;
             this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingEBBLURBL.Indent2 = 0;
             this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
             this.headingEBBLURBL.Name = "headingEBBLURBL";
-            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBL.Size = new System.Drawing.Size(283, 32);
             this.headingEBBLURBL.TabIndex = 6;
@@ -706,7 +706,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRY2.Caption = "Y";
             this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRY2.Indent1 = 12;
             this.paramEBBLURTRY2.Indent2 = 17;
             this.paramEBBLURTRY2.Indent3 = 220;
             this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRX2.Caption = "X";
             this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRX2.Indent1 = 12;
             this.paramEBBLURTRX2.Indent2 = 17;
             this.paramEBBLURTRX2.Indent3 = 220;
             this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -750,7 +750,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingEBBLUTTR.Indent2 = 0;
             this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
             this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUTTR.Size = new System.Drawing.Size(283, 32);
             this.headingEBBLUTTR.TabIndex = 3;
@@ -761,7 +761,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLY1.Caption = "Y";
             this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLY1.Indent1 = 12;
             this.paramEBBLURTLY1.Indent2 = 17;
             this.paramEBBLURTLY1.Indent3 = 220;
             this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -780,7 +780,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLX1.Caption = "X";
             this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLX1.Indent1 = 12;
             this.paramEBBLURTLX1.Indent2 = 17;
             this.paramEBBLURTLX1.Indent3 = 220;
             this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -805,7 +805,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingEBBLURTL.Indent2 = 0;
             this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLURTL.Name = "headingEBBLURTL";
-            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURTL.Size = new System.Drawing.Size(283, 32);
             this.headingEBBLURTL.TabIndex = 0;
@@ -846,7 +846,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUBR.Caption = "Lower-Right";
             this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUBR.Indent1 = EBMASK_M;
+            this.paramEBBLUBR.Indent1 = 12;
             this.paramEBBLUBR.Indent2 = 17;
             this.paramEBBLUBR.Indent3 = 220;
             this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUBL.Caption = "Lower-Left";
             this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUBL.Indent1 = EBMASK_M;
+            this.paramEBBLUBL.Indent1 = 12;
             this.paramEBBLUBL.Indent2 = 17;
             this.paramEBBLUBL.Indent3 = 220;
             this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUB.Caption = "Lower-Middle";
             this.paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUB.Indent1 = EBMASK_M;
+            this.paramEBBLUB.Indent1 = 12;
             this.paramEBBLUB.Indent2 = 17;
             this.paramEBBLUB.Indent3 = 220;
             this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -909,10 +909,10 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingEBBLUB.Indent2 = 0;
             this.headingEBBLUB.Location = new System.Drawing.Point(2, 335);
             this.headingEBBLUB.Name = "headingEBBLUB";
-            this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUB.Size = new System.Drawing.Size(283, 37);
-            this.headingEBBLUB.TabIndex = EBMASK_L;
+            this.headingEBBLUB.TabIndex = 11;
             this.headingEBBLUB.TabStop = false;
             // 
             // paramEBBLUMR
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUMR.Caption = "Middle-Right";
             this.paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUMR.Indent1 = EBMASK_M;
+            this.paramEBBLUMR.Indent1 = 12;
             this.paramEBBLUMR.Indent2 = 17;
             this.paramEBBLUMR.Indent3 = 220;
             this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -939,7 +939,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUML.Caption = "Middle-Left";
             this.paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUML.Indent1 = EBMASK_M;
+            this.paramEBBLUML.Indent1 = 12;
             this.paramEBBLUML.Indent2 = 17;
             this.paramEBBLUML.Indent3 = 220;
             this.paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -958,7 +958,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUUnBlended.Caption = "Unblended Region";
             this.paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            this.paramEBBLUUnBlended.Indent1 = 12;
             this.paramEBBLUUnBlended.Indent2 = 17;
             this.paramEBBLUUnBlended.Indent3 = 220;
             this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -983,10 +983,10 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingEBBLUM.Indent2 = 0;
             this.headingEBBLUM.Location = new System.Drawing.Point(2, 172);
             this.headingEBBLUM.Name = "headingEBBLUM";
-            this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUM.Size = new System.Drawing.Size(283, 37);
-            this.headingEBBLUM.TabIndex = EBMASK_M;
+            this.headingEBBLUM.TabIndex = 12;
             this.headingEBBLUM.TabStop = false;
             // 
             // paramEBBLUTR
@@ -994,7 +994,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUTR.Caption = "Upper-Right";
             this.paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUTR.Indent1 = EBMASK_M;
+            this.paramEBBLUTR.Indent1 = 12;
             this.paramEBBLUTR.Indent2 = 17;
             this.paramEBBLUTR.Indent3 = 220;
             this.paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUTL.Caption = "Upper-Left";
             this.paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUTL.Indent1 = EBMASK_M;
+            this.paramEBBLUTL.Indent1 = 12;
             this.paramEBBLUTL.Indent2 = 17;
             this.paramEBBLUTL.Indent3 = 220;
             this.paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -1032,7 +1032,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUT.Caption = "Upper-Middle";
             this.paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUT.Indent1 = EBMASK_M;
+            this.paramEBBLUT.Indent1 = 12;
             this.paramEBBLUT.Indent2 = 17;
             this.paramEBBLUT.Indent3 = 220;
             this.paramEBBLUT.Location = new System.Drawing.Point(2, 46);
@@ -1057,7 +1057,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingEBBLUT.Indent2 = 0;
             this.headingEBBLUT.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLUT.Name = "headingEBBLUT";
-            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUT.Size = new System.Drawing.Size(283, 37);
             this.headingEBBLUT.TabIndex = 0;
@@ -1148,7 +1148,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingEBRegions.Indent2 = 0;
             this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
             this.headingEBRegions.Name = "headingEBRegions";
-            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBRegions.Size = new System.Drawing.Size(283, 35);
             this.headingEBRegions.TabIndex = 8;
@@ -1166,7 +1166,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
             this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
             this.buttonEBApplyDimensions.Size = new System.Drawing.Size(283, 42);
-            this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            this.buttonEBApplyDimensions.TabIndex = 10;
             this.buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
             // 
             // paramEBVPosition
@@ -1174,7 +1174,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramEBVPosition.Caption = "V-Position";
             this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBVPosition.Indent1 = EBMASK_M;
+            this.paramEBVPosition.Indent1 = 12;
             this.paramEBVPosition.Indent2 = 17;
             this.paramEBVPosition.Indent3 = 228;
             this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -1193,7 +1193,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramEBHPosition.Caption = "H-Position";
             this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBHPosition.Indent1 = EBMASK_M;
+            this.paramEBHPosition.Indent1 = 12;
             this.paramEBHPosition.Indent2 = 17;
             this.paramEBHPosition.Indent3 = 228;
             this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -1212,7 +1212,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
             this.paramEBArrayHeight.Caption = "Height";
             this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBArrayHeight.Indent1 = EBMASK_M;
+            this.paramEBArrayHeight.Indent1 = 12;
             this.paramEBArrayHeight.Indent2 = 17;
             this.paramEBArrayHeight.Indent3 = 228;
             this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -1231,7 +1231,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
             this.paramEBArrayWidth.Caption = "Width";
             this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBArrayWidth.Indent1 = EBMASK_M;
+            this.paramEBArrayWidth.Indent1 = 12;
             this.paramEBArrayWidth.Indent2 = 17;
             this.paramEBArrayWidth.Indent3 = 228;
             this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -1256,7 +1256,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.headingEBArrayDim.Indent2 = 0;
             this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
             this.headingEBArrayDim.Name = "headingEBArrayDim";
-            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBArrayDim.Size = new System.Drawing.Size(283, 38);
             this.headingEBArrayDim.TabIndex = 3;
@@ -1281,7 +1281,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
             this.paramEBSCurveLevel.Caption = "S-Curve level";
             this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+            this.paramEBSCurveLevel.Indent1 = 12;
             this.paramEBSCurveLevel.Indent2 = 17;
             this.paramEBSCurveLevel.Indent3 = 228;
             this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -1300,7 +1300,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
             this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
             this.paramEBMode.Caption = "Blend mode";
             this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBMode.Indent1 = EBMASK_M;
+            this.paramEBMode.Indent1 = 12;
             this.paramEBMode.Indent2 = 86;
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new System.Drawing.Point(2, 46);

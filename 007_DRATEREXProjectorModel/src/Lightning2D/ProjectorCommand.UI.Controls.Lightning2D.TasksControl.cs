@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramLamp2Serial.BackColor = System.Drawing.Color.Transparent;
             paramLamp2Serial.Caption = "Lamp 2 serial";
             paramLamp2Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            paramLamp2Serial.Indent1 = EBMASK_M;
+            paramLamp2Serial.Indent1 = 12;
             paramLamp2Serial.Indent2 = 109;
             paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
             paramLamp2Serial.Name = "paramLamp2Serial";
@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramLamp1Serial.BackColor = System.Drawing.Color.Transparent;
             paramLamp1Serial.Caption = "Lamp 1 serial";
             paramLamp1Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            paramLamp1Serial.Indent1 = EBMASK_M;
+            paramLamp1Serial.Indent1 = 12;
             paramLamp1Serial.Indent2 = 109;
             paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             paramLamp1Serial.Name = "paramLamp1Serial";
@@ -71,29 +71,29 @@ namespace DRATEREX.Projector.Model.Lightning2D
             group3DInformation.Name = "group3DInformation";
             group3DInformation.Padding = new System.Windows.Forms.Padding(2);
             group3DInformation.Size = new System.Drawing.Size(275, 101);
-            group3DInformation.TabIndex = EBMASK_O;
+            group3DInformation.TabIndex = 14;
             group3DInformation.TabStop = false;
             param3DBoardID.BackColor = System.Drawing.Color.Transparent;
             param3DBoardID.Caption = "3D Board ID";
             param3DBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            param3DBoardID.Indent1 = EBMASK_M;
+            param3DBoardID.Indent1 = 12;
             param3DBoardID.Indent2 = 109;
             param3DBoardID.Location = new System.Drawing.Point(2, 61);
             param3DBoardID.Name = "param3DBoardID";
             param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
             param3DBoardID.Size = new System.Drawing.Size(271, 33);
-            param3DBoardID.TabIndex = EBMASK_N;
+            param3DBoardID.TabIndex = 13;
             param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             param3DFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             param3DFirmwareVer.Caption = "3D Firmware";
             param3DFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            param3DFirmwareVer.Indent1 = EBMASK_M;
+            param3DFirmwareVer.Indent1 = 12;
             param3DFirmwareVer.Indent2 = 109;
             param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             param3DFirmwareVer.Name = "param3DFirmwareVer";
             param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
             param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
-            param3DFirmwareVer.TabIndex = EBMASK_M;
+            param3DFirmwareVer.TabIndex = 12;
             param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             heading3DInfo.BackColor = System.Drawing.Color.Transparent;
             heading3DInfo.Caption = "3D Config";
@@ -107,11 +107,11 @@ namespace DRATEREX.Projector.Model.Lightning2D
             heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             heading3DInfo.Size = new System.Drawing.Size(271, 32);
-            heading3DInfo.TabIndex = EBMASK_L;
+            heading3DInfo.TabIndex = 11;
             paramSeqVer.BackColor = System.Drawing.Color.Transparent;
             paramSeqVer.Caption = "Sequences";
             paramSeqVer.Dock = System.Windows.Forms.DockStyle.Top;
-            paramSeqVer.Indent1 = EBMASK_M;
+            paramSeqVer.Indent1 = 12;
             paramSeqVer.Indent2 = 109;
             paramSeqVer.Location = new System.Drawing.Point(2, 322);
             paramSeqVer.Name = "paramSeqVer";
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramLensVer.BackColor = System.Drawing.Color.Transparent;
             paramLensVer.Caption = "Lens mount";
             paramLensVer.Dock = System.Windows.Forms.DockStyle.Top;
-            paramLensVer.Indent1 = EBMASK_M;
+            paramLensVer.Indent1 = 12;
             paramLensVer.Indent2 = 109;
             paramLensVer.Location = new System.Drawing.Point(2, 295);
             paramLensVer.Name = "paramLensVer";
@@ -135,7 +135,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramBoardID.BackColor = System.Drawing.Color.Transparent;
             paramBoardID.Caption = "Hardware";
             paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBoardID.Indent1 = EBMASK_M;
+            paramBoardID.Indent1 = 12;
             paramBoardID.Indent2 = 109;
             paramBoardID.Location = new System.Drawing.Point(2, 268);
             paramBoardID.Name = "paramBoardID";
@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
             paramFactoryROM.Caption = "Factory ROM";
             paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-            paramFactoryROM.Indent1 = EBMASK_M;
+            paramFactoryROM.Indent1 = 12;
             paramFactoryROM.Indent2 = 109;
             paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             paramFactoryROM.Name = "paramFactoryROM";
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             paramFirmwareVer.Caption = "Firmware";
             paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            paramFirmwareVer.Indent1 = EBMASK_M;
+            paramFirmwareVer.Indent1 = 12;
             paramFirmwareVer.Indent2 = 109;
             paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             paramFirmwareVer.Name = "paramFirmwareVer";
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
             paramSoftwareVer.Caption = "Interface";
             paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            paramSoftwareVer.Indent1 = EBMASK_M;
+            paramSoftwareVer.Indent1 = 12;
             paramSoftwareVer.Indent2 = 109;
             paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             paramSoftwareVer.Name = "paramSoftwareVer";
@@ -211,25 +211,25 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
             paramProjectorSerial.Caption = "Serial no";
             paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-            paramProjectorSerial.Indent1 = EBMASK_M;
+            paramProjectorSerial.Indent1 = 12;
             paramProjectorSerial.Indent2 = 109;
             paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             paramProjectorSerial.Name = "paramProjectorSerial";
             paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
-            paramProjectorSerial.TabIndex = EBMASK_N;
+            paramProjectorSerial.TabIndex = 13;
             paramProjectorSerial.TabStop = false;
             paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
             paramProjectorModel.Caption = "Model";
             paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-            paramProjectorModel.Indent1 = EBMASK_M;
+            paramProjectorModel.Indent1 = 12;
             paramProjectorModel.Indent2 = 109;
             paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             paramProjectorModel.Name = "paramProjectorModel";
             paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             paramProjectorModel.Size = new System.Drawing.Size(275, 27);
-            paramProjectorModel.TabIndex = EBMASK_M;
+            paramProjectorModel.TabIndex = 12;
             paramProjectorModel.TabStop = false;
             paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             headingProjectorInfo.BackColor = System.Drawing.Color.Transparent;
@@ -244,7 +244,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingProjectorInfo.Size = new System.Drawing.Size(275, 32);
-            headingProjectorInfo.TabIndex = EBMASK_L;
+            headingProjectorInfo.TabIndex = 11;
             headingProjectorInfo.TabStop = false;
             taskPaneImage.Controls.Add(groupImage);
             taskPaneImage.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -311,7 +311,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
         "0 IRE",
         "7.5 IRE"};
             paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBlackLevelOffset.Indent1 = EBMASK_M;
+            paramBlackLevelOffset.Indent1 = 12;
             paramBlackLevelOffset.Indent2 = 135;
             paramBlackLevelOffset.Indent3 = 245;
             paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);
@@ -321,7 +321,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramBlackLevelOffset.TabIndex = 5;
             paramSaturation.BackColor = System.Drawing.Color.Transparent;
             paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-            paramSaturation.Indent1 = EBMASK_M;
+            paramSaturation.Indent1 = 12;
             paramSaturation.Indent2 = 17;
             paramSaturation.Indent3 = 225;
             paramSaturation.Location = new System.Drawing.Point(2, 251);
@@ -336,7 +336,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramSaturation.TabIndex = 4;
             paramHue.BackColor = System.Drawing.Color.Transparent;
             paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-            paramHue.Indent1 = EBMASK_M;
+            paramHue.Indent1 = 12;
             paramHue.Indent2 = 17;
             paramHue.Indent3 = 225;
             paramHue.Location = new System.Drawing.Point(2, 213);
@@ -374,7 +374,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
         "2.6",
         "2.8"};
             paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-            paramGamma.Indent1 = EBMASK_M;
+            paramGamma.Indent1 = 12;
             paramGamma.Indent2 = 135;
             paramGamma.Indent3 = 245;
             paramGamma.Location = new System.Drawing.Point(2, 126);
@@ -384,7 +384,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramGamma.TabIndex = 2;
             paramContrast.BackColor = System.Drawing.Color.Transparent;
             paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-            paramContrast.Indent1 = EBMASK_M;
+            paramContrast.Indent1 = 12;
             paramContrast.Indent2 = 17;
             paramContrast.Indent3 = 225;
             paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -399,7 +399,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramContrast.TabIndex = 1;
             paramBrightness.BackColor = System.Drawing.Color.Transparent;
             paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBrightness.Indent1 = EBMASK_M;
+            paramBrightness.Indent1 = 12;
             paramBrightness.Indent2 = 17;
             paramBrightness.Indent3 = 225;
             paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -467,7 +467,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             linkGeometryBlanking.Location = new System.Drawing.Point(2, 183);
             linkGeometryBlanking.Name = "linkGeometryBlanking";
             linkGeometryBlanking.Size = new System.Drawing.Size(275, 24);
-            linkGeometryBlanking.TabIndex = EBMASK_K;
+            linkGeometryBlanking.TabIndex = 10;
             linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
             linkGeometrySizePos.BackColor = System.Drawing.Color.Transparent;
             linkGeometrySizePos.Caption = "Adjust Size and Position";
@@ -497,7 +497,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramOverscan.BackColor = System.Drawing.Color.Transparent;
             paramOverscan.Caption = "Overscan";
             paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            paramOverscan.Indent1 = EBMASK_M;
+            paramOverscan.Indent1 = 12;
             paramOverscan.Indent2 = 17;
             paramOverscan.Indent3 = 225;
             paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -512,7 +512,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramOverscan.TabIndex = 1;
             paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
             paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-            paramAspectRatio.Indent1 = EBMASK_M;
+            paramAspectRatio.Indent1 = 12;
             paramAspectRatio.Indent2 = 122;
             paramAspectRatio.Indent3 = 248;
             paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
             paramEBWidthR.Caption = "Right Blend Region";
             paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBWidthR.Indent1 = EBMASK_M;
+            paramEBWidthR.Indent1 = 12;
             paramEBWidthR.Indent2 = 17;
             paramEBWidthR.Indent3 = 220;
             paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
             paramEBWidthL.Caption = "Left Blend Region";
             paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBWidthL.Indent1 = EBMASK_M;
+            paramEBWidthL.Indent1 = 12;
             paramEBWidthL.Indent2 = 17;
             paramEBWidthL.Indent3 = 220;
             paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
             paramEBWidthB.Caption = "Bottom Blend Region";
             paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBWidthB.Indent1 = EBMASK_M;
+            paramEBWidthB.Indent1 = 12;
             paramEBWidthB.Indent2 = 17;
             paramEBWidthB.Indent3 = 220;
             paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
             paramEBWidthT.Caption = "Top Blend Region";
             paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBWidthT.Indent1 = EBMASK_M;
+            paramEBWidthT.Indent1 = 12;
             paramEBWidthT.Indent2 = 17;
             paramEBWidthT.Indent3 = 220;
             paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -625,7 +625,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             headingEBWidth.Indent2 = 0;
             headingEBWidth.Location = new System.Drawing.Point(2, 9);
             headingEBWidth.Name = "headingEBWidth";
-            headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBWidth.Size = new System.Drawing.Size(275, 38);
             headingEBWidth.TabIndex = 0;
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURBRY4.Caption = "Y";
             paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURBRY4.Indent1 = EBMASK_M;
+            paramEBBLURBRY4.Indent1 = 12;
             paramEBBLURBRY4.Indent2 = 17;
             paramEBBLURBRY4.Indent3 = 220;
             paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -674,7 +674,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURBRX4.Caption = "X";
             paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURBRX4.Indent1 = EBMASK_M;
+            paramEBBLURBRX4.Indent1 = 12;
             paramEBBLURBRX4.Indent2 = 17;
             paramEBBLURBRX4.Indent3 = 220;
             paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             headingEBBLURBR.Indent2 = 0;
             headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
             headingEBBLURBR.Name = "headingEBBLURBR";
-            headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBBLURBR.Size = new System.Drawing.Size(275, 32);
             headingEBBLURBR.TabIndex = 9;
@@ -704,7 +704,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURBLY3.Caption = "Y";
             paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURBLY3.Indent1 = EBMASK_M;
+            paramEBBLURBLY3.Indent1 = 12;
             paramEBBLURBLY3.Indent2 = 17;
             paramEBBLURBLY3.Indent3 = 220;
             paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURBLX3.Caption = "X";
             paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURBLX3.Indent1 = EBMASK_M;
+            paramEBBLURBLX3.Indent1 = 12;
             paramEBBLURBLX3.Indent2 = 17;
             paramEBBLURBLX3.Indent3 = 220;
             paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -742,7 +742,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             headingEBBLURBL.Indent2 = 0;
             headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
             headingEBBLURBL.Name = "headingEBBLURBL";
-            headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBBLURBL.Size = new System.Drawing.Size(275, 32);
             headingEBBLURBL.TabIndex = 6;
@@ -750,7 +750,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURTRY2.Caption = "Y";
             paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURTRY2.Indent1 = EBMASK_M;
+            paramEBBLURTRY2.Indent1 = 12;
             paramEBBLURTRY2.Indent2 = 17;
             paramEBBLURTRY2.Indent3 = 220;
             paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -766,7 +766,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURTRX2.Caption = "X";
             paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURTRX2.Indent1 = EBMASK_M;
+            paramEBBLURTRX2.Indent1 = 12;
             paramEBBLURTRX2.Indent2 = 17;
             paramEBBLURTRX2.Indent3 = 220;
             paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             headingEBBLUTTR.Indent2 = 0;
             headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
             headingEBBLUTTR.Name = "headingEBBLUTTR";
-            headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBBLUTTR.Size = new System.Drawing.Size(275, 32);
             headingEBBLUTTR.TabIndex = 3;
@@ -796,7 +796,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURTLY1.Caption = "Y";
             paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURTLY1.Indent1 = EBMASK_M;
+            paramEBBLURTLY1.Indent1 = 12;
             paramEBBLURTLY1.Indent2 = 17;
             paramEBBLURTLY1.Indent3 = 220;
             paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -812,7 +812,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
             paramEBBLURTLX1.Caption = "X";
             paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLURTLX1.Indent1 = EBMASK_M;
+            paramEBBLURTLX1.Indent1 = 12;
             paramEBBLURTLX1.Indent2 = 17;
             paramEBBLURTLX1.Indent3 = 220;
             paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -834,7 +834,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             headingEBBLURTL.Indent2 = 0;
             headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
             headingEBBLURTL.Name = "headingEBBLURTL";
-            headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBBLURTL.Size = new System.Drawing.Size(275, 32);
             headingEBBLURTL.TabIndex = 0;
@@ -867,7 +867,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUBR.Caption = "Lower-Right";
             paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUBR.Indent1 = EBMASK_M;
+            paramEBBLUBR.Indent1 = 12;
             paramEBBLUBR.Indent2 = 17;
             paramEBBLUBR.Indent3 = 220;
             paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUBL.Caption = "Lower-Left";
             paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUBL.Indent1 = EBMASK_M;
+            paramEBBLUBL.Indent1 = 12;
             paramEBBLUBL.Indent2 = 17;
             paramEBBLUBL.Indent3 = 220;
             paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUB.Caption = "Lower-Middle";
             paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUB.Indent1 = EBMASK_M;
+            paramEBBLUB.Indent1 = 12;
             paramEBBLUB.Indent2 = 17;
             paramEBBLUB.Indent3 = 220;
             paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -921,15 +921,15 @@ namespace DRATEREX.Projector.Model.Lightning2D
             headingEBBLUB.Indent2 = 0;
             headingEBBLUB.Location = new System.Drawing.Point(2, 335);
             headingEBBLUB.Name = "headingEBBLUB";
-            headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-            headingEBBLUB.TabIndex = EBMASK_L;
+            headingEBBLUB.TabIndex = 11;
             headingEBBLUB.TabStop = false;
             paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUMR.Caption = "Middle-Right";
             paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUMR.Indent1 = EBMASK_M;
+            paramEBBLUMR.Indent1 = 12;
             paramEBBLUMR.Indent2 = 17;
             paramEBBLUMR.Indent3 = 220;
             paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -945,7 +945,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUML.Caption = "Middle-Left";
             paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUML.Indent1 = EBMASK_M;
+            paramEBBLUML.Indent1 = 12;
             paramEBBLUML.Indent2 = 17;
             paramEBBLUML.Indent3 = 220;
             paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -961,7 +961,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUUnBlended.Caption = "Unblended Region";
             paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            paramEBBLUUnBlended.Indent1 = 12;
             paramEBBLUUnBlended.Indent2 = 17;
             paramEBBLUUnBlended.Indent3 = 220;
             paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -983,15 +983,15 @@ namespace DRATEREX.Projector.Model.Lightning2D
             headingEBBLUM.Indent2 = 0;
             headingEBBLUM.Location = new System.Drawing.Point(2, 172);
             headingEBBLUM.Name = "headingEBBLUM";
-            headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBBLUM.Size = new System.Drawing.Size(275, 37);
-            headingEBBLUM.TabIndex = EBMASK_M;
+            headingEBBLUM.TabIndex = 12;
             headingEBBLUM.TabStop = false;
             paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUTR.Caption = "Upper-Right";
             paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUTR.Indent1 = EBMASK_M;
+            paramEBBLUTR.Indent1 = 12;
             paramEBBLUTR.Indent2 = 17;
             paramEBBLUTR.Indent3 = 220;
             paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -1007,7 +1007,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUTL.Caption = "Upper-Left";
             paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUTL.Indent1 = EBMASK_M;
+            paramEBBLUTL.Indent1 = 12;
             paramEBBLUTL.Indent2 = 17;
             paramEBBLUTL.Indent3 = 220;
             paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -1023,7 +1023,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUT.Caption = "Upper-Middle";
             paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUT.Indent1 = EBMASK_M;
+            paramEBBLUT.Indent1 = 12;
             paramEBBLUT.Indent2 = 17;
             paramEBBLUT.Indent3 = 220;
             paramEBBLUT.Location = new System.Drawing.Point(2, 46);
@@ -1045,7 +1045,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             headingEBBLUT.Indent2 = 0;
             headingEBBLUT.Location = new System.Drawing.Point(2, 9);
             headingEBBLUT.Name = "headingEBBLUT";
-            headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBBLUT.Size = new System.Drawing.Size(275, 37);
             headingEBBLUT.TabIndex = 0;

@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DSourceDominance.BackColor = global::System.Drawing.Color.Transparent;
 			param3DSourceDominance.Caption = "Source dominance";
 			param3DSourceDominance.Dock = global::System.Windows.Forms.DockStyle.Top;
-			param3DSourceDominance.Indent1 = EBMASK_M;
+			param3DSourceDominance.Indent1 = 12;
 			param3DSourceDominance.Indent2 = 142;
 			param3DSourceDominance.Indent3 = 248;
 			param3DSourceDominance.Location = new global::System.Drawing.Point(2, 275);
@@ -105,7 +105,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DSyncPolarity.BackColor = global::System.Drawing.Color.Transparent;
 			param3DSyncPolarity.Caption = "Sync polarity";
 			param3DSyncPolarity.Dock = global::System.Windows.Forms.DockStyle.Top;
-			param3DSyncPolarity.Indent1 = EBMASK_M;
+			param3DSyncPolarity.Indent1 = 12;
 			param3DSyncPolarity.Indent2 = 142;
 			param3DSyncPolarity.Indent3 = 248;
 			param3DSyncPolarity.Location = new global::System.Drawing.Point(2, 247);
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DSyncOffset.BackColor = global::System.Drawing.Color.Transparent;
 			param3DSyncOffset.Caption = "Sync offset";
 			param3DSyncOffset.Dock = global::System.Windows.Forms.DockStyle.Top;
-			param3DSyncOffset.Indent1 = EBMASK_M;
+			param3DSyncOffset.Indent1 = 12;
 			param3DSyncOffset.Indent2 = 17;
 			param3DSyncOffset.Indent3 = 220;
 			param3DSyncOffset.Location = new global::System.Drawing.Point(2, 200);
@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DFormat.BackColor = global::System.Drawing.Color.Transparent;
 			param3DFormat.Caption = "Format";
 			param3DFormat.Dock = global::System.Windows.Forms.DockStyle.Top;
-			param3DFormat.Indent1 = EBMASK_M;
+			param3DFormat.Indent1 = 12;
 			param3DFormat.Indent2 = 142;
 			param3DFormat.Indent3 = 248;
 			param3DFormat.Location = new global::System.Drawing.Point(2, 137);
@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DFrameRate.BackColor = global::System.Drawing.Color.Transparent;
 			param3DFrameRate.Caption = "Frame rate multiplier";
 			param3DFrameRate.Dock = global::System.Windows.Forms.DockStyle.Top;
-			param3DFrameRate.Indent1 = EBMASK_M;
+			param3DFrameRate.Indent1 = 12;
 			param3DFrameRate.Indent2 = 142;
 			param3DFrameRate.Indent3 = 248;
 			param3DFrameRate.Location = new global::System.Drawing.Point(2, 109);
@@ -202,7 +202,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
 			param3DEnable.BackColor = global::System.Drawing.Color.Transparent;
 			param3DEnable.Caption = "Enable 3D";
 			param3DEnable.Dock = global::System.Windows.Forms.DockStyle.Top;
-			param3DEnable.Indent1 = EBMASK_M;
+			param3DEnable.Indent1 = 12;
 			param3DEnable.Indent2 = 0;
 			param3DEnable.Location = new global::System.Drawing.Point(2, 41);
 			param3DEnable.Name = "param3DEnable";

@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.headingEBRegions.Indent2 = 0;
       this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
       this.headingEBRegions.Name = "headingEBRegions";
-      this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBRegions.Size = new System.Drawing.Size(275, 35);
       this.headingEBRegions.TabIndex = 8;
@@ -95,7 +95,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
       this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
       this.buttonEBApplyDimensions.Size = new System.Drawing.Size(275, 42);
-      this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+      this.buttonEBApplyDimensions.TabIndex = 10;
       this.buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
       // 
       // paramEBVPosition
@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
       this.paramEBVPosition.Caption = "V-Position";
       this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBVPosition.Indent1 = EBMASK_M;
+      this.paramEBVPosition.Indent1 = 12;
       this.paramEBVPosition.Indent2 = 17;
       this.paramEBVPosition.Indent3 = 228;
       this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -122,7 +122,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
       this.paramEBHPosition.Caption = "H-Position";
       this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBHPosition.Indent1 = EBMASK_M;
+      this.paramEBHPosition.Indent1 = 12;
       this.paramEBHPosition.Indent2 = 17;
       this.paramEBHPosition.Indent3 = 228;
       this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
       this.paramEBArrayHeight.Caption = "Height";
       this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBArrayHeight.Indent1 = EBMASK_M;
+      this.paramEBArrayHeight.Indent1 = 12;
       this.paramEBArrayHeight.Indent2 = 17;
       this.paramEBArrayHeight.Indent3 = 228;
       this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
       this.paramEBArrayWidth.Caption = "Width";
       this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBArrayWidth.Indent1 = EBMASK_M;
+      this.paramEBArrayWidth.Indent1 = 12;
       this.paramEBArrayWidth.Indent2 = 17;
       this.paramEBArrayWidth.Indent3 = 228;
       this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.headingEBArrayDim.Indent2 = 0;
       this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
       this.headingEBArrayDim.Name = "headingEBArrayDim";
-      this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBArrayDim.Size = new System.Drawing.Size(275, 38);
       this.headingEBArrayDim.TabIndex = 3;
@@ -207,7 +207,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       // 
       this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
       this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+      this.paramEBSCurveLevel.Indent1 = 12;
       this.paramEBSCurveLevel.Indent2 = 17;
       this.paramEBSCurveLevel.Indent3 = 228;
       this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -226,7 +226,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
       this.paramEBMode.Caption = "Blend mode";
       this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBMode.Indent1 = EBMASK_M;
+      this.paramEBMode.Indent1 = 12;
       this.paramEBMode.Indent2 = 86;
       this.paramEBMode.Indent3 = 48;
       this.paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -246,7 +246,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.headingEBSettings.Indent2 = 0;
       this.headingEBSettings.Location = new System.Drawing.Point(2, 9);
       this.headingEBSettings.Name = "headingEBSettings";
-      this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBSettings.Size = new System.Drawing.Size(275, 37);
       this.headingEBSettings.TabIndex = 0;
@@ -279,13 +279,13 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
       this.paramDMDTemp.Caption = "DMD";
       this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramDMDTemp.Indent1 = EBMASK_M;
+      this.paramDMDTemp.Indent1 = 12;
       this.paramDMDTemp.Indent2 = 118;
       this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
       this.paramDMDTemp.Name = "paramDMDTemp";
       this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
       this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
-      this.paramDMDTemp.TabIndex = EBMASK_O;
+      this.paramDMDTemp.TabIndex = 14;
       this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       // 
       // paramInletTemp
@@ -293,13 +293,13 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
       this.paramInletTemp.Caption = "Inlet ";
       this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramInletTemp.Indent1 = EBMASK_M;
+      this.paramInletTemp.Indent1 = 12;
       this.paramInletTemp.Indent2 = 118;
       this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
       this.paramInletTemp.Name = "paramInletTemp";
       this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
       this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
-      this.paramInletTemp.TabIndex = EBMASK_N;
+      this.paramInletTemp.TabIndex = 13;
       this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
       // 
       // headingDiagnostics
@@ -313,10 +313,10 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.headingDiagnostics.Indent2 = 0;
       this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
       this.headingDiagnostics.Name = "headingDiagnostics";
-      this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingDiagnostics.Size = new System.Drawing.Size(275, 38);
-      this.headingDiagnostics.TabIndex = EBMASK_M;
+      this.headingDiagnostics.TabIndex = 12;
       // 
       // taskPaneColorMax
       // 
@@ -595,7 +595,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.headingMCGD.Indent2 = 0;
       this.headingMCGD.Location = new System.Drawing.Point(2, 391);
       this.headingMCGD.Name = "headingMCGD";
-      this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingMCGD.Size = new System.Drawing.Size(275, 28);
       this.headingMCGD.TabIndex = 4;
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             0});
       this.nudTCGDBY2.Name = "nudTCGDBY2";
       this.nudTCGDBY2.Size = new System.Drawing.Size(58, 23);
-      this.nudTCGDBY2.TabIndex = EBMASK_ALL;
+      this.nudTCGDBY2.TabIndex = 15;
       // 
       // lblTCGDW2
       // 
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             0});
       this.nudTCGDBX2.Name = "nudTCGDBX2";
       this.nudTCGDBX2.Size = new System.Drawing.Size(58, 23);
-      this.nudTCGDBX2.TabIndex = EBMASK_O;
+      this.nudTCGDBX2.TabIndex = 14;
       // 
       // nudTCGDRX2
       // 
@@ -772,7 +772,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             0});
       this.nudTCGDRX2.Name = "nudTCGDRX2";
       this.nudTCGDRX2.Size = new System.Drawing.Size(58, 23);
-      this.nudTCGDRX2.TabIndex = EBMASK_K;
+      this.nudTCGDRX2.TabIndex = 10;
       // 
       // nudTCGDGY2
       // 
@@ -791,7 +791,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             0});
       this.nudTCGDGY2.Name = "nudTCGDGY2";
       this.nudTCGDGY2.Size = new System.Drawing.Size(58, 23);
-      this.nudTCGDGY2.TabIndex = EBMASK_N;
+      this.nudTCGDGY2.TabIndex = 13;
       // 
       // nudTCGDRY2
       // 
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             0});
       this.nudTCGDRY2.Name = "nudTCGDRY2";
       this.nudTCGDRY2.Size = new System.Drawing.Size(58, 23);
-      this.nudTCGDRY2.TabIndex = EBMASK_L;
+      this.nudTCGDRY2.TabIndex = 11;
       // 
       // nudTCGDGX2
       // 
@@ -829,7 +829,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             0});
       this.nudTCGDGX2.Name = "nudTCGDGX2";
       this.nudTCGDGX2.Size = new System.Drawing.Size(58, 23);
-      this.nudTCGDGX2.TabIndex = EBMASK_M;
+      this.nudTCGDGX2.TabIndex = 12;
       // 
       // btnSendTCGD2
       // 
@@ -852,7 +852,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.headingTCGD2.Indent2 = 0;
       this.headingTCGD2.Location = new System.Drawing.Point(2, 200);
       this.headingTCGD2.Name = "headingTCGD2";
-      this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingTCGD2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingTCGD2.Size = new System.Drawing.Size(275, 28);
       this.headingTCGD2.TabIndex = 2;
@@ -1109,7 +1109,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.headingTCGD1.Indent2 = 0;
       this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
       this.headingTCGD1.Name = "headingTCGD1";
-      this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingTCGD1.Size = new System.Drawing.Size(275, 28);
       this.headingTCGD1.TabIndex = 0;
@@ -1173,7 +1173,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.paramGreenDMD.Name = "paramGreenDMD";
       this.paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
       this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
-      this.paramGreenDMD.TabIndex = EBMASK_N;
+      this.paramGreenDMD.TabIndex = 13;
       // 
       // paramRedDMD
       // 
@@ -1199,17 +1199,17 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.headingRGBDMD.Indent2 = 0;
       this.headingRGBDMD.Location = new System.Drawing.Point(2, 446);
       this.headingRGBDMD.Name = "headingRGBDMD";
-      this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingRGBDMD.Size = new System.Drawing.Size(275, 32);
-      this.headingRGBDMD.TabIndex = EBMASK_L;
+      this.headingRGBDMD.TabIndex = 11;
       this.headingRGBDMD.TabStop = false;
       // 
       // paramBlueGain
       // 
       this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
       this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramBlueGain.Indent1 = EBMASK_M;
+      this.paramBlueGain.Indent1 = 12;
       this.paramBlueGain.Indent2 = 17;
       this.paramBlueGain.Indent3 = 225;
       this.paramBlueGain.Location = new System.Drawing.Point(2, 389);
@@ -1227,7 +1227,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       // 
       this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
       this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramGreenGain.Indent1 = EBMASK_M;
+      this.paramGreenGain.Indent1 = 12;
       this.paramGreenGain.Indent2 = 17;
       this.paramGreenGain.Indent3 = 225;
       this.paramGreenGain.Location = new System.Drawing.Point(2, 352);
@@ -1245,7 +1245,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       // 
       this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
       this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramRedGain.Indent1 = EBMASK_M;
+      this.paramRedGain.Indent1 = 12;
       this.paramRedGain.Indent2 = 17;
       this.paramRedGain.Indent3 = 225;
       this.paramRedGain.Location = new System.Drawing.Point(2, 315);
@@ -1280,7 +1280,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       // 
       this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
       this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramBlueLift.Indent1 = EBMASK_M;
+      this.paramBlueLift.Indent1 = 12;
       this.paramBlueLift.Indent2 = 17;
       this.paramBlueLift.Indent3 = 225;
       this.paramBlueLift.Location = new System.Drawing.Point(2, 226);
@@ -1298,7 +1298,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       // 
       this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
       this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramGreenLift.Indent1 = EBMASK_M;
+      this.paramGreenLift.Indent1 = 12;
       this.paramGreenLift.Indent2 = 17;
       this.paramGreenLift.Indent3 = 225;
       this.paramGreenLift.Location = new System.Drawing.Point(2, 189);
@@ -1316,7 +1316,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       // 
       this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
       this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramRedLift.Indent1 = EBMASK_M;
+      this.paramRedLift.Indent1 = 12;
       this.paramRedLift.Indent2 = 17;
       this.paramRedLift.Indent3 = 225;
       this.paramRedLift.Location = new System.Drawing.Point(2, 152);
@@ -1358,7 +1358,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.linkColorColorMax.Location = new System.Drawing.Point(2, 73);
       this.linkColorColorMax.Name = "linkColorColorMax";
       this.linkColorColorMax.Size = new System.Drawing.Size(275, 47);
-      this.linkColorColorMax.TabIndex = EBMASK_ALL;
+      this.linkColorColorMax.TabIndex = 15;
       this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
       // 
       // paramGamutTable
@@ -1366,7 +1366,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
       this.paramGamutTable.Caption = "Gamut table";
       this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramGamutTable.Indent1 = EBMASK_M;
+      this.paramGamutTable.Indent1 = 12;
       this.paramGamutTable.Indent2 = 109;
       this.paramGamutTable.Indent3 = 248;
       this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
@@ -1422,7 +1422,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       // 
       this.paramBlankingR.BackColor = System.Drawing.Color.Transparent;
       this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramBlankingR.Indent1 = EBMASK_M;
+      this.paramBlankingR.Indent1 = 12;
       this.paramBlankingR.Indent2 = 17;
       this.paramBlankingR.Indent3 = 225;
       this.paramBlankingR.Location = new System.Drawing.Point(2, 209);
@@ -1440,7 +1440,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       // 
       this.paramBlankingL.BackColor = System.Drawing.Color.Transparent;
       this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramBlankingL.Indent1 = EBMASK_M;
+      this.paramBlankingL.Indent1 = 12;
       this.paramBlankingL.Indent2 = 17;
       this.paramBlankingL.Indent3 = 225;
       this.paramBlankingL.Location = new System.Drawing.Point(2, 165);
@@ -1458,7 +1458,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       // 
       this.paramBlankingB.BackColor = System.Drawing.Color.Transparent;
       this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramBlankingB.Indent1 = EBMASK_M;
+      this.paramBlankingB.Indent1 = 12;
       this.paramBlankingB.Indent2 = 17;
       this.paramBlankingB.Indent3 = 225;
       this.paramBlankingB.Location = new System.Drawing.Point(2, 121);
@@ -1476,7 +1476,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
       // 
       this.paramBlankingT.BackColor = System.Drawing.Color.Transparent;
       this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramBlankingT.Indent1 = EBMASK_M;
+      this.paramBlankingT.Indent1 = 12;
       this.paramBlankingT.Indent2 = 17;
       this.paramBlankingT.Indent3 = 225;
       this.paramBlankingT.Location = new System.Drawing.Point(2, 77);

@@ -34,7 +34,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramWarpMap.BackColor = Color.Transparent;
         paramWarpMap.Caption = "Warp map";
         paramWarpMap.Dock = DockStyle.Top;
-        paramWarpMap.Indent1 = EBMASK_M;
+        paramWarpMap.Indent1 = 12;
         paramWarpMap.Indent2 = 117;
         paramWarpMap.Indent3 = 248;
         paramWarpMap.Location = new Point(2, 68);
@@ -46,7 +46,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramWarpMode.BackColor = Color.Transparent;
         paramWarpMode.Caption = "Warp mode";
         paramWarpMode.Dock = DockStyle.Top;
-        paramWarpMode.Indent1 = EBMASK_M;
+        paramWarpMode.Indent1 = 12;
         paramWarpMode.Indent2 = 117;
         paramWarpMode.Indent3 = 248;
         paramWarpMode.Location = new Point(2, 41);
@@ -75,7 +75,7 @@ public partial class TasksControl : UserControl, ITasksControl
         taskPaneVideoFilters.Location = new Point(0, 0);
         taskPaneVideoFilters.Name = "taskPaneVideoFilters";
         taskPaneVideoFilters.Size = new Size(279, 822);
-        taskPaneVideoFilters.TabIndex = EBMASK_O;
+        taskPaneVideoFilters.TabIndex = 14;
 
         groupVideoFilters.AutoScroll = true;
         groupVideoFilters.Controls.Add(paramCCS);
@@ -108,7 +108,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramMpegNR.BackColor = Color.Transparent;
         paramMpegNR.Caption = "Mosquito NR";
         paramMpegNR.Dock = DockStyle.Top;
-        paramMpegNR.Indent1 = EBMASK_M;
+        paramMpegNR.Indent1 = 12;
         paramMpegNR.Indent2 = 130;
         paramMpegNR.Indent3 = 248;
         paramMpegNR.Location = new Point(2, 329);
@@ -120,7 +120,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramRecursiveNR.BackColor = Color.Transparent;
         paramRecursiveNR.Caption = "Recursive NR";
         paramRecursiveNR.Dock = DockStyle.Top;
-        paramRecursiveNR.Indent1 = EBMASK_M;
+        paramRecursiveNR.Indent1 = 12;
         paramRecursiveNR.Indent2 = 130;
         paramRecursiveNR.Indent3 = 248;
         paramRecursiveNR.Location = new Point(2, 302);
@@ -138,7 +138,7 @@ public partial class TasksControl : UserControl, ITasksControl
         headingNoiseReduction.Indent2 = 0;
         headingNoiseReduction.Location = new Point(2, 263);
         headingNoiseReduction.Name = "headingNoiseReduction";
-        headingNoiseReduction.Padding = new Padding(0, 0, 0, EBMASK_M);
+        headingNoiseReduction.Padding = new Padding(0, 0, 0, 12);
         headingNoiseReduction.SeperatorColor = SystemColors.ControlDark;
         headingNoiseReduction.Size = new Size(275, 39);
         headingNoiseReduction.TabIndex = 29;
@@ -147,7 +147,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramChromaFilter.BackColor = Color.Transparent;
         paramChromaFilter.Caption = "Chroma Sharpness";
         paramChromaFilter.Dock = DockStyle.Top;
-        paramChromaFilter.Indent1 = EBMASK_M;
+        paramChromaFilter.Indent1 = 12;
         paramChromaFilter.Indent2 = 130;
         paramChromaFilter.Indent3 = 248;
         paramChromaFilter.Location = new Point(2, 212);
@@ -159,7 +159,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramLumaFilter.BackColor = Color.Transparent;
         paramLumaFilter.Caption = "Luma Sharpness";
         paramLumaFilter.Dock = DockStyle.Top;
-        paramLumaFilter.Indent1 = EBMASK_M;
+        paramLumaFilter.Indent1 = 12;
         paramLumaFilter.Indent2 = 130;
         paramLumaFilter.Indent3 = 248;
         paramLumaFilter.Location = new Point(2, 185);
@@ -171,7 +171,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramSharpness.BackColor = Color.Transparent;
         paramSharpness.Caption = "Picture Sharpness";
         paramSharpness.Dock = DockStyle.Top;
-        paramSharpness.Indent1 = EBMASK_M;
+        paramSharpness.Indent1 = 12;
         paramSharpness.Indent2 = 17;
         paramSharpness.Indent3 = 224;
         paramSharpness.Location = new Point(2, 134);
@@ -194,7 +194,7 @@ public partial class TasksControl : UserControl, ITasksControl
         headingSharpness.Indent2 = 0;
         headingSharpness.Location = new Point(2, 94);
         headingSharpness.Name = "headingSharpness";
-        headingSharpness.Padding = new Padding(0, 0, 0, EBMASK_M);
+        headingSharpness.Padding = new Padding(0, 0, 0, 12);
         headingSharpness.SeperatorColor = SystemColors.ControlDark;
         headingSharpness.Size = new Size(275, 40);
         headingSharpness.TabIndex = 24;
@@ -203,7 +203,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramDetail.BackColor = Color.Transparent;
         paramDetail.Caption = "Detail Level";
         paramDetail.Dock = DockStyle.Top;
-        paramDetail.Indent1 = EBMASK_M;
+        paramDetail.Indent1 = 12;
         paramDetail.Indent2 = 17;
         paramDetail.Indent3 = 224;
         paramDetail.Location = new Point(2, 41);
@@ -267,7 +267,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramHSamples.BackColor = Color.Transparent;
         paramHSamples.Caption = "Total H Samples";
         paramHSamples.Dock = DockStyle.Top;
-        paramHSamples.Indent1 = EBMASK_M;
+        paramHSamples.Indent1 = 12;
         paramHSamples.Indent2 = 24;
         paramHSamples.Indent3 = 214;
         paramHSamples.Location = new Point(2, 83);
@@ -284,7 +284,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramVGAPhase.BackColor = Color.Transparent;
         paramVGAPhase.Caption = "Phase";
         paramVGAPhase.Dock = DockStyle.Top;
-        paramVGAPhase.Indent1 = EBMASK_M;
+        paramVGAPhase.Indent1 = 12;
         paramVGAPhase.Indent2 = 24;
         paramVGAPhase.Indent3 = 214;
         paramVGAPhase.Location = new Point(2, 41);
@@ -340,7 +340,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramVSize.BackColor = Color.Transparent;
         paramVSize.Caption = "V-Size";
         paramVSize.Dock = DockStyle.Top;
-        paramVSize.Indent1 = EBMASK_M;
+        paramVSize.Indent1 = 12;
         paramVSize.Indent2 = 17;
         paramVSize.Indent3 = 215;
         paramVSize.Location = new Point(2, 276);
@@ -357,7 +357,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramHSize.BackColor = Color.Transparent;
         paramHSize.Caption = "H-Size";
         paramHSize.Dock = DockStyle.Top;
-        paramHSize.Indent1 = EBMASK_M;
+        paramHSize.Indent1 = 12;
         paramHSize.Indent2 = 17;
         paramHSize.Indent3 = 215;
         paramHSize.Location = new Point(2, 232);
@@ -383,7 +383,7 @@ public partial class TasksControl : UserControl, ITasksControl
 
         paramVPos.BackColor = Color.Transparent;
         paramVPos.Dock = DockStyle.Top;
-        paramVPos.Indent1 = EBMASK_M;
+        paramVPos.Indent1 = 12;
         paramVPos.Indent2 = 17;
         paramVPos.Indent3 = 215;
         paramVPos.Location = new Point(2, 151);
@@ -395,11 +395,11 @@ public partial class TasksControl : UserControl, ITasksControl
             0});
         paramVPos.Parameter = ProjectorCommand.VPosition;
         paramVPos.Size = new Size(275, 52);
-        paramVPos.TabIndex = EBMASK_ALL;
+        paramVPos.TabIndex = 15;
 
         paramHPos.BackColor = Color.Transparent;
         paramHPos.Dock = DockStyle.Top;
-        paramHPos.Indent1 = EBMASK_M;
+        paramHPos.Indent1 = 12;
         paramHPos.Indent2 = 17;
         paramHPos.Indent3 = 215;
         paramHPos.Location = new Point(2, 109);
@@ -411,7 +411,7 @@ public partial class TasksControl : UserControl, ITasksControl
             0});
         paramHPos.Parameter = ProjectorCommand.HPosition;
         paramHPos.Size = new Size(275, 42);
-        paramHPos.TabIndex = EBMASK_N;
+        paramHPos.TabIndex = 13;
 
         paramSizePosScope.BackColor = Color.Transparent;
         paramSizePosScope.Caption = "Mode Setting";
@@ -420,7 +420,7 @@ public partial class TasksControl : UserControl, ITasksControl
         "PerMode"};
         paramSizePosScope.Dock = DockStyle.Top;
         paramSizePosScope.Enabled = false;
-        paramSizePosScope.Indent1 = EBMASK_M;
+        paramSizePosScope.Indent1 = 12;
         paramSizePosScope.Indent2 = 122;
         paramSizePosScope.Indent3 = 0;
         paramSizePosScope.Location = new Point(2, 65);
@@ -451,7 +451,7 @@ public partial class TasksControl : UserControl, ITasksControl
         headingGeometryPos.Padding = new Padding(0, 0, 0, 9);
         headingGeometryPos.SeperatorColor = SystemColors.ControlDark;
         headingGeometryPos.Size = new Size(275, 34);
-        headingGeometryPos.TabIndex = EBMASK_O;
+        headingGeometryPos.TabIndex = 14;
         headingGeometryPos.TabStop = false;
 
         taskPaneSetup.Controls.Add(groupSetup);
@@ -459,7 +459,7 @@ public partial class TasksControl : UserControl, ITasksControl
         taskPaneSetup.Location = new Point(0, 0);
         taskPaneSetup.Name = "taskPaneSetup";
         taskPaneSetup.Size = new Size(279, 822);
-        taskPaneSetup.TabIndex = EBMASK_K;
+        taskPaneSetup.TabIndex = 10;
 
         groupSetup.AutoScroll = true;
         groupSetup.Controls.Add(linkSetupInputConfig);
@@ -488,7 +488,7 @@ public partial class TasksControl : UserControl, ITasksControl
         linkSetupInputConfig.Caption = "Input Configuration";
         linkSetupInputConfig.Dock = DockStyle.Top;
         linkSetupInputConfig.Image = (Image)resourceManager.GetObject("linkSetupInputConfig.Image");
-        linkSetupInputConfig.Indent1 = EBMASK_ALL;
+        linkSetupInputConfig.Indent1 = 15;
         linkSetupInputConfig.Indent2 = 0;
         linkSetupInputConfig.Location = new Point(2, 496);
         linkSetupInputConfig.Name = "linkSetupInputConfig";
@@ -500,7 +500,7 @@ public partial class TasksControl : UserControl, ITasksControl
         linkSetupNetwork.Caption = "Network Setup";
         linkSetupNetwork.Dock = DockStyle.Top;
         linkSetupNetwork.Image = (Image)resourceManager.GetObject("linkSetupNetwork.Image");
-        linkSetupNetwork.Indent1 = EBMASK_ALL;
+        linkSetupNetwork.Indent1 = 15;
         linkSetupNetwork.Indent2 = 0;
         linkSetupNetwork.Location = new Point(2, 474);
         linkSetupNetwork.Name = "linkSetupNetwork";
@@ -512,7 +512,7 @@ public partial class TasksControl : UserControl, ITasksControl
         linkSetupVGA.Caption = "VGA Setup";
         linkSetupVGA.Dock = DockStyle.Top;
         linkSetupVGA.Image = (Image)resourceManager.GetObject("linkSetupVGA.Image");
-        linkSetupVGA.Indent1 = EBMASK_ALL;
+        linkSetupVGA.Indent1 = 15;
         linkSetupVGA.Indent2 = 0;
         linkSetupVGA.Location = new Point(2, 452);
         linkSetupVGA.Name = "linkSetupVGA";
@@ -565,7 +565,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramIRAddress.BackColor = Color.Transparent;
         paramIRAddress.Caption = "Address";
         paramIRAddress.Dock = DockStyle.Top;
-        paramIRAddress.Indent1 = EBMASK_M;
+        paramIRAddress.Indent1 = 12;
         paramIRAddress.Indent2 = 17;
         paramIRAddress.Indent3 = 225;
         paramIRAddress.Location = new Point(2, 286);
@@ -577,7 +577,7 @@ public partial class TasksControl : UserControl, ITasksControl
             0});
         paramIRAddress.Parameter = ProjectorCommand.IRAddress;
         paramIRAddress.Size = new Size(275, 56);
-        paramIRAddress.TabIndex = EBMASK_O;
+        paramIRAddress.TabIndex = 14;
 
         headingRCUAddress.BackColor = Color.Transparent;
         headingRCUAddress.Caption = "IR Remote";
@@ -591,7 +591,7 @@ public partial class TasksControl : UserControl, ITasksControl
         headingRCUAddress.Padding = new Padding(0, 0, 0, 8);
         headingRCUAddress.SeperatorColor = SystemColors.ControlDark;
         headingRCUAddress.Size = new Size(275, 32);
-        headingRCUAddress.TabIndex = EBMASK_ALL;
+        headingRCUAddress.TabIndex = 15;
 
         paramPicMute.BackColor = Color.Transparent;
         paramPicMute.Caption = " Picture Mute";
@@ -620,7 +620,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramSystemConfig.BackColor = Color.Transparent;
         paramSystemConfig.Caption = "Configuration";
         paramSystemConfig.Dock = DockStyle.Top;
-        paramSystemConfig.Indent1 = EBMASK_M;
+        paramSystemConfig.Indent1 = 12;
         paramSystemConfig.Indent2 = 118;
         paramSystemConfig.Indent3 = 0;
         paramSystemConfig.Location = new Point(2, 148);
@@ -638,7 +638,7 @@ public partial class TasksControl : UserControl, ITasksControl
         headingSystem.Indent2 = 0;
         headingSystem.Location = new Point(2, 116);
         headingSystem.Name = "headingSystem";
-        headingSystem.Padding = new Padding(0, 0, 0, EBMASK_M);
+        headingSystem.Padding = new Padding(0, 0, 0, 12);
         headingSystem.SeperatorColor = SystemColors.ControlDark;
         headingSystem.Size = new Size(275, 32);
         headingSystem.TabIndex = 6;
@@ -650,7 +650,7 @@ public partial class TasksControl : UserControl, ITasksControl
         "Lowest",
         "Best Video"};
         paramSetupDisplayMode.Dock = DockStyle.Top;
-        paramSetupDisplayMode.Indent1 = EBMASK_M;
+        paramSetupDisplayMode.Indent1 = 12;
         paramSetupDisplayMode.Indent2 = 118;
         paramSetupDisplayMode.Indent3 = 248;
         paramSetupDisplayMode.Location = new Point(2, 68);
@@ -662,7 +662,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramSetupOrientation.BackColor = Color.Transparent;
         paramSetupOrientation.Caption = "Orientation";
         paramSetupOrientation.Dock = DockStyle.Top;
-        paramSetupOrientation.Indent1 = EBMASK_M;
+        paramSetupOrientation.Indent1 = 12;
         paramSetupOrientation.Indent2 = 118;
         paramSetupOrientation.Indent3 = 248;
         paramSetupOrientation.Location = new Point(2, 41);
@@ -691,7 +691,7 @@ public partial class TasksControl : UserControl, ITasksControl
         taskPanePIP.Location = new Point(0, 0);
         taskPanePIP.Name = "taskPanePIP";
         taskPanePIP.Size = new Size(279, 822);
-        taskPanePIP.TabIndex = EBMASK_M;
+        taskPanePIP.TabIndex = 12;
 
         groupPIP.AutoScroll = true;
         groupPIP.Controls.Add(paramPIPCustomVPosition);
@@ -713,7 +713,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramPIPCustomVPosition.BackColor = Color.Transparent;
         paramPIPCustomVPosition.Caption = "V-Position";
         paramPIPCustomVPosition.Dock = DockStyle.Top;
-        paramPIPCustomVPosition.Indent1 = EBMASK_M;
+        paramPIPCustomVPosition.Indent1 = 12;
         paramPIPCustomVPosition.Indent2 = 17;
         paramPIPCustomVPosition.Indent3 = 224;
         paramPIPCustomVPosition.Location = new Point(2, 303);
@@ -730,7 +730,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramPIPCustomHPosition.BackColor = Color.Transparent;
         paramPIPCustomHPosition.Caption = "H-Position";
         paramPIPCustomHPosition.Dock = DockStyle.Top;
-        paramPIPCustomHPosition.Indent1 = EBMASK_M;
+        paramPIPCustomHPosition.Indent1 = 12;
         paramPIPCustomHPosition.Indent2 = 17;
         paramPIPCustomHPosition.Indent3 = 224;
         paramPIPCustomHPosition.Location = new Point(2, 259);
@@ -762,7 +762,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramPIPPosition.BackColor = Color.Transparent;
         paramPIPPosition.Caption = "Position";
         paramPIPPosition.Dock = DockStyle.Top;
-        paramPIPPosition.Indent1 = EBMASK_M;
+        paramPIPPosition.Indent1 = 12;
         paramPIPPosition.Indent2 = 109;
         paramPIPPosition.Indent3 = 248;
         paramPIPPosition.Location = new Point(2, 177);
@@ -774,7 +774,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramPIPSize.BackColor = Color.Transparent;
         paramPIPSize.Caption = "Size";
         paramPIPSize.Dock = DockStyle.Top;
-        paramPIPSize.Indent1 = EBMASK_M;
+        paramPIPSize.Indent1 = 12;
         paramPIPSize.Indent2 = 109;
         paramPIPSize.Indent3 = 248;
         paramPIPSize.Location = new Point(2, 150);
@@ -801,7 +801,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramPIPInput.BackColor = Color.Transparent;
         paramPIPInput.Caption = "Input source";
         paramPIPInput.Dock = DockStyle.Top;
-        paramPIPInput.Indent1 = EBMASK_M;
+        paramPIPInput.Indent1 = 12;
         paramPIPInput.Indent2 = 109;
         paramPIPInput.Indent3 = 248;
         paramPIPInput.Location = new Point(2, 68);
@@ -813,7 +813,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramPIPMode.BackColor = Color.Transparent;
         paramPIPMode.Caption = "Mode";
         paramPIPMode.Dock = DockStyle.Top;
-        paramPIPMode.Indent1 = EBMASK_M;
+        paramPIPMode.Indent1 = 12;
         paramPIPMode.Indent2 = 109;
         paramPIPMode.Indent3 = 248;
         paramPIPMode.Location = new Point(2, 41);
@@ -880,7 +880,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramControlDHCP.BackColor = Color.Transparent;
         paramControlDHCP.Caption = "Enable DHCP";
         paramControlDHCP.Dock = DockStyle.Top;
-        paramControlDHCP.Indent1 = EBMASK_ALL;
+        paramControlDHCP.Indent1 = 15;
         paramControlDHCP.Indent2 = 0;
         paramControlDHCP.Location = new Point(2, 255);
         paramControlDHCP.Name = "paramControlDHCP";
@@ -891,7 +891,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramControlSubnet.BackColor = Color.Transparent;
         paramControlSubnet.Caption = "Subnet";
         paramControlSubnet.Dock = DockStyle.Top;
-        paramControlSubnet.Indent1 = EBMASK_M;
+        paramControlSubnet.Indent1 = 12;
         paramControlSubnet.Indent2 = 109;
         paramControlSubnet.Location = new Point(2, 223);
         paramControlSubnet.Name = "paramControlSubnet";
@@ -905,7 +905,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramControlIP.BackColor = Color.Transparent;
         paramControlIP.Caption = "IP Address";
         paramControlIP.Dock = DockStyle.Top;
-        paramControlIP.Indent1 = EBMASK_M;
+        paramControlIP.Indent1 = 12;
         paramControlIP.Indent2 = 109;
         paramControlIP.Location = new Point(2, 196);
         paramControlIP.Name = "paramControlIP";
@@ -947,7 +947,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramLanDHCP.BackColor = Color.Transparent;
         paramLanDHCP.Caption = "Enable DHCP";
         paramLanDHCP.Dock = DockStyle.Top;
-        paramLanDHCP.Indent1 = EBMASK_ALL;
+        paramLanDHCP.Indent1 = 15;
         paramLanDHCP.Indent2 = 0;
         paramLanDHCP.Location = new Point(2, 100);
         paramLanDHCP.Name = "paramLanDHCP";
@@ -958,7 +958,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramLanSubnet.BackColor = Color.Transparent;
         paramLanSubnet.Caption = "Subnet";
         paramLanSubnet.Dock = DockStyle.Top;
-        paramLanSubnet.Indent1 = EBMASK_M;
+        paramLanSubnet.Indent1 = 12;
         paramLanSubnet.Indent2 = 109;
         paramLanSubnet.Location = new Point(2, 68);
         paramLanSubnet.Name = "paramLanSubnet";
@@ -972,7 +972,7 @@ public partial class TasksControl : UserControl, ITasksControl
         paramLanIP.BackColor = Color.Transparent;
         paramLanIP.Caption = "IP Address";
         paramLanIP.Dock = DockStyle.Top;
-        paramLanIP.Indent1 = EBMASK_M;
+        paramLanIP.Indent1 = 12;
         paramLanIP.Indent2 = 109;
         paramLanIP.Location = new Point(2, 41);
         paramLanIP.Name = "paramLanIP";
@@ -1040,7 +1040,7 @@ public partial class TasksControl : UserControl, ITasksControl
         buttonLensCalibrate.Location = new Point(164, 73);
         buttonLensCalibrate.Name = "buttonLensCalibrate";
         buttonLensCalibrate.Size = new Size(98, 24);
-        buttonLensCalibrate.TabIndex = EBMASK_ALL;
+        buttonLensCalibrate.TabIndex = 15;
         buttonLensCalibrate.Text = "Calibrate";
         buttonLensCalibrate.TextImageRelation = TextImageRelation.ImageBeforeText;
         buttonLensCalibrate.UseVisualStyleBackColor = true;
@@ -1051,7 +1051,7 @@ public partial class TasksControl : UserControl, ITasksControl
         buttonLensSettings.Location = new Point(164, 46);
         buttonLensSettings.Name = "buttonLensSettings";
         buttonLensSettings.Size = new Size(98, 24);
-        buttonLensSettings.TabIndex = EBMASK_O;
+        buttonLensSettings.TabIndex = 14;
         buttonLensSettings.Text = "Settings";
         buttonLensSettings.TextImageRelation = TextImageRelation.ImageBeforeText;
         buttonLensSettings.UseVisualStyleBackColor = true;
@@ -1059,7 +1059,7 @@ public partial class TasksControl : UserControl, ITasksControl
 
         buttonLensRecall.Image = (Image)resourceManager.GetObject("buttonLensRecall.Image");
         buttonLensRecall.ImageAlign = ContentAlignment.MiddleLeft;
-        buttonLensRecall.Location = new Point(EBMASK_M, 73);
+        buttonLensRecall.Location = new Point(12, 73);
         buttonLensRecall.Name = "buttonLensRecall";
         buttonLensRecall.Size = new Size(98, 24);
         buttonLensRecall.TabIndex = 3;
@@ -1070,7 +1070,7 @@ public partial class TasksControl : UserControl, ITasksControl
 
         buttonLensSave.Image = (Image)resourceManager.GetObject("buttonLensSave.Image");
         buttonLensSave.ImageAlign = ContentAlignment.MiddleLeft;
-        buttonLensSave.Location = new Point(EBMASK_M, 46);
+        buttonLensSave.Location = new Point(12, 46);
         buttonLensSave.Name = "buttonLensSave";
         buttonLensSave.Size = new Size(98, 24);
         buttonLensSave.TabIndex = 2;

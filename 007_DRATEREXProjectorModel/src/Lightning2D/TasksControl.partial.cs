@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
         private void InitializeComponentPart3()
         {
             var componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
-            this.nudLensMemory.Location = new Point(166, EBMASK_K);
+            this.nudLensMemory.Location = new Point(166, 10);
             this.nudLensMemory.Maximum = new Decimal(new int[]{9, 0, 0, 0});
             this.nudLensMemory.Name = "nudLensMemory";
             this.nudLensMemory.Size = new Size(96, 23);
@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.labelSaveLens.AutoSize = true;
             this.labelSaveLens.Location = new Point(9, 18);
             this.labelSaveLens.Name = "labelSaveLens";
-            this.labelSaveLens.Size = new Size(111, EBMASK_ALL);
+            this.labelSaveLens.Size = new Size(111, 15);
             this.labelSaveLens.TabIndex = 0;
             this.labelSaveLens.Text = "Select memory slot:";
             
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             
             // buttonLensCentre2
             this.buttonLensCentre2.Image = ((Image)(componentResourceManager.GetObject("buttonLensCentre2.Image")));
-            this.buttonLensCentre2.Location = new Point(111, EBMASK_N);
+            this.buttonLensCentre2.Location = new Point(111, 13);
             this.buttonLensCentre2.Name = "buttonLensCentre2";
             this.buttonLensCentre2.Padding = new Padding(0, 3, 0, 0);
             this.buttonLensCentre2.Size = new Size(50, 44);
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.buttonLensMoveStop.Name = "buttonLensMoveStop";
             this.buttonLensMoveStop.Padding = new Padding(0, 3, 0, 0);
             this.buttonLensMoveStop.Size = new Size(50, 44);
-            this.buttonLensMoveStop.TabIndex = EBMASK_N;
+            this.buttonLensMoveStop.TabIndex = 13;
             this.buttonLensMoveStop.TabStop = false;
             this.buttonLensMoveStop.Text = "Stop";
             this.buttonLensMoveStop.TextImageRelation = TextImageRelation.ImageAboveText;
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             
             // buttonLensDown
             this.buttonLensDown.Image = ((Image)(componentResourceManager.GetObject("buttonLensDown.Image")));
-            this.buttonLensDown.Location = new Point(216, EBMASK_N);
+            this.buttonLensDown.Location = new Point(216, 13);
             this.buttonLensDown.Name = "buttonLensDown";
             this.buttonLensDown.Size = new Size(46, 44);
             this.buttonLensDown.TabIndex = 30;
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             
             // buttonLensUp
             this.buttonLensUp.Image = ((Image)(componentResourceManager.GetObject("buttonLensUp.Image")));
-            this.buttonLensUp.Location = new Point(170, EBMASK_N);
+            this.buttonLensUp.Location = new Point(170, 13);
             this.buttonLensUp.Margin = new Padding(0);
             this.buttonLensUp.Name = "buttonLensUp";
             this.buttonLensUp.Size = new Size(45, 44);
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             
             // buttonLensRight
             this.buttonLensRight.Image = ((Image)(componentResourceManager.GetObject("buttonLensRight.Image")));
-            this.buttonLensRight.Location = new Point(57, EBMASK_N);
+            this.buttonLensRight.Location = new Point(57, 13);
             this.buttonLensRight.Name = "buttonLensRight";
             this.buttonLensRight.Size = new Size(45, 44);
             this.buttonLensRight.TabIndex = 31;
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             
             // buttonLensLeft
             this.buttonLensLeft.Image = ((Image)(componentResourceManager.GetObject("buttonLensLeft.Image")));
-            this.buttonLensLeft.Location = new Point(EBMASK_M, EBMASK_N);
+            this.buttonLensLeft.Location = new Point(12, 13);
             this.buttonLensLeft.Name = "buttonLensLeft";
             this.buttonLensLeft.Size = new Size(45, 44);
             this.buttonLensLeft.TabIndex = 29;
@@ -172,7 +172,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             
             // buttonLensCentre
             this.buttonLensCentre.Image = ((Image)(componentResourceManager.GetObject("buttonLensCentre.Image")));
-            this.buttonLensCentre.Location = new Point(111, EBMASK_N);
+            this.buttonLensCentre.Location = new Point(111, 13);
             this.buttonLensCentre.Name = "buttonLensCentre";
             this.buttonLensCentre.Padding = new Padding(0, 3, 0, 0);
             this.buttonLensCentre.Size = new Size(50, 44);
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             
             // buttonNudgeDown
             this.buttonNudgeDown.Image = ((Image)(componentResourceManager.GetObject("buttonNudgeDown.Image")));
-            this.buttonNudgeDown.Location = new Point(216, EBMASK_N);
+            this.buttonNudgeDown.Location = new Point(216, 13);
             this.buttonNudgeDown.Name = "buttonNudgeDown";
             this.buttonNudgeDown.Size = new Size(46, 44);
             this.buttonNudgeDown.TabIndex = 24;
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             
             // buttonNudgeUp
             this.buttonNudgeUp.Image = ((Image)(componentResourceManager.GetObject("buttonNudgeUp.Image")));
-            this.buttonNudgeUp.Location = new Point(170, EBMASK_N);
+            this.buttonNudgeUp.Location = new Point(170, 13);
             this.buttonNudgeUp.Margin = new Padding(0);
             this.buttonNudgeUp.Name = "buttonNudgeUp";
             this.buttonNudgeUp.Size = new Size(45, 44);
@@ -208,7 +208,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             
             // buttonNudgeRight
             this.buttonNudgeRight.Image = ((Image)(componentResourceManager.GetObject("buttonNudgeRight.Image")));
-            this.buttonNudgeRight.Location = new Point(57, EBMASK_N);
+            this.buttonNudgeRight.Location = new Point(57, 13);
             this.buttonNudgeRight.Name = "buttonNudgeRight";
             this.buttonNudgeRight.Size = new Size(45, 44);
             this.buttonNudgeRight.TabIndex = 23;
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             
             // buttonNudgeLeft
             this.buttonNudgeLeft.Image = ((Image)(componentResourceManager.GetObject("buttonNudgeLeft.Image")));
-            this.buttonNudgeLeft.Location = new Point(EBMASK_M, EBMASK_N);
+            this.buttonNudgeLeft.Location = new Point(12, 13);
             this.buttonNudgeLeft.Name = "buttonNudgeLeft";
             this.buttonNudgeLeft.Size = new Size(45, 44);
             this.buttonNudgeLeft.TabIndex = 21;
@@ -258,7 +258,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             // buttonFocusStop
             this.buttonFocusStop.Image = ((Image)(componentResourceManager.GetObject("buttonFocusStop.Image")));
             this.buttonFocusStop.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonFocusStop.Location = new Point(164, EBMASK_K);
+            this.buttonFocusStop.Location = new Point(164, 10);
             this.buttonFocusStop.Name = "buttonFocusStop";
             this.buttonFocusStop.Size = new Size(98, 24);
             this.buttonFocusStop.TabIndex = 6;
@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             // buttonFocusFar
             this.buttonFocusFar.Image = ((Image)(componentResourceManager.GetObject("buttonFocusFar.Image")));
             this.buttonFocusFar.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonFocusFar.Location = new Point(EBMASK_M, 37);
+            this.buttonFocusFar.Location = new Point(12, 37);
             this.buttonFocusFar.Name = "buttonFocusFar";
             this.buttonFocusFar.Size = new Size(98, 24);
             this.buttonFocusFar.TabIndex = 5;
@@ -285,7 +285,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             // buttonFocusNear
             this.buttonFocusNear.Image = ((Image)(componentResourceManager.GetObject("buttonFocusNear.Image")));
             this.buttonFocusNear.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonFocusNear.Location = new Point(EBMASK_M, EBMASK_K);
+            this.buttonFocusNear.Location = new Point(12, 10);
             this.buttonFocusNear.Name = "buttonFocusNear";
             this.buttonFocusNear.Size = new Size(98, 24);
             this.buttonFocusNear.TabIndex = 4;
@@ -339,7 +339,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             // buttonZoomOut
             this.buttonZoomOut.Image = ((Image)(componentResourceManager.GetObject("buttonZoomOut.Image")));
             this.buttonZoomOut.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonZoomOut.Location = new Point(EBMASK_M, 36);
+            this.buttonZoomOut.Location = new Point(12, 36);
             this.buttonZoomOut.Name = "buttonZoomOut";
             this.buttonZoomOut.Size = new Size(98, 24);
             this.buttonZoomOut.TabIndex = 1;
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             // buttonZoomIn
             this.buttonZoomIn.Image = ((Image)(componentResourceManager.GetObject("buttonZoomIn.Image")));
             this.buttonZoomIn.ImageAlign = ContentAlignment.MiddleLeft;
-            this.buttonZoomIn.Location = new Point(EBMASK_M, 9);
+            this.buttonZoomIn.Location = new Point(12, 9);
             this.buttonZoomIn.Name = "buttonZoomIn";
             this.buttonZoomIn.Size = new Size(98, 24);
             this.buttonZoomIn.TabIndex = 0;
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.taskPaneLamps.Location = new Point(0, 0);
             this.taskPaneLamps.Name = "taskPaneLamps";
             this.taskPaneLamps.Size = new Size(279, 822);
-            this.taskPaneLamps.TabIndex = EBMASK_N;
+            this.taskPaneLamps.TabIndex = 13;
             this.taskPaneLamps.EnabledChanged += this.taskPaneLamps_EnabledChanged;
             
             // groupLamps
@@ -418,7 +418,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.groupLampAdvanced.Name = "groupLampAdvanced";
             this.groupLampAdvanced.Padding = new Padding(2);
             this.groupLampAdvanced.Size = new Size(275, 152);
-            this.groupLampAdvanced.TabIndex = EBMASK_L;
+            this.groupLampAdvanced.TabIndex = 11;
             
             // paramLampConditioning
             this.paramLampConditioning.BackColor = Color.Transparent;
@@ -429,13 +429,13 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLampConditioning.Name = "paramLampConditioning";
             this.paramLampConditioning.Parameter = ProjectorCommand.Conditioning;
             this.paramLampConditioning.Size = new Size(271, 32);
-            this.paramLampConditioning.TabIndex = EBMASK_N;
+            this.paramLampConditioning.TabIndex = 13;
             
             // paramLampCompLevel
             this.paramLampCompLevel.BackColor = Color.Transparent;
             this.paramLampCompLevel.Caption = "Level";
             this.paramLampCompLevel.Dock = DockStyle.Top;
-            this.paramLampCompLevel.Indent1 = EBMASK_M;
+            this.paramLampCompLevel.Indent1 = 12;
             this.paramLampCompLevel.Indent2 = 17;
             this.paramLampCompLevel.Indent3 = 225;
             this.paramLampCompLevel.Location = new Point(2, 66);
@@ -443,20 +443,20 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLampCompLevel.NUDIncrement = new Decimal(new int[]{1, 0, 0, 0});
             this.paramLampCompLevel.Parameter = ProjectorCommand.Compensation;
             this.paramLampCompLevel.Size = new Size(271, 48);
-            this.paramLampCompLevel.TabIndex = EBMASK_M;
+            this.paramLampCompLevel.TabIndex = 12;
             
             // paramLampCompMode
             this.paramLampCompMode.BackColor = Color.Transparent;
             this.paramLampCompMode.Caption = "Compensation";
             this.paramLampCompMode.Dock = DockStyle.Top;
-            this.paramLampCompMode.Indent1 = EBMASK_M;
+            this.paramLampCompMode.Indent1 = 12;
             this.paramLampCompMode.Indent2 = 130;
             this.paramLampCompMode.Indent3 = 0;
             this.paramLampCompMode.Location = new Point(2, 31);
             this.paramLampCompMode.Name = "paramLampCompMode";
             this.paramLampCompMode.Parameter = ProjectorCommand.CompensationMode;
             this.paramLampCompMode.Size = new Size(271, 35);
-            this.paramLampCompMode.TabIndex = EBMASK_L;
+            this.paramLampCompMode.TabIndex = 11;
             
             // headingLampAdvanced
             this.headingLampAdvanced.BackColor = Color.Transparent;
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLamp4Starts.BackColor = Color.Transparent;
             this.paramLamp4Starts.Caption = "Lamp starts";
             this.paramLamp4Starts.Dock = DockStyle.Top;
-            this.paramLamp4Starts.Indent1 = EBMASK_O;
+            this.paramLamp4Starts.Indent1 = 14;
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
@@ -504,7 +504,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLamp4Hours.BackColor = Color.Transparent;
             this.paramLamp4Hours.Caption = "Lamp hours";
             this.paramLamp4Hours.Dock = DockStyle.Top;
-            this.paramLamp4Hours.Indent1 = EBMASK_O;
+            this.paramLamp4Hours.Indent1 = 14;
             this.paramLamp4Hours.Indent2 = 130;
             this.paramLamp4Hours.Location = new Point(2, 28);
             this.paramLamp4Hours.Name = "paramLamp4Hours";
@@ -547,7 +547,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLamp3Starts.BackColor = Color.Transparent;
             this.paramLamp3Starts.Caption = "Lamp starts";
             this.paramLamp3Starts.Dock = DockStyle.Top;
-            this.paramLamp3Starts.Indent1 = EBMASK_O;
+            this.paramLamp3Starts.Indent1 = 14;
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
@@ -561,7 +561,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLamp3Hours.BackColor = Color.Transparent;
             this.paramLamp3Hours.Caption = "Lamp hours";
             this.paramLamp3Hours.Dock = DockStyle.Top;
-            this.paramLamp3Hours.Indent1 = EBMASK_O;
+            this.paramLamp3Hours.Indent1 = 14;
             this.paramLamp3Hours.Indent2 = 130;
             this.paramLamp3Hours.Location = new Point(2, 28);
             this.paramLamp3Hours.Name = "paramLamp3Hours";
@@ -584,7 +584,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.headingLamp3.Padding = new Padding(0, 0, 0, 8);
             this.headingLamp3.SeperatorColor = SystemColors.ControlDark;
             this.headingLamp3.Size = new Size(271, 26);
-            this.headingLamp3.TabIndex = EBMASK_ALL;
+            this.headingLamp3.TabIndex = 15;
             this.headingLamp3.TabStop = false;
             
             // groupLamp2
@@ -604,13 +604,13 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLamp2Starts.BackColor = Color.Transparent;
             this.paramLamp2Starts.Caption = "Lamp starts";
             this.paramLamp2Starts.Dock = DockStyle.Top;
-            this.paramLamp2Starts.Indent1 = EBMASK_O;
+            this.paramLamp2Starts.Indent1 = 14;
             this.paramLamp2Starts.Indent2 = 130;
             this.paramLamp2Starts.Location = new Point(2, 55);
             this.paramLamp2Starts.Name = "paramLamp2Starts";
             this.paramLamp2Starts.Parameter = ProjectorCommand.Lamp2Starts;
             this.paramLamp2Starts.Size = new Size(271, 27);
-            this.paramLamp2Starts.TabIndex = EBMASK_N;
+            this.paramLamp2Starts.TabIndex = 13;
             this.paramLamp2Starts.TabStop = false;
             this.paramLamp2Starts.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             
@@ -618,13 +618,13 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLamp2Hours.BackColor = Color.Transparent;
             this.paramLamp2Hours.Caption = "Lamp hours";
             this.paramLamp2Hours.Dock = DockStyle.Top;
-            this.paramLamp2Hours.Indent1 = EBMASK_O;
+            this.paramLamp2Hours.Indent1 = 14;
             this.paramLamp2Hours.Indent2 = 130;
             this.paramLamp2Hours.Location = new Point(2, 28);
             this.paramLamp2Hours.Name = "paramLamp2Hours";
             this.paramLamp2Hours.Parameter = ProjectorCommand.Lamp2Hours;
             this.paramLamp2Hours.Size = new Size(271, 27);
-            this.paramLamp2Hours.TabIndex = EBMASK_M;
+            this.paramLamp2Hours.TabIndex = 12;
             this.paramLamp2Hours.TabStop = false;
             this.paramLamp2Hours.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, Convert.ToByte(0));
             
@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.headingLamp2.Padding = new Padding(0, 0, 0, 8);
             this.headingLamp2.SeperatorColor = SystemColors.ControlDark;
             this.headingLamp2.Size = new Size(271, 26);
-            this.headingLamp2.TabIndex = EBMASK_L;
+            this.headingLamp2.TabIndex = 11;
             this.headingLamp2.TabStop = false;
             
             // groupLamp1
@@ -661,7 +661,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLamp1Starts.BackColor = Color.Transparent;
             this.paramLamp1Starts.Caption = "Lamp starts";
             this.paramLamp1Starts.Dock = DockStyle.Top;
-            this.paramLamp1Starts.Indent1 = EBMASK_O;
+            this.paramLamp1Starts.Indent1 = 14;
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLamp1Hours.BackColor = Color.Transparent;
             this.paramLamp1Hours.Caption = "Lamp hours";
             this.paramLamp1Hours.Dock = DockStyle.Top;
-            this.paramLamp1Hours.Indent1 = EBMASK_O;
+            this.paramLamp1Hours.Indent1 = 14;
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLampPower.BackColor = Color.Transparent;
             this.paramLampPower.Caption = "Power";
             this.paramLampPower.Dock = DockStyle.Top;
-            this.paramLampPower.Indent1 = EBMASK_M;
+            this.paramLampPower.Indent1 = 12;
             this.paramLampPower.Indent2 = 94;
             this.paramLampPower.Indent3 = 225;
             this.paramLampPower.Location = new Point(2, 73);
@@ -719,7 +719,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLampMode.BackColor = Color.Transparent;
             this.paramLampMode.Caption = "Lamp Mode";
             this.paramLampMode.Dock = DockStyle.Top;
-            this.paramLampMode.Indent1 = EBMASK_M;
+            this.paramLampMode.Indent1 = 12;
             this.paramLampMode.Indent2 = 100;
             this.paramLampMode.Indent3 = 230;
             this.paramLampMode.Location = new Point(2, 41);
@@ -774,7 +774,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             // param3GSDI
             this.param3GSDI.BackColor = Color.Transparent;
             this.param3GSDI.Dock = DockStyle.Top;
-            this.param3GSDI.Indent1 = EBMASK_M;
+            this.param3GSDI.Indent1 = 12;
             this.param3GSDI.Indent2 = 109;
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new Point(2, 313);
@@ -803,7 +803,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramCompSyncType.BackColor = Color.Transparent;
             this.paramCompSyncType.Caption = "Sync type";
             this.paramCompSyncType.Dock = DockStyle.Top;
-            this.paramCompSyncType.Indent1 = EBMASK_M;
+            this.paramCompSyncType.Indent1 = 12;
             this.paramCompSyncType.Indent2 = 109;
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new Point(2, 233);
@@ -816,7 +816,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramCompColorSpace.BackColor = Color.Transparent;
             this.paramCompColorSpace.Caption = "Color space";
             this.paramCompColorSpace.Dock = DockStyle.Top;
-            this.paramCompColorSpace.Indent1 = EBMASK_M;
+            this.paramCompColorSpace.Indent1 = 12;
             this.paramCompColorSpace.Indent2 = 109;
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new Point(2, 206);
@@ -855,7 +855,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             // paramDVIPort
             this.paramDVIPort.BackColor = Color.Transparent;
             this.paramDVIPort.Dock = DockStyle.Top;
-            this.paramDVIPort.Indent1 = EBMASK_M;
+            this.paramDVIPort.Indent1 = 12;
             this.paramDVIPort.Indent2 = 109;
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new Point(2, 95);
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramDigitalRange.BackColor = Color.Transparent;
             this.paramDigitalRange.Caption = "Digital range";
             this.paramDigitalRange.Dock = DockStyle.Top;
-            this.paramDigitalRange.Indent1 = EBMASK_M;
+            this.paramDigitalRange.Indent1 = 12;
             this.paramDigitalRange.Indent2 = 109;
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new Point(2, 68);
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramDigitalColorSpace.BackColor = Color.Transparent;
             this.paramDigitalColorSpace.Caption = "Color space";
             this.paramDigitalColorSpace.Dock = DockStyle.Top;
-            this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+            this.paramDigitalColorSpace.Indent1 = 12;
             this.paramDigitalColorSpace.Indent2 = 109;
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new Point(2, 41);
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.linkInputVGASetup.Dock = DockStyle.Top;
             this.linkInputVGASetup.Enabled = false;
             this.linkInputVGASetup.Image = ((Image)(componentResourceManager.GetObject("linkInputVGASetup.Image")));
-            this.linkInputVGASetup.Indent1 = EBMASK_ALL;
+            this.linkInputVGASetup.Indent1 = 15;
             this.linkInputVGASetup.Indent2 = 0;
             this.linkInputVGASetup.Location = new Point(2, 152);
             this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -948,7 +948,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramTestPattern.BackColor = Color.Transparent;
             this.paramTestPattern.Dock = DockStyle.Top;
             this.paramTestPattern.Enabled = false;
-            this.paramTestPattern.Indent1 = EBMASK_M;
+            this.paramTestPattern.Indent1 = 12;
             this.paramTestPattern.Indent2 = 109;
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new Point(2, 120);
@@ -975,7 +975,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             // paramInput
             this.paramInput.BackColor = Color.Transparent;
             this.paramInput.Dock = DockStyle.Top;
-            this.paramInput.Indent1 = EBMASK_M;
+            this.paramInput.Indent1 = 12;
             this.paramInput.Indent2 = 109;
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new Point(2, 41);
@@ -1006,7 +1006,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.taskPaneInformation.Location = new Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new Size(279, 822);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
             
             // groupInformation
             this.groupInformation.AutoScroll = true;
@@ -1049,7 +1049,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLamp4Serial.BackColor = Color.Transparent;
             this.paramLamp4Serial.Caption = "Lamp 4 serial";
             this.paramLamp4Serial.Dock = DockStyle.Top;
-            this.paramLamp4Serial.Indent1 = EBMASK_M;
+            this.paramLamp4Serial.Indent1 = 12;
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -1063,7 +1063,7 @@ namespace DRATEREX.Projector.Model.Lightning2D
             this.paramLamp3Serial.BackColor = Color.Transparent;
             this.paramLamp3Serial.Caption = "Lamp 3 serial";
             this.paramLamp3Serial.Dock = DockStyle.Top;
-            this.paramLamp3Serial.Indent1 = EBMASK_M;
+            this.paramLamp3Serial.Indent1 = 12;
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";

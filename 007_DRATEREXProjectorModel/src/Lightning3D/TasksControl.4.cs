@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramWarpMap.BackColor = System.Drawing.Color.Transparent;
             this.paramWarpMap.Caption = "Warp map";
             this.paramWarpMap.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMap.Indent1 = EBMASK_M;
+            this.paramWarpMap.Indent1 = 12;
             this.paramWarpMap.Indent2 = 117;
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
@@ -54,7 +54,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramWarpMode.BackColor = System.Drawing.Color.Transparent;
             this.paramWarpMode.Caption = "Warp mode";
             this.paramWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMode.Indent1 = EBMASK_M;
+            this.paramWarpMode.Indent1 = 12;
             this.paramWarpMode.Indent2 = 117;
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41); 
@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
             this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             this.taskPaneVideoFilters.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+            this.taskPaneVideoFilters.TabIndex = 14;
             // 
             // groupVideoFilters
             // 
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramMpegNR.BackColor = System.Drawing.Color.Transparent;
             this.paramMpegNR.Caption = "Mosquito NR";
             this.paramMpegNR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramMpegNR.Indent1 = EBMASK_M;
+            this.paramMpegNR.Indent1 = 12;
             this.paramMpegNR.Indent2 = 130;
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramRecursiveNR.BackColor = System.Drawing.Color.Transparent;
             this.paramRecursiveNR.Caption = "Recursive NR";
             this.paramRecursiveNR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRecursiveNR.Indent1 = EBMASK_M;
+            this.paramRecursiveNR.Indent1 = 12;
             this.paramRecursiveNR.Indent2 = 130;
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
@@ -162,7 +162,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.headingNoiseReduction.Indent2 = 0;
             this.headingNoiseReduction.Location = new System.Drawing.Point(2, 263);
             this.headingNoiseReduction.Name = "headingNoiseReduction";
-            this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingNoiseReduction.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingNoiseReduction.Size = new System.Drawing.Size(275, 39);
             this.headingNoiseReduction.TabIndex = 29;
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramChromaFilter.BackColor = System.Drawing.Color.Transparent;
             this.paramChromaFilter.Caption = "Chroma Sharpness";
             this.paramChromaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramChromaFilter.Indent1 = EBMASK_M;
+            this.paramChromaFilter.Indent1 = 12;
             this.paramChromaFilter.Indent2 = 130;
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramLumaFilter.BackColor = System.Drawing.Color.Transparent;
             this.paramLumaFilter.Caption = "Luma Sharpness";
             this.paramLumaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLumaFilter.Indent1 = EBMASK_M;
+            this.paramLumaFilter.Indent1 = 12;
             this.paramLumaFilter.Indent2 = 130;
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
@@ -201,7 +201,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramSharpness.BackColor = System.Drawing.Color.Transparent;
             this.paramSharpness.Caption = "Picture Sharpness";
             this.paramSharpness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSharpness.Indent1 = EBMASK_M;
+            this.paramSharpness.Indent1 = 12;
             this.paramSharpness.Indent2 = 17;
             this.paramSharpness.Indent3 = 224;
             this.paramSharpness.Location = new System.Drawing.Point(2, 134);
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.headingSharpness.Indent2 = 0;
             this.headingSharpness.Location = new System.Drawing.Point(2, 94);
             this.headingSharpness.Name = "headingSharpness";
-            this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingSharpness.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingSharpness.Size = new System.Drawing.Size(275, 40);
             this.headingSharpness.TabIndex = 24;
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramDetail.BackColor = System.Drawing.Color.Transparent;
             this.paramDetail.Caption = "Detail Level";
             this.paramDetail.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDetail.Indent1 = EBMASK_M;
+            this.paramDetail.Indent1 = 12;
             this.paramDetail.Indent2 = 17;
             this.paramDetail.Indent3 = 224;
             this.paramDetail.Location = new System.Drawing.Point(2, 41);
@@ -312,7 +312,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramHSamples.BackColor = System.Drawing.Color.Transparent;
             this.paramHSamples.Caption = "Total H Samples";
             this.paramHSamples.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHSamples.Indent1 = EBMASK_M;
+            this.paramHSamples.Indent1 = 12;
             this.paramHSamples.Indent2 = 24;
             this.paramHSamples.Indent3 = 214;
             this.paramHSamples.Location = new System.Drawing.Point(2, 83);
@@ -331,7 +331,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramVGAPhase.BackColor = System.Drawing.Color.Transparent;
             this.paramVGAPhase.Caption = "Phase";
             this.paramVGAPhase.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVGAPhase.Indent1 = EBMASK_M;
+            this.paramVGAPhase.Indent1 = 12;
             this.paramVGAPhase.Indent2 = 24;
             this.paramVGAPhase.Indent3 = 214;
             this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramVSize.BackColor = System.Drawing.Color.Transparent;
             this.paramVSize.Caption = "V-Size";
             this.paramVSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVSize.Indent1 = EBMASK_M;
+            this.paramVSize.Indent1 = 12;
             this.paramVSize.Indent2 = 17;
             this.paramVSize.Indent3 = 215;
             this.paramVSize.Location = new System.Drawing.Point(2, 276);
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramHSize.BackColor = System.Drawing.Color.Transparent;
             this.paramHSize.Caption = "H-Size";
             this.paramHSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHSize.Indent1 = EBMASK_M;
+            this.paramHSize.Indent1 = 12;
             this.paramHSize.Indent2 = 17;
             this.paramHSize.Indent3 = 215;
             this.paramHSize.Location = new System.Drawing.Point(2, 232);
@@ -445,7 +445,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             this.paramVPos.BackColor = System.Drawing.Color.Transparent;
             this.paramVPos.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVPos.Indent1 = EBMASK_M;
+            this.paramVPos.Indent1 = 12;
             this.paramVPos.Indent2 = 17;
             this.paramVPos.Indent3 = 215;
             this.paramVPos.Location = new System.Drawing.Point(2, 151);
@@ -463,7 +463,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             this.paramHPos.BackColor = System.Drawing.Color.Transparent;
             this.paramHPos.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHPos.Indent1 = EBMASK_M;
+            this.paramHPos.Indent1 = 12;
             this.paramHPos.Indent2 = 17;
             this.paramHPos.Indent3 = 215;
             this.paramHPos.Location = new System.Drawing.Point(2, 109);
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0});
             this.paramHPos.Parameter = ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
-            this.paramHPos.TabIndex = EBMASK_N;
+            this.paramHPos.TabIndex = 13;
             // 
             // paramSizePosScope
             // 
@@ -486,7 +486,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             "PerMode"};
             this.paramSizePosScope.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramSizePosScope.Enabled = false;
-            this.paramSizePosScope.Indent1 = EBMASK_M;
+            this.paramSizePosScope.Indent1 = 12;
             this.paramSizePosScope.Indent2 = 122;
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
@@ -522,7 +522,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-            this.headingGeometryPos.TabIndex = EBMASK_O;
+            this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
             // 
             // taskPaneSetup
@@ -532,7 +532,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.taskPaneSetup.Location = new System.Drawing.Point(0, 0);
             this.taskPaneSetup.Name = "taskPaneSetup";
             this.taskPaneSetup.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneSetup.TabIndex = EBMASK_K;
+            this.taskPaneSetup.TabIndex = 10;
             // 
             // groupSetup
             // 
@@ -656,7 +656,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramIRAddress.BackColor = System.Drawing.Color.Transparent;
             this.paramIRAddress.Caption = "Address";
             this.paramIRAddress.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramIRAddress.Indent1 = EBMASK_M;
+            this.paramIRAddress.Indent1 = 12;
             this.paramIRAddress.Indent2 = 17;
             this.paramIRAddress.Indent3 = 225;
             this.paramIRAddress.Location = new System.Drawing.Point(2, 286);
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             0});
             this.paramIRAddress.Parameter = ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new System.Drawing.Size(275, 56);
-            this.paramIRAddress.TabIndex = EBMASK_O;
+            this.paramIRAddress.TabIndex = 14;
             // 
             // headingRCUAddress
             // 
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramSystemConfig.BackColor = System.Drawing.Color.Transparent;
             this.paramSystemConfig.Caption = "Configuration";
             this.paramSystemConfig.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSystemConfig.Indent1 = EBMASK_M;
+            this.paramSystemConfig.Indent1 = 12;
             this.paramSystemConfig.Indent2 = 118;
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
@@ -741,7 +741,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.headingSystem.Indent2 = 0;
             this.headingSystem.Location = new System.Drawing.Point(2, 116);
             this.headingSystem.Name = "headingSystem";
-            this.headingSystem.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingSystem.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingSystem.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingSystem.Size = new System.Drawing.Size(275, 32);
             this.headingSystem.TabIndex = 6;
@@ -755,7 +755,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             "Lowest",
             "Best Video"};
             this.paramSetupDisplayMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSetupDisplayMode.Indent1 = EBMASK_M;
+            this.paramSetupDisplayMode.Indent1 = 12;
             this.paramSetupDisplayMode.Indent2 = 118;
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
@@ -769,7 +769,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramSetupOrientation.BackColor = System.Drawing.Color.Transparent;
             this.paramSetupOrientation.Caption = "Orientation";
             this.paramSetupOrientation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSetupOrientation.Indent1 = EBMASK_M;
+            this.paramSetupOrientation.Indent1 = 12;
             this.paramSetupOrientation.Indent2 = 118;
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
@@ -803,7 +803,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.taskPanePIP.Location = new System.Drawing.Point(0, 0);
             this.taskPanePIP.Name = "taskPanePIP";
             this.taskPanePIP.Size = new System.Drawing.Size(279, 822);
-            this.taskPanePIP.TabIndex = EBMASK_M;
+            this.taskPanePIP.TabIndex = 12;
             // 
             // groupPIP
             // 
@@ -829,7 +829,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramPIPCustomVPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomVPosition.Caption = "V-Position";
             this.paramPIPCustomVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomVPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomVPosition.Indent1 = 12;
             this.paramPIPCustomVPosition.Indent2 = 17;
             this.paramPIPCustomVPosition.Indent3 = 224;
             this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
@@ -848,7 +848,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomHPosition.Caption = "H-Position";
             this.paramPIPCustomHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomHPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomHPosition.Indent1 = 12;
             this.paramPIPCustomHPosition.Indent2 = 17;
             this.paramPIPCustomHPosition.Indent3 = 224;
             this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramPIPPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPPosition.Caption = "Position";
             this.paramPIPPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPPosition.Indent1 = EBMASK_M;
+            this.paramPIPPosition.Indent1 = 12;
             this.paramPIPPosition.Indent2 = 109;
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPSize.Caption = "Size";
             this.paramPIPSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPSize.Indent1 = EBMASK_M;
+            this.paramPIPSize.Indent1 = 12;
             this.paramPIPSize.Indent2 = 109;
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
@@ -931,7 +931,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramPIPInput.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPInput.Caption = "Input source";
             this.paramPIPInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPInput.Indent1 = EBMASK_M;
+            this.paramPIPInput.Indent1 = 12;
             this.paramPIPInput.Indent2 = 109;
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
@@ -945,7 +945,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPMode.Caption = "Mode";
             this.paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPMode.Indent1 = EBMASK_M;
+            this.paramPIPMode.Indent1 = 12;
             this.paramPIPMode.Indent2 = 109;
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
@@ -1036,7 +1036,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramControlSubnet.BackColor = System.Drawing.Color.Transparent;
             this.paramControlSubnet.Caption = "Subnet";
             this.paramControlSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlSubnet.Indent1 = EBMASK_M;
+            this.paramControlSubnet.Indent1 = 12;
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
@@ -1053,7 +1053,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramControlIP.BackColor = System.Drawing.Color.Transparent;
             this.paramControlIP.Caption = "IP Address";
             this.paramControlIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlIP.Indent1 = EBMASK_M;
+            this.paramControlIP.Indent1 = 12;
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
@@ -1116,7 +1116,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
             this.paramLanSubnet.Caption = "Subnet";
             this.paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanSubnet.Indent1 = EBMASK_M;
+            this.paramLanSubnet.Indent1 = 12;
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
@@ -1133,7 +1133,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             this.paramLanIP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanIP.Caption = "IP Address";
             this.paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanIP.Indent1 = EBMASK_M;
+            this.paramLanIP.Indent1 = 12;
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
@@ -1233,7 +1233,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             this.buttonLensRecall.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRecall.Image")));
             this.buttonLensRecall.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensRecall.Location = new System.Drawing.Point(EBMASK_M, 73);
+            this.buttonLensRecall.Location = new System.Drawing.Point(12, 73);
             this.buttonLensRecall.Name = "buttonLensRecall";
             this.buttonLensRecall.Size = new System.Drawing.Size(98, 24);
             this.buttonLensRecall.TabIndex = 3;
@@ -1246,7 +1246,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             this.buttonLensSave.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensSave.Image")));
             this.buttonLensSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensSave.Location = new System.Drawing.Point(EBMASK_M, 46);
+            this.buttonLensSave.Location = new System.Drawing.Point(12, 46);
             this.buttonLensSave.Name = "buttonLensSave";
             this.buttonLensSave.Size = new System.Drawing.Size(98, 24);
             this.buttonLensSave.TabIndex = 2;

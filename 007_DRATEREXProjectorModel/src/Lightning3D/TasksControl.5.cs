@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             headingEBRegions.Indent2 = 0;
             headingEBRegions.Location = new System.Drawing.Point(2, 408);
             headingEBRegions.Name = "headingEBRegions";
-            headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBRegions.Size = new System.Drawing.Size(275, 35);
             headingEBRegions.TabIndex = 8;
@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
             buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
             buttonEBApplyDimensions.Size = new System.Drawing.Size(275, 42);
-            buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            buttonEBApplyDimensions.TabIndex = 10;
             buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
 		    // 
             // paramEBVPosition
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
             paramEBVPosition.Caption = "V-Position";
 		    paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBVPosition.Indent1 = EBMASK_M;
+            paramEBVPosition.Indent1 = 12;
             paramEBVPosition.Indent2 = 17;
             paramEBVPosition.Indent3 = 228;
             paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
             paramEBHPosition.Caption = "H-Position";
 		    paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBHPosition.Indent1 = EBMASK_M;
+            paramEBHPosition.Indent1 = 12;
             paramEBHPosition.Indent2 = 17;
             paramEBHPosition.Indent3 = 228;
             paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
 		    paramEBArrayHeight.Caption = "Height";
 		    paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBArrayHeight.Indent1 = EBMASK_M;
+            paramEBArrayHeight.Indent1 = 12;
             paramEBArrayHeight.Indent2 = 17;
             paramEBArrayHeight.Indent3 = 228;
             paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -159,7 +159,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
 		    paramEBArrayWidth.Caption = "Width";
 		    paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBArrayWidth.Indent1 = EBMASK_M;
+            paramEBArrayWidth.Indent1 = 12;
             paramEBArrayWidth.Indent2 = 17;
             paramEBArrayWidth.Indent3 = 228;
             paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             headingEBArrayDim.Indent2 = 0;
             headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
             headingEBArrayDim.Name = "headingEBArrayDim";
-            headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBArrayDim.Size = new System.Drawing.Size(275, 38);
             headingEBArrayDim.TabIndex = 3;
@@ -202,7 +202,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
 		    paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBSCurveLevel.Indent1 = EBMASK_M;
+            paramEBSCurveLevel.Indent1 = 12;
             paramEBSCurveLevel.Indent2 = 17;
             paramEBSCurveLevel.Indent3 = 228;
             paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -217,7 +217,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             paramEBMode.BackColor = System.Drawing.Color.Transparent;
             paramEBMode.Caption = "Blend mode";
 		    paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBMode.Indent1 = EBMASK_M;
+            paramEBMode.Indent1 = 12;
             paramEBMode.Indent2 = 86;
             paramEBMode.Indent3 = 48;
             paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -236,7 +236,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             headingEBSettings.Indent2 = 0;
             headingEBSettings.Location = new System.Drawing.Point(2, 9);
             headingEBSettings.Name = "headingEBSettings";
-            headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		    headingEBSettings.Image =((System.Drawing.Image)(resources.GetObject("headingEBSettings.Image")));
 		    headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		    headingEBSettings.Size = new System.Drawing.Size(275, 37);
@@ -270,13 +270,13 @@ namespace DRATEREX.Projector.Model.Lightning3D
             paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
             paramDMDTemp.Caption = "DMD";
             paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            paramDMDTemp.Indent1 = EBMASK_M;
+            paramDMDTemp.Indent1 = 12;
             paramDMDTemp.Indent2 = 118;
             paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             paramDMDTemp.Name = "paramDMDTemp";
             paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
             paramDMDTemp.Size = new System.Drawing.Size(275, 38);
-            paramDMDTemp.TabIndex = EBMASK_O;
+            paramDMDTemp.TabIndex = 14;
             paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             // 
             // paramInletTemp
@@ -284,13 +284,13 @@ namespace DRATEREX.Projector.Model.Lightning3D
             paramInletTemp.BackColor = System.Drawing.Color.Transparent;
             paramInletTemp.Caption = "Inlet ";
             paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            paramInletTemp.Indent1 = EBMASK_M;
+            paramInletTemp.Indent1 = 12;
             paramInletTemp.Indent2 = 118;
             paramInletTemp.Location = new System.Drawing.Point(2, 47);
             paramInletTemp.Name = "paramInletTemp";
             paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
             paramInletTemp.Size = new System.Drawing.Size(275, 26);
-            paramInletTemp.TabIndex = EBMASK_N;
+            paramInletTemp.TabIndex = 13;
             paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, 0);
             // 
             // headingDiagnostics
@@ -304,10 +304,10 @@ namespace DRATEREX.Projector.Model.Lightning3D
             headingDiagnostics.Indent2 = 0;
             headingDiagnostics.Location = new System.Drawing.Point(2, 9);
             headingDiagnostics.Name = "headingDiagnostics";
-            headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingDiagnostics.Size = new System.Drawing.Size(275, 38);
-            headingDiagnostics.TabIndex = EBMASK_M;
+            headingDiagnostics.TabIndex = 12;
             // 
             // taskPaneColorMax
             // 
@@ -522,7 +522,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             headingMCGD.Indent2 = 0;
             headingMCGD.Location = new System.Drawing.Point(2, 391);
             headingMCGD.Name = "headingMCGD";
-            headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingMCGD.Size = new System.Drawing.Size(275, 28);
             headingMCGD.TabIndex = 4;
@@ -648,7 +648,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             nudTCGDBX2.Maximum = new decimal(new int[] {1,0,0,0});
             nudTCGDBX2.Name = "nudTCGDBX2";
             nudTCGDBX2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDBX2.TabIndex = EBMASK_O;
+            nudTCGDBX2.TabIndex = 14;
             // 
             // nudTCGDRX2
             // 
@@ -659,7 +659,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             nudTCGDRX2.Maximum = new decimal(new int[] {1,0,0,0});
             nudTCGDRX2.Name = "nudTCGDRX2";
             nudTCGDRX2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDRX2.TabIndex = EBMASK_K;
+            nudTCGDRX2.TabIndex = 10;
             // 
             // nudTCGDGY2
             // 
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             nudTCGDGY2.Maximum = new decimal(new int[] {1,0,0,0});
             nudTCGDGY2.Name = "nudTCGDGY2";
             nudTCGDGY2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDGY2.TabIndex = EBMASK_N;
+            nudTCGDGY2.TabIndex = 13;
             // 
             // nudTCGDRY2
             // 
@@ -681,7 +681,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             nudTCGDRY2.Maximum = new decimal(new int[] {1,0,0,0});
             nudTCGDRY2.Name = "nudTCGDRY2";
             nudTCGDRY2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDRY2.TabIndex = EBMASK_L;
+            nudTCGDRY2.TabIndex = 11;
             // 
             // nudTCGDGX2
             // 
@@ -692,7 +692,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             nudTCGDGX2.Maximum = new decimal(new int[] {1,0,0,0});
             nudTCGDGX2.Name = "nudTCGDGX2";
             nudTCGDGX2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDGX2.TabIndex = EBMASK_M;
+            nudTCGDGX2.TabIndex = 12;
             // 
             // btnSendTCGD2
             // 
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             headingTCGD2.Indent2 = 0;
             headingTCGD2.Location = new System.Drawing.Point(2, 200);
             headingTCGD2.Name = "headingTCGD2";
-            headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingTCGD2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingTCGD2.Size = new System.Drawing.Size(275, 28);
             headingTCGD2.TabIndex = 2;
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             headingTCGD1.Indent2 = 0;
             headingTCGD1.Location = new System.Drawing.Point(2, 9);
             headingTCGD1.Name = "headingTCGD1";
-            headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingTCGD1.Size = new System.Drawing.Size(275, 28);
             headingTCGD1.TabIndex = 0;
@@ -972,7 +972,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             paramGreenDMD.Name = "paramGreenDMD";
             paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
             paramGreenDMD.Size = new System.Drawing.Size(275, 21);
-            paramGreenDMD.TabIndex = EBMASK_N;
+            paramGreenDMD.TabIndex = 13;
             // 
             // paramRedDMD
             // 
@@ -998,17 +998,17 @@ namespace DRATEREX.Projector.Model.Lightning3D
             headingRGBDMD.Indent2 = 0;
             headingRGBDMD.Location = new System.Drawing.Point(2, 446);
             headingRGBDMD.Name = "headingRGBDMD";
-            headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingRGBDMD.Size = new System.Drawing.Size(275, 32);
-            headingRGBDMD.TabIndex = EBMASK_L;
+            headingRGBDMD.TabIndex = 11;
             headingRGBDMD.TabStop = false;
             // 
             // paramBlueGain
             // 
             paramBlueGain.BackColor = System.Drawing.Color.Transparent;
             paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBlueGain.Indent1 = EBMASK_M;
+            paramBlueGain.Indent1 = 12;
             paramBlueGain.Indent2 = 17;
             paramBlueGain.Indent3 = 225;
             paramBlueGain.Location = new System.Drawing.Point(2, 389);
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             paramGreenGain.BackColor = System.Drawing.Color.Transparent;
             paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-            paramGreenGain.Indent1 = EBMASK_M;
+            paramGreenGain.Indent1 = 12;
             paramGreenGain.Indent2 = 17;
             paramGreenGain.Indent3 = 225;
             paramGreenGain.Location = new System.Drawing.Point(2, 352);
@@ -1036,7 +1036,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             paramRedGain.BackColor = System.Drawing.Color.Transparent;
             paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-            paramRedGain.Indent1 = EBMASK_M;
+            paramRedGain.Indent1 = 12;
             paramRedGain.Indent2 = 17;
             paramRedGain.Indent3 = 225;
             paramRedGain.Location = new System.Drawing.Point(2, 315);
@@ -1067,7 +1067,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             paramBlueLift.BackColor = System.Drawing.Color.Transparent;
             paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBlueLift.Indent1 = EBMASK_M;
+            paramBlueLift.Indent1 = 12;
             paramBlueLift.Indent2 = 17;
             paramBlueLift.Indent3 = 225;
             paramBlueLift.Location = new System.Drawing.Point(2, 226);
@@ -1081,7 +1081,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             paramGreenLift.BackColor = System.Drawing.Color.Transparent;
             paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-            paramGreenLift.Indent1 = EBMASK_M;
+            paramGreenLift.Indent1 = 12;
             paramGreenLift.Indent2 = 17;
             paramGreenLift.Indent3 = 225;
             paramGreenLift.Location = new System.Drawing.Point(2, 189);
@@ -1095,7 +1095,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             paramRedLift.BackColor = System.Drawing.Color.Transparent;
             paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-            paramRedLift.Indent1 = EBMASK_M;
+            paramRedLift.Indent1 = 12;
             paramRedLift.Indent2 = 17;
             paramRedLift.Indent3 = 225;
             paramRedLift.Location = new System.Drawing.Point(2, 152);
@@ -1141,7 +1141,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             paramGamutTable.BackColor = System.Drawing.Color.Transparent;
             paramGamutTable.Caption = "Gamut table";
             paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-            paramGamutTable.Indent1 = EBMASK_M;
+            paramGamutTable.Indent1 = 12;
             paramGamutTable.Indent2 = 109;
             paramGamutTable.Indent3 = 248;
             paramGamutTable.Location = new System.Drawing.Point(2, 41);
@@ -1197,7 +1197,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             this.paramBlankingR.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingR.Indent1 = EBMASK_M;
+            this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
             this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new System.Drawing.Point(2, 209);
@@ -1211,7 +1211,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             this.paramBlankingL.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingL.Indent1 = EBMASK_M;
+            this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
             this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new System.Drawing.Point(2, 165);
@@ -1225,7 +1225,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             this.paramBlankingB.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingB.Indent1 = EBMASK_M;
+            this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
             this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new System.Drawing.Point(2, 121);
@@ -1239,7 +1239,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             // 
             this.paramBlankingT.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingT.Indent1 = EBMASK_M;
+            this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
             this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new System.Drawing.Point(2, 77);

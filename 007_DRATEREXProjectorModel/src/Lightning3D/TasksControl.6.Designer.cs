@@ -67,7 +67,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
             param3DSourceDominance.Caption = "Source dominance";
             param3DSourceDominance.Dock = DockStyle.Top;
-            param3DSourceDominance.Indent1 = EBMASK_M;
+            param3DSourceDominance.Indent1 = 12;
             param3DSourceDominance.Indent2 = 142;
             param3DSourceDominance.Indent3 = 248;
             param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
             param3DSyncPolarity.Caption = "Sync polarity";
             param3DSyncPolarity.Dock = DockStyle.Top;
-            param3DSyncPolarity.Indent1 = EBMASK_M;
+            param3DSyncPolarity.Indent1 = 12;
             param3DSyncPolarity.Indent2 = 142;
             param3DSyncPolarity.Indent3 = 248;
             param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
@@ -92,7 +92,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
             param3DSyncOffset.Caption = "Sync offset";
             param3DSyncOffset.Dock = DockStyle.Top;
-            param3DSyncOffset.Indent1 = EBMASK_M;
+            param3DSyncOffset.Indent1 = 12;
             param3DSyncOffset.Indent2 = 17;
             param3DSyncOffset.Indent3 = 220;
             param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             "1300 µs",
             "7500 µs"};
             param3DDarktime.Dock = DockStyle.Top;
-            param3DDarktime.Indent1 = EBMASK_M;
+            param3DDarktime.Indent1 = 12;
             param3DDarktime.Indent2 = 142;
             param3DDarktime.Indent3 = 248;
             param3DDarktime.Location = new System.Drawing.Point(2, 165);
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DFormat.BackColor = System.Drawing.Color.Transparent;
             param3DFormat.Caption = "Format";
             param3DFormat.Dock = DockStyle.Top;
-            param3DFormat.Indent1 = EBMASK_M;
+            param3DFormat.Indent1 = 12;
             param3DFormat.Indent2 = 142;
             param3DFormat.Indent3 = 248;
             param3DFormat.Location = new System.Drawing.Point(2, 137);
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
             param3DFrameRate.Caption = "Frame rate multiplier";
             param3DFrameRate.Dock = DockStyle.Top;
-            param3DFrameRate.Indent1 = EBMASK_M;
+            param3DFrameRate.Indent1 = 12;
             param3DFrameRate.Indent2 = 142;
             param3DFrameRate.Indent3 = 248;
             param3DFrameRate.Location = new System.Drawing.Point(2, 109);
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.Lightning3D
             param3DEnable.BackColor = System.Drawing.Color.Transparent;
             param3DEnable.Caption = "Enable 3D";
             param3DEnable.Dock = DockStyle.Top;
-            param3DEnable.Indent1 = EBMASK_M;
+            param3DEnable.Indent1 = 12;
             param3DEnable.Indent2 = 0;
             param3DEnable.Location = new System.Drawing.Point(2, 41);
             param3DEnable.Name = "param3DEnable";

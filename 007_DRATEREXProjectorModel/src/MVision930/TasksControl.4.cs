@@ -1326,7 +1326,7 @@ namespace DRATEREX.Projector.Model.MVision930
       this.expandableContainerEBBLURGB.ExpandedHeight = 211;
       this.expandableContainerEBBLURGB.ExpandImage = ((Image)(resources.GetObject("expandableContainerEBBLURGB.ExpandImage")));
       this.expandableContainerEBBLURGB.IsExpanded = false;
-      this.expandableContainerEBBLURGB.Location = new Point(2, EB_WIDTH_OFF);
+      this.expandableContainerEBBLURGB.Location = new Point(2, 199);
       this.expandableContainerEBBLURGB.Name = "expandableContainerEBBLURGB";
       this.expandableContainerEBBLURGB.Size = new Size(275, 26);
       this.expandableContainerEBBLURGB.TabIndex = 52;

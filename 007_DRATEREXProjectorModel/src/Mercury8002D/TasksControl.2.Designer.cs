@@ -35,7 +35,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.paramInput.BackColor = Color.Transparent;
             this.paramInput.Dock = DockStyle.Top;
-            this.paramInput.Indent1 = EBMASK_M;
+            this.paramInput.Indent1 = 12;
             this.paramInput.Indent2 = 109;
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new Point(2, 41);
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.taskPaneInformation.Location = new Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new Size(279, 822);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
             // 
             // groupInformation
             // 
@@ -114,7 +114,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramLamp4Serial.BackColor = Color.Transparent;
             this.paramLamp4Serial.Caption = "Lamp 4 serial";
             this.paramLamp4Serial.Dock = DockStyle.Top;
-            this.paramLamp4Serial.Indent1 = EBMASK_M;
+            this.paramLamp4Serial.Indent1 = 12;
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -129,7 +129,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramLamp3Serial.BackColor = Color.Transparent;
             this.paramLamp3Serial.Caption = "Lamp 3 serial";
             this.paramLamp3Serial.Dock = DockStyle.Top;
-            this.paramLamp3Serial.Indent1 = EBMASK_M;
+            this.paramLamp3Serial.Indent1 = 12;
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramLamp2Serial.BackColor = Color.Transparent;
             this.paramLamp2Serial.Caption = "Lamp 2 serial";
             this.paramLamp2Serial.Dock = DockStyle.Top;
-            this.paramLamp2Serial.Indent1 = EBMASK_M;
+            this.paramLamp2Serial.Indent1 = 12;
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -159,7 +159,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramLamp1Serial.BackColor = Color.Transparent;
             this.paramLamp1Serial.Caption = "Lamp 1 serial";
             this.paramLamp1Serial.Dock = DockStyle.Top;
-            this.paramLamp1Serial.Indent1 = EBMASK_M;
+            this.paramLamp1Serial.Indent1 = 12;
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -197,7 +197,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new Padding(2);
             this.group3DInformation.Size = new Size(275, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
             // 
             // param3DBoardID
@@ -205,13 +205,13 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.param3DBoardID.BackColor = Color.Transparent;
             this.param3DBoardID.Caption = "3D Board ID";
             this.param3DBoardID.Dock = DockStyle.Top;
-            this.param3DBoardID.Indent1 = EBMASK_M;
+            this.param3DBoardID.Indent1 = 12;
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new Size(271, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             // 
             // param3DFirmwareVer
@@ -219,13 +219,13 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.param3DFirmwareVer.BackColor = Color.Transparent;
             this.param3DFirmwareVer.Caption = "3D Firmware";
             this.param3DFirmwareVer.Dock = DockStyle.Top;
-            this.param3DFirmwareVer.Indent1 = EBMASK_M;
+            this.param3DFirmwareVer.Indent1 = 12;
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
             this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new Size(271, 27);
-            this.param3DFirmwareVer.TabIndex = EBMASK_M;
+            this.param3DFirmwareVer.TabIndex = 12;
             this.param3DFirmwareVer.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             // 
             // heading3DInfo
@@ -242,14 +242,14 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.heading3DInfo.Padding = new Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = SystemColors.ControlDark;
             this.heading3DInfo.Size = new Size(271, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
             // 
             // paramSeqVer
             // 
             this.paramSeqVer.BackColor = Color.Transparent;
             this.paramSeqVer.Caption = "Sequences";
             this.paramSeqVer.Dock = DockStyle.Top;
-            this.paramSeqVer.Indent1 = EBMASK_M;
+            this.paramSeqVer.Indent1 = 12;
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramLensVer.BackColor = Color.Transparent;
             this.paramLensVer.Caption = "Lens mount";
             this.paramLensVer.Dock = DockStyle.Top;
-            this.paramLensVer.Indent1 = EBMASK_M;
+            this.paramLensVer.Indent1 = 12;
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
@@ -279,7 +279,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramBoardID.BackColor = Color.Transparent;
             this.paramBoardID.Caption = "Hardware";
             this.paramBoardID.Dock = DockStyle.Top;
-            this.paramBoardID.Indent1 = EBMASK_M;
+            this.paramBoardID.Indent1 = 12;
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
@@ -311,7 +311,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramFactoryROM.BackColor = Color.Transparent;
             this.paramFactoryROM.Caption = "Factory ROM";
             this.paramFactoryROM.Dock = DockStyle.Top;
-            this.paramFactoryROM.Indent1 = EBMASK_M;
+            this.paramFactoryROM.Indent1 = 12;
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramFirmwareVer.BackColor = Color.Transparent;
             this.paramFirmwareVer.Caption = "Firmware";
             this.paramFirmwareVer.Dock = DockStyle.Top;
-            this.paramFirmwareVer.Indent1 = EBMASK_M;
+            this.paramFirmwareVer.Indent1 = 12;
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -341,7 +341,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramSoftwareVer.BackColor = Color.Transparent;
             this.paramSoftwareVer.Caption = "Interface";
             this.paramSoftwareVer.Dock = DockStyle.Top;
-            this.paramSoftwareVer.Indent1 = EBMASK_M;
+            this.paramSoftwareVer.Indent1 = 12;
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -373,13 +373,13 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramProjectorSerial.BackColor = Color.Transparent;
             this.paramProjectorSerial.Caption = "Serial no";
             this.paramProjectorSerial.Dock = DockStyle.Top;
-            this.paramProjectorSerial.Indent1 = EBMASK_M;
+            this.paramProjectorSerial.Indent1 = 12;
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
             this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new Size(275, 38);
-            this.paramProjectorSerial.TabIndex = EBMASK_N;
+            this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
             this.paramProjectorSerial.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             // 
@@ -388,13 +388,13 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramProjectorModel.BackColor = Color.Transparent;
             this.paramProjectorModel.Caption = "Model";
             this.paramProjectorModel.Dock = DockStyle.Top;
-            this.paramProjectorModel.Indent1 = EBMASK_M;
+            this.paramProjectorModel.Indent1 = 12;
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
             this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new Size(275, 27);
-            this.paramProjectorModel.TabIndex = EBMASK_M;
+            this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
             this.paramProjectorModel.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             // 
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.headingProjectorInfo.Padding = new Padding(0, 0, 0, 8);
             this.headingProjectorInfo.SeperatorColor = SystemColors.ControlDark;
             this.headingProjectorInfo.Size = new Size(275, 32);
-            this.headingProjectorInfo.TabIndex = EBMASK_L;
+            this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
             // 
             // taskPaneImage
@@ -497,7 +497,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         "0 IRE",
         "7.5 IRE"};
             this.paramBlackLevelOffset.Dock = DockStyle.Top;
-            this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+            this.paramBlackLevelOffset.Indent1 = 12;
             this.paramBlackLevelOffset.Indent2 = 135;
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new Point(2, 293);
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.paramSaturation.BackColor = Color.Transparent;
             this.paramSaturation.Dock = DockStyle.Top;
-            this.paramSaturation.Indent1 = EBMASK_M;
+            this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
             this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new Point(2, 251);
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.paramHue.BackColor = Color.Transparent;
             this.paramHue.Dock = DockStyle.Top;
-            this.paramHue.Indent1 = EBMASK_M;
+            this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
             this.paramHue.Indent3 = 225;
             this.paramHue.Location = new Point(2, 213);
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         "2.6",
         "2.8"};
             this.paramGamma.Dock = DockStyle.Top;
-            this.paramGamma.Indent1 = EBMASK_M;
+            this.paramGamma.Indent1 = 12;
             this.paramGamma.Indent2 = 135;
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new Point(2, 126);
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.paramContrast.BackColor = Color.Transparent;
             this.paramContrast.Dock = DockStyle.Top;
-            this.paramContrast.Indent1 = EBMASK_M;
+            this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
             this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new Point(2, 84);
@@ -603,7 +603,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.paramBrightness.BackColor = Color.Transparent;
             this.paramBrightness.Dock = DockStyle.Top;
-            this.paramBrightness.Indent1 = EBMASK_M;
+            this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
             this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new Point(2, 46);
@@ -664,7 +664,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBWidthR.BackColor = Color.Transparent;
             this.paramEBWidthR.Caption = "Right Blend Region";
             this.paramEBWidthR.Dock = DockStyle.Top;
-            this.paramEBWidthR.Indent1 = EBMASK_M;
+            this.paramEBWidthR.Indent1 = 12;
             this.paramEBWidthR.Indent2 = 17;
             this.paramEBWidthR.Indent3 = 220;
             this.paramEBWidthR.Location = new Point(2, 173);
@@ -683,7 +683,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBWidthL.BackColor = Color.Transparent;
             this.paramEBWidthL.Caption = "Left Blend Region";
             this.paramEBWidthL.Dock = DockStyle.Top;
-            this.paramEBWidthL.Indent1 = EBMASK_M;
+            this.paramEBWidthL.Indent1 = 12;
             this.paramEBWidthL.Indent2 = 17;
             this.paramEBWidthL.Indent3 = 220;
             this.paramEBWidthL.Location = new Point(2, 131);
@@ -702,7 +702,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBWidthB.BackColor = Color.Transparent;
             this.paramEBWidthB.Caption = "Bottom Blend Region";
             this.paramEBWidthB.Dock = DockStyle.Top;
-            this.paramEBWidthB.Indent1 = EBMASK_M;
+            this.paramEBWidthB.Indent1 = 12;
             this.paramEBWidthB.Indent2 = 17;
             this.paramEBWidthB.Indent3 = 220;
             this.paramEBWidthB.Location = new Point(2, 89);
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBWidthT.BackColor = Color.Transparent;
             this.paramEBWidthT.Caption = "Top Blend Region";
             this.paramEBWidthT.Dock = DockStyle.Top;
-            this.paramEBWidthT.Indent1 = EBMASK_M;
+            this.paramEBWidthT.Indent1 = 12;
             this.paramEBWidthT.Indent2 = 17;
             this.paramEBWidthT.Indent3 = 220;
             this.paramEBWidthT.Location = new Point(2, 47);
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.headingEBWidth.Indent2 = 0;
             this.headingEBWidth.Location = new Point(2, 9);
             this.headingEBWidth.Name = "headingEBWidth";
-            this.headingEBWidth.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBWidth.Padding = new Padding(0, 0, 0, 12);
             this.headingEBWidth.SeperatorColor = SystemColors.ControlDark;
             this.headingEBWidth.Size = new Size(275, 38);
             this.headingEBWidth.TabIndex = 0;
@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLURBRY4.BackColor = Color.Transparent;
             this.paramEBBLURBRY4.Caption = "Y";
             this.paramEBBLURBRY4.Dock = DockStyle.Top;
-            this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRY4.Indent1 = 12;
             this.paramEBBLURBRY4.Indent2 = 17;
             this.paramEBBLURBRY4.Indent3 = 220;
             this.paramEBBLURBRY4.Location = new Point(2, 439);
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLURBRX4.BackColor = Color.Transparent;
             this.paramEBBLURBRX4.Caption = "X";
             this.paramEBBLURBRX4.Dock = DockStyle.Top;
-            this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRX4.Indent1 = 12;
             this.paramEBBLURBRX4.Indent2 = 17;
             this.paramEBBLURBRX4.Indent3 = 220;
             this.paramEBBLURBRX4.Location = new Point(2, 401);
@@ -832,7 +832,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.headingEBBLURBR.Indent2 = 0;
             this.headingEBBLURBR.Location = new Point(2, 369);
             this.headingEBBLURBR.Name = "headingEBBLURBR";
-            this.headingEBBLURBR.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBR.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLURBR.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLURBR.Size = new Size(275, 32);
             this.headingEBBLURBR.TabIndex = 9;
@@ -843,7 +843,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLURBLY3.BackColor = Color.Transparent;
             this.paramEBBLURBLY3.Caption = "Y";
             this.paramEBBLURBLY3.Dock = DockStyle.Top;
-            this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLY3.Indent1 = 12;
             this.paramEBBLURBLY3.Indent2 = 17;
             this.paramEBBLURBLY3.Indent3 = 220;
             this.paramEBBLURBLY3.Location = new Point(2, 319);
@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLURBLX3.BackColor = Color.Transparent;
             this.paramEBBLURBLX3.Caption = "X";
             this.paramEBBLURBLX3.Dock = DockStyle.Top;
-            this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLX3.Indent1 = 12;
             this.paramEBBLURBLX3.Indent2 = 17;
             this.paramEBBLURBLX3.Indent3 = 220;
             this.paramEBBLURBLX3.Location = new Point(2, 281);
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.headingEBBLURBL.Indent2 = 0;
             this.headingEBBLURBL.Location = new Point(2, 249);
             this.headingEBBLURBL.Name = "headingEBBLURBL";
-            this.headingEBBLURBL.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBL.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLURBL.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLURBL.Size = new Size(275, 32);
             this.headingEBBLURBL.TabIndex = 6;
@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLURTRY2.BackColor = Color.Transparent;
             this.paramEBBLURTRY2.Caption = "Y";
             this.paramEBBLURTRY2.Dock = DockStyle.Top;
-            this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRY2.Indent1 = 12;
             this.paramEBBLURTRY2.Indent2 = 17;
             this.paramEBBLURTRY2.Indent3 = 220;
             this.paramEBBLURTRY2.Location = new Point(2, 199);
@@ -917,7 +917,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLURTRX2.BackColor = Color.Transparent;
             this.paramEBBLURTRX2.Caption = "X";
             this.paramEBBLURTRX2.Dock = DockStyle.Top;
-            this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRX2.Indent1 = 12;
             this.paramEBBLURTRX2.Indent2 = 17;
             this.paramEBBLURTRX2.Indent3 = 220;
             this.paramEBBLURTRX2.Location = new Point(2, 161);
@@ -942,7 +942,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.headingEBBLUTTR.Indent2 = 0;
             this.headingEBBLUTTR.Location = new Point(2, 129);
             this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-            this.headingEBBLUTTR.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUTTR.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLUTTR.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUTTR.Size = new Size(275, 32);
             this.headingEBBLUTTR.TabIndex = 3;
@@ -953,7 +953,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLURTLY1.BackColor = Color.Transparent;
             this.paramEBBLURTLY1.Caption = "Y";
             this.paramEBBLURTLY1.Dock = DockStyle.Top;
-            this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLY1.Indent1 = 12;
             this.paramEBBLURTLY1.Indent2 = 17;
             this.paramEBBLURTLY1.Indent3 = 220;
             this.paramEBBLURTLY1.Location = new Point(2, 79);
@@ -972,7 +972,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLURTLX1.BackColor = Color.Transparent;
             this.paramEBBLURTLX1.Caption = "X";
             this.paramEBBLURTLX1.Dock = DockStyle.Top;
-            this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLX1.Indent1 = 12;
             this.paramEBBLURTLX1.Indent2 = 17;
             this.paramEBBLURTLX1.Indent3 = 220;
             this.paramEBBLURTLX1.Location = new Point(2, 41);
@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.headingEBBLURTL.Indent2 = 0;
             this.headingEBBLURTL.Location = new Point(2, 9);
             this.headingEBBLURTL.Name = "headingEBBLURTL";
-            this.headingEBBLURTL.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURTL.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLURTL.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLURTL.Size = new Size(275, 32);
             this.headingEBBLURTL.TabIndex = 0;
@@ -1039,7 +1039,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLUBR.BackColor = Color.Transparent;
             this.paramEBBLUBR.Caption = "Lower-Right";
             this.paramEBBLUBR.Dock = DockStyle.Top;
-            this.paramEBBLUBR.Indent1 = EBMASK_M;
+            this.paramEBBLUBR.Indent1 = 12;
             this.paramEBBLUBR.Indent2 = 17;
             this.paramEBBLUBR.Indent3 = 220;
             this.paramEBBLUBR.Location = new Point(2, 448);
@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLUBL.BackColor = Color.Transparent;
             this.paramEBBLUBL.Caption = "Lower-Left";
             this.paramEBBLUBL.Dock = DockStyle.Top;
-            this.paramEBBLUBL.Indent1 = EBMASK_M;
+            this.paramEBBLUBL.Indent1 = 12;
             this.paramEBBLUBL.Indent2 = 17;
             this.paramEBBLUBL.Indent3 = 220;
             this.paramEBBLUBL.Location = new Point(2, 410);
@@ -1077,7 +1077,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLUB.BackColor = Color.Transparent;
             this.paramEBBLUB.Caption = "Lower-Middle";
             this.paramEBBLUB.Dock = DockStyle.Top;
-            this.paramEBBLUB.Indent1 = EBMASK_M;
+            this.paramEBBLUB.Indent1 = 12;
             this.paramEBBLUB.Indent2 = 17;
             this.paramEBBLUB.Indent3 = 220;
             this.paramEBBLUB.Location = new Point(2, 372);
@@ -1102,10 +1102,10 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.headingEBBLUB.Indent2 = 0;
             this.headingEBBLUB.Location = new Point(2, 335);
             this.headingEBBLUB.Name = "headingEBBLUB";
-            this.headingEBBLUB.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUB.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLUB.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUB.Size = new Size(275, 37);
-            this.headingEBBLUB.TabIndex = EBMASK_L;
+            this.headingEBBLUB.TabIndex = 11;
             this.headingEBBLUB.TabStop = false;
             // 
             // paramEBBLUMR
@@ -1113,7 +1113,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLUMR.BackColor = Color.Transparent;
             this.paramEBBLUMR.Caption = "Middle-Right";
             this.paramEBBLUMR.Dock = DockStyle.Top;
-            this.paramEBBLUMR.Indent1 = EBMASK_M;
+            this.paramEBBLUMR.Indent1 = 12;
             this.paramEBBLUMR.Indent2 = 17;
             this.paramEBBLUMR.Indent3 = 220;
             this.paramEBBLUMR.Location = new Point(2, 285);
@@ -1132,7 +1132,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLUML.BackColor = Color.Transparent;
             this.paramEBBLUML.Caption = "Middle-Left";
             this.paramEBBLUML.Dock = DockStyle.Top;
-            this.paramEBBLUML.Indent1 = EBMASK_M;
+            this.paramEBBLUML.Indent1 = 12;
             this.paramEBBLUML.Indent2 = 17;
             this.paramEBBLUML.Indent3 = 220;
             this.paramEBBLUML.Location = new Point(2, 247);
@@ -1151,7 +1151,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLUUnBlended.BackColor = Color.Transparent;
             this.paramEBBLUUnBlended.Caption = "Unblended Region";
             this.paramEBBLUUnBlended.Dock = DockStyle.Top;
-            this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            this.paramEBBLUUnBlended.Indent1 = 12;
             this.paramEBBLUUnBlended.Indent2 = 17;
             this.paramEBBLUUnBlended.Indent3 = 220;
             this.paramEBBLUUnBlended.Location = new Point(2, 209);
@@ -1176,10 +1176,10 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.headingEBBLUM.Indent2 = 0;
             this.headingEBBLUM.Location = new Point(2, 172);
             this.headingEBBLUM.Name = "headingEBBLUM";
-            this.headingEBBLUM.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUM.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLUM.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUM.Size = new Size(275, 37);
-            this.headingEBBLUM.TabIndex = EBMASK_M;
+            this.headingEBBLUM.TabIndex = 12;
             this.headingEBBLUM.TabStop = false;
             // 
             // paramEBBLUTR
@@ -1187,7 +1187,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLUTR.BackColor = Color.Transparent;
             this.paramEBBLUTR.Caption = "Upper-Right";
             this.paramEBBLUTR.Dock = DockStyle.Top;
-            this.paramEBBLUTR.Indent1 = EBMASK_M;
+            this.paramEBBLUTR.Indent1 = 12;
             this.paramEBBLUTR.Indent2 = 17;
             this.paramEBBLUTR.Indent3 = 220;
             this.paramEBBLUTR.Location = new Point(2, 122);
@@ -1206,7 +1206,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLUTL.BackColor = Color.Transparent;
             this.paramEBBLUTL.Caption = "Upper-Left";
             this.paramEBBLUTL.Dock = DockStyle.Top;
-            this.paramEBBLUTL.Indent1 = EBMASK_M;
+            this.paramEBBLUTL.Indent1 = 12;
             this.paramEBBLUTL.Indent2 = 17;
             this.paramEBBLUTL.Indent3 = 220;
             this.paramEBBLUTL.Location = new Point(2, 84);
@@ -1225,7 +1225,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramEBBLUT.BackColor = Color.Transparent;
             this.paramEBBLUT.Caption = "Upper-Middle";
             this.paramEBBLUT.Dock = DockStyle.Top;
-            this.paramEBBLUT.Indent1 = EBMASK_M;
+            this.paramEBBLUT.Indent1 = 12;
             this.paramEBBLUT.Indent2 = 17;
             this.paramEBBLUT.Indent3 = 220;
             this.paramEBBLUT.Location = new Point(2, 46);
@@ -1250,7 +1250,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.headingEBBLUT.Indent2 = 0;
             this.headingEBBLUT.Location = new Point(2, 9);
             this.headingEBBLUT.Name = "headingEBBLUT";
-            this.headingEBBLUT.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUT.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLUT.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUT.Size = new Size(275, 37);
             this.headingEBBLUT.TabIndex = 0;

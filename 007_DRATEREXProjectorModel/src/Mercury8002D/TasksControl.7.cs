@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkGeometryBlanking.Location = new System.Drawing.Point(2, 183);
             this.linkGeometryBlanking.Name = "linkGeometryBlanking";
             this.linkGeometryBlanking.Size = new System.Drawing.Size(275, 24);
-            this.linkGeometryBlanking.TabIndex = EBMASK_K;
+            this.linkGeometryBlanking.TabIndex = 10;
             this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
             // 
             // linkGeometrySizePos
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramOverscan.BackColor = System.Drawing.Color.Transparent;
             this.paramOverscan.Caption = "Overscan";
             this.paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOverscan.Indent1 = EBMASK_M;
+            this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 17;
             this.paramOverscan.Indent3 = 225;
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
             this.paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramAspectRatio.Indent1 = EBMASK_M;
+            this.paramAspectRatio.Indent1 = 12;
             this.paramAspectRatio.Indent2 = 122;
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupTasks.Location = new System.Drawing.Point(0, 0);
             this.groupTasks.Name = "groupTasks";
-            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, EBMASK_M, 2, 2);
+            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, 12, 2, 2);
             this.groupTasks.Size = new System.Drawing.Size(279, 822);
             this.groupTasks.TabIndex = 0;
             this.groupTasks.Tag = "";
@@ -706,7 +706,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkSysSetup.Caption = "System Setup";
             this.linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSysSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
-            this.linkSysSetup.Indent1 = EBMASK_ALL;
+            this.linkSysSetup.Indent1 = 15;
             this.linkSysSetup.Indent2 = 0;
             this.linkSysSetup.Location = new System.Drawing.Point(2, 473);
             this.linkSysSetup.Name = "linkSysSetup";
@@ -720,7 +720,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkNetworkSetup.Caption = "Network Setup";
             this.linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkNetworkSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
-            this.linkNetworkSetup.Indent1 = EBMASK_ALL;
+            this.linkNetworkSetup.Indent1 = 15;
             this.linkNetworkSetup.Indent2 = 0;
             this.linkNetworkSetup.Location = new System.Drawing.Point(2, 451);
             this.linkNetworkSetup.Name = "linkNetworkSetup";
@@ -734,7 +734,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkVGASetup.Caption = "VGA Setup";
             this.linkVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkVGASetup.Image")));
-            this.linkVGASetup.Indent1 = EBMASK_ALL;
+            this.linkVGASetup.Indent1 = 15;
             this.linkVGASetup.Indent2 = 0;
             this.linkVGASetup.Location = new System.Drawing.Point(2, 427);
             this.linkVGASetup.Name = "linkVGASetup";
@@ -756,7 +756,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.headingTasksSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTasksSetup.Size = new System.Drawing.Size(275, 31);
-            this.headingTasksSetup.TabIndex = EBMASK_N;
+            this.headingTasksSetup.TabIndex = 13;
             this.headingTasksSetup.TabStop = false;
             // 
             // linkInformation
@@ -765,12 +765,12 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkInformation.Caption = "Information";
             this.linkInformation.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkInformation.Image")));
-            this.linkInformation.Indent1 = EBMASK_ALL;
+            this.linkInformation.Indent1 = 15;
             this.linkInformation.Indent2 = 0;
             this.linkInformation.Location = new System.Drawing.Point(2, 372);
             this.linkInformation.Name = "linkInformation";
             this.linkInformation.Size = new System.Drawing.Size(275, 24);
-            this.linkInformation.TabIndex = EBMASK_ALL;
+            this.linkInformation.TabIndex = 15;
             this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
             // 
             // linkDiagnostics
@@ -779,12 +779,12 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkDiagnostics.Caption = "Diagnostics";
             this.linkDiagnostics.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkDiagnostics.Image = ((System.Drawing.Image)(resources.GetObject("linkDiagnostics.Image")));
-            this.linkDiagnostics.Indent1 = EBMASK_ALL;
+            this.linkDiagnostics.Indent1 = 15;
             this.linkDiagnostics.Indent2 = 0;
             this.linkDiagnostics.Location = new System.Drawing.Point(2, 348);
             this.linkDiagnostics.Name = "linkDiagnostics";
             this.linkDiagnostics.Size = new System.Drawing.Size(275, 24);
-            this.linkDiagnostics.TabIndex = EBMASK_O;
+            this.linkDiagnostics.TabIndex = 14;
             this.linkDiagnostics.Visible = false;
             this.linkDiagnostics.Clicked += new System.EventHandler(this.linkDiagnostics_Clicked);
             // 
@@ -794,12 +794,12 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.link3DSettings.Caption = "3D Settings";
             this.link3DSettings.Dock = System.Windows.Forms.DockStyle.Top;
             this.link3DSettings.Image = ((System.Drawing.Image)(resources.GetObject("link3DSettings.Image")));
-            this.link3DSettings.Indent1 = EBMASK_ALL;
+            this.link3DSettings.Indent1 = 15;
             this.link3DSettings.Indent2 = 0;
             this.link3DSettings.Location = new System.Drawing.Point(2, 324);
             this.link3DSettings.Name = "link3DSettings";
             this.link3DSettings.Size = new System.Drawing.Size(275, 24);
-            this.link3DSettings.TabIndex = EBMASK_N;
+            this.link3DSettings.TabIndex = 13;
             this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
             // 
             // linkLamps
@@ -808,12 +808,12 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkLamps.Caption = "Lamps";
             this.linkLamps.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkLamps.Image = ((System.Drawing.Image)(resources.GetObject("linkLamps.Image")));
-            this.linkLamps.Indent1 = EBMASK_ALL;
+            this.linkLamps.Indent1 = 15;
             this.linkLamps.Indent2 = 0;
             this.linkLamps.Location = new System.Drawing.Point(2, 300);
             this.linkLamps.Name = "linkLamps";
             this.linkLamps.Size = new System.Drawing.Size(275, 24);
-            this.linkLamps.TabIndex = EBMASK_M;
+            this.linkLamps.TabIndex = 12;
             this.linkLamps.Clicked += new System.EventHandler(this.linkLamps_Clicked);
             // 
             // linkPIPMode
@@ -822,12 +822,12 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkPIPMode.Caption = "PIP Mode";
             this.linkPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkPIPMode.Image = ((System.Drawing.Image)(resources.GetObject("linkPIPMode.Image")));
-            this.linkPIPMode.Indent1 = EBMASK_ALL;
+            this.linkPIPMode.Indent1 = 15;
             this.linkPIPMode.Indent2 = 0;
             this.linkPIPMode.Location = new System.Drawing.Point(2, 276);
             this.linkPIPMode.Name = "linkPIPMode";
             this.linkPIPMode.Size = new System.Drawing.Size(275, 24);
-            this.linkPIPMode.TabIndex = EBMASK_L;
+            this.linkPIPMode.TabIndex = 11;
             this.linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
             // 
             // linkEdgeBlend
@@ -836,12 +836,12 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkEdgeBlend.Caption = "Edge Blend";
             this.linkEdgeBlend.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkEdgeBlend.Image = ((System.Drawing.Image)(resources.GetObject("linkEdgeBlend.Image")));
-            this.linkEdgeBlend.Indent1 = EBMASK_ALL;
+            this.linkEdgeBlend.Indent1 = 15;
             this.linkEdgeBlend.Indent2 = 0;
             this.linkEdgeBlend.Location = new System.Drawing.Point(2, 252);
             this.linkEdgeBlend.Name = "linkEdgeBlend";
             this.linkEdgeBlend.Size = new System.Drawing.Size(275, 24);
-            this.linkEdgeBlend.TabIndex = EBMASK_K;
+            this.linkEdgeBlend.TabIndex = 10;
             this.linkEdgeBlend.Clicked += new System.EventHandler(this.linkEdgeBlend_Clicked);
             // 
             // linkVideoFilters
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkVideoFilters.Caption = "Video Filters";
             this.linkVideoFilters.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkVideoFilters.Image = ((System.Drawing.Image)(resources.GetObject("linkVideoFilters.Image")));
-            this.linkVideoFilters.Indent1 = EBMASK_ALL;
+            this.linkVideoFilters.Indent1 = 15;
             this.linkVideoFilters.Indent2 = 0;
             this.linkVideoFilters.Location = new System.Drawing.Point(2, 228);
             this.linkVideoFilters.Name = "linkVideoFilters";
@@ -864,7 +864,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkWarpMode.Caption = "Warp Mode";
             this.linkWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkWarpMode.Image = ((System.Drawing.Image)(resources.GetObject("linkWarpMode.Image")));
-            this.linkWarpMode.Indent1 = EBMASK_ALL;
+            this.linkWarpMode.Indent1 = 15;
             this.linkWarpMode.Indent2 = 0;
             this.linkWarpMode.Location = new System.Drawing.Point(2, 204);
             this.linkWarpMode.Name = "linkWarpMode";
@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkSizePosition.Caption = "Size and Position";
             this.linkSizePosition.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSizePosition.Image = ((System.Drawing.Image)(resources.GetObject("linkSizePosition.Image")));
-            this.linkSizePosition.Indent1 = EBMASK_ALL;
+            this.linkSizePosition.Indent1 = 15;
             this.linkSizePosition.Indent2 = 0;
             this.linkSizePosition.Location = new System.Drawing.Point(2, 180);
             this.linkSizePosition.Name = "linkSizePosition";
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkGeometry.Caption = "Geometry";
             this.linkGeometry.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkGeometry.Image = ((System.Drawing.Image)(resources.GetObject("linkGeometry.Image")));
-            this.linkGeometry.Indent1 = EBMASK_ALL;
+            this.linkGeometry.Indent1 = 15;
             this.linkGeometry.Indent2 = 0;
             this.linkGeometry.Location = new System.Drawing.Point(2, 156);
             this.linkGeometry.Name = "linkGeometry";
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkColorMax.Caption = "ColorMax";
             this.linkColorMax.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkColorMax.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMax.Image")));
-            this.linkColorMax.Indent1 = EBMASK_ALL;
+            this.linkColorMax.Indent1 = 15;
             this.linkColorMax.Indent2 = 0;
             this.linkColorMax.Location = new System.Drawing.Point(2, 132);
             this.linkColorMax.Name = "linkColorMax";
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkColor.Caption = "Color";
             this.linkColor.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkColor.Image = ((System.Drawing.Image)(resources.GetObject("linkColor.Image")));
-            this.linkColor.Indent1 = EBMASK_ALL;
+            this.linkColor.Indent1 = 15;
             this.linkColor.Indent2 = 0;
             this.linkColor.Location = new System.Drawing.Point(2, 108);
             this.linkColor.Name = "linkColor";
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkImage.Caption = "Image";
             this.linkImage.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkImage.Image = ((System.Drawing.Image)(resources.GetObject("linkImage.Image")));
-            this.linkImage.Indent1 = EBMASK_ALL;
+            this.linkImage.Indent1 = 15;
             this.linkImage.Indent2 = 0;
             this.linkImage.Location = new System.Drawing.Point(2, 84);
             this.linkImage.Name = "linkImage";
@@ -948,7 +948,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkLens.Caption = "Lens";
             this.linkLens.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkLens.Image = ((System.Drawing.Image)(resources.GetObject("linkLens.Image")));
-            this.linkLens.Indent1 = EBMASK_ALL;
+            this.linkLens.Indent1 = 15;
             this.linkLens.Indent2 = 0;
             this.linkLens.Location = new System.Drawing.Point(2, 60);
             this.linkLens.Name = "linkLens";
@@ -962,7 +962,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkInputConfig.Caption = "Input Config";
             this.linkInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInputConfig.Image = ((System.Drawing.Image)(resources.GetObject("linkInputConfig.Image")));
-            this.linkInputConfig.Indent1 = EBMASK_ALL;
+            this.linkInputConfig.Indent1 = 15;
             this.linkInputConfig.Indent2 = 0;
             this.linkInputConfig.Location = new System.Drawing.Point(2, 36);
             this.linkInputConfig.Name = "linkInputConfig";
@@ -976,9 +976,9 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.linkInput.Caption = "Input Source";
             this.linkInput.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInput.Image = ((System.Drawing.Image)(resources.GetObject("linkInput.Image")));
-            this.linkInput.Indent1 = EBMASK_ALL;
+            this.linkInput.Indent1 = 15;
             this.linkInput.Indent2 = 0;
-            this.linkInput.Location = new System.Drawing.Point(2, EBMASK_M);
+            this.linkInput.Location = new System.Drawing.Point(2, 12);
             this.linkInput.Name = "linkInput";
             this.linkInput.Size = new System.Drawing.Size(275, 24);
             this.linkInput.TabIndex = 0;
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.taskPaneWarp.Location = new System.Drawing.Point(0, 0);
             this.taskPaneWarp.Name = "taskPaneWarp";
             this.taskPaneWarp.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneWarp.TabIndex = EBMASK_ALL;
+            this.taskPaneWarp.TabIndex = 15;
             // 
             // groupWarp
             // 
@@ -1026,7 +1026,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.param4CornerLRY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRY.Caption = "Low-Right Y";
             this.param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRY.Indent1 = EBMASK_M;
+            this.param4CornerLRY.Indent1 = 12;
             this.param4CornerLRY.Indent2 = 17;
             this.param4CornerLRY.Indent3 = 216;
             this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
@@ -1038,14 +1038,14 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             0});
             this.param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
-            this.param4CornerLRY.TabIndex = EBMASK_N;
+            this.param4CornerLRY.TabIndex = 13;
             // 
             // param4CornerLRX
             // 
             this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRX.Caption = "Low-Right X";
             this.param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRX.Indent1 = EBMASK_M;
+            this.param4CornerLRX.Indent1 = 12;
             this.param4CornerLRX.Indent2 = 17;
             this.param4CornerLRX.Indent3 = 216;
             this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
@@ -1057,14 +1057,14 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             0});
             this.param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLRX.TabIndex = EBMASK_M;
+            this.param4CornerLRX.TabIndex = 12;
             // 
             // param4CornerLLY
             // 
             this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLY.Caption = "Low-Left Y";
             this.param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLY.Indent1 = EBMASK_M;
+            this.param4CornerLLY.Indent1 = 12;
             this.param4CornerLLY.Indent2 = 17;
             this.param4CornerLLY.Indent3 = 216;
             this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
@@ -1076,14 +1076,14 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             0});
             this.param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLY.TabIndex = EBMASK_L;
+            this.param4CornerLLY.TabIndex = 11;
             // 
             // param4CornerLLX
             // 
             this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLX.Caption = "Low-Left X";
             this.param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLX.Indent1 = EBMASK_M;
+            this.param4CornerLLX.Indent1 = 12;
             this.param4CornerLLX.Indent2 = 17;
             this.param4CornerLLX.Indent3 = 216;
             this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
@@ -1095,14 +1095,14 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             0});
             this.param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLX.TabIndex = EBMASK_K;
+            this.param4CornerLLX.TabIndex = 10;
             // 
             // param4CornerURY
             // 
             this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerURY.Caption = "Up-Right Y";
             this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURY.Indent1 = EBMASK_M;
+            this.param4CornerURY.Indent1 = 12;
             this.param4CornerURY.Indent2 = 17;
             this.param4CornerURY.Indent3 = 216;
             this.param4CornerURY.Location = new System.Drawing.Point(2, 480);

@@ -22,7 +22,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // paramLanIP
       // 
       paramLanIP.Dock = DockStyle.Top;
-      paramLanIP.Indent1 = EBMASK_M;
+      paramLanIP.Indent1 = 12;
       paramLanIP.Indent2 = 109;
       paramLanIP.Location = new Point( 2, 41 );
       paramLanIP.Name = "paramLanIP";
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // 
       buttonLensRecall.Image = ((Image)(resources.GetObject( "buttonLensRecall.Image" )));
       buttonLensRecall.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      buttonLensRecall.Location = new Point( EBMASK_M, 73 );
+      buttonLensRecall.Location = new Point( 12, 73 );
       buttonLensRecall.Name = "buttonLensRecall";
       buttonLensRecall.Size = new Size( 98, 24 );
       buttonLensRecall.TabIndex = 3;
@@ -145,7 +145,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // 
       buttonLensSave.Image = ((Image)(resources.GetObject( "buttonLensSave.Image" )));
       buttonLensSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      buttonLensSave.Location = new Point( EBMASK_M, 46 );
+      buttonLensSave.Location = new Point( 12, 46 );
       buttonLensSave.Name = "buttonLensSave";
       buttonLensSave.Size = new Size( 98, 24 );
       buttonLensSave.TabIndex = 2;
@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       //
       // nudLensMemory
       // 
-      nudLensMemory.Location = new Point( 166, EBMASK_K );
+      nudLensMemory.Location = new Point( 166, 10 );
       nudLensMemory.Maximum = new decimal( new int[] { 9, 0, 0, 0 } );
       nudLensMemory.Name = "nudLensMemory";
       nudLensMemory.Size = new Size( 96, 23 );
@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       labelSaveLens.AutoSize = true;
       labelSaveLens.Location = new Point( 9, 18 );
       labelSaveLens.Name = "labelSaveLens";
-      labelSaveLens.Size = new Size( 111, EBMASK_ALL );
+      labelSaveLens.Size = new Size( 111, 15 );
       labelSaveLens.TabIndex = 0;
       labelSaveLens.Text = "Select memory slot:";
 
@@ -211,7 +211,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // buttonLensCentre2
       // 
       buttonLensCentre2.Image = ((Image)(resources.GetObject( "buttonLensCentre2.Image" )));
-      buttonLensCentre2.Location = new Point( 111, EBMASK_N );
+      buttonLensCentre2.Location = new Point( 111, 13 );
       buttonLensCentre2.Name = "buttonLensCentre2";
       buttonLensCentre2.Padding = new Padding( 0, 3, 0, 0 );
       buttonLensCentre2.Size = new Size( 50, 44 );
@@ -230,7 +230,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       buttonLensMoveStop.Name = "buttonLensMoveStop";
       buttonLensMoveStop.Padding = new Padding( 0, 3, 0, 0 );
       buttonLensMoveStop.Size = new Size( 50, 44 );
-      buttonLensMoveStop.TabIndex = EBMASK_N;
+      buttonLensMoveStop.TabIndex = 13;
       buttonLensMoveStop.TabStop = false;
       buttonLensMoveStop.Text = "Stop";
       buttonLensMoveStop.TextImageRelation = TextImageRelation.ImageAboveText;
@@ -241,7 +241,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // buttonLensDown
       // 
       buttonLensDown.Image = ((Image)(resources.GetObject( "buttonLensDown.Image" )));
-      buttonLensDown.Location = new Point( 216, EBMASK_N );
+      buttonLensDown.Location = new Point( 216, 13 );
       buttonLensDown.Name = "buttonLensDown";
       buttonLensDown.Size = new Size( 46, 44 );
       buttonLensDown.TabIndex = 30;
@@ -255,7 +255,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // buttonLensUp
       // 
       buttonLensUp.Image = ((Image)(resources.GetObject( "buttonLensUp.Image" )));
-      buttonLensUp.Location = new Point( 170, EBMASK_N );
+      buttonLensUp.Location = new Point( 170, 13 );
       buttonLensUp.Margin = new Padding( 0 );
       buttonLensUp.Name = "buttonLensUp";
       buttonLensUp.Size = new Size( 45, 44 );
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // buttonLensRight
       // 
       buttonLensRight.Image = ((Image)(resources.GetObject( "buttonLensRight.Image" )));
-      buttonLensRight.Location = new Point( 57, EBMASK_N );
+      buttonLensRight.Location = new Point( 57, 13 );
       buttonLensRight.Name = "buttonLensRight";
       buttonLensRight.Size = new Size( 45, 44 );
       buttonLensRight.TabIndex = 31;
@@ -284,7 +284,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // buttonLensLeft
       // 
       buttonLensLeft.Image = ((Image)(resources.GetObject( "buttonLensLeft.Image" )));
-      buttonLensLeft.Location = new Point( EBMASK_M, EBMASK_N );
+      buttonLensLeft.Location = new Point( 12, 13 );
       buttonLensLeft.Name = "buttonLensLeft";
       buttonLensLeft.Size = new Size( 45, 44 );
       buttonLensLeft.TabIndex = 29;
@@ -331,7 +331,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // buttonLensCentre
       // 
       buttonLensCentre.Image = ((Image)(resources.GetObject( "buttonLensCentre.Image" )));
-      buttonLensCentre.Location = new Point( 111, EBMASK_N );
+      buttonLensCentre.Location = new Point( 111, 13 );
       buttonLensCentre.Name = "buttonLensCentre";
       buttonLensCentre.Padding = new Padding( 0, 3, 0, 0 );
       buttonLensCentre.Size = new Size( 50, 44 );
@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // buttonNudgeDown
       // 
       buttonNudgeDown.Image = ((Image)(resources.GetObject( "buttonNudgeDown.Image" )));
-      buttonNudgeDown.Location = new Point( 216, EBMASK_N );
+      buttonNudgeDown.Location = new Point( 216, 13 );
       buttonNudgeDown.Name = "buttonNudgeDown";
       buttonNudgeDown.Size = new Size( 46, 44 );
       buttonNudgeDown.TabIndex = 24;
@@ -359,7 +359,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // buttonNudgeUp
       // 
       buttonNudgeUp.Image = ((Image)(resources.GetObject( "buttonNudgeUp.Image" )));
-      buttonNudgeUp.Location = new Point( 170, EBMASK_N );
+      buttonNudgeUp.Location = new Point( 170, 13 );
       buttonNudgeUp.Margin = new Padding( 0 );
       buttonNudgeUp.Name = "buttonNudgeUp";
       buttonNudgeUp.Size = new Size( 45, 44 );
@@ -373,7 +373,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // buttonNudgeRight
       // 
       buttonNudgeRight.Image = ((Image)(resources.GetObject( "buttonNudgeRight.Image" )));
-      buttonNudgeRight.Location = new Point( 57, EBMASK_N );
+      buttonNudgeRight.Location = new Point( 57, 13 );
       buttonNudgeRight.Name = "buttonNudgeRight";
       buttonNudgeRight.Size = new Size( 45, 44 );
       buttonNudgeRight.TabIndex = 23;
@@ -386,7 +386,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // buttonNudgeLeft
       // 
       buttonNudgeLeft.Image = ((Image)(resources.GetObject( "buttonNudgeLeft.Image" )));
-      buttonNudgeLeft.Location = new Point( EBMASK_M, EBMASK_N );
+      buttonNudgeLeft.Location = new Point( 12, 13 );
       buttonNudgeLeft.Name = "buttonNudgeLeft";
       buttonNudgeLeft.Size = new Size( 45, 44 );
       buttonNudgeLeft.TabIndex = 21;
@@ -431,7 +431,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // 
       buttonFocusStop.Image = ((Image)(resources.GetObject( "buttonFocusStop.Image" )));
       buttonFocusStop.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      buttonFocusStop.Location = new Point( 164, EBMASK_K );
+      buttonFocusStop.Location = new Point( 164, 10 );
       buttonFocusStop.Name = "buttonFocusStop";
       buttonFocusStop.Size = new Size( 98, 24 );
       buttonFocusStop.TabIndex = 6;
@@ -446,7 +446,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // 
       buttonFocusFar.Image = ((Image)(resources.GetObject( "buttonFocusFar.Image" )));
       buttonFocusFar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      buttonFocusFar.Location = new Point( EBMASK_M, 37 );
+      buttonFocusFar.Location = new Point( 12, 37 );
       buttonFocusFar.Name = "buttonFocusFar";
       buttonFocusFar.Size = new Size( 98, 24 );
       buttonFocusFar.TabIndex = 5;
@@ -462,7 +462,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // 
       buttonFocusNear.Image = ((Image)(resources.GetObject( "buttonFocusNear.Image" )));
       buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      buttonFocusNear.Location = new Point( EBMASK_M, EBMASK_K );
+      buttonFocusNear.Location = new Point( 12, 10 );
       buttonFocusNear.Name = "buttonFocusNear";
       buttonFocusNear.Size = new Size( 98, 24 );
       buttonFocusNear.TabIndex = 4;
@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // 
       buttonZoomOut.Image = ((Image)(resources.GetObject( "buttonZoomOut.Image" )));
       buttonZoomOut.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      buttonZoomOut.Location = new Point( EBMASK_M, 36 );
+      buttonZoomOut.Location = new Point( 12, 36 );
       buttonZoomOut.Name = "buttonZoomOut";
       buttonZoomOut.Size = new Size( 98, 24 );
       buttonZoomOut.TabIndex = 1;
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // 
       buttonZoomIn.Image = ((Image)(resources.GetObject( "buttonZoomIn.Image" )));
       buttonZoomIn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-      buttonZoomIn.Location = new Point( EBMASK_M, 9 );
+      buttonZoomIn.Location = new Point( 12, 9 );
       buttonZoomIn.Name = "buttonZoomIn";
       buttonZoomIn.Size = new Size( 98, 24 );
       buttonZoomIn.TabIndex = 0;
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       taskPaneLamps.Location = new Point( 0, 0 );
       taskPaneLamps.Name = "taskPaneLamps";
       taskPaneLamps.Size = new Size( 279, 822 );
-      taskPaneLamps.TabIndex = EBMASK_N;
+      taskPaneLamps.TabIndex = 13;
       taskPaneLamps.EnabledChanged += new EventHandler( taskPaneLamps_EnabledChanged );
 
       //
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       groupLampAdvanced.Name = "groupLampAdvanced";
       groupLampAdvanced.Padding = new Padding( 2 );
       groupLampAdvanced.Size = new Size( 275, 152 );
-      groupLampAdvanced.TabIndex = EBMASK_L;
+      groupLampAdvanced.TabIndex = 11;
 
       //
       // paramLampConditioning
@@ -626,7 +626,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLampConditioning.Name = "paramLampConditioning";
       paramLampConditioning.Parameter = ProjectorCommand.Conditioning;
       paramLampConditioning.Size = new Size( 271, 32 );
-      paramLampConditioning.TabIndex = EBMASK_N;
+      paramLampConditioning.TabIndex = 13;
 
       //
       // paramLampCompLevel
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLampCompLevel.BackColor = Color.Transparent;
       paramLampCompLevel.Caption = "Level";
       paramLampCompLevel.Dock = DockStyle.Top;
-      paramLampCompLevel.Indent1 = EBMASK_M;
+      paramLampCompLevel.Indent1 = 12;
       paramLampCompLevel.Indent2 = 17;
       paramLampCompLevel.Indent3 = 225;
       paramLampCompLevel.Location = new Point( 2, 66 );
@@ -642,7 +642,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLampCompLevel.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
       paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
       paramLampCompLevel.Size = new Size( 271, 48 );
-      paramLampCompLevel.TabIndex = EBMASK_M;
+      paramLampCompLevel.TabIndex = 12;
 
       //
       // paramLampCompMode
@@ -650,14 +650,14 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLampCompMode.BackColor = Color.Transparent;
       paramLampCompMode.Caption = "Compensation";
       paramLampCompMode.Dock = DockStyle.Top;
-      paramLampCompMode.Indent1 = EBMASK_M;
+      paramLampCompMode.Indent1 = 12;
       paramLampCompMode.Indent2 = 130;
       paramLampCompMode.Indent3 = 0;
       paramLampCompMode.Location = new Point( 2, 31 );
       paramLampCompMode.Name = "paramLampCompMode";
       paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
       paramLampCompMode.Size = new Size( 271, 35 );
-      paramLampCompMode.TabIndex = EBMASK_L;
+      paramLampCompMode.TabIndex = 11;
 
       //
       // headingLampAdvanced
@@ -697,7 +697,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp4Starts.BackColor = Color.Transparent;
       paramLamp4Starts.Caption = "Lamp starts";
       paramLamp4Starts.Dock = DockStyle.Top;
-      paramLamp4Starts.Indent1 = EBMASK_O;
+      paramLamp4Starts.Indent1 = 14;
       paramLamp4Starts.Indent2 = 130;
       paramLamp4Starts.Location = new Point( 2, 55 );
       paramLamp4Starts.Name = "paramLamp4Starts";
@@ -713,7 +713,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp4Hours.BackColor = Color.Transparent;
       paramLamp4Hours.Caption = "Lamp hours";
       paramLamp4Hours.Dock = DockStyle.Top;
-      paramLamp4Hours.Indent1 = EBMASK_O;
+      paramLamp4Hours.Indent1 = 14;
       paramLamp4Hours.Indent2 = 130;
       paramLamp4Hours.Location = new Point( 2, 28 );
       paramLamp4Hours.Name = "paramLamp4Hours";
@@ -762,7 +762,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp3Starts.BackColor = Color.Transparent;
       paramLamp3Starts.Caption = "Lamp starts";
       paramLamp3Starts.Dock = DockStyle.Top;
-      paramLamp3Starts.Indent1 = EBMASK_O;
+      paramLamp3Starts.Indent1 = 14;
       paramLamp3Starts.Indent2 = 130;
       paramLamp3Starts.Location = new Point( 2, 55 );
       paramLamp3Starts.Name = "paramLamp3Starts";
@@ -778,7 +778,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp3Hours.BackColor = Color.Transparent;
       paramLamp3Hours.Caption = "Lamp hours";
       paramLamp3Hours.Dock = DockStyle.Top;
-      paramLamp3Hours.Indent1 = EBMASK_O;
+      paramLamp3Hours.Indent1 = 14;
       paramLamp3Hours.Indent2 = 130;
       paramLamp3Hours.Location = new Point( 2, 28 );
       paramLamp3Hours.Name = "paramLamp3Hours";
@@ -803,7 +803,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       headingLamp3.Padding = new Padding( 0, 0, 0, 8 );
       headingLamp3.SeperatorColor = SystemColors.ControlDark;
       headingLamp3.Size = new Size( 271, 26 );
-      headingLamp3.TabIndex = EBMASK_ALL;
+      headingLamp3.TabIndex = 15;
       headingLamp3.TabStop = false;
 
       //
@@ -827,13 +827,13 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp2Starts.BackColor = Color.Transparent;
       paramLamp2Starts.Caption = "Lamp starts";
       paramLamp2Starts.Dock = DockStyle.Top;
-      paramLamp2Starts.Indent1 = EBMASK_O;
+      paramLamp2Starts.Indent1 = 14;
       paramLamp2Starts.Indent2 = 130;
       paramLamp2Starts.Location = new Point( 2, 55 );
       paramLamp2Starts.Name = "paramLamp2Starts";
       paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Starts;
       paramLamp2Starts.Size = new Size( 271, 27 );
-      paramLamp2Starts.TabIndex = EBMASK_N;
+      paramLamp2Starts.TabIndex = 13;
       paramLamp2Starts.TabStop = false;
       paramLamp2Starts.TextFont = new Font( "Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0 );
 
@@ -843,13 +843,13 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp2Hours.BackColor = Color.Transparent;
       paramLamp2Hours.Caption = "Lamp hours";
       paramLamp2Hours.Dock = DockStyle.Top;
-      paramLamp2Hours.Indent1 = EBMASK_O;
+      paramLamp2Hours.Indent1 = 14;
       paramLamp2Hours.Indent2 = 130;
       paramLamp2Hours.Location = new Point( 2, 28 );
       paramLamp2Hours.Name = "paramLamp2Hours";
       paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
       paramLamp2Hours.Size = new Size( 271, 27 );
-      paramLamp2Hours.TabIndex = EBMASK_M;
+      paramLamp2Hours.TabIndex = 12;
       paramLamp2Hours.TabStop = false;
       paramLamp2Hours.TextFont = new Font( "Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0 );
 
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       headingLamp2.Padding = new Padding( 0, 0, 0, 8 );
       headingLamp2.SeperatorColor = SystemColors.ControlDark;
       headingLamp2.Size = new Size( 271, 26 );
-      headingLamp2.TabIndex = EBMASK_L;
+      headingLamp2.TabIndex = 11;
       headingLamp2.TabStop = false;
 
       //
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp1Starts.BackColor = Color.Transparent;
       paramLamp1Starts.Caption = "Lamp starts";
       paramLamp1Starts.Dock = DockStyle.Top;
-      paramLamp1Starts.Indent1 = EBMASK_O;
+      paramLamp1Starts.Indent1 = 14;
       paramLamp1Starts.Indent2 = 130;
       paramLamp1Starts.Location = new Point( 2, 55 );
       paramLamp1Starts.Name = "paramLamp1Starts";
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLamp1Hours.BackColor = Color.Transparent;
       paramLamp1Hours.Caption = "Lamp hours";
       paramLamp1Hours.Dock = DockStyle.Top;
-      paramLamp1Hours.Indent1 = EBMASK_O;
+      paramLamp1Hours.Indent1 = 14;
       paramLamp1Hours.Indent2 = 130;
       paramLamp1Hours.Location = new Point( 2, 28 );
       paramLamp1Hours.Name = "paramLamp1Hours";
@@ -942,7 +942,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLampPower.BackColor = Color.Transparent;
       paramLampPower.Caption = "Power";
       paramLampPower.Dock = DockStyle.Top;
-      paramLampPower.Indent1 = EBMASK_M;
+      paramLampPower.Indent1 = 12;
       paramLampPower.Indent2 = 94;
       paramLampPower.Indent3 = 225;
       paramLampPower.Location = new Point( 2, 73 );
@@ -958,7 +958,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramLampMode.BackColor = Color.Transparent;
       paramLampMode.Caption = "Lamp Mode";
       paramLampMode.Dock = DockStyle.Top;
-      paramLampMode.Indent1 = EBMASK_M;
+      paramLampMode.Indent1 = 12;
       paramLampMode.Indent2 = 100;
       paramLampMode.Indent3 = 230;
       paramLampMode.Location = new Point( 2, 41 );
@@ -1021,7 +1021,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // 
       param3GSDI.BackColor = Color.Transparent;
       param3GSDI.Dock = DockStyle.Top;
-      param3GSDI.Indent1 = EBMASK_M;
+      param3GSDI.Indent1 = 12;
       param3GSDI.Indent2 = 109;
       param3GSDI.Indent3 = 248;
       param3GSDI.Location = new Point( 2, 313 );
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramCompSyncType.BackColor = Color.Transparent;
       paramCompSyncType.Caption = "Sync type";
       paramCompSyncType.Dock = DockStyle.Top;
-      paramCompSyncType.Indent1 = EBMASK_M;
+      paramCompSyncType.Indent1 = 12;
       paramCompSyncType.Indent2 = 109;
       paramCompSyncType.Indent3 = 248;
       paramCompSyncType.Location = new Point( 2, 233 );
@@ -1069,7 +1069,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramCompColorSpace.BackColor = Color.Transparent;
       paramCompColorSpace.Caption = "Color space";
       paramCompColorSpace.Dock = DockStyle.Top;
-      paramCompColorSpace.Indent1 = EBMASK_M;
+      paramCompColorSpace.Indent1 = 12;
       paramCompColorSpace.Indent2 = 109;
       paramCompColorSpace.Indent3 = 248;
       paramCompColorSpace.Location = new Point( 2, 206 );
@@ -1114,7 +1114,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       // 
       paramDVIPort.BackColor = Color.Transparent;
       paramDVIPort.Dock = DockStyle.Top;
-      paramDVIPort.Indent1 = EBMASK_M;
+      paramDVIPort.Indent1 = 12;
       paramDVIPort.Indent2 = 109;
       paramDVIPort.Indent3 = 248;
       paramDVIPort.Location = new Point( 2, 95 );
@@ -1129,7 +1129,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramDigitalRange.BackColor = Color.Transparent;
       paramDigitalRange.Caption = "Digital range";
       paramDigitalRange.Dock = DockStyle.Top;
-      paramDigitalRange.Indent1 = EBMASK_M;
+      paramDigitalRange.Indent1 = 12;
       paramDigitalRange.Indent2 = 109;
       paramDigitalRange.Indent3 = 248;
       paramDigitalRange.Location = new Point( 2, 68 );
@@ -1144,7 +1144,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramDigitalColorSpace.BackColor = Color.Transparent;
       paramDigitalColorSpace.Caption = "Color space";
       paramDigitalColorSpace.Dock = DockStyle.Top;
-      paramDigitalColorSpace.Indent1 = EBMASK_M;
+      paramDigitalColorSpace.Indent1 = 12;
       paramDigitalColorSpace.Indent2 = 109;
       paramDigitalColorSpace.Indent3 = 248;
       paramDigitalColorSpace.Location = new Point( 2, 41 );
@@ -1207,7 +1207,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       linkInputVGASetup.Dock = DockStyle.Top;
       linkInputVGASetup.Enabled = false;
       linkInputVGASetup.Image = ((Image)(resources.GetObject( "linkInputVGASetup.Image" )));
-      linkInputVGASetup.Indent1 = EBMASK_ALL;
+      linkInputVGASetup.Indent1 = 15;
       linkInputVGASetup.Indent2 = 0;
       linkInputVGASetup.Location = new Point( 2, 152 );
       linkInputVGASetup.Name = "linkInputVGASetup";
@@ -1221,7 +1221,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
       paramTestPattern.BackColor = Color.Transparent;
       paramTestPattern.Dock = DockStyle.Top;
       paramTestPattern.Enabled = false;
-      paramTestPattern.Indent1 = EBMASK_M;
+      paramTestPattern.Indent1 = 12;
       paramTestPattern.Indent2 = 109;
       paramTestPattern.Indent3 = 248;
       paramTestPattern.Location = new Point( 2, 120 );

@@ -16,7 +16,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
         {
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
             this.param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURX.Indent1 = EBMASK_M;
+            this.param4CornerURX.Indent1 = 12;
             this.param4CornerURX.Indent2 = 17;
             this.param4CornerURX.Indent3 = 216;
             this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
@@ -34,7 +34,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULY.Indent1 = EBMASK_M;
+            this.param4CornerULY.Indent1 = 12;
             this.param4CornerULY.Indent2 = 17;
             this.param4CornerULY.Indent3 = 216;
             this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
@@ -52,7 +52,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULX.Indent1 = EBMASK_M;
+            this.param4CornerULX.Indent1 = 12;
             this.param4CornerULX.Indent2 = 17;
             this.param4CornerULX.Indent3 = 216;
             this.param4CornerULX.Location = new System.Drawing.Point(2, 366);
@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             this.paramPincushion.BackColor = System.Drawing.Color.Transparent;
             this.paramPincushion.Caption = "Pincushion";
             this.paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPincushion.Indent1 = EBMASK_M;
+            this.paramPincushion.Indent1 = 12;
             this.paramPincushion.Indent2 = 17;
             this.paramPincushion.Indent3 = 222;
             this.paramPincushion.Location = new System.Drawing.Point(2, 284);
@@ -106,7 +106,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.paramRotation.BackColor = System.Drawing.Color.Transparent;
             this.paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRotation.Indent1 = EBMASK_M;
+            this.paramRotation.Indent1 = 12;
             this.paramRotation.Indent2 = 17;
             this.paramRotation.Indent3 = 222;
             this.paramRotation.Location = new System.Drawing.Point(2, 243);
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.paramVKeystone.BackColor = System.Drawing.Color.Transparent;
             this.paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVKeystone.Indent1 = EBMASK_M;
+            this.paramVKeystone.Indent1 = 12;
             this.paramVKeystone.Indent2 = 80;
             this.paramVKeystone.Indent3 = 222;
             this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
@@ -159,7 +159,7 @@ namespace DRATEREX.Projector.Model.Mercury8002D
             // 
             this.paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
             this.paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHKeyStone.Indent1 = EBMASK_M;
+            this.paramHKeyStone.Indent1 = 12;
             this.paramHKeyStone.Indent2 = 80;
             this.paramHKeyStone.Indent3 = 222;
             this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);

@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.groupLampAdvanced.Name = "groupLampAdvanced";
 			this.groupLampAdvanced.Padding = new System.Windows.Forms.Padding(2);
 			this.groupLampAdvanced.Size = new System.Drawing.Size(275, 152);
-			this.groupLampAdvanced.TabIndex = EBMASK_L;
+			this.groupLampAdvanced.TabIndex = 11;
 			this.paramLampConditioning.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampConditioning.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramLampConditioning.Indent1 = 20;
@@ -32,11 +32,11 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLampConditioning.Name = "paramLampConditioning";
 			this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
 			this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
-			this.paramLampConditioning.TabIndex = EBMASK_N;
+			this.paramLampConditioning.TabIndex = 13;
 			this.paramLampCompLevel.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampCompLevel.Caption = "Level";
 			this.paramLampCompLevel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampCompLevel.Indent1 = EBMASK_M;
+			this.paramLampCompLevel.Indent1 = 12;
 			this.paramLampCompLevel.Indent2 = 17;
 			this.paramLampCompLevel.Indent3 = 225;
 			this.paramLampCompLevel.Location = new System.Drawing.Point(2, 66);
@@ -48,18 +48,18 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0});
 			this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
 			this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
-			this.paramLampCompLevel.TabIndex = EBMASK_M;
+			this.paramLampCompLevel.TabIndex = 12;
 			this.paramLampCompMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampCompMode.Caption = "Compensation";
 			this.paramLampCompMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampCompMode.Indent1 = EBMASK_M;
+			this.paramLampCompMode.Indent1 = 12;
 			this.paramLampCompMode.Indent2 = 130;
 			this.paramLampCompMode.Indent3 = 0;
 			this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
 			this.paramLampCompMode.Name = "paramLampCompMode";
 			this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
 			this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
-			this.paramLampCompMode.TabIndex = EBMASK_L;
+			this.paramLampCompMode.TabIndex = 11;
 			this.headingLampAdvanced.BackColor = System.Drawing.Color.Transparent;
 			this.headingLampAdvanced.Caption = "Advanced Settings";
 			this.headingLampAdvanced.Dock = System.Windows.Forms.DockStyle.Top;
@@ -87,7 +87,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp4Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp4Starts.Caption = "Lamp starts";
 			this.paramLamp4Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp4Starts.Indent1 = EBMASK_O;
+			this.paramLamp4Starts.Indent1 = 14;
 			this.paramLamp4Starts.Indent2 = 130;
 			this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp4Starts.Name = "paramLamp4Starts";
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp4Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp4Hours.Caption = "Lamp hours";
 			this.paramLamp4Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp4Hours.Indent1 = EBMASK_O;
+			this.paramLamp4Hours.Indent1 = 14;
 			this.paramLamp4Hours.Indent2 = 130;
 			this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp4Hours.Name = "paramLamp4Hours";
@@ -136,7 +136,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp3Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp3Starts.Caption = "Lamp starts";
 			this.paramLamp3Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp3Starts.Indent1 = EBMASK_O;
+			this.paramLamp3Starts.Indent1 = 14;
 			this.paramLamp3Starts.Indent2 = 130;
 			this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp3Starts.Name = "paramLamp3Starts";
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp3Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp3Hours.Caption = "Lamp hours";
 			this.paramLamp3Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp3Hours.Indent1 = EBMASK_O;
+			this.paramLamp3Hours.Indent1 = 14;
 			this.paramLamp3Hours.Indent2 = 130;
 			this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp3Hours.Name = "paramLamp3Hours";
@@ -169,7 +169,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingLamp3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.headingLamp3.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingLamp3.Size = new System.Drawing.Size(271, 26);
-			this.headingLamp3.TabIndex = EBMASK_ALL;
+			this.headingLamp3.TabIndex = 15;
 			this.headingLamp3.TabStop = false;
 			this.groupLamp2.AutoScroll = true;
 			this.groupLamp2.BackColor = System.Drawing.Color.Transparent;
@@ -185,25 +185,25 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp2Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp2Starts.Caption = "Lamp starts";
 			this.paramLamp2Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp2Starts.Indent1 = EBMASK_O;
+			this.paramLamp2Starts.Indent1 = 14;
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
 			this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Starts;
 			this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
-			this.paramLamp2Starts.TabIndex = EBMASK_N;
+			this.paramLamp2Starts.TabIndex = 13;
 			this.paramLamp2Starts.TabStop = false;
 			this.paramLamp2Starts.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.paramLamp2Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp2Hours.Caption = "Lamp hours";
 			this.paramLamp2Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp2Hours.Indent1 = EBMASK_O;
+			this.paramLamp2Hours.Indent1 = 14;
 			this.paramLamp2Hours.Indent2 = 130;
 			this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp2Hours.Name = "paramLamp2Hours";
 			this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
 			this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
-			this.paramLamp2Hours.TabIndex = EBMASK_M;
+			this.paramLamp2Hours.TabIndex = 12;
 			this.paramLamp2Hours.TabStop = false;
 			this.paramLamp2Hours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.headingLamp2.BackColor = System.Drawing.Color.Transparent;
@@ -218,7 +218,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingLamp2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.headingLamp2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingLamp2.Size = new System.Drawing.Size(271, 26);
-			this.headingLamp2.TabIndex = EBMASK_L;
+			this.headingLamp2.TabIndex = 11;
 			this.headingLamp2.TabStop = false;
 			this.groupLamp1.AutoScroll = true;
 			this.groupLamp1.BackColor = System.Drawing.Color.Transparent;
@@ -234,7 +234,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp1Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp1Starts.Caption = "Lamp starts";
 			this.paramLamp1Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp1Starts.Indent1 = EBMASK_O;
+			this.paramLamp1Starts.Indent1 = 14;
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -246,7 +246,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLamp1Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp1Hours.Caption = "Lamp hours";
 			this.paramLamp1Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp1Hours.Indent1 = EBMASK_O;
+			this.paramLamp1Hours.Indent1 = 14;
 			this.paramLamp1Hours.Indent2 = 130;
 			this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -272,7 +272,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLampPower.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampPower.Caption = "Power";
 			this.paramLampPower.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampPower.Indent1 = EBMASK_M;
+			this.paramLampPower.Indent1 = 12;
 			this.paramLampPower.Indent2 = 94;
 			this.paramLampPower.Indent3 = 225;
 			this.paramLampPower.Location = new System.Drawing.Point(2, 73);
@@ -288,7 +288,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramLampMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampMode.Caption = "Lamp Mode";
 			this.paramLampMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampMode.Indent1 = EBMASK_M;
+			this.paramLampMode.Indent1 = 12;
 			this.paramLampMode.Indent2 = 100;
 			this.paramLampMode.Indent3 = 230;
 			this.paramLampMode.Location = new System.Drawing.Point(2, 41);
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBRegions.Indent2 = 0;
 			this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
 			this.headingEBRegions.Name = "headingEBRegions";
-			this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBRegions.Size = new System.Drawing.Size(275, 35);
 			this.headingEBRegions.TabIndex = 8;
@@ -394,12 +394,12 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
 			this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
 			this.buttonEBApplyDimensions.Size = new System.Drawing.Size(275, 42);
-			this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+			this.buttonEBApplyDimensions.TabIndex = 10;
 			this.buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
 			this.paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBVPosition.Caption = "V-Position";
 			this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBVPosition.Indent1 = EBMASK_M;
+			this.paramEBVPosition.Indent1 = 12;
 			this.paramEBVPosition.Indent2 = 17;
 			this.paramEBVPosition.Indent3 = 228;
 			this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBHPosition.Caption = "H-Position";
 			this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBHPosition.Indent1 = EBMASK_M;
+			this.paramEBHPosition.Indent1 = 12;
 			this.paramEBHPosition.Indent2 = 17;
 			this.paramEBHPosition.Indent3 = 228;
 			this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -431,7 +431,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBArrayHeight.Caption = "Height";
 			this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBArrayHeight.Indent1 = EBMASK_M;
+			this.paramEBArrayHeight.Indent1 = 12;
 			this.paramEBArrayHeight.Indent2 = 17;
 			this.paramEBArrayHeight.Indent3 = 228;
 			this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -447,7 +447,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBArrayWidth.Caption = "Width";
 			this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBArrayWidth.Indent1 = EBMASK_M;
+			this.paramEBArrayWidth.Indent1 = 12;
 			this.paramEBArrayWidth.Indent2 = 17;
 			this.paramEBArrayWidth.Indent3 = 228;
 			this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBArrayDim.Indent2 = 0;
 			this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
 			this.headingEBArrayDim.Name = "headingEBArrayDim";
-			this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBArrayDim.Size = new System.Drawing.Size(275, 38);
 			this.headingEBArrayDim.TabIndex = 3;
@@ -485,7 +485,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBSegmentation.TabIndex = 2;
 			this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+			this.paramEBSCurveLevel.Indent1 = 12;
 			this.paramEBSCurveLevel.Indent2 = 17;
 			this.paramEBSCurveLevel.Indent3 = 228;
 			this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -501,7 +501,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBMode.Caption = "Blend mode";
 			this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBMode.Indent1 = EBMASK_M;
+			this.paramEBMode.Indent1 = 12;
 			this.paramEBMode.Indent2 = 86;
 			this.paramEBMode.Indent3 = 48;
 			this.paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBSettings.Indent2 = 0;
 			this.headingEBSettings.Location = new System.Drawing.Point(2, 9);
 			this.headingEBSettings.Name = "headingEBSettings";
-			this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBSettings.Size = new System.Drawing.Size(275, 37);
 			this.headingEBSettings.TabIndex = 0;
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.taskPaneWarp.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneWarp.Name = "taskPaneWarp";
 			this.taskPaneWarp.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneWarp.TabIndex = EBMASK_ALL;
+			this.taskPaneWarp.TabIndex = 15;
 			this.groupWarp.AutoScroll = true;
 			this.groupWarp.Controls.Add(this.param4CornerLRY);
 			this.groupWarp.Controls.Add(this.param4CornerLRX);
@@ -557,7 +557,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.param4CornerLRY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLRY.Caption = "Low-Right Y";
 			this.param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLRY.Indent1 = EBMASK_M;
+			this.param4CornerLRY.Indent1 = 12;
 			this.param4CornerLRY.Indent2 = 17;
 			this.param4CornerLRY.Indent3 = 216;
 			this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
@@ -569,11 +569,11 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0});
 			this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
 			this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
-			this.param4CornerLRY.TabIndex = EBMASK_N;
+			this.param4CornerLRY.TabIndex = 13;
 			this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLRX.Caption = "Low-Right X";
 			this.param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLRX.Indent1 = EBMASK_M;
+			this.param4CornerLRX.Indent1 = 12;
 			this.param4CornerLRX.Indent2 = 17;
 			this.param4CornerLRX.Indent3 = 216;
 			this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
@@ -585,11 +585,11 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0});
 			this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
 			this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
-			this.param4CornerLRX.TabIndex = EBMASK_M;
+			this.param4CornerLRX.TabIndex = 12;
 			this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLLY.Caption = "Low-Left Y";
 			this.param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLLY.Indent1 = EBMASK_M;
+			this.param4CornerLLY.Indent1 = 12;
 			this.param4CornerLLY.Indent2 = 17;
 			this.param4CornerLLY.Indent3 = 216;
 			this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
@@ -601,11 +601,11 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0});
 			this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
 			this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
-			this.param4CornerLLY.TabIndex = EBMASK_L;
+			this.param4CornerLLY.TabIndex = 11;
 			this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLLX.Caption = "Low-Left X";
 			this.param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLLX.Indent1 = EBMASK_M;
+			this.param4CornerLLX.Indent1 = 12;
 			this.param4CornerLLX.Indent2 = 17;
 			this.param4CornerLLX.Indent3 = 216;
 			this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
@@ -617,10 +617,10 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			0});
 			this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
 			this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
-			this.param4CornerLLX.TabIndex = EBMASK_K;
+			this.param4CornerLLX.TabIndex = 10;
 			this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerURY.Indent1 = EBMASK_M;
+			this.param4CornerURY.Indent1 = 12;
 			this.param4CornerURY.Indent2 = 17;
 			this.param4CornerURY.Indent3 = 216;
 			this.param4CornerURY.Location = new System.Drawing.Point(2, 480);
@@ -635,7 +635,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.param4CornerURY.TabIndex = 9;
 			this.param4CornerURX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerURX.Indent1 = EBMASK_M;
+			this.param4CornerURX.Indent1 = 12;
 			this.param4CornerURX.Indent2 = 17;
 			this.param4CornerURX.Indent3 = 216;
 			this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.param4CornerURX.TabIndex = 8;
 			this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerULY.Indent1 = EBMASK_M;
+			this.param4CornerULY.Indent1 = 12;
 			this.param4CornerULY.Indent2 = 17;
 			this.param4CornerULY.Indent3 = 216;
 			this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
@@ -665,7 +665,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.param4CornerULY.TabIndex = 7;
 			this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerULX.Indent1 = EBMASK_M;
+			this.param4CornerULX.Indent1 = 12;
 			this.param4CornerULX.Indent2 = 17;
 			this.param4CornerULX.Indent3 = 216;
 			this.param4CornerULX.Location = new System.Drawing.Point(2, 366);
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramPincushion.BackColor = System.Drawing.Color.Transparent;
 			this.paramPincushion.Caption = "Pincushion";
 			this.paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramPincushion.Indent1 = EBMASK_M;
+			this.paramPincushion.Indent1 = 12;
 			this.paramPincushion.Indent2 = 17;
 			this.paramPincushion.Indent3 = 222;
 			this.paramPincushion.Location = new System.Drawing.Point(2, 284);
@@ -710,7 +710,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramPincushion.TabIndex = 5;
 			this.paramRotation.BackColor = System.Drawing.Color.Transparent;
 			this.paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRotation.Indent1 = EBMASK_M;
+			this.paramRotation.Indent1 = 12;
 			this.paramRotation.Indent2 = 17;
 			this.paramRotation.Indent3 = 222;
 			this.paramRotation.Location = new System.Drawing.Point(2, 243);
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingRotation.TabStop = false;
 			this.paramVKeystone.BackColor = System.Drawing.Color.Transparent;
 			this.paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramVKeystone.Indent1 = EBMASK_M;
+			this.paramVKeystone.Indent1 = 12;
 			this.paramVKeystone.Indent2 = 80;
 			this.paramVKeystone.Indent3 = 222;
 			this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramVKeystone.TabIndex = 3;
 			this.paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
 			this.paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramHKeyStone.Indent1 = EBMASK_M;
+			this.paramHKeyStone.Indent1 = 12;
 			this.paramHKeyStone.Indent2 = 80;
 			this.paramHKeyStone.Indent3 = 222;
 			this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);
@@ -784,7 +784,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramWarpMap.BackColor = System.Drawing.Color.Transparent;
 			this.paramWarpMap.Caption = "Warp map";
 			this.paramWarpMap.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramWarpMap.Indent1 = EBMASK_M;
+			this.paramWarpMap.Indent1 = 12;
 			this.paramWarpMap.Indent2 = 117;
 			this.paramWarpMap.Indent3 = 248;
 			this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
@@ -795,7 +795,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramWarpMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramWarpMode.Caption = "Warp mode";
 			this.paramWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramWarpMode.Indent1 = EBMASK_M;
+			this.paramWarpMode.Indent1 = 12;
 			this.paramWarpMode.Indent2 = 117;
 			this.paramWarpMode.Indent3 = 248;
 			this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.groupInputConfig.TabIndex = 0;
 			this.param3GSDI.BackColor = System.Drawing.Color.Transparent;
 			this.param3GSDI.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3GSDI.Indent1 = EBMASK_M;
+			this.param3GSDI.Indent1 = 12;
 			this.param3GSDI.Indent2 = 109;
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new System.Drawing.Point(2, 313);
@@ -867,7 +867,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramCompSyncType.BackColor = System.Drawing.Color.Transparent;
 			this.paramCompSyncType.Caption = "Sync type";
 			this.paramCompSyncType.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramCompSyncType.Indent1 = EBMASK_M;
+			this.paramCompSyncType.Indent1 = 12;
 			this.paramCompSyncType.Indent2 = 109;
 			this.paramCompSyncType.Indent3 = 248;
 			this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
 			this.paramCompColorSpace.Caption = "Color space";
 			this.paramCompColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramCompColorSpace.Indent1 = EBMASK_M;
+			this.paramCompColorSpace.Indent1 = 12;
 			this.paramCompColorSpace.Indent2 = 109;
 			this.paramCompColorSpace.Indent3 = 248;
 			this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
@@ -911,7 +911,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramDVIBoostEQ.TabIndex = 3;
 			this.paramDVIPort.BackColor = System.Drawing.Color.Transparent;
 			this.paramDVIPort.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramDVIPort.Indent1 = EBMASK_M;
+			this.paramDVIPort.Indent1 = 12;
 			this.paramDVIPort.Indent2 = 109;
 			this.paramDVIPort.Indent3 = 248;
 			this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
@@ -922,7 +922,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramDigitalRange.BackColor = System.Drawing.Color.Transparent;
 			this.paramDigitalRange.Caption = "Digital range";
 			this.paramDigitalRange.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramDigitalRange.Indent1 = EBMASK_M;
+			this.paramDigitalRange.Indent1 = 12;
 			this.paramDigitalRange.Indent2 = 109;
 			this.paramDigitalRange.Indent3 = 248;
 			this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
@@ -933,7 +933,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramDigitalColorSpace.BackColor = System.Drawing.Color.Transparent;
 			this.paramDigitalColorSpace.Caption = "Color space";
 			this.paramDigitalColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+			this.paramDigitalColorSpace.Indent1 = 12;
 			this.paramDigitalColorSpace.Indent2 = 109;
 			this.paramDigitalColorSpace.Indent3 = 248;
 			this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
@@ -1020,7 +1020,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
         "0 IRE",
         "7.5 IRE"};
 			this.paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+			this.paramBlackLevelOffset.Indent1 = 12;
 			this.paramBlackLevelOffset.Indent2 = 135;
 			this.paramBlackLevelOffset.Indent3 = 245;
 			this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);

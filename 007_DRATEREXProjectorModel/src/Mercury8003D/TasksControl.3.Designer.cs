@@ -12,7 +12,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramBlackLevelOffset.TabIndex = 5;
 			this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
 			this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramSaturation.Indent1 = EBMASK_M;
+			this.paramSaturation.Indent1 = 12;
 			this.paramSaturation.Indent2 = 17;
 			this.paramSaturation.Indent3 = 0xe1;
 			this.paramSaturation.Location = new System.Drawing.Point(2, 0xfb);
@@ -23,7 +23,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramSaturation.TabIndex = 4;
 			this.paramHue.BackColor = System.Drawing.Color.Transparent;
 			this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramHue.Indent1 = EBMASK_M;
+			this.paramHue.Indent1 = 12;
 			this.paramHue.Indent2 = 17;
 			this.paramHue.Indent3 = 0xe1;
 			this.paramHue.Location = new System.Drawing.Point(2, 0xd5);
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramGamma.Caption = "Gamma";
 			this.paramGamma.DisplayNames = new string[] { "1.0", "1.8", "2.0", "2.2", "2.4", "2.6", "2.8" };
 			this.paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGamma.Indent1 = EBMASK_M;
+			this.paramGamma.Indent1 = 12;
 			this.paramGamma.Indent2 = 0x87;
 			this.paramGamma.Indent3 = 0xf5;
 			this.paramGamma.Location = new System.Drawing.Point(2, 0x7e);
@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramGamma.TabIndex = 2;
 			this.paramContrast.BackColor = System.Drawing.Color.Transparent;
 			this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramContrast.Indent1 = EBMASK_M;
+			this.paramContrast.Indent1 = 12;
 			this.paramContrast.Indent2 = 17;
 			this.paramContrast.Indent3 = 0xe1;
 			this.paramContrast.Location = new System.Drawing.Point(2, 0x54);
@@ -71,7 +71,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramContrast.TabIndex = 1;
 			this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
 			this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBrightness.Indent1 = EBMASK_M;
+			this.paramBrightness.Indent1 = 12;
 			this.paramBrightness.Indent2 = 17;
 			this.paramBrightness.Indent3 = 0xe1;
 			this.paramBrightness.Location = new System.Drawing.Point(2, 0x2e);
@@ -120,7 +120,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramVSize.BackColor = System.Drawing.Color.Transparent;
 			this.paramVSize.Caption = "V-Size";
 			this.paramVSize.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramVSize.Indent1 = EBMASK_M;
+			this.paramVSize.Indent1 = 12;
 			this.paramVSize.Indent2 = 17;
 			this.paramVSize.Indent3 = 0xd7;
 			this.paramVSize.Location = new System.Drawing.Point(2, 0x114);
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramHSize.BackColor = System.Drawing.Color.Transparent;
 			this.paramHSize.Caption = "H-Size";
 			this.paramHSize.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramHSize.Indent1 = EBMASK_M;
+			this.paramHSize.Indent1 = 12;
 			this.paramHSize.Indent2 = 17;
 			this.paramHSize.Indent3 = 0xd7;
 			this.paramHSize.Location = new System.Drawing.Point(2, 0xe8);
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramAspectLock.TabIndex = 20;
 			this.paramVPos.BackColor = System.Drawing.Color.Transparent;
 			this.paramVPos.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramVPos.Indent1 = EBMASK_M;
+			this.paramVPos.Indent1 = 12;
 			this.paramVPos.Indent2 = 17;
 			this.paramVPos.Indent3 = 0xd7;
 			this.paramVPos.Location = new System.Drawing.Point(2, 0x97);
@@ -160,10 +160,10 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramVPos.NUDIncrement = 1M;
 			this.paramVPos.Parameter = ProjectorCommand.VPosition;
 			this.paramVPos.Size = new System.Drawing.Size(0x113, 0x34);
-			this.paramVPos.TabIndex = EBMASK_ALL;
+			this.paramVPos.TabIndex = 15;
 			this.paramHPos.BackColor = System.Drawing.Color.Transparent;
 			this.paramHPos.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramHPos.Indent1 = EBMASK_M;
+			this.paramHPos.Indent1 = 12;
 			this.paramHPos.Indent2 = 17;
 			this.paramHPos.Indent3 = 0xd7;
 			this.paramHPos.Location = new System.Drawing.Point(2, 0x6d);
@@ -171,13 +171,13 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramHPos.NUDIncrement = 1M;
 			this.paramHPos.Parameter = ProjectorCommand.HPosition;
 			this.paramHPos.Size = new System.Drawing.Size(0x113, 0x2a);
-			this.paramHPos.TabIndex = EBMASK_N;
+			this.paramHPos.TabIndex = 13;
 			this.paramSizePosScope.BackColor = System.Drawing.Color.Transparent;
 			this.paramSizePosScope.Caption = "Mode Setting";
 			this.paramSizePosScope.DisplayNames = new string[] { "Global", "PerMode" };
 			this.paramSizePosScope.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramSizePosScope.Enabled = false;
-			this.paramSizePosScope.Indent1 = EBMASK_M;
+			this.paramSizePosScope.Indent1 = 12;
 			this.paramSizePosScope.Indent2 = 0x7a;
 			this.paramSizePosScope.Indent3 = 0;
 			this.paramSizePosScope.Location = new System.Drawing.Point(2, 0x41);
@@ -206,14 +206,14 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
 			this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingGeometryPos.Size = new System.Drawing.Size(0x113, 0x22);
-			this.headingGeometryPos.TabIndex = EBMASK_O;
+			this.headingGeometryPos.TabIndex = 14;
 			this.headingGeometryPos.TabStop = false;
 			this.taskPanePIP.Controls.Add(this.groupPIP);
 			this.taskPanePIP.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.taskPanePIP.Location = new System.Drawing.Point(0, 0);
 			this.taskPanePIP.Name = "taskPanePIP";
 			this.taskPanePIP.Size = new System.Drawing.Size(0x117, 0x336);
-			this.taskPanePIP.TabIndex = EBMASK_M;
+			this.taskPanePIP.TabIndex = 12;
 			this.groupPIP.AutoScroll = true;
 			this.groupPIP.Controls.Add(this.paramPIPCustomVPosition);
 			this.groupPIP.Controls.Add(this.paramPIPCustomHPosition);
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramPIPCustomVPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramPIPCustomVPosition.Caption = "V-Position";
 			this.paramPIPCustomVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramPIPCustomVPosition.Indent1 = EBMASK_M;
+			this.paramPIPCustomVPosition.Indent1 = 12;
 			this.paramPIPCustomVPosition.Indent2 = 17;
 			this.paramPIPCustomVPosition.Indent3 = 0xe0;
 			this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 0x12f);
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramPIPCustomHPosition.Caption = "H-Position";
 			this.paramPIPCustomHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramPIPCustomHPosition.Indent1 = EBMASK_M;
+			this.paramPIPCustomHPosition.Indent1 = 12;
 			this.paramPIPCustomHPosition.Indent2 = 17;
 			this.paramPIPCustomHPosition.Indent3 = 0xe0;
 			this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 0x103);
@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramPIPPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramPIPPosition.Caption = "Position";
 			this.paramPIPPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramPIPPosition.Indent1 = EBMASK_M;
+			this.paramPIPPosition.Indent1 = 12;
 			this.paramPIPPosition.Indent2 = 0x6d;
 			this.paramPIPPosition.Indent3 = 0xf8;
 			this.paramPIPPosition.Location = new System.Drawing.Point(2, 0xb1);
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
 			this.paramPIPSize.Caption = "Size";
 			this.paramPIPSize.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramPIPSize.Indent1 = EBMASK_M;
+			this.paramPIPSize.Indent1 = 12;
 			this.paramPIPSize.Indent2 = 0x6d;
 			this.paramPIPSize.Indent3 = 0xf8;
 			this.paramPIPSize.Location = new System.Drawing.Point(2, 0x96);
@@ -307,7 +307,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramPIPInput.BackColor = System.Drawing.Color.Transparent;
 			this.paramPIPInput.Caption = "Input source";
 			this.paramPIPInput.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramPIPInput.Indent1 = EBMASK_M;
+			this.paramPIPInput.Indent1 = 12;
 			this.paramPIPInput.Indent2 = 0x6d;
 			this.paramPIPInput.Indent3 = 0xf8;
 			this.paramPIPInput.Location = new System.Drawing.Point(2, 0x44);
@@ -318,7 +318,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramPIPMode.Caption = "Mode";
 			this.paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramPIPMode.Indent1 = EBMASK_M;
+			this.paramPIPMode.Indent1 = 12;
 			this.paramPIPMode.Indent2 = 0x6d;
 			this.paramPIPMode.Indent3 = 0xf8;
 			this.paramPIPMode.Location = new System.Drawing.Point(2, 0x29);
@@ -361,7 +361,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthR.Caption = "Right Blend Region";
 			this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBWidthR.Indent1 = EBMASK_M;
+			this.paramEBWidthR.Indent1 = 12;
 			this.paramEBWidthR.Indent2 = 17;
 			this.paramEBWidthR.Indent3 = 220;
 			this.paramEBWidthR.Location = new System.Drawing.Point(2, 0xad);
@@ -373,7 +373,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthL.Caption = "Left Blend Region";
 			this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBWidthL.Indent1 = EBMASK_M;
+			this.paramEBWidthL.Indent1 = 12;
 			this.paramEBWidthL.Indent2 = 17;
 			this.paramEBWidthL.Indent3 = 220;
 			this.paramEBWidthL.Location = new System.Drawing.Point(2, 0x83);
@@ -385,7 +385,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthB.Caption = "Bottom Blend Region";
 			this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBWidthB.Indent1 = EBMASK_M;
+			this.paramEBWidthB.Indent1 = 12;
 			this.paramEBWidthB.Indent2 = 17;
 			this.paramEBWidthB.Indent3 = 220;
 			this.paramEBWidthB.Location = new System.Drawing.Point(2, 0x59);
@@ -397,7 +397,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthT.Caption = "Top Blend Region";
 			this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBWidthT.Indent1 = EBMASK_M;
+			this.paramEBWidthT.Indent1 = 12;
 			this.paramEBWidthT.Indent2 = 17;
 			this.paramEBWidthT.Indent3 = 220;
 			this.paramEBWidthT.Location = new System.Drawing.Point(2, 0x2f);
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBWidth.Indent2 = 0;
 			this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
 			this.headingEBWidth.Name = "headingEBWidth";
-			this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBWidth.Size = new System.Drawing.Size(0x113, 0x26);
 			this.headingEBWidth.TabIndex = 0;
@@ -448,7 +448,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBRY4.Caption = "Y";
 			this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+			this.paramEBBLURBRY4.Indent1 = 12;
 			this.paramEBBLURBRY4.Indent2 = 17;
 			this.paramEBBLURBRY4.Indent3 = 220;
 			this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 0x1b7);
@@ -460,7 +460,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBRX4.Caption = "X";
 			this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+			this.paramEBBLURBRX4.Indent1 = 12;
 			this.paramEBBLURBRX4.Indent2 = 17;
 			this.paramEBBLURBRX4.Indent3 = 220;
 			this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 0x191);
@@ -478,7 +478,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBBLURBR.Indent2 = 0;
 			this.headingEBBLURBR.Location = new System.Drawing.Point(2, 0x171);
 			this.headingEBBLURBR.Name = "headingEBBLURBR";
-			this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLURBR.Size = new System.Drawing.Size(0x113, 0x20);
 			this.headingEBBLURBR.TabIndex = 9;
@@ -486,7 +486,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBLY3.Caption = "Y";
 			this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+			this.paramEBBLURBLY3.Indent1 = 12;
 			this.paramEBBLURBLY3.Indent2 = 17;
 			this.paramEBBLURBLY3.Indent3 = 220;
 			this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 0x13f);
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBLX3.Caption = "X";
 			this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+			this.paramEBBLURBLX3.Indent1 = 12;
 			this.paramEBBLURBLX3.Indent2 = 17;
 			this.paramEBBLURBLX3.Indent3 = 220;
 			this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 0x119);
@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBBLURBL.Indent2 = 0;
 			this.headingEBBLURBL.Location = new System.Drawing.Point(2, 0xf9);
 			this.headingEBBLURBL.Name = "headingEBBLURBL";
-			this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLURBL.Size = new System.Drawing.Size(0x113, 0x20);
 			this.headingEBBLURBL.TabIndex = 6;
@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTRY2.Caption = "Y";
 			this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+			this.paramEBBLURTRY2.Indent1 = 12;
 			this.paramEBBLURTRY2.Indent2 = 17;
 			this.paramEBBLURTRY2.Indent3 = 220;
 			this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 0xc7);
@@ -536,7 +536,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTRX2.Caption = "X";
 			this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+			this.paramEBBLURTRX2.Indent1 = 12;
 			this.paramEBBLURTRX2.Indent2 = 17;
 			this.paramEBBLURTRX2.Indent3 = 220;
 			this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 0xa1);
@@ -554,7 +554,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBBLUTTR.Indent2 = 0;
 			this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 0x81);
 			this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-			this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUTTR.Size = new System.Drawing.Size(0x113, 0x20);
 			this.headingEBBLUTTR.TabIndex = 3;
@@ -562,7 +562,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTLY1.Caption = "Y";
 			this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+			this.paramEBBLURTLY1.Indent1 = 12;
 			this.paramEBBLURTLY1.Indent2 = 17;
 			this.paramEBBLURTLY1.Indent3 = 220;
 			this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 0x4f);
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTLX1.Caption = "X";
 			this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+			this.paramEBBLURTLX1.Indent1 = 12;
 			this.paramEBBLURTLX1.Indent2 = 17;
 			this.paramEBBLURTLX1.Indent3 = 220;
 			this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -592,7 +592,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBBLURTL.Indent2 = 0;
 			this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
 			this.headingEBBLURTL.Name = "headingEBBLURTL";
-			this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLURTL.Size = new System.Drawing.Size(0x113, 0x20);
 			this.headingEBBLURTL.TabIndex = 0;
@@ -625,7 +625,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUBR.Caption = "Lower-Right";
 			this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUBR.Indent1 = EBMASK_M;
+			this.paramEBBLUBR.Indent1 = 12;
 			this.paramEBBLUBR.Indent2 = 17;
 			this.paramEBBLUBR.Indent3 = 220;
 			this.paramEBBLUBR.Location = new System.Drawing.Point(2, 0x1c0);
@@ -637,7 +637,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUBL.Caption = "Lower-Left";
 			this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUBL.Indent1 = EBMASK_M;
+			this.paramEBBLUBL.Indent1 = 12;
 			this.paramEBBLUBL.Indent2 = 17;
 			this.paramEBBLUBL.Indent3 = 220;
 			this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -649,7 +649,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUB.Caption = "Lower-Middle";
 			this.paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUB.Indent1 = EBMASK_M;
+			this.paramEBBLUB.Indent1 = 12;
 			this.paramEBBLUB.Indent2 = 17;
 			this.paramEBBLUB.Indent3 = 220;
 			this.paramEBBLUB.Location = new System.Drawing.Point(2, 0x174);
@@ -667,15 +667,15 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBBLUB.Indent2 = 0;
 			this.headingEBBLUB.Location = new System.Drawing.Point(2, 0x14f);
 			this.headingEBBLUB.Name = "headingEBBLUB";
-			this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUB.Size = new System.Drawing.Size(0x113, 0x25);
-			this.headingEBBLUB.TabIndex = EBMASK_L;
+			this.headingEBBLUB.TabIndex = 11;
 			this.headingEBBLUB.TabStop = false;
 			this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUMR.Caption = "Middle-Right";
 			this.paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUMR.Indent1 = EBMASK_M;
+			this.paramEBBLUMR.Indent1 = 12;
 			this.paramEBBLUMR.Indent2 = 17;
 			this.paramEBBLUMR.Indent3 = 220;
 			this.paramEBBLUMR.Location = new System.Drawing.Point(2, 0x11d);
@@ -687,7 +687,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUML.Caption = "Middle-Left";
 			this.paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUML.Indent1 = EBMASK_M;
+			this.paramEBBLUML.Indent1 = 12;
 			this.paramEBBLUML.Indent2 = 17;
 			this.paramEBBLUML.Indent3 = 220;
 			this.paramEBBLUML.Location = new System.Drawing.Point(2, 0xf7);
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUUnBlended.Caption = "Unblended Region";
 			this.paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+			this.paramEBBLUUnBlended.Indent1 = 12;
 			this.paramEBBLUUnBlended.Indent2 = 17;
 			this.paramEBBLUUnBlended.Indent3 = 220;
 			this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 0xd1);
@@ -717,15 +717,15 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBBLUM.Indent2 = 0;
 			this.headingEBBLUM.Location = new System.Drawing.Point(2, 0xac);
 			this.headingEBBLUM.Name = "headingEBBLUM";
-			this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUM.Size = new System.Drawing.Size(0x113, 0x25);
-			this.headingEBBLUM.TabIndex = EBMASK_M;
+			this.headingEBBLUM.TabIndex = 12;
 			this.headingEBBLUM.TabStop = false;
 			this.paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUTR.Caption = "Upper-Right";
 			this.paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUTR.Indent1 = EBMASK_M;
+			this.paramEBBLUTR.Indent1 = 12;
 			this.paramEBBLUTR.Indent2 = 17;
 			this.paramEBBLUTR.Indent3 = 220;
 			this.paramEBBLUTR.Location = new System.Drawing.Point(2, 0x7a);
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUTL.Caption = "Upper-Left";
 			this.paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUTL.Indent1 = EBMASK_M;
+			this.paramEBBLUTL.Indent1 = 12;
 			this.paramEBBLUTL.Indent2 = 17;
 			this.paramEBBLUTL.Indent3 = 220;
 			this.paramEBBLUTL.Location = new System.Drawing.Point(2, 0x54);
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUT.Caption = "Upper-Middle";
 			this.paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUT.Indent1 = EBMASK_M;
+			this.paramEBBLUT.Indent1 = 12;
 			this.paramEBBLUT.Indent2 = 17;
 			this.paramEBBLUT.Indent3 = 220;
 			this.paramEBBLUT.Location = new System.Drawing.Point(2, 0x2e);
@@ -767,7 +767,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingEBBLUT.Indent2 = 0;
 			this.headingEBBLUT.Location = new System.Drawing.Point(2, 9);
 			this.headingEBBLUT.Name = "headingEBBLUT";
-			this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUT.Size = new System.Drawing.Size(0x113, 0x25);
 			this.headingEBBLUT.TabIndex = 0;
@@ -819,7 +819,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramGreenDMD.Name = "paramGreenDMD";
 			this.paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
 			this.paramGreenDMD.Size = new System.Drawing.Size(0x113, 0x15);
-			this.paramGreenDMD.TabIndex = EBMASK_N;
+			this.paramGreenDMD.TabIndex = 13;
 			this.paramRedDMD.BackColor = System.Drawing.Color.Transparent;
 			this.paramRedDMD.Caption = "Red DMD";
 			this.paramRedDMD.Dock = System.Windows.Forms.DockStyle.Top;
@@ -839,14 +839,14 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingRGBDMD.Indent2 = 0;
 			this.headingRGBDMD.Location = new System.Drawing.Point(2, 0x1be);
 			this.headingRGBDMD.Name = "headingRGBDMD";
-			this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingRGBDMD.Size = new System.Drawing.Size(0x113, 0x20);
-			this.headingRGBDMD.TabIndex = EBMASK_L;
+			this.headingRGBDMD.TabIndex = 11;
 			this.headingRGBDMD.TabStop = false;
 			this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlueGain.Indent1 = EBMASK_M;
+			this.paramBlueGain.Indent1 = 12;
 			this.paramBlueGain.Indent2 = 17;
 			this.paramBlueGain.Indent3 = 0xe1;
 			this.paramBlueGain.Location = new System.Drawing.Point(2, 0x185);
@@ -857,7 +857,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramBlueGain.TabIndex = 6;
 			this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGreenGain.Indent1 = EBMASK_M;
+			this.paramGreenGain.Indent1 = 12;
 			this.paramGreenGain.Indent2 = 17;
 			this.paramGreenGain.Indent3 = 0xe1;
 			this.paramGreenGain.Location = new System.Drawing.Point(2, 352);
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramGreenGain.TabIndex = 5;
 			this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRedGain.Indent1 = EBMASK_M;
+			this.paramRedGain.Indent1 = 12;
 			this.paramRedGain.Indent2 = 17;
 			this.paramRedGain.Indent3 = 0xe1;
 			this.paramRedGain.Location = new System.Drawing.Point(2, 315);
@@ -893,7 +893,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.headingRGBGain.TabStop = false;
 			this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlueLift.Indent1 = EBMASK_M;
+			this.paramBlueLift.Indent1 = 12;
 			this.paramBlueLift.Indent2 = 17;
 			this.paramBlueLift.Indent3 = 0xe1;
 			this.paramBlueLift.Location = new System.Drawing.Point(2, 0xe2);
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramBlueLift.TabIndex = 3;
 			this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGreenLift.Indent1 = EBMASK_M;
+			this.paramGreenLift.Indent1 = 12;
 			this.paramGreenLift.Indent2 = 17;
 			this.paramGreenLift.Indent3 = 0xe1;
 			this.paramGreenLift.Location = new System.Drawing.Point(2, 0xbd);
@@ -915,7 +915,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.paramGreenLift.TabIndex = 2;
 			this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRedLift.Indent1 = EBMASK_M;
+			this.paramRedLift.Indent1 = 12;
 			this.paramRedLift.Indent2 = 17;
 			this.paramRedLift.Indent3 = 0xe1;
 			this.paramRedLift.Location = new System.Drawing.Point(2, 0x98);
@@ -947,12 +947,12 @@ namespace DRATEREX.Projector.Model.Mercury8003D
 			this.linkColorColorMax.Location = new System.Drawing.Point(2, 0x49);
 			this.linkColorColorMax.Name = "linkColorColorMax";
 			this.linkColorColorMax.Size = new System.Drawing.Size(0x113, 0x2f);
-			this.linkColorColorMax.TabIndex = EBMASK_ALL;
+			this.linkColorColorMax.TabIndex = 15;
 			this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
 			this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
 			this.paramGamutTable.Caption = "Gamut table";
 			this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGamutTable.Indent1 = EBMASK_M;
+			this.paramGamutTable.Indent1 = 12;
 			this.paramGamutTable.Indent2 = 0x6d;
 			this.paramGamutTable.Indent3 = 0xf8;
 			this.paramGamutTable.Location = new System.Drawing.Point(2, 0x29);

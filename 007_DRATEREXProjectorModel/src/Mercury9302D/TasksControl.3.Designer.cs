@@ -26,7 +26,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.groupLampAdvanced.Name = "groupLampAdvanced";
             this.groupLampAdvanced.Padding = new System.Windows.Forms.Padding(2);
             this.groupLampAdvanced.Size = new System.Drawing.Size(275, 152);
-            this.groupLampAdvanced.TabIndex = EBMASK_L;
+            this.groupLampAdvanced.TabIndex = 11;
             this.paramLampConditioning.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLampConditioning.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramLampConditioning.Indent1 = 20;
@@ -35,11 +35,11 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramLampConditioning.Name = "paramLampConditioning";
             this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
             this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
-            this.paramLampConditioning.TabIndex = EBMASK_N;
+            this.paramLampConditioning.TabIndex = 13;
             this.paramLampCompLevel.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLampCompLevel.Caption = "Level";
             this.paramLampCompLevel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLampCompLevel.Indent1 = EBMASK_M;
+            this.paramLampCompLevel.Indent1 = 12;
             this.paramLampCompLevel.Indent2 = 17;
             this.paramLampCompLevel.Indent3 = 225;
             this.paramLampCompLevel.Location = new System.Drawing.Point(2, 66);
@@ -51,18 +51,18 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0});
             this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
             this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
-            this.paramLampCompLevel.TabIndex = EBMASK_M;
+            this.paramLampCompLevel.TabIndex = 12;
             this.paramLampCompMode.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLampCompMode.Caption = "Compensation";
             this.paramLampCompMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLampCompMode.Indent1 = EBMASK_M;
+            this.paramLampCompMode.Indent1 = 12;
             this.paramLampCompMode.Indent2 = 130;
             this.paramLampCompMode.Indent3 = 0;
             this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
             this.paramLampCompMode.Name = "paramLampCompMode";
             this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
             this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
-            this.paramLampCompMode.TabIndex = EBMASK_L;
+            this.paramLampCompMode.TabIndex = 11;
             this.headingLampAdvanced.BackColor = global::System.Drawing.Color.Transparent;
             this.headingLampAdvanced.Caption = "Advanced Settings";
             this.headingLampAdvanced.Dock = System.Windows.Forms.DockStyle.Top;
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramLamp4Starts.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp4Starts.Caption = "Lamp starts";
             this.paramLamp4Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp4Starts.Indent1 = EBMASK_O;
+            this.paramLamp4Starts.Indent1 = 14;
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramLamp4Hours.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp4Hours.Caption = "Lamp hours";
             this.paramLamp4Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp4Hours.Indent1 = EBMASK_O;
+            this.paramLamp4Hours.Indent1 = 14;
             this.paramLamp4Hours.Indent2 = 130;
             this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp4Hours.Name = "paramLamp4Hours";
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramLamp3Starts.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp3Starts.Caption = "Lamp starts";
             this.paramLamp3Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp3Starts.Indent1 = EBMASK_O;
+            this.paramLamp3Starts.Indent1 = 14;
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramLamp3Hours.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp3Hours.Caption = "Lamp hours";
             this.paramLamp3Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp3Hours.Indent1 = EBMASK_O;
+            this.paramLamp3Hours.Indent1 = 14;
             this.paramLamp3Hours.Indent2 = 130;
             this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp3Hours.Name = "paramLamp3Hours";
@@ -172,7 +172,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.headingLamp3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingLamp3.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingLamp3.Size = new System.Drawing.Size(271, 26);
-            this.headingLamp3.TabIndex = EBMASK_ALL;
+            this.headingLamp3.TabIndex = 15;
             this.headingLamp3.TabStop = false;
             this.groupLamp2.AutoScroll = true;
             this.groupLamp2.BackColor = global::System.Drawing.Color.Transparent;
@@ -188,25 +188,25 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramLamp2Starts.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp2Starts.Caption = "Lamp starts";
             this.paramLamp2Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Starts.Indent1 = EBMASK_O;
+            this.paramLamp2Starts.Indent1 = 14;
             this.paramLamp2Starts.Indent2 = 130;
             this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp2Starts.Name = "paramLamp2Starts";
             this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Starts;
             this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
-            this.paramLamp2Starts.TabIndex = EBMASK_N;
+            this.paramLamp2Starts.TabIndex = 13;
             this.paramLamp2Starts.TabStop = false;
             this.paramLamp2Starts.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.paramLamp2Hours.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp2Hours.Caption = "Lamp hours";
             this.paramLamp2Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Hours.Indent1 = EBMASK_O;
+            this.paramLamp2Hours.Indent1 = 14;
             this.paramLamp2Hours.Indent2 = 130;
             this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp2Hours.Name = "paramLamp2Hours";
             this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
             this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
-            this.paramLamp2Hours.TabIndex = EBMASK_M;
+            this.paramLamp2Hours.TabIndex = 12;
             this.paramLamp2Hours.TabStop = false;
             this.paramLamp2Hours.TextFont = new global::System.Drawing.Font("Segoe UI", 9f, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.headingLamp2.BackColor = global::System.Drawing.Color.Transparent;
@@ -221,7 +221,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.headingLamp2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingLamp2.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingLamp2.Size = new System.Drawing.Size(271, 26);
-            this.headingLamp2.TabIndex = EBMASK_L;
+            this.headingLamp2.TabIndex = 11;
             this.headingLamp2.TabStop = false;
             this.groupLamp1.AutoScroll = true;
             this.groupLamp1.BackColor = global::System.Drawing.Color.Transparent;
@@ -237,7 +237,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramLamp1Starts.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp1Starts.Caption = "Lamp starts";
             this.paramLamp1Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Starts.Indent1 = EBMASK_O;
+            this.paramLamp1Starts.Indent1 = 14;
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramLamp1Hours.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp1Hours.Caption = "Lamp hours";
             this.paramLamp1Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Hours.Indent1 = EBMASK_O;
+            this.paramLamp1Hours.Indent1 = 14;
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -275,7 +275,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramLampPower.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLampPower.Caption = "Power";
             this.paramLampPower.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLampPower.Indent1 = EBMASK_M;
+            this.paramLampPower.Indent1 = 12;
             this.paramLampPower.Indent2 = 94;
             this.paramLampPower.Indent3 = 225;
             this.paramLampPower.Location = new System.Drawing.Point(2, 73);
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramLampMode.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLampMode.Caption = "Lamp Mode";
             this.paramLampMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLampMode.Indent1 = EBMASK_M;
+            this.paramLampMode.Indent1 = 12;
             this.paramLampMode.Indent2 = 100;
             this.paramLampMode.Indent3 = 230;
             this.paramLampMode.Location = new System.Drawing.Point(2, 41);
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.headingEBRegions.Indent2 = 0;
             this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
             this.headingEBRegions.Name = "headingEBRegions";
-            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBRegions.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingEBRegions.Size = new System.Drawing.Size(275, 35);
             this.headingEBRegions.TabIndex = 8;
@@ -397,12 +397,12 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
             this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
             this.buttonEBApplyDimensions.Size = new System.Drawing.Size(275, 42);
-            this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            this.buttonEBApplyDimensions.TabIndex = 10;
             this.buttonEBApplyDimensions.Clicked += new global::System.EventHandler(this.buttonEBApplyDimensions_Clicked);
             this.paramEBVPosition.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBVPosition.Caption = "V-Position";
             this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBVPosition.Indent1 = EBMASK_M;
+            this.paramEBVPosition.Indent1 = 12;
             this.paramEBVPosition.Indent2 = 17;
             this.paramEBVPosition.Indent3 = 228;
             this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -418,7 +418,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramEBHPosition.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBHPosition.Caption = "H-Position";
             this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBHPosition.Indent1 = EBMASK_M;
+            this.paramEBHPosition.Indent1 = 12;
             this.paramEBHPosition.Indent2 = 17;
             this.paramEBHPosition.Indent3 = 228;
             this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramEBArrayHeight.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBArrayHeight.Caption = "Height";
             this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBArrayHeight.Indent1 = EBMASK_M;
+            this.paramEBArrayHeight.Indent1 = 12;
             this.paramEBArrayHeight.Indent2 = 17;
             this.paramEBArrayHeight.Indent3 = 228;
             this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -450,7 +450,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramEBArrayWidth.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBArrayWidth.Caption = "Width";
             this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBArrayWidth.Indent1 = EBMASK_M;
+            this.paramEBArrayWidth.Indent1 = 12;
             this.paramEBArrayWidth.Indent2 = 17;
             this.paramEBArrayWidth.Indent3 = 228;
             this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -472,7 +472,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.headingEBArrayDim.Indent2 = 0;
             this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
             this.headingEBArrayDim.Name = "headingEBArrayDim";
-            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBArrayDim.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingEBArrayDim.Size = new System.Drawing.Size(275, 38);
             this.headingEBArrayDim.TabIndex = 3;
@@ -488,7 +488,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramEBSegmentation.TabIndex = 2;
             this.paramEBSCurveLevel.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+            this.paramEBSCurveLevel.Indent1 = 12;
             this.paramEBSCurveLevel.Indent2 = 17;
             this.paramEBSCurveLevel.Indent3 = 228;
             this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -504,7 +504,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramEBMode.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBMode.Caption = "Blend mode";
             this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBMode.Indent1 = EBMASK_M;
+            this.paramEBMode.Indent1 = 12;
             this.paramEBMode.Indent2 = 86;
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -521,7 +521,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.headingEBSettings.Indent2 = 0;
             this.headingEBSettings.Location = new System.Drawing.Point(2, 9);
             this.headingEBSettings.Name = "headingEBSettings";
-            this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBSettings.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingEBSettings.Size = new System.Drawing.Size(275, 37);
             this.headingEBSettings.TabIndex = 0;
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.taskPaneWarp.Location = new System.Drawing.Point(0, 0);
             this.taskPaneWarp.Name = "taskPaneWarp";
             this.taskPaneWarp.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneWarp.TabIndex = EBMASK_ALL;
+            this.taskPaneWarp.TabIndex = 15;
             this.groupWarp.AutoScroll = true;
             this.groupWarp.Controls.Add(this.param4CornerLRY);
             this.groupWarp.Controls.Add(this.param4CornerLRX);
@@ -560,7 +560,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.param4CornerLRY.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerLRY.Caption = "Low-Right Y";
             this.param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRY.Indent1 = EBMASK_M;
+            this.param4CornerLRY.Indent1 = 12;
             this.param4CornerLRY.Indent2 = 17;
             this.param4CornerLRY.Indent3 = 216;
             this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
@@ -572,11 +572,11 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0});
             this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
-            this.param4CornerLRY.TabIndex = EBMASK_N;
+            this.param4CornerLRY.TabIndex = 13;
             this.param4CornerLRX.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerLRX.Caption = "Low-Right X";
             this.param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRX.Indent1 = EBMASK_M;
+            this.param4CornerLRX.Indent1 = 12;
             this.param4CornerLRX.Indent2 = 17;
             this.param4CornerLRX.Indent3 = 216;
             this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
@@ -588,11 +588,11 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0});
             this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLRX.TabIndex = EBMASK_M;
+            this.param4CornerLRX.TabIndex = 12;
             this.param4CornerLLY.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerLLY.Caption = "Low-Left Y";
             this.param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLY.Indent1 = EBMASK_M;
+            this.param4CornerLLY.Indent1 = 12;
             this.param4CornerLLY.Indent2 = 17;
             this.param4CornerLLY.Indent3 = 216;
             this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
@@ -604,11 +604,11 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0});
             this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLY.TabIndex = EBMASK_L;
+            this.param4CornerLLY.TabIndex = 11;
             this.param4CornerLLX.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerLLX.Caption = "Low-Left X";
             this.param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLX.Indent1 = EBMASK_M;
+            this.param4CornerLLX.Indent1 = 12;
             this.param4CornerLLX.Indent2 = 17;
             this.param4CornerLLX.Indent3 = 216;
             this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
@@ -620,10 +620,10 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             0});
             this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLX.TabIndex = EBMASK_K;
+            this.param4CornerLLX.TabIndex = 10;
             this.param4CornerURY.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURY.Indent1 = EBMASK_M;
+            this.param4CornerURY.Indent1 = 12;
             this.param4CornerURY.Indent2 = 17;
             this.param4CornerURY.Indent3 = 216;
             this.param4CornerURY.Location = new System.Drawing.Point(2, 480);
@@ -638,7 +638,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.param4CornerURY.TabIndex = 9;
             this.param4CornerURX.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURX.Indent1 = EBMASK_M;
+            this.param4CornerURX.Indent1 = 12;
             this.param4CornerURX.Indent2 = 17;
             this.param4CornerURX.Indent3 = 216;
             this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
@@ -653,7 +653,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.param4CornerURX.TabIndex = 8;
             this.param4CornerULY.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULY.Indent1 = EBMASK_M;
+            this.param4CornerULY.Indent1 = 12;
             this.param4CornerULY.Indent2 = 17;
             this.param4CornerULY.Indent3 = 216;
             this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.param4CornerULY.TabIndex = 7;
             this.param4CornerULX.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULX.Indent1 = EBMASK_M;
+            this.param4CornerULX.Indent1 = 12;
             this.param4CornerULX.Indent2 = 17;
             this.param4CornerULX.Indent3 = 216;
             this.param4CornerULX.Location = new System.Drawing.Point(2, 366);
@@ -698,7 +698,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramPincushion.BackColor = global::System.Drawing.Color.Transparent;
             this.paramPincushion.Caption = "Pincushion";
             this.paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPincushion.Indent1 = EBMASK_M;
+            this.paramPincushion.Indent1 = 12;
             this.paramPincushion.Indent2 = 17;
             this.paramPincushion.Indent3 = 222;
             this.paramPincushion.Location = new System.Drawing.Point(2, 284);
@@ -713,7 +713,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramPincushion.TabIndex = 5;
             this.paramRotation.BackColor = global::System.Drawing.Color.Transparent;
             this.paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRotation.Indent1 = EBMASK_M;
+            this.paramRotation.Indent1 = 12;
             this.paramRotation.Indent2 = 17;
             this.paramRotation.Indent3 = 222;
             this.paramRotation.Location = new System.Drawing.Point(2, 243);
@@ -742,7 +742,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.headingRotation.TabStop = false;
             this.paramVKeystone.BackColor = global::System.Drawing.Color.Transparent;
             this.paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVKeystone.Indent1 = EBMASK_M;
+            this.paramVKeystone.Indent1 = 12;
             this.paramVKeystone.Indent2 = 80;
             this.paramVKeystone.Indent3 = 222;
             this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
@@ -757,7 +757,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramVKeystone.TabIndex = 3;
             this.paramHKeyStone.BackColor = global::System.Drawing.Color.Transparent;
             this.paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHKeyStone.Indent1 = EBMASK_M;
+            this.paramHKeyStone.Indent1 = 12;
             this.paramHKeyStone.Indent2 = 80;
             this.paramHKeyStone.Indent3 = 222;
             this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);
@@ -787,7 +787,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramWarpMap.BackColor = global::System.Drawing.Color.Transparent;
             this.paramWarpMap.Caption = "Warp map";
             this.paramWarpMap.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMap.Indent1 = EBMASK_M;
+            this.paramWarpMap.Indent1 = 12;
             this.paramWarpMap.Indent2 = 117;
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
@@ -798,7 +798,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramWarpMode.BackColor = global::System.Drawing.Color.Transparent;
             this.paramWarpMode.Caption = "Warp mode";
             this.paramWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMode.Indent1 = EBMASK_M;
+            this.paramWarpMode.Indent1 = 12;
             this.paramWarpMode.Indent2 = 117;
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.groupInputConfig.TabIndex = 0;
             this.param3GSDI.BackColor = global::System.Drawing.Color.Transparent;
             this.param3GSDI.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3GSDI.Indent1 = EBMASK_M;
+            this.param3GSDI.Indent1 = 12;
             this.param3GSDI.Indent2 = 109;
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new System.Drawing.Point(2, 313);
@@ -870,7 +870,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramCompSyncType.BackColor = global::System.Drawing.Color.Transparent;
             this.paramCompSyncType.Caption = "Sync type";
             this.paramCompSyncType.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramCompSyncType.Indent1 = EBMASK_M;
+            this.paramCompSyncType.Indent1 = 12;
             this.paramCompSyncType.Indent2 = 109;
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramCompColorSpace.BackColor = global::System.Drawing.Color.Transparent;
             this.paramCompColorSpace.Caption = "Color space";
             this.paramCompColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramCompColorSpace.Indent1 = EBMASK_M;
+            this.paramCompColorSpace.Indent1 = 12;
             this.paramCompColorSpace.Indent2 = 109;
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
@@ -914,7 +914,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramDVIBoostEQ.TabIndex = 3;
             this.paramDVIPort.BackColor = global::System.Drawing.Color.Transparent;
             this.paramDVIPort.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDVIPort.Indent1 = EBMASK_M;
+            this.paramDVIPort.Indent1 = 12;
             this.paramDVIPort.Indent2 = 109;
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
@@ -925,7 +925,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramDigitalRange.BackColor = global::System.Drawing.Color.Transparent;
             this.paramDigitalRange.Caption = "Digital range";
             this.paramDigitalRange.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDigitalRange.Indent1 = EBMASK_M;
+            this.paramDigitalRange.Indent1 = 12;
             this.paramDigitalRange.Indent2 = 109;
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
             this.paramDigitalColorSpace.BackColor = global::System.Drawing.Color.Transparent;
             this.paramDigitalColorSpace.Caption = "Color space";
             this.paramDigitalColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+            this.paramDigitalColorSpace.Indent1 = 12;
             this.paramDigitalColorSpace.Indent2 = 109;
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
@@ -1023,7 +1023,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         "0 IRE",
         "7.5 IRE"};
             this.paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+            this.paramBlackLevelOffset.Indent1 = 12;
             this.paramBlackLevelOffset.Indent2 = 135;
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);

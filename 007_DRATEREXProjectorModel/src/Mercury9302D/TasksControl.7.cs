@@ -38,7 +38,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramOverscan.BackColor = System.Drawing.Color.Transparent;
 			paramOverscan.Caption = "Overscan";
 			paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-			paramOverscan.Indent1 = EBMASK_M;
+			paramOverscan.Indent1 = 12;
 			paramOverscan.Indent2 = 17;
 			paramOverscan.Indent3 = 225;
 			paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			//
 			paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
 			paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-			paramAspectRatio.Indent1 = EBMASK_M;
+			paramAspectRatio.Indent1 = 12;
 			paramAspectRatio.Indent2 = 122;
 			paramAspectRatio.Indent3 = 248;
 			paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
 			param3DSourceDominance.Caption = "Source dominance";
 			param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-			param3DSourceDominance.Indent1 = EBMASK_M;
+			param3DSourceDominance.Indent1 = 12;
 			param3DSourceDominance.Indent2 = 142;
 			param3DSourceDominance.Indent3 = 248;
 			param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
@@ -133,7 +133,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
 			param3DSyncPolarity.Caption = "Sync polarity";
 			param3DSyncPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-			param3DSyncPolarity.Indent1 = EBMASK_M;
+			param3DSyncPolarity.Indent1 = 12;
 			param3DSyncPolarity.Indent2 = 142;
 			param3DSyncPolarity.Indent3 = 248;
 			param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
 			param3DSyncOffset.Caption = "Sync offset";
 			param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-			param3DSyncOffset.Indent1 = EBMASK_M;
+			param3DSyncOffset.Indent1 = 12;
 			param3DSyncOffset.Indent2 = 17;
 			param3DSyncOffset.Indent3 = 220;
 			param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
@@ -171,7 +171,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
         "1300 µs",
         "7500 µs"};
 			param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-			param3DDarktime.Indent1 = EBMASK_M;
+			param3DDarktime.Indent1 = 12;
 			param3DDarktime.Indent2 = 142;
 			param3DDarktime.Indent3 = 248;
 			param3DDarktime.Location = new System.Drawing.Point(2, 165);
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DFormat.BackColor = System.Drawing.Color.Transparent;
 			param3DFormat.Caption = "Format";
 			param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-			param3DFormat.Indent1 = EBMASK_M;
+			param3DFormat.Indent1 = 12;
 			param3DFormat.Indent2 = 142;
 			param3DFormat.Indent3 = 248;
 			param3DFormat.Location = new System.Drawing.Point(2, 137);
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
 			param3DFrameRate.Caption = "Frame rate multiplier";
 			param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-			param3DFrameRate.Indent1 = EBMASK_M;
+			param3DFrameRate.Indent1 = 12;
 			param3DFrameRate.Indent2 = 142;
 			param3DFrameRate.Indent3 = 248;
 			param3DFrameRate.Location = new System.Drawing.Point(2, 109);
@@ -234,7 +234,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DEnable.BackColor = System.Drawing.Color.Transparent;
 			param3DEnable.Caption = "Enable 3D";
 			param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-			param3DEnable.Indent1 = EBMASK_M;
+			param3DEnable.Indent1 = 12;
 			param3DEnable.Indent2 = 0;
 			param3DEnable.Location = new System.Drawing.Point(2, 41);
 			param3DEnable.Name = "param3DEnable";
@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramControlDHCP.BackColor = System.Drawing.Color.Transparent;
 			paramControlDHCP.Caption = "Enable DHCP";
 			paramControlDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-			paramControlDHCP.Indent1 = EBMASK_ALL;
+			paramControlDHCP.Indent1 = 15;
 			paramControlDHCP.Indent2 = 0;
 			paramControlDHCP.Location = new System.Drawing.Point(2, 255);
 			paramControlDHCP.Name = "paramControlDHCP";
@@ -326,7 +326,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramControlSubnet.BackColor = System.Drawing.Color.Transparent;
 			paramControlSubnet.Caption = "Subnet";
 			paramControlSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-			paramControlSubnet.Indent1 = EBMASK_M;
+			paramControlSubnet.Indent1 = 12;
 			paramControlSubnet.Indent2 = 109;
 			paramControlSubnet.Location = new System.Drawing.Point(2, 223);
 			paramControlSubnet.Name = "paramControlSubnet";
@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramControlIP.BackColor = System.Drawing.Color.Transparent;
 			paramControlIP.Caption = "IP Address";
 			paramControlIP.Dock = System.Windows.Forms.DockStyle.Top;
-			paramControlIP.Indent1 = EBMASK_M;
+			paramControlIP.Indent1 = 12;
 			paramControlIP.Indent2 = 109;
 			paramControlIP.Location = new System.Drawing.Point(2, 196);
 			paramControlIP.Name = "paramControlIP";
@@ -402,7 +402,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLanDHCP.BackColor = System.Drawing.Color.Transparent;
 			paramLanDHCP.Caption = "Enable DHCP";
 			paramLanDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-			paramLanDHCP.Indent1 = EBMASK_ALL;
+			paramLanDHCP.Indent1 = 15;
 			paramLanDHCP.Indent2 = 0;
 			paramLanDHCP.Location = new System.Drawing.Point(2, 100);
 			paramLanDHCP.Name = "paramLanDHCP";
@@ -415,7 +415,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
 			paramLanSubnet.Caption = "Subnet";
 			paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-			paramLanSubnet.Indent1 = EBMASK_M;
+			paramLanSubnet.Indent1 = 12;
 			paramLanSubnet.Indent2 = 109;
 			paramLanSubnet.Location = new System.Drawing.Point(2, 68);
 			paramLanSubnet.Name = "paramLanSubnet";
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLanIP.BackColor = System.Drawing.Color.Transparent;
 			paramLanIP.Caption = "IP Address";
 			paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
-			paramLanIP.Indent1 = EBMASK_M;
+			paramLanIP.Indent1 = 12;
 			paramLanIP.Indent2 = 109;
 			paramLanIP.Location = new System.Drawing.Point(2, 41);
 			paramLanIP.Name = "paramLanIP";
@@ -478,7 +478,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
 			taskPaneVideoFilters.Name = "taskPaneVideoFilters";
 			taskPaneVideoFilters.Size = new System.Drawing.Size(279, 822);
-			taskPaneVideoFilters.TabIndex = EBMASK_O;
+			taskPaneVideoFilters.TabIndex = 14;
 			//
 			// groupVideoFilters
 			//
@@ -517,7 +517,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramMpegNR.BackColor = System.Drawing.Color.Transparent;
 			paramMpegNR.Caption = "Mosquito NR";
 			paramMpegNR.Dock = System.Windows.Forms.DockStyle.Top;
-			paramMpegNR.Indent1 = EBMASK_M;
+			paramMpegNR.Indent1 = 12;
 			paramMpegNR.Indent2 = 130;
 			paramMpegNR.Indent3 = 248;
 			paramMpegNR.Location = new System.Drawing.Point(2, 329);
@@ -531,7 +531,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramRecursiveNR.BackColor = System.Drawing.Color.Transparent;
 			paramRecursiveNR.Caption = "Recursive NR";
 			paramRecursiveNR.Dock = System.Windows.Forms.DockStyle.Top;
-			paramRecursiveNR.Indent1 = EBMASK_M;
+			paramRecursiveNR.Indent1 = 12;
 			paramRecursiveNR.Indent2 = 130;
 			paramRecursiveNR.Indent3 = 248;
 			paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			headingNoiseReduction.Indent2 = 0;
 			headingNoiseReduction.Location = new System.Drawing.Point(2, 263);
 			headingNoiseReduction.Name = "headingNoiseReduction";
-			headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingNoiseReduction.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingNoiseReduction.Size = new System.Drawing.Size(275, 39);
 			headingNoiseReduction.TabIndex = 29;
@@ -566,7 +566,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramChromaFilter.BackColor = System.Drawing.Color.Transparent;
 			paramChromaFilter.Caption = "Chroma Sharpness";
 			paramChromaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-			paramChromaFilter.Indent1 = EBMASK_M;
+			paramChromaFilter.Indent1 = 12;
 			paramChromaFilter.Indent2 = 130;
 			paramChromaFilter.Indent3 = 248;
 			paramChromaFilter.Location = new System.Drawing.Point(2, 212);
@@ -580,7 +580,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLumaFilter.BackColor = System.Drawing.Color.Transparent;
 			paramLumaFilter.Caption = "Luma Sharpness";
 			paramLumaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-			paramLumaFilter.Indent1 = EBMASK_M;
+			paramLumaFilter.Indent1 = 12;
 			paramLumaFilter.Indent2 = 130;
 			paramLumaFilter.Indent3 = 248;
 			paramLumaFilter.Location = new System.Drawing.Point(2, 185);
@@ -594,7 +594,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramSharpness.BackColor = System.Drawing.Color.Transparent;
 			paramSharpness.Caption = "Picture Sharpness";
 			paramSharpness.Dock = System.Windows.Forms.DockStyle.Top;
-			paramSharpness.Indent1 = EBMASK_M;
+			paramSharpness.Indent1 = 12;
 			paramSharpness.Indent2 = 17;
 			paramSharpness.Indent3 = 224;
 			paramSharpness.Location = new System.Drawing.Point(2, 134);
@@ -623,7 +623,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			headingSharpness.Indent2 = 0;
 			headingSharpness.Location = new System.Drawing.Point(2, 94);
 			headingSharpness.Name = "headingSharpness";
-			headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingSharpness.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingSharpness.Size = new System.Drawing.Size(275, 40);
 			headingSharpness.TabIndex = 24;
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramDetail.BackColor = System.Drawing.Color.Transparent;
 			paramDetail.Caption = "Detail Level";
 			paramDetail.Dock = System.Windows.Forms.DockStyle.Top;
-			paramDetail.Indent1 = EBMASK_M;
+			paramDetail.Indent1 = 12;
 			paramDetail.Indent2 = 17;
 			paramDetail.Indent3 = 224;
 			paramDetail.Location = new System.Drawing.Point(2, 41);
@@ -712,7 +712,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramHSamples.BackColor = System.Drawing.Color.Transparent;
 			paramHSamples.Caption = "Total H Samples";
 			paramHSamples.Dock = System.Windows.Forms.DockStyle.Top;
-			paramHSamples.Indent1 = EBMASK_M;
+			paramHSamples.Indent1 = 12;
 			paramHSamples.Indent2 = 24;
 			paramHSamples.Indent3 = 214;
 			paramHSamples.Location = new System.Drawing.Point(2, 83);
@@ -731,7 +731,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramVGAPhase.BackColor = System.Drawing.Color.Transparent;
 			paramVGAPhase.Caption = "Phase";
 			paramVGAPhase.Dock = System.Windows.Forms.DockStyle.Top;
-			paramVGAPhase.Indent1 = EBMASK_M;
+			paramVGAPhase.Indent1 = 12;
 			paramVGAPhase.Indent2 = 24;
 			paramVGAPhase.Indent3 = 214;
 			paramVGAPhase.Location = new System.Drawing.Point(2, 41);
@@ -799,7 +799,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			linkInputVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
 			linkInputVGASetup.Enabled = false;
 			linkInputVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkInputVGASetup.Image")));
-			linkInputVGASetup.Indent1 = EBMASK_ALL;
+			linkInputVGASetup.Indent1 = 15;
 			linkInputVGASetup.Indent2 = 0;
 			linkInputVGASetup.Location = new System.Drawing.Point(2, 152);
 			linkInputVGASetup.Name = "linkInputVGASetup";
@@ -812,7 +812,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramTestPattern.BackColor = System.Drawing.Color.Transparent;
 			paramTestPattern.Dock = System.Windows.Forms.DockStyle.Top;
 			paramTestPattern.Enabled = false;
-			paramTestPattern.Indent1 = EBMASK_M;
+			paramTestPattern.Indent1 = 12;
 			paramTestPattern.Indent2 = 109;
 			paramTestPattern.Indent3 = 248;
 			paramTestPattern.Location = new System.Drawing.Point(2, 120);
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			//
 			paramInput.BackColor = System.Drawing.Color.Transparent;
 			paramInput.Dock = System.Windows.Forms.DockStyle.Top;
-			paramInput.Indent1 = EBMASK_M;
+			paramInput.Indent1 = 12;
 			paramInput.Indent2 = 109;
 			paramInput.Indent3 = 248;
 			paramInput.Location = new System.Drawing.Point(2, 41);
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			taskPaneInformation.Location = new System.Drawing.Point(0, 0);
 			taskPaneInformation.Name = "taskPaneInformation";
 			taskPaneInformation.Size = new System.Drawing.Size(279, 822);
-			taskPaneInformation.TabIndex = EBMASK_L;
+			taskPaneInformation.TabIndex = 11;
 			//
 			// groupInformation
 			//
@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLamp4Serial.BackColor = System.Drawing.Color.Transparent;
 			paramLamp4Serial.Caption = "Lamp 4 serial";
 			paramLamp4Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			paramLamp4Serial.Indent1 = EBMASK_M;
+			paramLamp4Serial.Indent1 = 12;
 			paramLamp4Serial.Indent2 = 109;
 			paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
 			paramLamp4Serial.Name = "paramLamp4Serial";
@@ -947,7 +947,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLamp3Serial.BackColor = System.Drawing.Color.Transparent;
 			paramLamp3Serial.Caption = "Lamp 3 serial";
 			paramLamp3Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			paramLamp3Serial.Indent1 = EBMASK_M;
+			paramLamp3Serial.Indent1 = 12;
 			paramLamp3Serial.Indent2 = 109;
 			paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
 			paramLamp3Serial.Name = "paramLamp3Serial";
@@ -966,7 +966,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLamp2Serial.BackColor = System.Drawing.Color.Transparent;
 			paramLamp2Serial.Caption = "Lamp 2 serial";
 			paramLamp2Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			paramLamp2Serial.Indent1 = EBMASK_M;
+			paramLamp2Serial.Indent1 = 12;
 			paramLamp2Serial.Indent2 = 109;
 			paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
 			paramLamp2Serial.Name = "paramLamp2Serial";
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLamp1Serial.BackColor = System.Drawing.Color.Transparent;
 			paramLamp1Serial.Caption = "Lamp 1 serial";
 			paramLamp1Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			paramLamp1Serial.Indent1 = EBMASK_M;
+			paramLamp1Serial.Indent1 = 12;
 			paramLamp1Serial.Indent2 = 109;
 			paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
 			paramLamp1Serial.Name = "paramLamp1Serial";
@@ -1031,7 +1031,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			group3DInformation.Name = "group3DInformation";
 			group3DInformation.Padding = new System.Windows.Forms.Padding(2);
 			group3DInformation.Size = new System.Drawing.Size(275, 101);
-			group3DInformation.TabIndex = EBMASK_O;
+			group3DInformation.TabIndex = 14;
 			group3DInformation.TabStop = false;
 			//
 			// param3DBoardID
@@ -1039,13 +1039,13 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DBoardID.BackColor = System.Drawing.Color.Transparent;
 			param3DBoardID.Caption = "3D Board ID";
 			param3DBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-			param3DBoardID.Indent1 = EBMASK_M;
+			param3DBoardID.Indent1 = 12;
 			param3DBoardID.Indent2 = 109;
 			param3DBoardID.Location = new System.Drawing.Point(2, 61);
 			param3DBoardID.Name = "param3DBoardID";
 			param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
 			param3DBoardID.Size = new System.Drawing.Size(271, 33);
-			param3DBoardID.TabIndex = EBMASK_N;
+			param3DBoardID.TabIndex = 13;
 			param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI",
 				9.0F,
 				System.Drawing.FontStyle.Regular,
@@ -1057,13 +1057,13 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			param3DFirmwareVer.BackColor = System.Drawing.Color.Transparent;
 			param3DFirmwareVer.Caption = "3D Firmware";
 			param3DFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-			param3DFirmwareVer.Indent1 = EBMASK_M;
+			param3DFirmwareVer.Indent1 = 12;
 			param3DFirmwareVer.Indent2 = 109;
 			param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
 			param3DFirmwareVer.Name = "param3DFirmwareVer";
 			param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
 			param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
-			param3DFirmwareVer.TabIndex = EBMASK_M;
+			param3DFirmwareVer.TabIndex = 12;
 			param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI",
 				9.0F,
 				System.Drawing.FontStyle.Regular,
@@ -1088,14 +1088,14 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			heading3DInfo.Size = new System.Drawing.Size(271, 32);
-			heading3DInfo.TabIndex = EBMASK_L;
+			heading3DInfo.TabIndex = 11;
 			//
 			// paramSeqVer
 			//
 			paramSeqVer.BackColor = System.Drawing.Color.Transparent;
 			paramSeqVer.Caption = "Sequences";
 			paramSeqVer.Dock = System.Windows.Forms.DockStyle.Top;
-			paramSeqVer.Indent1 = EBMASK_M;
+			paramSeqVer.Indent1 = 12;
 			paramSeqVer.Indent2 = 109;
 			paramSeqVer.Location = new System.Drawing.Point(2, 322);
 			paramSeqVer.Name = "paramSeqVer";
@@ -1114,7 +1114,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramLensVer.BackColor = System.Drawing.Color.Transparent;
 			paramLensVer.Caption = "Lens mount";
 			paramLensVer.Dock = System.Windows.Forms.DockStyle.Top;
-			paramLensVer.Indent1 = EBMASK_M;
+			paramLensVer.Indent1 = 12;
 			paramLensVer.Indent2 = 109;
 			paramLensVer.Location = new System.Drawing.Point(2, 295);
 			paramLensVer.Name = "paramLensVer";
@@ -1133,7 +1133,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramBoardID.BackColor = System.Drawing.Color.Transparent;
 			paramBoardID.Caption = "Hardware";
 			paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-			paramBoardID.Indent1 = EBMASK_M;
+			paramBoardID.Indent1 = 12;
 			paramBoardID.Indent2 = 109;
 			paramBoardID.Location = new System.Drawing.Point(2, 268);
 			paramBoardID.Name = "paramBoardID";
@@ -1173,7 +1173,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
 			paramFactoryROM.Caption = "Factory ROM";
 			paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-			paramFactoryROM.Indent1 = EBMASK_M;
+			paramFactoryROM.Indent1 = 12;
 			paramFactoryROM.Indent2 = 109;
 			paramFactoryROM.Location = new System.Drawing.Point(2, 192);
 			paramFactoryROM.Name = "paramFactoryROM";
@@ -1192,7 +1192,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
 			paramFirmwareVer.Caption = "Firmware";
 			paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-			paramFirmwareVer.Indent1 = EBMASK_M;
+			paramFirmwareVer.Indent1 = 12;
 			paramFirmwareVer.Indent2 = 109;
 			paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
 			paramFirmwareVer.Name = "paramFirmwareVer";
@@ -1211,7 +1211,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
 			paramSoftwareVer.Caption = "Interface";
 			paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-			paramSoftwareVer.Indent1 = EBMASK_M;
+			paramSoftwareVer.Indent1 = 12;
 			paramSoftwareVer.Indent2 = 109;
 			paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
 			paramSoftwareVer.Name = "paramSoftwareVer";
@@ -1251,13 +1251,13 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
 			paramProjectorSerial.Caption = "Serial no";
 			paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-			paramProjectorSerial.Indent1 = EBMASK_M;
+			paramProjectorSerial.Indent1 = 12;
 			paramProjectorSerial.Indent2 = 109;
 			paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
 			paramProjectorSerial.Name = "paramProjectorSerial";
 			paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
 			paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
-			paramProjectorSerial.TabIndex = EBMASK_N;
+			paramProjectorSerial.TabIndex = 13;
 			paramProjectorSerial.TabStop = false;
 			paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI",
 				9.0F,
@@ -1270,13 +1270,13 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
 			paramProjectorModel.Caption = "Model";
 			paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-			paramProjectorModel.Indent1 = EBMASK_M;
+			paramProjectorModel.Indent1 = 12;
 			paramProjectorModel.Indent2 = 109;
 			paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			paramProjectorModel.Name = "paramProjectorModel";
 			paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
 			paramProjectorModel.Size = new System.Drawing.Size(275, 27);
-			paramProjectorModel.TabIndex = EBMASK_M;
+			paramProjectorModel.TabIndex = 12;
 			paramProjectorModel.TabStop = false;
 			paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI",
 				9.0F,
@@ -1302,7 +1302,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingProjectorInfo.Size = new System.Drawing.Size(275, 32);
-			headingProjectorInfo.TabIndex = EBMASK_L;
+			headingProjectorInfo.TabIndex = 11;
 			headingProjectorInfo.TabStop = false;
 			//
 			// taskPaneLamps
@@ -1312,7 +1312,7 @@ namespace DRATEREX.Projector.Model.Mercury9302D
 			taskPaneLamps.Location = new System.Drawing.Point(0, 0);
 			taskPaneLamps.Name = "taskPaneLamps";
 			taskPaneLamps.Size = new System.Drawing.Size(279, 822);
-			taskPaneLamps.TabIndex = EBMASK_N;
+			taskPaneLamps.TabIndex = 13;
 			taskPaneLamps.EnabledChanged += new System.EventHandler(taskPaneLamps_EnabledChanged);
 			//
 			// groupLamps

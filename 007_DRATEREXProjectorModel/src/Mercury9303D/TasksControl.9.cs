@@ -142,7 +142,7 @@ namespace DRATEREX.Projector.Model.Mercury9303D
             this.param3DFormat.BackColor = System.Drawing.Color.Transparent;
             this.param3DFormat.Caption = "Format";
             this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent1 = 12;
             this.param3DFormat.Indent2 = 142;
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);

@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			this.linkInputVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkInputVGASetup.Enabled = false;
 			this.linkInputVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkInputVGASetup.Image")));
-			this.linkInputVGASetup.Indent1 = EBMASK_ALL;
+			this.linkInputVGASetup.Indent1 = 15;
 			this.linkInputVGASetup.Indent2 = 0;
 			this.linkInputVGASetup.Location = new System.Drawing.Point(2, 152);
 			this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -576,7 +576,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			this.paramTestPattern.BackColor = System.Drawing.Color.Transparent;
 			this.paramTestPattern.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramTestPattern.Enabled = false;
-			this.paramTestPattern.Indent1 = EBMASK_M;
+			this.paramTestPattern.Indent1 = 12;
 			this.paramTestPattern.Indent2 = 109;
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
@@ -605,7 +605,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			//
 			this.paramInput.BackColor = System.Drawing.Color.Transparent;
 			this.paramInput.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramInput.Indent1 = EBMASK_M;
+			this.paramInput.Indent1 = 12;
 			this.paramInput.Indent2 = 109;
 			this.paramInput.Indent3 = 248;
 			this.paramInput.Location = new System.Drawing.Point(2, 41);
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			this.headingMCGD.Indent2 = 0;
 			this.headingMCGD.Location = new System.Drawing.Point(2, 391);
 			this.headingMCGD.Name = "headingMCGD";
-			this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingMCGD.Size = new System.Drawing.Size(275, 28);
 			this.headingMCGD.TabIndex = 4;
@@ -1016,7 +1016,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			0});
 			this.nudTCGDBY2.Name = "nudTCGDBY2";
 			this.nudTCGDBY2.Size = new System.Drawing.Size(58, 23);
-			this.nudTCGDBY2.TabIndex = EBMASK_ALL;
+			this.nudTCGDBY2.TabIndex = 15;
 			//
 			// lblTCGDW2
 			//
@@ -1042,7 +1042,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			0});
 			this.nudTCGDBX2.Name = "nudTCGDBX2";
 			this.nudTCGDBX2.Size = new System.Drawing.Size(58, 23);
-			this.nudTCGDBX2.TabIndex = EBMASK_O;
+			this.nudTCGDBX2.TabIndex = 14;
 			//
 			// nudTCGDRX2
 			//
@@ -1059,7 +1059,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			0});
 			this.nudTCGDRX2.Name = "nudTCGDRX2";
 			this.nudTCGDRX2.Size = new System.Drawing.Size(58, 23);
-			this.nudTCGDRX2.TabIndex = EBMASK_K;
+			this.nudTCGDRX2.TabIndex = 10;
 			//
 			// nudTCGDGY2
 			//
@@ -1076,7 +1076,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			0});
 			this.nudTCGDGY2.Name = "nudTCGDGY2";
 			this.nudTCGDGY2.Size = new System.Drawing.Size(58, 23);
-			this.nudTCGDGY2.TabIndex = EBMASK_N;
+			this.nudTCGDGY2.TabIndex = 13;
 			//
 			// nudTCGDRY2
 			//
@@ -1093,7 +1093,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			0});
 			this.nudTCGDRY2.Name = "nudTCGDRY2";
 			this.nudTCGDRY2.Size = new System.Drawing.Size(58, 23);
-			this.nudTCGDRY2.TabIndex = EBMASK_L;
+			this.nudTCGDRY2.TabIndex = 11;
 			//
 			// nudTCGDGX2
 			//
@@ -1110,7 +1110,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			0});
 			this.nudTCGDGX2.Name = "nudTCGDGX2";
 			this.nudTCGDGX2.Size = new System.Drawing.Size(58, 23);
-			this.nudTCGDGX2.TabIndex = EBMASK_M;
+			this.nudTCGDGX2.TabIndex = 12;
 			//
 			// btnSendTCGD2
 			//
@@ -1133,7 +1133,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT {
 			this.headingTCGD2.Indent2 = 0;
 			this.headingTCGD2.Location = new System.Drawing.Point(2, 200);
 			this.headingTCGD2.Name = "headingTCGD2";
-			this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingTCGD2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingTCGD2.Size = new System.Drawing.Size(275, 28);
 			this.headingTCGD2.TabIndex = 2;

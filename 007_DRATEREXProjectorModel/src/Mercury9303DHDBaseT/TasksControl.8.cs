@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.headingTCGD1.Indent2 = 0;
 			this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
 			this.headingTCGD1.Name = "headingTCGD1";
-			this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingTCGD1.Size = new System.Drawing.Size(275, 28);
 			this.headingTCGD1.TabIndex = 0;
@@ -193,7 +193,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.taskPaneLamps.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneLamps.Name = "taskPaneLamps";
 			this.taskPaneLamps.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneLamps.TabIndex = EBMASK_N;
+			this.taskPaneLamps.TabIndex = 13;
 			this.taskPaneLamps.EnabledChanged += new System.EventHandler(this.taskPaneLamps_EnabledChanged);
 			//
 			// groupLamps
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.groupLampAdvanced.Name = "groupLampAdvanced";
 			this.groupLampAdvanced.Padding = new System.Windows.Forms.Padding(2);
 			this.groupLampAdvanced.Size = new System.Drawing.Size(275, 152);
-			this.groupLampAdvanced.TabIndex = EBMASK_L;
+			this.groupLampAdvanced.TabIndex = 11;
 			//
 			// paramLampConditioning
 			//
@@ -239,14 +239,14 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLampConditioning.Name = "paramLampConditioning";
 			this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
 			this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
-			this.paramLampConditioning.TabIndex = EBMASK_N;
+			this.paramLampConditioning.TabIndex = 13;
 			//
 			// paramLampCompLevel
 			//
 			this.paramLampCompLevel.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampCompLevel.Caption = "Level";
 			this.paramLampCompLevel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampCompLevel.Indent1 = EBMASK_M;
+			this.paramLampCompLevel.Indent1 = 12;
 			this.paramLampCompLevel.Indent2 = 17;
 			this.paramLampCompLevel.Indent3 = 225;
 			this.paramLampCompLevel.Location = new System.Drawing.Point(2, 66);
@@ -258,21 +258,21 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             0});
 			this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
 			this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
-			this.paramLampCompLevel.TabIndex = EBMASK_M;
+			this.paramLampCompLevel.TabIndex = 12;
 			//
 			// paramLampCompMode
 			//
 			this.paramLampCompMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampCompMode.Caption = "Compensation";
 			this.paramLampCompMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampCompMode.Indent1 = EBMASK_M;
+			this.paramLampCompMode.Indent1 = 12;
 			this.paramLampCompMode.Indent2 = 130;
 			this.paramLampCompMode.Indent3 = 0;
 			this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
 			this.paramLampCompMode.Name = "paramLampCompMode";
 			this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
 			this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
-			this.paramLampCompMode.TabIndex = EBMASK_L;
+			this.paramLampCompMode.TabIndex = 11;
 			//
 			// headingLampAdvanced
 			//
@@ -309,7 +309,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp4Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp4Starts.Caption = "Lamp starts";
 			this.paramLamp4Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp4Starts.Indent1 = EBMASK_O;
+			this.paramLamp4Starts.Indent1 = 14;
 			this.paramLamp4Starts.Indent2 = 130;
 			this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp4Starts.Name = "paramLamp4Starts";
@@ -324,7 +324,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp4Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp4Hours.Caption = "Lamp hours";
 			this.paramLamp4Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp4Hours.Indent1 = EBMASK_O;
+			this.paramLamp4Hours.Indent1 = 14;
 			this.paramLamp4Hours.Indent2 = 130;
 			this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp4Hours.Name = "paramLamp4Hours";
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp3Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp3Starts.Caption = "Lamp starts";
 			this.paramLamp3Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp3Starts.Indent1 = EBMASK_O;
+			this.paramLamp3Starts.Indent1 = 14;
 			this.paramLamp3Starts.Indent2 = 130;
 			this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp3Starts.Name = "paramLamp3Starts";
@@ -385,7 +385,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp3Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp3Hours.Caption = "Lamp hours";
 			this.paramLamp3Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp3Hours.Indent1 = EBMASK_O;
+			this.paramLamp3Hours.Indent1 = 14;
 			this.paramLamp3Hours.Indent2 = 130;
 			this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp3Hours.Name = "paramLamp3Hours";
@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.headingLamp3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.headingLamp3.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingLamp3.Size = new System.Drawing.Size(271, 26);
-			this.headingLamp3.TabIndex = EBMASK_ALL;
+			this.headingLamp3.TabIndex = 15;
 			this.headingLamp3.TabStop = false;
 			//
 			// groupLamp2
@@ -431,13 +431,13 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp2Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp2Starts.Caption = "Lamp starts";
 			this.paramLamp2Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp2Starts.Indent1 = EBMASK_O;
+			this.paramLamp2Starts.Indent1 = 14;
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
 			this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Starts;
 			this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
-			this.paramLamp2Starts.TabIndex = EBMASK_N;
+			this.paramLamp2Starts.TabIndex = 13;
 			this.paramLamp2Starts.TabStop = false;
 			this.paramLamp2Starts.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			//
@@ -446,13 +446,13 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp2Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp2Hours.Caption = "Lamp hours";
 			this.paramLamp2Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp2Hours.Indent1 = EBMASK_O;
+			this.paramLamp2Hours.Indent1 = 14;
 			this.paramLamp2Hours.Indent2 = 130;
 			this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp2Hours.Name = "paramLamp2Hours";
 			this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
 			this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
-			this.paramLamp2Hours.TabIndex = EBMASK_M;
+			this.paramLamp2Hours.TabIndex = 12;
 			this.paramLamp2Hours.TabStop = false;
 			this.paramLamp2Hours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			//
@@ -470,7 +470,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.headingLamp2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.headingLamp2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingLamp2.Size = new System.Drawing.Size(271, 26);
-			this.headingLamp2.TabIndex = EBMASK_L;
+			this.headingLamp2.TabIndex = 11;
 			this.headingLamp2.TabStop = false;
 			//
 			// groupLamp1
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp1Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp1Starts.Caption = "Lamp starts";
 			this.paramLamp1Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp1Starts.Indent1 = EBMASK_O;
+			this.paramLamp1Starts.Indent1 = 14;
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -507,7 +507,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp1Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp1Hours.Caption = "Lamp hours";
 			this.paramLamp1Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp1Hours.Indent1 = EBMASK_O;
+			this.paramLamp1Hours.Indent1 = 14;
 			this.paramLamp1Hours.Indent2 = 130;
 			this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLampPower.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampPower.Caption = "Power";
 			this.paramLampPower.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampPower.Indent1 = EBMASK_M;
+			this.paramLampPower.Indent1 = 12;
 			this.paramLampPower.Indent2 = 94;
 			this.paramLampPower.Indent3 = 225;
 			this.paramLampPower.Location = new System.Drawing.Point(2, 73);
@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLampMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampMode.Caption = "Lamp Mode";
 			this.paramLampMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampMode.Indent1 = EBMASK_M;
+			this.paramLampMode.Indent1 = 12;
 			this.paramLampMode.Indent2 = 100;
 			this.paramLampMode.Indent3 = 230;
 			this.paramLampMode.Location = new System.Drawing.Point(2, 41);
@@ -657,7 +657,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			//
 			this.buttonLensRecall.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRecall.Image")));
 			this.buttonLensRecall.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonLensRecall.Location = new System.Drawing.Point(EBMASK_M, 73);
+			this.buttonLensRecall.Location = new System.Drawing.Point(12, 73);
 			this.buttonLensRecall.Name = "buttonLensRecall";
 			this.buttonLensRecall.Size = new System.Drawing.Size(98, 24);
 			this.buttonLensRecall.TabIndex = 3;
@@ -670,7 +670,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			//
 			this.buttonLensSave.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensSave.Image")));
 			this.buttonLensSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonLensSave.Location = new System.Drawing.Point(EBMASK_M, 46);
+			this.buttonLensSave.Location = new System.Drawing.Point(12, 46);
 			this.buttonLensSave.Name = "buttonLensSave";
 			this.buttonLensSave.Size = new System.Drawing.Size(98, 24);
 			this.buttonLensSave.TabIndex = 2;
@@ -681,7 +681,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			//
 			// nudLensMemory
 			//
-			this.nudLensMemory.Location = new System.Drawing.Point(166, EBMASK_K);
+			this.nudLensMemory.Location = new System.Drawing.Point(166, 10);
 			this.nudLensMemory.Maximum = new decimal(new int[] {
             9,
             0,
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.labelSaveLens.AutoSize = true;
 			this.labelSaveLens.Location = new System.Drawing.Point(9, 18);
 			this.labelSaveLens.Name = "labelSaveLens";
-			this.labelSaveLens.Size = new System.Drawing.Size(111, EBMASK_ALL);
+			this.labelSaveLens.Size = new System.Drawing.Size(111, 15);
 			this.labelSaveLens.TabIndex = 0;
 			this.labelSaveLens.Text = "Select memory slot:";
 			//
@@ -735,7 +735,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// buttonLensCentre2
 			//
 			this.buttonLensCentre2.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensCentre2.Image")));
-			this.buttonLensCentre2.Location = new System.Drawing.Point(111, EBMASK_N);
+			this.buttonLensCentre2.Location = new System.Drawing.Point(111, 13);
 			this.buttonLensCentre2.Name = "buttonLensCentre2";
 			this.buttonLensCentre2.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
 			this.buttonLensCentre2.Size = new System.Drawing.Size(50, 44);
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.buttonLensMoveStop.Name = "buttonLensMoveStop";
 			this.buttonLensMoveStop.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
 			this.buttonLensMoveStop.Size = new System.Drawing.Size(50, 44);
-			this.buttonLensMoveStop.TabIndex = EBMASK_N;
+			this.buttonLensMoveStop.TabIndex = 13;
 			this.buttonLensMoveStop.TabStop = false;
 			this.buttonLensMoveStop.Text = "Stop";
 			this.buttonLensMoveStop.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// buttonLensDown
 			//
 			this.buttonLensDown.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensDown.Image")));
-			this.buttonLensDown.Location = new System.Drawing.Point(216, EBMASK_N);
+			this.buttonLensDown.Location = new System.Drawing.Point(216, 13);
 			this.buttonLensDown.Name = "buttonLensDown";
 			this.buttonLensDown.Size = new System.Drawing.Size(46, 44);
 			this.buttonLensDown.TabIndex = 30;
@@ -776,7 +776,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// buttonLensUp
 			//
 			this.buttonLensUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensUp.Image")));
-			this.buttonLensUp.Location = new System.Drawing.Point(170, EBMASK_N);
+			this.buttonLensUp.Location = new System.Drawing.Point(170, 13);
 			this.buttonLensUp.Margin = new System.Windows.Forms.Padding(0);
 			this.buttonLensUp.Name = "buttonLensUp";
 			this.buttonLensUp.Size = new System.Drawing.Size(45, 44);
@@ -790,7 +790,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// buttonLensRight
 			//
 			this.buttonLensRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRight.Image")));
-			this.buttonLensRight.Location = new System.Drawing.Point(57, EBMASK_N);
+			this.buttonLensRight.Location = new System.Drawing.Point(57, 13);
 			this.buttonLensRight.Name = "buttonLensRight";
 			this.buttonLensRight.Size = new System.Drawing.Size(45, 44);
 			this.buttonLensRight.TabIndex = 31;
@@ -803,7 +803,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// buttonLensLeft
 			//
 			this.buttonLensLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensLeft.Image")));
-			this.buttonLensLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+			this.buttonLensLeft.Location = new System.Drawing.Point(12, 13);
 			this.buttonLensLeft.Name = "buttonLensLeft";
 			this.buttonLensLeft.Size = new System.Drawing.Size(45, 44);
 			this.buttonLensLeft.TabIndex = 29;
@@ -847,7 +847,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// buttonLensCentre
 			//
 			this.buttonLensCentre.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensCentre.Image")));
-			this.buttonLensCentre.Location = new System.Drawing.Point(111, EBMASK_N);
+			this.buttonLensCentre.Location = new System.Drawing.Point(111, 13);
 			this.buttonLensCentre.Name = "buttonLensCentre";
 			this.buttonLensCentre.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
 			this.buttonLensCentre.Size = new System.Drawing.Size(50, 44);
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// buttonNudgeDown
 			//
 			this.buttonNudgeDown.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeDown.Image")));
-			this.buttonNudgeDown.Location = new System.Drawing.Point(216, EBMASK_N);
+			this.buttonNudgeDown.Location = new System.Drawing.Point(216, 13);
 			this.buttonNudgeDown.Name = "buttonNudgeDown";
 			this.buttonNudgeDown.Size = new System.Drawing.Size(46, 44);
 			this.buttonNudgeDown.TabIndex = 24;
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// buttonNudgeUp
 			//
 			this.buttonNudgeUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeUp.Image")));
-			this.buttonNudgeUp.Location = new System.Drawing.Point(170, EBMASK_N);
+			this.buttonNudgeUp.Location = new System.Drawing.Point(170, 13);
 			this.buttonNudgeUp.Margin = new System.Windows.Forms.Padding(0);
 			this.buttonNudgeUp.Name = "buttonNudgeUp";
 			this.buttonNudgeUp.Size = new System.Drawing.Size(45, 44);
@@ -886,7 +886,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// buttonNudgeRight
 			//
 			this.buttonNudgeRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeRight.Image")));
-			this.buttonNudgeRight.Location = new System.Drawing.Point(57, EBMASK_N);
+			this.buttonNudgeRight.Location = new System.Drawing.Point(57, 13);
 			this.buttonNudgeRight.Name = "buttonNudgeRight";
 			this.buttonNudgeRight.Size = new System.Drawing.Size(45, 44);
 			this.buttonNudgeRight.TabIndex = 23;
@@ -898,7 +898,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// buttonNudgeLeft
 			//
 			this.buttonNudgeLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeLeft.Image")));
-			this.buttonNudgeLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+			this.buttonNudgeLeft.Location = new System.Drawing.Point(12, 13);
 			this.buttonNudgeLeft.Name = "buttonNudgeLeft";
 			this.buttonNudgeLeft.Size = new System.Drawing.Size(45, 44);
 			this.buttonNudgeLeft.TabIndex = 21;
@@ -940,7 +940,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			//
 			this.buttonFocusStop.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusStop.Image")));
 			this.buttonFocusStop.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonFocusStop.Location = new System.Drawing.Point(164, EBMASK_K);
+			this.buttonFocusStop.Location = new System.Drawing.Point(164, 10);
 			this.buttonFocusStop.Name = "buttonFocusStop";
 			this.buttonFocusStop.Size = new System.Drawing.Size(98, 24);
 			this.buttonFocusStop.TabIndex = 6;
@@ -954,7 +954,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			//
 			this.buttonFocusFar.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusFar.Image")));
 			this.buttonFocusFar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonFocusFar.Location = new System.Drawing.Point(EBMASK_M, 37);
+			this.buttonFocusFar.Location = new System.Drawing.Point(12, 37);
 			this.buttonFocusFar.Name = "buttonFocusFar";
 			this.buttonFocusFar.Size = new System.Drawing.Size(98, 24);
 			this.buttonFocusFar.TabIndex = 5;
@@ -969,7 +969,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			//
 			this.buttonFocusNear.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusNear.Image")));
 			this.buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonFocusNear.Location = new System.Drawing.Point(EBMASK_M, EBMASK_K);
+			this.buttonFocusNear.Location = new System.Drawing.Point(12, 10);
 			this.buttonFocusNear.Name = "buttonFocusNear";
 			this.buttonFocusNear.Size = new System.Drawing.Size(98, 24);
 			this.buttonFocusNear.TabIndex = 4;
@@ -1027,7 +1027,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			//
 			this.buttonZoomOut.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomOut.Image")));
 			this.buttonZoomOut.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonZoomOut.Location = new System.Drawing.Point(EBMASK_M, 36);
+			this.buttonZoomOut.Location = new System.Drawing.Point(12, 36);
 			this.buttonZoomOut.Name = "buttonZoomOut";
 			this.buttonZoomOut.Size = new System.Drawing.Size(98, 24);
 			this.buttonZoomOut.TabIndex = 1;
@@ -1042,7 +1042,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			//
 			this.buttonZoomIn.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomIn.Image")));
 			this.buttonZoomIn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonZoomIn.Location = new System.Drawing.Point(EBMASK_M, 9);
+			this.buttonZoomIn.Location = new System.Drawing.Point(12, 9);
 			this.buttonZoomIn.Name = "buttonZoomIn";
 			this.buttonZoomIn.Size = new System.Drawing.Size(98, 24);
 			this.buttonZoomIn.TabIndex = 0;
@@ -1077,7 +1077,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.taskPaneSetup.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneSetup.Name = "taskPaneSetup";
 			this.taskPaneSetup.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneSetup.TabIndex = EBMASK_K;
+			this.taskPaneSetup.TabIndex = 10;
 			//
 			// groupSetup
 			//
@@ -1110,7 +1110,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.linkSetupInputConfig.Caption = "Input Configuration";
 			this.linkSetupInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkSetupInputConfig.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupInputConfig.Image")));
-			this.linkSetupInputConfig.Indent1 = EBMASK_ALL;
+			this.linkSetupInputConfig.Indent1 = 15;
 			this.linkSetupInputConfig.Indent2 = 0;
 			this.linkSetupInputConfig.Location = new System.Drawing.Point(2, 496);
 			this.linkSetupInputConfig.Name = "linkSetupInputConfig";
@@ -1124,7 +1124,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.linkSetupNetwork.Caption = "Network Setup";
 			this.linkSetupNetwork.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkSetupNetwork.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupNetwork.Image")));
-			this.linkSetupNetwork.Indent1 = EBMASK_ALL;
+			this.linkSetupNetwork.Indent1 = 15;
 			this.linkSetupNetwork.Indent2 = 0;
 			this.linkSetupNetwork.Location = new System.Drawing.Point(2, 474);
 			this.linkSetupNetwork.Name = "linkSetupNetwork";
@@ -1138,7 +1138,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.linkSetupVGA.Caption = "VGA Setup";
 			this.linkSetupVGA.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkSetupVGA.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupVGA.Image")));
-			this.linkSetupVGA.Indent1 = EBMASK_ALL;
+			this.linkSetupVGA.Indent1 = 15;
 			this.linkSetupVGA.Indent2 = 0;
 			this.linkSetupVGA.Location = new System.Drawing.Point(2, 452);
 			this.linkSetupVGA.Name = "linkSetupVGA";
@@ -1199,7 +1199,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramIRAddress.BackColor = System.Drawing.Color.Transparent;
 			this.paramIRAddress.Caption = "Address";
 			this.paramIRAddress.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramIRAddress.Indent1 = EBMASK_M;
+			this.paramIRAddress.Indent1 = 12;
 			this.paramIRAddress.Indent2 = 17;
 			this.paramIRAddress.Indent3 = 225;
 			this.paramIRAddress.Location = new System.Drawing.Point(2, 286);
@@ -1211,7 +1211,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
             0});
 			this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
 			this.paramIRAddress.Size = new System.Drawing.Size(275, 56);
-			this.paramIRAddress.TabIndex = EBMASK_O;
+			this.paramIRAddress.TabIndex = 14;
 			//
 			// headingRCUAddress
 			//

@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 		{
 			System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(TasksControl));
 			this.paramLumaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLumaFilter.Indent1 = EBMASK_M;
+			this.paramLumaFilter.Indent1 = 12;
 			this.paramLumaFilter.Indent2 = 130;
 			this.paramLumaFilter.Indent3 = 248;
 			this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramSharpness.BackColor = System.Drawing.Color.Transparent;
 			this.paramSharpness.Caption = "Picture Sharpness";
 			this.paramSharpness.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramSharpness.Indent1 = EBMASK_M;
+			this.paramSharpness.Indent1 = 12;
 			this.paramSharpness.Indent2 = 17;
 			this.paramSharpness.Indent3 = 224;
 			this.paramSharpness.Location = new System.Drawing.Point(2, 134);
@@ -53,7 +53,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.headingSharpness.Indent2 = 0;
 			this.headingSharpness.Location = new System.Drawing.Point(2, 94);
 			this.headingSharpness.Name = "headingSharpness";
-			this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingSharpness.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingSharpness.Size = new System.Drawing.Size(275, 40);
 			this.headingSharpness.TabIndex = 24;
@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramDetail.BackColor = System.Drawing.Color.Transparent;
 			this.paramDetail.Caption = "Detail Level";
 			this.paramDetail.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramDetail.Indent1 = EBMASK_M;
+			this.paramDetail.Indent1 = 12;
 			this.paramDetail.Indent2 = 17;
 			this.paramDetail.Indent3 = 224;
 			this.paramDetail.Location = new System.Drawing.Point(2, 41);
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramHSamples.BackColor = System.Drawing.Color.Transparent;
 			this.paramHSamples.Caption = "Total H Samples";
 			this.paramHSamples.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramHSamples.Indent1 = EBMASK_M;
+			this.paramHSamples.Indent1 = 12;
 			this.paramHSamples.Indent2 = 24;
 			this.paramHSamples.Indent3 = 214;
 			this.paramHSamples.Location = new System.Drawing.Point(2, 83);
@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramVGAPhase.BackColor = System.Drawing.Color.Transparent;
 			this.paramVGAPhase.Caption = "Phase";
 			this.paramVGAPhase.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramVGAPhase.Indent1 = EBMASK_M;
+			this.paramVGAPhase.Indent1 = 12;
 			this.paramVGAPhase.Indent2 = 24;
 			this.paramVGAPhase.Indent3 = 214;
 			this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
@@ -195,7 +195,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.taskPaneInformation.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneInformation.Name = "taskPaneInformation";
 			this.taskPaneInformation.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneInformation.TabIndex = EBMASK_L;
+			this.taskPaneInformation.TabIndex = 11;
 			// 
 			// groupInformation
 			// 
@@ -241,7 +241,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp4Serial.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp4Serial.Caption = "Lamp 4 serial";
 			this.paramLamp4Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp4Serial.Indent1 = EBMASK_M;
+			this.paramLamp4Serial.Indent1 = 12;
 			this.paramLamp4Serial.Indent2 = 109;
 			this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
 			this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -256,7 +256,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp3Serial.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp3Serial.Caption = "Lamp 3 serial";
 			this.paramLamp3Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp3Serial.Indent1 = EBMASK_M;
+			this.paramLamp3Serial.Indent1 = 12;
 			this.paramLamp3Serial.Indent2 = 109;
 			this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
 			this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -271,7 +271,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp2Serial.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp2Serial.Caption = "Lamp 2 serial";
 			this.paramLamp2Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp2Serial.Indent1 = EBMASK_M;
+			this.paramLamp2Serial.Indent1 = 12;
 			this.paramLamp2Serial.Indent2 = 109;
 			this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
 			this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -286,7 +286,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLamp1Serial.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp1Serial.Caption = "Lamp 1 serial";
 			this.paramLamp1Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp1Serial.Indent1 = EBMASK_M;
+			this.paramLamp1Serial.Indent1 = 12;
 			this.paramLamp1Serial.Indent2 = 109;
 			this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
 			this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -324,7 +324,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.group3DInformation.Name = "group3DInformation";
 			this.group3DInformation.Padding = new System.Windows.Forms.Padding(2);
 			this.group3DInformation.Size = new System.Drawing.Size(275, 101);
-			this.group3DInformation.TabIndex = EBMASK_O;
+			this.group3DInformation.TabIndex = 14;
 			this.group3DInformation.TabStop = false;
 			// 
 			// param3DBoardID
@@ -332,13 +332,13 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.param3DBoardID.BackColor = System.Drawing.Color.Transparent;
 			this.param3DBoardID.Caption = "3D Board ID";
 			this.param3DBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DBoardID.Indent1 = EBMASK_M;
+			this.param3DBoardID.Indent1 = 12;
 			this.param3DBoardID.Indent2 = 109;
 			this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
 			this.param3DBoardID.Name = "param3DBoardID";
 			this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
 			this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
-			this.param3DBoardID.TabIndex = EBMASK_N;
+			this.param3DBoardID.TabIndex = 13;
 			this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// 
 			// param3DFirmwareVer
@@ -346,13 +346,13 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.param3DFirmwareVer.BackColor = System.Drawing.Color.Transparent;
 			this.param3DFirmwareVer.Caption = "3D Firmware";
 			this.param3DFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DFirmwareVer.Indent1 = EBMASK_M;
+			this.param3DFirmwareVer.Indent1 = 12;
 			this.param3DFirmwareVer.Indent2 = 109;
 			this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
 			this.param3DFirmwareVer.Name = "param3DFirmwareVer";
 			this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
 			this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
-			this.param3DFirmwareVer.TabIndex = EBMASK_M;
+			this.param3DFirmwareVer.TabIndex = 12;
 			this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// 
 			// heading3DInfo
@@ -369,14 +369,14 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.heading3DInfo.Size = new System.Drawing.Size(271, 32);
-			this.heading3DInfo.TabIndex = EBMASK_L;
+			this.heading3DInfo.TabIndex = 11;
 			// 
 			// paramSeqVer
 			// 
 			this.paramSeqVer.BackColor = System.Drawing.Color.Transparent;
 			this.paramSeqVer.Caption = "Sequences";
 			this.paramSeqVer.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramSeqVer.Indent1 = EBMASK_M;
+			this.paramSeqVer.Indent1 = 12;
 			this.paramSeqVer.Indent2 = 109;
 			this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
 			this.paramSeqVer.Name = "paramSeqVer";
@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramLensVer.BackColor = System.Drawing.Color.Transparent;
 			this.paramLensVer.Caption = "Lens mount";
 			this.paramLensVer.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLensVer.Indent1 = EBMASK_M;
+			this.paramLensVer.Indent1 = 12;
 			this.paramLensVer.Indent2 = 109;
 			this.paramLensVer.Location = new System.Drawing.Point(2, 295);
 			this.paramLensVer.Name = "paramLensVer";
@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramBoardID.BackColor = System.Drawing.Color.Transparent;
 			this.paramBoardID.Caption = "Hardware";
 			this.paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBoardID.Indent1 = EBMASK_M;
+			this.paramBoardID.Indent1 = 12;
 			this.paramBoardID.Indent2 = 109;
 			this.paramBoardID.Location = new System.Drawing.Point(2, 268);
 			this.paramBoardID.Name = "paramBoardID";
@@ -438,7 +438,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
 			this.paramFactoryROM.Caption = "Factory ROM";
 			this.paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramFactoryROM.Indent1 = EBMASK_M;
+			this.paramFactoryROM.Indent1 = 12;
 			this.paramFactoryROM.Indent2 = 109;
 			this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
 			this.paramFactoryROM.Name = "paramFactoryROM";
@@ -453,7 +453,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
 			this.paramFirmwareVer.Caption = "Firmware";
 			this.paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramFirmwareVer.Indent1 = EBMASK_M;
+			this.paramFirmwareVer.Indent1 = 12;
 			this.paramFirmwareVer.Indent2 = 109;
 			this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
 			this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -468,7 +468,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
 			this.paramSoftwareVer.Caption = "Interface";
 			this.paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramSoftwareVer.Indent1 = EBMASK_M;
+			this.paramSoftwareVer.Indent1 = 12;
 			this.paramSoftwareVer.Indent2 = 109;
 			this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
 			this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -500,13 +500,13 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
 			this.paramProjectorSerial.Caption = "Serial no";
 			this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramProjectorSerial.Indent1 = EBMASK_M;
+			this.paramProjectorSerial.Indent1 = 12;
 			this.paramProjectorSerial.Indent2 = 109;
 			this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
 			this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
 			this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
-			this.paramProjectorSerial.TabIndex = EBMASK_N;
+			this.paramProjectorSerial.TabIndex = 13;
 			this.paramProjectorSerial.TabStop = false;
 			this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// 
@@ -515,13 +515,13 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
 			this.paramProjectorModel.Caption = "Model";
 			this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramProjectorModel.Indent1 = EBMASK_M;
+			this.paramProjectorModel.Indent1 = 12;
 			this.paramProjectorModel.Indent2 = 109;
 			this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			this.paramProjectorModel.Name = "paramProjectorModel";
 			this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
-			this.paramProjectorModel.TabIndex = EBMASK_M;
+			this.paramProjectorModel.TabIndex = 12;
 			this.paramProjectorModel.TabStop = false;
 			this.paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// 
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingProjectorInfo.Size = new System.Drawing.Size(275, 32);
-			this.headingProjectorInfo.TabIndex = EBMASK_L;
+			this.headingProjectorInfo.TabIndex = 11;
 			this.headingProjectorInfo.TabStop = false;
 			// 
 			// taskPaneEB
@@ -628,7 +628,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.headingEBRegions.Indent2 = 0;
 			this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
 			this.headingEBRegions.Name = "headingEBRegions";
-			this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBRegions.Size = new System.Drawing.Size(275, 35);
 			this.headingEBRegions.TabIndex = 8;
@@ -646,7 +646,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
 			this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
 			this.buttonEBApplyDimensions.Size = new System.Drawing.Size(275, 42);
-			this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+			this.buttonEBApplyDimensions.TabIndex = 10;
 			this.buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
 			// 
 			// paramEBVPosition
@@ -654,7 +654,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBVPosition.Caption = "V-Position";
 			this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBVPosition.Indent1 = EBMASK_M;
+			this.paramEBVPosition.Indent1 = 12;
 			this.paramEBVPosition.Indent2 = 17;
 			this.paramEBVPosition.Indent3 = 228;
 			this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -673,7 +673,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBHPosition.Caption = "H-Position";
 			this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBHPosition.Indent1 = EBMASK_M;
+			this.paramEBHPosition.Indent1 = 12;
 			this.paramEBHPosition.Indent2 = 17;
 			this.paramEBHPosition.Indent3 = 228;
 			this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -692,7 +692,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBArrayHeight.Caption = "Height";
 			this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBArrayHeight.Indent1 = EBMASK_M;
+			this.paramEBArrayHeight.Indent1 = 12;
 			this.paramEBArrayHeight.Indent2 = 17;
 			this.paramEBArrayHeight.Indent3 = 228;
 			this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -711,7 +711,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBArrayWidth.Caption = "Width";
 			this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBArrayWidth.Indent1 = EBMASK_M;
+			this.paramEBArrayWidth.Indent1 = 12;
 			this.paramEBArrayWidth.Indent2 = 17;
 			this.paramEBArrayWidth.Indent3 = 228;
 			this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -736,7 +736,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.headingEBArrayDim.Indent2 = 0;
 			this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
 			this.headingEBArrayDim.Name = "headingEBArrayDim";
-			this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBArrayDim.Size = new System.Drawing.Size(275, 38);
 			this.headingEBArrayDim.TabIndex = 3;
@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// 
 			this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+			this.paramEBSCurveLevel.Indent1 = 12;
 			this.paramEBSCurveLevel.Indent2 = 17;
 			this.paramEBSCurveLevel.Indent3 = 228;
 			this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -777,7 +777,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBMode.Caption = "Blend mode";
 			this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBMode.Indent1 = EBMASK_M;
+			this.paramEBMode.Indent1 = 12;
 			this.paramEBMode.Indent2 = 86;
 			this.paramEBMode.Indent3 = 48;
 			this.paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -797,7 +797,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.headingEBSettings.Indent2 = 0;
 			this.headingEBSettings.Location = new System.Drawing.Point(2, 9);
 			this.headingEBSettings.Name = "headingEBSettings";
-			this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBSettings.Size = new System.Drawing.Size(275, 37);
 			this.headingEBSettings.TabIndex = 0;
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.taskPaneWarp.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneWarp.Name = "taskPaneWarp";
 			this.taskPaneWarp.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneWarp.TabIndex = EBMASK_ALL;
+			this.taskPaneWarp.TabIndex = 15;
 			// 
 			// groupWarp
 			// 
@@ -845,7 +845,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.param4CornerLRY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLRY.Caption = "Low-Right Y";
 			this.param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLRY.Indent1 = EBMASK_M;
+			this.param4CornerLRY.Indent1 = 12;
 			this.param4CornerLRY.Indent2 = 17;
 			this.param4CornerLRY.Indent3 = 216;
 			this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
@@ -857,14 +857,14 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 																		  0});
 			this.param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
 			this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
-			this.param4CornerLRY.TabIndex = EBMASK_N;
+			this.param4CornerLRY.TabIndex = 13;
 			// 
 			// param4CornerLRX
 			// 
 			this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLRX.Caption = "Low-Right X";
 			this.param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLRX.Indent1 = EBMASK_M;
+			this.param4CornerLRX.Indent1 = 12;
 			this.param4CornerLRX.Indent2 = 17;
 			this.param4CornerLRX.Indent3 = 216;
 			this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
@@ -876,14 +876,14 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 																		  0});
 			this.param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
 			this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
-			this.param4CornerLRX.TabIndex = EBMASK_M;
+			this.param4CornerLRX.TabIndex = 12;
 			// 
 			// param4CornerLLY
 			// 
 			this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLLY.Caption = "Low-Left Y";
 			this.param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLLY.Indent1 = EBMASK_M;
+			this.param4CornerLLY.Indent1 = 12;
 			this.param4CornerLLY.Indent2 = 17;
 			this.param4CornerLLY.Indent3 = 216;
 			this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
@@ -895,14 +895,14 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 																		  0});
 			this.param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
 			this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
-			this.param4CornerLLY.TabIndex = EBMASK_L;
+			this.param4CornerLLY.TabIndex = 11;
 			// 
 			// param4CornerLLX
 			// 
 			this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLLX.Caption = "Low-Left X";
 			this.param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLLX.Indent1 = EBMASK_M;
+			this.param4CornerLLX.Indent1 = 12;
 			this.param4CornerLLX.Indent2 = 17;
 			this.param4CornerLLX.Indent3 = 216;
 			this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
@@ -914,13 +914,13 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 																		  0});
 			this.param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
 			this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
-			this.param4CornerLLX.TabIndex = EBMASK_K;
+			this.param4CornerLLX.TabIndex = 10;
 			// 
 			// param4CornerURY
 			// 
 			this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerURY.Indent1 = EBMASK_M;
+			this.param4CornerURY.Indent1 = 12;
 			this.param4CornerURY.Indent2 = 17;
 			this.param4CornerURY.Indent3 = 216;
 			this.param4CornerURY.Location = new System.Drawing.Point(2, 480);
@@ -938,7 +938,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// 
 			this.param4CornerURX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerURX.Indent1 = EBMASK_M;
+			this.param4CornerURX.Indent1 = 12;
 			this.param4CornerURX.Indent2 = 17;
 			this.param4CornerURX.Indent3 = 216;
 			this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// 
 			this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerULY.Indent1 = EBMASK_M;
+			this.param4CornerULY.Indent1 = 12;
 			this.param4CornerULY.Indent2 = 17;
 			this.param4CornerULY.Indent3 = 216;
 			this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
@@ -974,7 +974,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// 
 			this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerULX.Indent1 = EBMASK_M;
+			this.param4CornerULX.Indent1 = 12;
 			this.param4CornerULX.Indent2 = 17;
 			this.param4CornerULX.Indent3 = 216;
 			this.param4CornerULX.Location = new System.Drawing.Point(2, 366);
@@ -1010,7 +1010,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramPincushion.BackColor = System.Drawing.Color.Transparent;
 			this.paramPincushion.Caption = "Pincushion";
 			this.paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramPincushion.Indent1 = EBMASK_M;
+			this.paramPincushion.Indent1 = 12;
 			this.paramPincushion.Indent2 = 17;
 			this.paramPincushion.Indent3 = 222;
 			this.paramPincushion.Location = new System.Drawing.Point(2, 284);
@@ -1028,7 +1028,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// 
 			this.paramRotation.BackColor = System.Drawing.Color.Transparent;
 			this.paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRotation.Indent1 = EBMASK_M;
+			this.paramRotation.Indent1 = 12;
 			this.paramRotation.Indent2 = 17;
 			this.paramRotation.Indent3 = 222;
 			this.paramRotation.Location = new System.Drawing.Point(2, 243);
@@ -1063,7 +1063,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// 
 			this.paramVKeystone.BackColor = System.Drawing.Color.Transparent;
 			this.paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramVKeystone.Indent1 = EBMASK_M;
+			this.paramVKeystone.Indent1 = 12;
 			this.paramVKeystone.Indent2 = 80;
 			this.paramVKeystone.Indent3 = 222;
 			this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
@@ -1081,7 +1081,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// 
 			this.paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
 			this.paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramHKeyStone.Indent1 = EBMASK_M;
+			this.paramHKeyStone.Indent1 = 12;
 			this.paramHKeyStone.Indent2 = 80;
 			this.paramHKeyStone.Indent3 = 222;
 			this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);
@@ -1117,7 +1117,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramWarpMap.BackColor = System.Drawing.Color.Transparent;
 			this.paramWarpMap.Caption = "Warp map";
 			this.paramWarpMap.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramWarpMap.Indent1 = EBMASK_M;
+			this.paramWarpMap.Indent1 = 12;
 			this.paramWarpMap.Indent2 = 117;
 			this.paramWarpMap.Indent3 = 248;
 			this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
@@ -1131,7 +1131,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramWarpMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramWarpMode.Caption = "Warp mode";
 			this.paramWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramWarpMode.Indent1 = EBMASK_M;
+			this.paramWarpMode.Indent1 = 12;
 			this.paramWarpMode.Indent2 = 117;
 			this.paramWarpMode.Indent3 = 248;
 			this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
@@ -1190,7 +1190,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			// 
 			this.param3GSDI.BackColor = System.Drawing.Color.Transparent;
 			this.param3GSDI.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3GSDI.Indent1 = EBMASK_M;
+			this.param3GSDI.Indent1 = 12;
 			this.param3GSDI.Indent2 = 109;
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new System.Drawing.Point(2, 313);
@@ -1221,7 +1221,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramCompSyncType.BackColor = System.Drawing.Color.Transparent;
 			this.paramCompSyncType.Caption = "Sync type";
 			this.paramCompSyncType.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramCompSyncType.Indent1 = EBMASK_M;
+			this.paramCompSyncType.Indent1 = 12;
 			this.paramCompSyncType.Indent2 = 109;
 			this.paramCompSyncType.Indent3 = 248;
 			this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
@@ -1235,7 +1235,7 @@ namespace DRATEREX.Projector.Model.Mercury9303DHDBaseT
 			this.paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
 			this.paramCompColorSpace.Caption = "Color space";
 			this.paramCompColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramCompColorSpace.Indent1 = EBMASK_M;
+			this.paramCompColorSpace.Indent1 = 12;
 			this.paramCompColorSpace.Indent2 = 109;
 			this.paramCompColorSpace.Indent3 = 248;
 			this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);

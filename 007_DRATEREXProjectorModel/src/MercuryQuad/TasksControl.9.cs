@@ -680,7 +680,7 @@ namespace DRATEREX.Projector.Model.MercuryQuad {
             this.expandableContainerEBBLURGB.ExpandedHeight = 211;
             this.expandableContainerEBBLURGB.ExpandImage = ((System.Drawing.Image)(resources.GetObject("expandableContainerEBBLURGB.ExpandImage")));
             this.expandableContainerEBBLURGB.IsExpanded = false;
-            this.expandableContainerEBBLURGB.Location = new System.Drawing.Point(2, EB_WIDTH_OFF);
+            this.expandableContainerEBBLURGB.Location = new System.Drawing.Point(2, 199);
             this.expandableContainerEBBLURGB.Name = "expandableContainerEBBLURGB";
             this.expandableContainerEBBLURGB.Size = new System.Drawing.Size(275, 26);
             this.expandableContainerEBBLURGB.TabIndex = 52;

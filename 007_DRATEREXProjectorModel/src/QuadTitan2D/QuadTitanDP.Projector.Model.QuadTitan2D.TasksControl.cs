@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLamp3Hours.BackColor = Color.Transparent;
 			this.paramLamp3Hours.Caption = "Lamp hours";
 			this.paramLamp3Hours.Dock = DockStyle.Top;
-			this.paramLamp3Hours.Indent1 = EBMASK_O;
+			this.paramLamp3Hours.Indent1 = 14;
 			this.paramLamp3Hours.Indent2 = 130;
 			this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp3Hours.Name = "paramLamp3Hours";
@@ -54,7 +54,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.headingLamp3.Padding = new Padding(0, 0, 0, 8);
 			this.headingLamp3.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingLamp3.Size = new System.Drawing.Size(271, 26);
-			this.headingLamp3.TabIndex = EBMASK_ALL;
+			this.headingLamp3.TabIndex = 15;
 			this.headingLamp3.TabStop = false;
 			this.groupLamp2.AutoScroll = true;
 			this.groupLamp2.BackColor = Color.Transparent;
@@ -70,25 +70,25 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLamp2Starts.BackColor = Color.Transparent;
 			this.paramLamp2Starts.Caption = "Lamp starts";
 			this.paramLamp2Starts.Dock = DockStyle.Top;
-			this.paramLamp2Starts.Indent1 = EBMASK_O;
+			this.paramLamp2Starts.Indent1 = 14;
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
 			this.paramLamp2Starts.Parameter = ProjectorCommand.Lamp2Starts;
 			this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
-			this.paramLamp2Starts.TabIndex = EBMASK_N;
+			this.paramLamp2Starts.TabIndex = 13;
 			this.paramLamp2Starts.TabStop = false;
 			this.paramLamp2Starts.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.paramLamp2Hours.BackColor = Color.Transparent;
 			this.paramLamp2Hours.Caption = "Lamp hours";
 			this.paramLamp2Hours.Dock = DockStyle.Top;
-			this.paramLamp2Hours.Indent1 = EBMASK_O;
+			this.paramLamp2Hours.Indent1 = 14;
 			this.paramLamp2Hours.Indent2 = 130;
 			this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp2Hours.Name = "paramLamp2Hours";
 			this.paramLamp2Hours.Parameter = ProjectorCommand.Lamp2Hours;
 			this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
-			this.paramLamp2Hours.TabIndex = EBMASK_M;
+			this.paramLamp2Hours.TabIndex = 12;
 			this.paramLamp2Hours.TabStop = false;
 			this.paramLamp2Hours.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.headingLamp2.BackColor = Color.Transparent;
@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.headingLamp2.Padding = new Padding(0, 0, 0, 8);
 			this.headingLamp2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingLamp2.Size = new System.Drawing.Size(271, 26);
-			this.headingLamp2.TabIndex = EBMASK_L;
+			this.headingLamp2.TabIndex = 11;
 			this.headingLamp2.TabStop = false;
 			this.groupLamp1.AutoScroll = true;
 			this.groupLamp1.BackColor = Color.Transparent;
@@ -119,7 +119,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLamp1Starts.BackColor = Color.Transparent;
 			this.paramLamp1Starts.Caption = "Lamp starts";
 			this.paramLamp1Starts.Dock = DockStyle.Top;
-			this.paramLamp1Starts.Indent1 = EBMASK_O;
+			this.paramLamp1Starts.Indent1 = 14;
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLamp1Hours.BackColor = Color.Transparent;
 			this.paramLamp1Hours.Caption = "Lamp hours";
 			this.paramLamp1Hours.Dock = DockStyle.Top;
-			this.paramLamp1Hours.Indent1 = EBMASK_O;
+			this.paramLamp1Hours.Indent1 = 14;
 			this.paramLamp1Hours.Indent2 = 130;
 			this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLampPower.BackColor = Color.Transparent;
 			this.paramLampPower.Caption = "Power";
 			this.paramLampPower.Dock = DockStyle.Top;
-			this.paramLampPower.Indent1 = EBMASK_M;
+			this.paramLampPower.Indent1 = 12;
 			this.paramLampPower.Indent2 = 94;
 			this.paramLampPower.Indent3 = 225;
 			this.paramLampPower.Location = new System.Drawing.Point(2, 73);
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLampMode.BackColor = Color.Transparent;
 			this.paramLampMode.Caption = "Lamp Mode";
 			this.paramLampMode.Dock = DockStyle.Top;
-			this.paramLampMode.Indent1 = EBMASK_M;
+			this.paramLampMode.Indent1 = 12;
 			this.paramLampMode.Indent2 = 100;
 			this.paramLampMode.Indent3 = 230;
 			this.paramLampMode.Location = new System.Drawing.Point(2, 41);
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.groupInputConfig.TabIndex = 0;
 			this.param3GSDI.BackColor = Color.Transparent;
 			this.param3GSDI.Dock = DockStyle.Top;
-			this.param3GSDI.Indent1 = EBMASK_M;
+			this.param3GSDI.Indent1 = 12;
 			this.param3GSDI.Indent2 = 109;
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new System.Drawing.Point(2, 313);
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramCompSyncType.BackColor = Color.Transparent;
 			this.paramCompSyncType.Caption = "Sync type";
 			this.paramCompSyncType.Dock = DockStyle.Top;
-			this.paramCompSyncType.Indent1 = EBMASK_M;
+			this.paramCompSyncType.Indent1 = 12;
 			this.paramCompSyncType.Indent2 = 109;
 			this.paramCompSyncType.Indent3 = 248;
 			this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
@@ -256,7 +256,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramCompColorSpace.BackColor = Color.Transparent;
 			this.paramCompColorSpace.Caption = "Color space";
 			this.paramCompColorSpace.Dock = DockStyle.Top;
-			this.paramCompColorSpace.Indent1 = EBMASK_M;
+			this.paramCompColorSpace.Indent1 = 12;
 			this.paramCompColorSpace.Indent2 = 109;
 			this.paramCompColorSpace.Indent3 = 248;
 			this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
@@ -289,7 +289,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramDVIBoostEQ.TabIndex = 3;
 			this.paramDVIPort.BackColor = Color.Transparent;
 			this.paramDVIPort.Dock = DockStyle.Top;
-			this.paramDVIPort.Indent1 = EBMASK_M;
+			this.paramDVIPort.Indent1 = 12;
 			this.paramDVIPort.Indent2 = 109;
 			this.paramDVIPort.Indent3 = 248;
 			this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
@@ -300,7 +300,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramDigitalRange.BackColor = Color.Transparent;
 			this.paramDigitalRange.Caption = "Digital range";
 			this.paramDigitalRange.Dock = DockStyle.Top;
-			this.paramDigitalRange.Indent1 = EBMASK_M;
+			this.paramDigitalRange.Indent1 = 12;
 			this.paramDigitalRange.Indent2 = 109;
 			this.paramDigitalRange.Indent3 = 248;
 			this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
@@ -311,7 +311,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramDigitalColorSpace.BackColor = Color.Transparent;
 			this.paramDigitalColorSpace.Caption = "Color space";
 			this.paramDigitalColorSpace.Dock = DockStyle.Top;
-			this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+			this.paramDigitalColorSpace.Indent1 = 12;
 			this.paramDigitalColorSpace.Indent2 = 109;
 			this.paramDigitalColorSpace.Indent3 = 248;
 			this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
@@ -358,7 +358,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.linkInputVGASetup.Dock = DockStyle.Top;
 			this.linkInputVGASetup.Enabled = false;
 			this.linkInputVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkInputVGASetup.Image")));
-			this.linkInputVGASetup.Indent1 = EBMASK_ALL;
+			this.linkInputVGASetup.Indent1 = 15;
 			this.linkInputVGASetup.Indent2 = 0;
 			this.linkInputVGASetup.Location = new System.Drawing.Point(2, 152);
 			this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramTestPattern.BackColor = Color.Transparent;
 			this.paramTestPattern.Dock = DockStyle.Top;
 			this.paramTestPattern.Enabled = false;
-			this.paramTestPattern.Indent1 = EBMASK_M;
+			this.paramTestPattern.Indent1 = 12;
 			this.paramTestPattern.Indent2 = 109;
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.headingInputFutherOptions.TabIndex = 17;
 			this.paramInput.BackColor = Color.Transparent;
 			this.paramInput.Dock = DockStyle.Top;
-			this.paramInput.Indent1 = EBMASK_M;
+			this.paramInput.Indent1 = 12;
 			this.paramInput.Indent2 = 109;
 			this.paramInput.Indent3 = 248;
 			this.paramInput.Location = new System.Drawing.Point(2, 41);
@@ -418,7 +418,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.taskPaneInformation.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneInformation.Name = "taskPaneInformation";
 			this.taskPaneInformation.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneInformation.TabIndex = EBMASK_L;
+			this.taskPaneInformation.TabIndex = 11;
 			this.groupInformation.AutoScroll = true;
 			this.groupInformation.Controls.Add(this.groupInfoLamps);
 			this.groupInformation.Controls.Add(this.group3DInformation);
@@ -455,7 +455,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLamp4Serial.BackColor = Color.Transparent;
 			this.paramLamp4Serial.Caption = "Lamp 4 serial";
 			this.paramLamp4Serial.Dock = DockStyle.Top;
-			this.paramLamp4Serial.Indent1 = EBMASK_M;
+			this.paramLamp4Serial.Indent1 = 12;
 			this.paramLamp4Serial.Indent2 = 109;
 			this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
 			this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -467,7 +467,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLamp3Serial.BackColor = Color.Transparent;
 			this.paramLamp3Serial.Caption = "Lamp 3 serial";
 			this.paramLamp3Serial.Dock = DockStyle.Top;
-			this.paramLamp3Serial.Indent1 = EBMASK_M;
+			this.paramLamp3Serial.Indent1 = 12;
 			this.paramLamp3Serial.Indent2 = 109;
 			this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
 			this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -479,7 +479,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLamp2Serial.BackColor = Color.Transparent;
 			this.paramLamp2Serial.Caption = "Lamp 2 serial";
 			this.paramLamp2Serial.Dock = DockStyle.Top;
-			this.paramLamp2Serial.Indent1 = EBMASK_M;
+			this.paramLamp2Serial.Indent1 = 12;
 			this.paramLamp2Serial.Indent2 = 109;
 			this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
 			this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -491,7 +491,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLamp1Serial.BackColor = Color.Transparent;
 			this.paramLamp1Serial.Caption = "Lamp 1 serial";
 			this.paramLamp1Serial.Dock = DockStyle.Top;
-			this.paramLamp1Serial.Indent1 = EBMASK_M;
+			this.paramLamp1Serial.Indent1 = 12;
 			this.paramLamp1Serial.Indent2 = 109;
 			this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
 			this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -523,29 +523,29 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.group3DInformation.Name = "group3DInformation";
 			this.group3DInformation.Padding = new Padding(2);
 			this.group3DInformation.Size = new System.Drawing.Size(275, 101);
-			this.group3DInformation.TabIndex = EBMASK_O;
+			this.group3DInformation.TabIndex = 14;
 			this.group3DInformation.TabStop = false;
 			this.param3DBoardID.BackColor = Color.Transparent;
 			this.param3DBoardID.Caption = "3D Board ID";
 			this.param3DBoardID.Dock = DockStyle.Top;
-			this.param3DBoardID.Indent1 = EBMASK_M;
+			this.param3DBoardID.Indent1 = 12;
 			this.param3DBoardID.Indent2 = 109;
 			this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
 			this.param3DBoardID.Name = "param3DBoardID";
 			this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
 			this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
-			this.param3DBoardID.TabIndex = EBMASK_N;
+			this.param3DBoardID.TabIndex = 13;
 			this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.param3DFirmwareVer.BackColor = Color.Transparent;
 			this.param3DFirmwareVer.Caption = "3D Firmware";
 			this.param3DFirmwareVer.Dock = DockStyle.Top;
-			this.param3DFirmwareVer.Indent1 = EBMASK_M;
+			this.param3DFirmwareVer.Indent1 = 12;
 			this.param3DFirmwareVer.Indent2 = 109;
 			this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
 			this.param3DFirmwareVer.Name = "param3DFirmwareVer";
 			this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
 			this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
-			this.param3DFirmwareVer.TabIndex = EBMASK_M;
+			this.param3DFirmwareVer.TabIndex = 12;
 			this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.heading3DInfo.BackColor = Color.Transparent;
 			this.heading3DInfo.Caption = "3D Config";
@@ -559,11 +559,11 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.heading3DInfo.Padding = new Padding(0, 0, 0, 8);
 			this.heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.heading3DInfo.Size = new System.Drawing.Size(271, 32);
-			this.heading3DInfo.TabIndex = EBMASK_L;
+			this.heading3DInfo.TabIndex = 11;
 			this.paramSeqVer.BackColor = Color.Transparent;
 			this.paramSeqVer.Caption = "Sequences";
 			this.paramSeqVer.Dock = DockStyle.Top;
-			this.paramSeqVer.Indent1 = EBMASK_M;
+			this.paramSeqVer.Indent1 = 12;
 			this.paramSeqVer.Indent2 = 109;
 			this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
 			this.paramSeqVer.Name = "paramSeqVer";
@@ -575,7 +575,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramLensVer.BackColor = Color.Transparent;
 			this.paramLensVer.Caption = "Lens mount";
 			this.paramLensVer.Dock = DockStyle.Top;
-			this.paramLensVer.Indent1 = EBMASK_M;
+			this.paramLensVer.Indent1 = 12;
 			this.paramLensVer.Indent2 = 109;
 			this.paramLensVer.Location = new System.Drawing.Point(2, 295);
 			this.paramLensVer.Name = "paramLensVer";
@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramBoardID.BackColor = Color.Transparent;
 			this.paramBoardID.Caption = "Hardware";
 			this.paramBoardID.Dock = DockStyle.Top;
-			this.paramBoardID.Indent1 = EBMASK_M;
+			this.paramBoardID.Indent1 = 12;
 			this.paramBoardID.Indent2 = 109;
 			this.paramBoardID.Location = new System.Drawing.Point(2, 268);
 			this.paramBoardID.Name = "paramBoardID";
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramFactoryROM.BackColor = Color.Transparent;
 			this.paramFactoryROM.Caption = "Factory ROM";
 			this.paramFactoryROM.Dock = DockStyle.Top;
-			this.paramFactoryROM.Indent1 = EBMASK_M;
+			this.paramFactoryROM.Indent1 = 12;
 			this.paramFactoryROM.Indent2 = 109;
 			this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
 			this.paramFactoryROM.Name = "paramFactoryROM";
@@ -625,7 +625,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramFirmwareVer.BackColor = Color.Transparent;
 			this.paramFirmwareVer.Caption = "Firmware";
 			this.paramFirmwareVer.Dock = DockStyle.Top;
-			this.paramFirmwareVer.Indent1 = EBMASK_M;
+			this.paramFirmwareVer.Indent1 = 12;
 			this.paramFirmwareVer.Indent2 = 109;
 			this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
 			this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -637,7 +637,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramSoftwareVer.BackColor = Color.Transparent;
 			this.paramSoftwareVer.Caption = "Interface";
 			this.paramSoftwareVer.Dock = DockStyle.Top;
-			this.paramSoftwareVer.Indent1 = EBMASK_M;
+			this.paramSoftwareVer.Indent1 = 12;
 			this.paramSoftwareVer.Indent2 = 109;
 			this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
 			this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -663,25 +663,25 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramProjectorSerial.BackColor = Color.Transparent;
 			this.paramProjectorSerial.Caption = "Serial no";
 			this.paramProjectorSerial.Dock = DockStyle.Top;
-			this.paramProjectorSerial.Indent1 = EBMASK_M;
+			this.paramProjectorSerial.Indent1 = 12;
 			this.paramProjectorSerial.Indent2 = 109;
 			this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
 			this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
 			this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
-			this.paramProjectorSerial.TabIndex = EBMASK_N;
+			this.paramProjectorSerial.TabIndex = 13;
 			this.paramProjectorSerial.TabStop = false;
 			this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.paramProjectorModel.BackColor = Color.Transparent;
 			this.paramProjectorModel.Caption = "Model";
 			this.paramProjectorModel.Dock = DockStyle.Top;
-			this.paramProjectorModel.Indent1 = EBMASK_M;
+			this.paramProjectorModel.Indent1 = 12;
 			this.paramProjectorModel.Indent2 = 109;
 			this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			this.paramProjectorModel.Name = "paramProjectorModel";
 			this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
-			this.paramProjectorModel.TabIndex = EBMASK_M;
+			this.paramProjectorModel.TabIndex = 12;
 			this.paramProjectorModel.TabStop = false;
 			this.paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.headingProjectorInfo.BackColor = Color.Transparent;
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.headingProjectorInfo.Padding = new Padding(0, 0, 0, 8);
 			this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingProjectorInfo.Size = new System.Drawing.Size(275, 32);
-			this.headingProjectorInfo.TabIndex = EBMASK_L;
+			this.headingProjectorInfo.TabIndex = 11;
 			this.headingProjectorInfo.TabStop = false;
 			this.taskPaneImage.Controls.Add(this.groupImage);
 			this.taskPaneImage.Dock = DockStyle.Fill;
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 		"0 IRE",
 		"7.5 IRE"};
 			this.paramBlackLevelOffset.Dock = DockStyle.Top;
-			this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+			this.paramBlackLevelOffset.Indent1 = 12;
 			this.paramBlackLevelOffset.Indent2 = 135;
 			this.paramBlackLevelOffset.Indent3 = 245;
 			this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);
@@ -773,7 +773,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramBlackLevelOffset.TabIndex = 5;
 			this.paramSaturation.BackColor = Color.Transparent;
 			this.paramSaturation.Dock = DockStyle.Top;
-			this.paramSaturation.Indent1 = EBMASK_M;
+			this.paramSaturation.Indent1 = 12;
 			this.paramSaturation.Indent2 = 17;
 			this.paramSaturation.Indent3 = 225;
 			this.paramSaturation.Location = new System.Drawing.Point(2, 251);
@@ -788,7 +788,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramSaturation.TabIndex = 4;
 			this.paramHue.BackColor = Color.Transparent;
 			this.paramHue.Dock = DockStyle.Top;
-			this.paramHue.Indent1 = EBMASK_M;
+			this.paramHue.Indent1 = 12;
 			this.paramHue.Indent2 = 17;
 			this.paramHue.Indent3 = 225;
 			this.paramHue.Location = new System.Drawing.Point(2, 213);
@@ -826,7 +826,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 		"2.6",
 		"2.8"};
 			this.paramGamma.Dock = DockStyle.Top;
-			this.paramGamma.Indent1 = EBMASK_M;
+			this.paramGamma.Indent1 = 12;
 			this.paramGamma.Indent2 = 135;
 			this.paramGamma.Indent3 = 245;
 			this.paramGamma.Location = new System.Drawing.Point(2, 126);
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramGamma.TabIndex = 2;
 			this.paramContrast.BackColor = Color.Transparent;
 			this.paramContrast.Dock = DockStyle.Top;
-			this.paramContrast.Indent1 = EBMASK_M;
+			this.paramContrast.Indent1 = 12;
 			this.paramContrast.Indent2 = 17;
 			this.paramContrast.Indent3 = 225;
 			this.paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramContrast.TabIndex = 1;
 			this.paramBrightness.BackColor = Color.Transparent;
 			this.paramBrightness.Dock = DockStyle.Top;
-			this.paramBrightness.Indent1 = EBMASK_M;
+			this.paramBrightness.Indent1 = 12;
 			this.paramBrightness.Indent2 = 17;
 			this.paramBrightness.Indent3 = 225;
 			this.paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -910,7 +910,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.groupTasks.Dock = DockStyle.Fill;
 			this.groupTasks.Location = new System.Drawing.Point(0, 0);
 			this.groupTasks.Name = "groupTasks";
-			this.groupTasks.Padding = new Padding(2, EBMASK_M, 2, 2);
+			this.groupTasks.Padding = new Padding(2, 12, 2, 2);
 			this.groupTasks.Size = new System.Drawing.Size(279, 822);
 			this.groupTasks.TabIndex = 0;
 			this.groupTasks.Tag = "";
@@ -918,7 +918,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.linkSysSetup.Caption = "System Setup";
 			this.linkSysSetup.Dock = DockStyle.Top;
 			this.linkSysSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
-			this.linkSysSetup.Indent1 = EBMASK_ALL;
+			this.linkSysSetup.Indent1 = 15;
 			this.linkSysSetup.Indent2 = 0;
 			this.linkSysSetup.Location = new System.Drawing.Point(2, 473);
 			this.linkSysSetup.Name = "linkSysSetup";
@@ -929,7 +929,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.linkNetworkSetup.Caption = "Network Setup";
 			this.linkNetworkSetup.Dock = DockStyle.Top;
 			this.linkNetworkSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
-			this.linkNetworkSetup.Indent1 = EBMASK_ALL;
+			this.linkNetworkSetup.Indent1 = 15;
 			this.linkNetworkSetup.Indent2 = 0;
 			this.linkNetworkSetup.Location = new System.Drawing.Point(2, 451);
 			this.linkNetworkSetup.Name = "linkNetworkSetup";
@@ -940,7 +940,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.linkVGASetup.Caption = "VGA Setup";
 			this.linkVGASetup.Dock = DockStyle.Top;
 			this.linkVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkVGASetup.Image")));
-			this.linkVGASetup.Indent1 = EBMASK_ALL;
+			this.linkVGASetup.Indent1 = 15;
 			this.linkVGASetup.Indent2 = 0;
 			this.linkVGASetup.Location = new System.Drawing.Point(2, 427);
 			this.linkVGASetup.Name = "linkVGASetup";
@@ -959,18 +959,18 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.headingTasksSetup.Padding = new Padding(0, 0, 0, 9);
 			this.headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingTasksSetup.Size = new System.Drawing.Size(275, 31);
-			this.headingTasksSetup.TabIndex = EBMASK_N;
+			this.headingTasksSetup.TabIndex = 13;
 			this.headingTasksSetup.TabStop = false;
 			this.linkInformation.BackColor = Color.Transparent;
 			this.linkInformation.Caption = "Information";
 			this.linkInformation.Dock = DockStyle.Top;
 			this.linkInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkInformation.Image")));
-			this.linkInformation.Indent1 = EBMASK_ALL;
+			this.linkInformation.Indent1 = 15;
 			this.linkInformation.Indent2 = 0;
 			this.linkInformation.Location = new System.Drawing.Point(2, 372);
 			this.linkInformation.Name = "linkInformation";
 			this.linkInformation.Size = new System.Drawing.Size(275, 24);
-			this.linkInformation.TabIndex = EBMASK_ALL;
+			this.linkInformation.TabIndex = 15;
 		}
 	}
 	#endregion

@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 					this.taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
 					this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
 					this.taskPaneVideoFilters.Size = new System.Drawing.Size(279, 822);
-					this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+					this.taskPaneVideoFilters.TabIndex = 14;
 					// 
 					// groupVideoFilters
 					// 
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
 										this.paramVPos.Parameter = ProjectorCommand.VPosition;
 					this.paramVPos.Size = new System.Drawing.Size(275, 52);
-					this.paramVPos.TabIndex = EBMASK_ALL;
+					this.paramVPos.TabIndex = 15;
 					// 
 					// paramHPos
 					// 
@@ -948,7 +948,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 					this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
 					this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 					this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-					this.headingGeometryPos.TabIndex = EBMASK_O;
+					this.headingGeometryPos.TabIndex = 14;
 					this.headingGeometryPos.TabStop = false;
 					// 
 					// taskPaneSetup
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 					this.linkSetupInputConfig.Caption = "Input Configuration";
 					this.linkSetupInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
 					this.linkSetupInputConfig.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupInputConfig.Image")));
-					this.linkSetupInputConfig.Indent1 = EBMASK_ALL;
+					this.linkSetupInputConfig.Indent1 = 15;
 					this.linkSetupInputConfig.Indent2 = 0;
 					this.linkSetupInputConfig.Location = new System.Drawing.Point(2, 496);
 					this.linkSetupInputConfig.Name = "linkSetupInputConfig";
@@ -1005,7 +1005,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 					this.linkSetupNetwork.Caption = "Network Setup";
 					this.linkSetupNetwork.Dock = System.Windows.Forms.DockStyle.Top;
 					this.linkSetupNetwork.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupNetwork.Image")));
-					this.linkSetupNetwork.Indent1 = EBMASK_ALL;
+					this.linkSetupNetwork.Indent1 = 15;
 					this.linkSetupNetwork.Indent2 = 0;
 					this.linkSetupNetwork.Location = new System.Drawing.Point(2, 474);
 					this.linkSetupNetwork.Name = "linkSetupNetwork";
@@ -1019,7 +1019,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 					this.linkSetupVGA.Caption = "VGA Setup";
 					this.linkSetupVGA.Dock = System.Windows.Forms.DockStyle.Top;
 					this.linkSetupVGA.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupVGA.Image")));
-					this.linkSetupVGA.Indent1 = EBMASK_ALL;
+					this.linkSetupVGA.Indent1 = 15;
 					this.linkSetupVGA.Indent2 = 0;
 					this.linkSetupVGA.Location = new System.Drawing.Point(2, 452);
 					this.linkSetupVGA.Name = "linkSetupVGA";
@@ -1092,7 +1092,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
 										this.paramIRAddress.Parameter = ProjectorCommand.IRAddress;
 					this.paramIRAddress.Size = new System.Drawing.Size(275, 56);
-					this.paramIRAddress.TabIndex = EBMASK_O;
+					this.paramIRAddress.TabIndex = 14;
 					// 
 					// headingRCUAddress
 					// 
@@ -1108,7 +1108,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 					this.headingRCUAddress.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 					this.headingRCUAddress.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 					this.headingRCUAddress.Size = new System.Drawing.Size(275, 32);
-					this.headingRCUAddress.TabIndex = EBMASK_ALL;
+					this.headingRCUAddress.TabIndex = 15;
 					// 
 					// paramPicMute
 					// 

@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.headingMCGD.Indent2 = 0;
             this.headingMCGD.Location = new System.Drawing.Point(2, 391);
             this.headingMCGD.Name = "headingMCGD";
-            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingMCGD.Size = new System.Drawing.Size(275, 28);
             this.headingMCGD.TabIndex = 4;
@@ -412,7 +412,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
             this.nudTCGDBY2.Name = "nudTCGDBY2";
             this.nudTCGDBY2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDBY2.TabIndex = EBMASK_ALL;
+            this.nudTCGDBY2.TabIndex = 15;
             // 
             // lblTCGDW2
             // 
@@ -440,7 +440,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
             this.nudTCGDBX2.Name = "nudTCGDBX2";
             this.nudTCGDBX2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDBX2.TabIndex = EBMASK_O;
+            this.nudTCGDBX2.TabIndex = 14;
             // 
             // nudTCGDRX2
             // 
@@ -459,7 +459,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
             this.nudTCGDRX2.Name = "nudTCGDRX2";
             this.nudTCGDRX2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDRX2.TabIndex = EBMASK_K;
+            this.nudTCGDRX2.TabIndex = 10;
             // 
             // nudTCGDGY2
             // 
@@ -478,7 +478,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
             this.nudTCGDGY2.Name = "nudTCGDGY2";
             this.nudTCGDGY2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDGY2.TabIndex = EBMASK_N;
+            this.nudTCGDGY2.TabIndex = 13;
             // 
             // nudTCGDRY2
             // 
@@ -497,7 +497,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
             this.nudTCGDRY2.Name = "nudTCGDRY2";
             this.nudTCGDRY2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDRY2.TabIndex = EBMASK_L;
+            this.nudTCGDRY2.TabIndex = 11;
             // 
             // nudTCGDGX2
             // 
@@ -516,7 +516,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
             this.nudTCGDGX2.Name = "nudTCGDGX2";
             this.nudTCGDGX2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDGX2.TabIndex = EBMASK_M;
+            this.nudTCGDGX2.TabIndex = 12;
             // 
             // btnSendTCGD2
             // 
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.headingTCGD2.Indent2 = 0;
             this.headingTCGD2.Location = new System.Drawing.Point(2, 200);
             this.headingTCGD2.Name = "headingTCGD2";
-            this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingTCGD2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTCGD2.Size = new System.Drawing.Size(275, 28);
             this.headingTCGD2.TabIndex = 2;
@@ -796,7 +796,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.headingTCGD1.Indent2 = 0;
             this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
             this.headingTCGD1.Name = "headingTCGD1";
-            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTCGD1.Size = new System.Drawing.Size(275, 28);
             this.headingTCGD1.TabIndex = 0;
@@ -860,7 +860,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramGreenDMD.Name = "paramGreenDMD";
             this.paramGreenDMD.Parameter = DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
-            this.paramGreenDMD.TabIndex = EBMASK_N;
+            this.paramGreenDMD.TabIndex = 13;
             // 
             // paramRedDMD
             // 
@@ -886,17 +886,17 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.headingRGBDMD.Indent2 = 0;
             this.headingRGBDMD.Location = new System.Drawing.Point(2, 446);
             this.headingRGBDMD.Name = "headingRGBDMD";
-            this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingRGBDMD.Size = new System.Drawing.Size(275, 32);
-            this.headingRGBDMD.TabIndex = EBMASK_L;
+            this.headingRGBDMD.TabIndex = 11;
             this.headingRGBDMD.TabStop = false;
             // 
             // paramBlueGain
             // 
             this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
             this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlueGain.Indent1 = EBMASK_M;
+            this.paramBlueGain.Indent1 = 12;
             this.paramBlueGain.Indent2 = 17;
             this.paramBlueGain.Indent3 = 225;
             this.paramBlueGain.Location = new System.Drawing.Point(2, 389);
@@ -914,7 +914,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // 
             this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
             this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGreenGain.Indent1 = EBMASK_M;
+            this.paramGreenGain.Indent1 = 12;
             this.paramGreenGain.Indent2 = 17;
             this.paramGreenGain.Indent3 = 225;
             this.paramGreenGain.Location = new System.Drawing.Point(2, 352);
@@ -932,7 +932,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // 
             this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
             this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRedGain.Indent1 = EBMASK_M;
+            this.paramRedGain.Indent1 = 12;
             this.paramRedGain.Indent2 = 17;
             this.paramRedGain.Indent3 = 225;
             this.paramRedGain.Location = new System.Drawing.Point(2, 315);
@@ -967,7 +967,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // 
             this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
             this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlueLift.Indent1 = EBMASK_M;
+            this.paramBlueLift.Indent1 = 12;
             this.paramBlueLift.Indent2 = 17;
             this.paramBlueLift.Indent3 = 225;
             this.paramBlueLift.Location = new System.Drawing.Point(2, 226);
@@ -985,7 +985,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // 
             this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
             this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGreenLift.Indent1 = EBMASK_M;
+            this.paramGreenLift.Indent1 = 12;
             this.paramGreenLift.Indent2 = 17;
             this.paramGreenLift.Indent3 = 225;
             this.paramGreenLift.Location = new System.Drawing.Point(2, 189);
@@ -1003,7 +1003,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // 
             this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
             this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRedLift.Indent1 = EBMASK_M;
+            this.paramRedLift.Indent1 = 12;
             this.paramRedLift.Indent2 = 17;
             this.paramRedLift.Indent3 = 225;
             this.paramRedLift.Location = new System.Drawing.Point(2, 152);
@@ -1045,7 +1045,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.linkColorColorMax.Location = new System.Drawing.Point(2, 73);
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new System.Drawing.Size(275, 47);
-            this.linkColorColorMax.TabIndex = EBMASK_ALL;
+            this.linkColorColorMax.TabIndex = 15;
             this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
             // 
             // paramGamutTable
@@ -1053,7 +1053,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
             this.paramGamutTable.Caption = "Gamut table";
             this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamutTable.Indent1 = EBMASK_M;
+            this.paramGamutTable.Indent1 = 12;
             this.paramGamutTable.Indent2 = 109;
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
@@ -1109,7 +1109,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // 
             this.paramBlankingR.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingR.Indent1 = EBMASK_M;
+            this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
             this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new System.Drawing.Point(2, 209);
@@ -1127,7 +1127,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // 
             this.paramBlankingL.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingL.Indent1 = EBMASK_M;
+            this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
             this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new System.Drawing.Point(2, 165);
@@ -1145,7 +1145,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // 
             this.paramBlankingB.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingB.Indent1 = EBMASK_M;
+            this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
             this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new System.Drawing.Point(2, 121);
@@ -1163,7 +1163,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             // 
             this.paramBlankingT.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingT.Indent1 = EBMASK_M;
+            this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
             this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new System.Drawing.Point(2, 77);
@@ -1238,7 +1238,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
             this.param3DSourceDominance.Caption = "Source dominance";
             this.param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSourceDominance.Indent1 = EBMASK_M;
+            this.param3DSourceDominance.Indent1 = 12;
             this.param3DSourceDominance.Indent2 = 142;
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
@@ -1252,7 +1252,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncPolarity.Caption = "Sync polarity";
             this.param3DSyncPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncPolarity.Indent1 = 12;
             this.param3DSyncPolarity.Indent2 = 142;
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
@@ -1266,7 +1266,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncOffset.Caption = "Sync offset";
             this.param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncOffset.Indent1 = EBMASK_M;
+            this.param3DSyncOffset.Indent1 = 12;
             this.param3DSyncOffset.Indent2 = 17;
             this.param3DSyncOffset.Indent3 = 220;
             this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
@@ -1290,7 +1290,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
         "1300 µs",
         "7500 µs"};
             this.param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DDarktime.Indent1 = EBMASK_M;
+            this.param3DDarktime.Indent1 = 12;
             this.param3DDarktime.Indent2 = 142;
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
@@ -1304,7 +1304,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DFormat.BackColor = System.Drawing.Color.Transparent;
             this.param3DFormat.Caption = "Format";
             this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent1 = 12;
             this.param3DFormat.Indent2 = 142;
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
@@ -1318,7 +1318,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
             this.param3DFrameRate.Caption = "Frame rate multiplier";
             this.param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFrameRate.Indent1 = EBMASK_M;
+            this.param3DFrameRate.Indent1 = 12;
             this.param3DFrameRate.Indent2 = 142;
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
@@ -1349,7 +1349,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param3DEnable.BackColor = System.Drawing.Color.Transparent;
             this.param3DEnable.Caption = "Enable 3D";
             this.param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent1 = 12;
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
@@ -1380,7 +1380,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.taskPaneWarp.Location = new System.Drawing.Point(0, 0);
             this.taskPaneWarp.Name = "taskPaneWarp";
             this.taskPaneWarp.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneWarp.TabIndex = EBMASK_ALL;
+            this.taskPaneWarp.TabIndex = 15;
             // 
             // groupWarp
             // 
@@ -1415,7 +1415,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             this.param4CornerLRY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRY.Caption = "Low-Right Y";
             this.param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRY.Indent1 = EBMASK_M;
+            this.param4CornerLRY.Indent1 = 12;
             this.param4CornerLRY.Indent2 = 17;
             this.param4CornerLRY.Indent3 = 216;
             this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
@@ -1427,14 +1427,14 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
             this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
-            this.param4CornerLRY.TabIndex = EBMASK_N;
+            this.param4CornerLRY.TabIndex = 13;
             // 
             // param4CornerLRX
             // 
             this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRX.Caption = "Low-Right X";
             this.param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRX.Indent1 = EBMASK_M;
+            this.param4CornerLRX.Indent1 = 12;
             this.param4CornerLRX.Indent2 = 17;
             this.param4CornerLRX.Indent3 = 216;
             this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
@@ -1446,14 +1446,14 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
             this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLRX.TabIndex = EBMASK_M;
+            this.param4CornerLRX.TabIndex = 12;
             // 
             // param4CornerLLY
             // 
             this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLY.Caption = "Low-Left Y";
             this.param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLY.Indent1 = EBMASK_M;
+            this.param4CornerLLY.Indent1 = 12;
             this.param4CornerLLY.Indent2 = 17;
             this.param4CornerLLY.Indent3 = 216;
             this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
@@ -1465,14 +1465,14 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
             this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLY.TabIndex = EBMASK_L;
+            this.param4CornerLLY.TabIndex = 11;
             // 
             // param4CornerLLX
             // 
             this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLX.Caption = "Low-Left X";
             this.param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLX.Indent1 = EBMASK_M;
+            this.param4CornerLLX.Indent1 = 12;
             this.param4CornerLLX.Indent2 = 17;
             this.param4CornerLLX.Indent3 = 216;
             this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
@@ -1484,13 +1484,13 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
             0});
             this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLX.TabIndex = EBMASK_K;
+            this.param4CornerLLX.TabIndex = 10;
             // 
             // param4CornerURY
             // 
             this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURY.Indent1 = EBMASK_M;
+            this.param4CornerURY.Indent1 = 12;
             this.param4CornerURY.Indent2 = 17;
             this.param4CornerURY.Indent3 = 216;
             this.param4CornerURY.Location = new System.Drawing.Point(2, 480);

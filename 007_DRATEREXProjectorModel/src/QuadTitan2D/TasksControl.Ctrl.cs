@@ -29,7 +29,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			// 
 			this.param4CornerURX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerURX.Indent1 = EBMASK_M;
+			this.param4CornerURX.Indent1 = 12;
 			this.param4CornerURX.Indent2 = 17;
 			this.param4CornerURX.Indent3 = 216;
 			this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			// 
 			this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerULY.Indent1 = EBMASK_M;
+			this.param4CornerULY.Indent1 = 12;
 			this.param4CornerULY.Indent2 = 17;
 			this.param4CornerULY.Indent3 = 216;
 			this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			// 
 			this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerULX.Indent1 = EBMASK_M;
+			this.param4CornerULX.Indent1 = 12;
 			this.param4CornerULX.Indent2 = 17;
 			this.param4CornerULX.Indent3 = 216;
 			this.param4CornerULX.Location = new System.Drawing.Point(2, 366);
@@ -89,7 +89,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramPincushion.BackColor = System.Drawing.Color.Transparent;
 			this.paramPincushion.Caption = "Pincushion";
 			this.paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramPincushion.Indent1 = EBMASK_M;
+			this.paramPincushion.Indent1 = 12;
 			this.paramPincushion.Indent2 = 17;
 			this.paramPincushion.Indent3 = 222;
 			this.paramPincushion.Location = new System.Drawing.Point(2, 284);
@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			// 
 			this.paramRotation.BackColor = System.Drawing.Color.Transparent;
 			this.paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRotation.Indent1 = EBMASK_M;
+			this.paramRotation.Indent1 = 12;
 			this.paramRotation.Indent2 = 17;
 			this.paramRotation.Indent3 = 222;
 			this.paramRotation.Location = new System.Drawing.Point(2, 243);
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			// 
 			this.paramVKeystone.BackColor = System.Drawing.Color.Transparent;
 			this.paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramVKeystone.Indent1 = EBMASK_M;
+			this.paramVKeystone.Indent1 = 12;
 			this.paramVKeystone.Indent2 = 80;
 			this.paramVKeystone.Indent3 = 222;
 			this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			// 
 			this.paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
 			this.paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramHKeyStone.Indent1 = EBMASK_M;
+			this.paramHKeyStone.Indent1 = 12;
 			this.paramHKeyStone.Indent2 = 80;
 			this.paramHKeyStone.Indent3 = 222;
 			this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramWarpMap.BackColor = System.Drawing.Color.Transparent;
 			this.paramWarpMap.Caption = "Warp map";
 			this.paramWarpMap.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramWarpMap.Indent1 = EBMASK_M;
+			this.paramWarpMap.Indent1 = 12;
 			this.paramWarpMap.Indent2 = 117;
 			this.paramWarpMap.Indent3 = 248;
 			this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.QuadTitan2D
 			this.paramWarpMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramWarpMode.Caption = "Warp mode";
 			this.paramWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramWarpMode.Indent1 = EBMASK_M;
+			this.paramWarpMode.Indent1 = 12;
 			this.paramWarpMode.Indent2 = 117;
 			this.paramWarpMode.Indent3 = 248;
 			this.paramWarpMode.Location = new System.Drawing.Point(2, 41);

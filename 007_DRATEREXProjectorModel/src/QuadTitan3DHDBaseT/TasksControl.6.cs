@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
             this.param3DSourceDominance.Caption = "Source dominance";
             this.param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSourceDominance.Indent1 = EBMASK_M;
+            this.param3DSourceDominance.Indent1 = 12;
             this.param3DSourceDominance.Indent2 = 142;
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncPolarity.Caption = "Sync polarity";
             this.param3DSyncPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncPolarity.Indent1 = 12;
             this.param3DSyncPolarity.Indent2 = 142;
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncOffset.Caption = "Sync offset";
             this.param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncOffset.Indent1 = EBMASK_M;
+            this.param3DSyncOffset.Indent1 = 12;
             this.param3DSyncOffset.Indent2 = 17;
             this.param3DSyncOffset.Indent3 = 220;
             this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
@@ -93,7 +93,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
         "1300 µs",
         "7500 µs"};
             this.param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DDarktime.Indent1 = EBMASK_M;
+            this.param3DDarktime.Indent1 = 12;
             this.param3DDarktime.Indent2 = 142;
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
@@ -107,7 +107,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param3DFormat.BackColor = System.Drawing.Color.Transparent;
             this.param3DFormat.Caption = "Format";
             this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent1 = 12;
             this.param3DFormat.Indent2 = 142;
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
@@ -121,7 +121,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
             this.param3DFrameRate.Caption = "Frame rate multiplier";
             this.param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFrameRate.Indent1 = EBMASK_M;
+            this.param3DFrameRate.Indent1 = 12;
             this.param3DFrameRate.Indent2 = 142;
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param3DEnable.BackColor = System.Drawing.Color.Transparent;
             this.param3DEnable.Caption = "Enable 3D";
             this.param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent1 = 12;
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
@@ -206,7 +206,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // 
             this.paramBlankingR.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingR.Indent1 = EBMASK_M;
+            this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
             this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new System.Drawing.Point(2, 209);
@@ -224,7 +224,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // 
             this.paramBlankingL.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingL.Indent1 = EBMASK_M;
+            this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
             this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new System.Drawing.Point(2, 165);
@@ -242,7 +242,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // 
             this.paramBlankingB.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingB.Indent1 = EBMASK_M;
+            this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
             this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new System.Drawing.Point(2, 121);
@@ -260,7 +260,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // 
             this.paramBlankingT.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingT.Indent1 = EBMASK_M;
+            this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
             this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new System.Drawing.Point(2, 77);
@@ -579,7 +579,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.headingMCGD.Indent2 = 0;
             this.headingMCGD.Location = new System.Drawing.Point(2, 391);
             this.headingMCGD.Name = "headingMCGD";
-            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingMCGD.Size = new System.Drawing.Size(275, 28);
             this.headingMCGD.TabIndex = 4;
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             0});
             this.nudTCGDBY2.Name = "nudTCGDBY2";
             this.nudTCGDBY2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDBY2.TabIndex = EBMASK_ALL;
+            this.nudTCGDBY2.TabIndex = 15;
             // 
             // lblTCGDW2
             // 
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             0});
             this.nudTCGDBX2.Name = "nudTCGDBX2";
             this.nudTCGDBX2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDBX2.TabIndex = EBMASK_O;
+            this.nudTCGDBX2.TabIndex = 14;
             // 
             // nudTCGDRX2
             // 
@@ -756,7 +756,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             0});
             this.nudTCGDRX2.Name = "nudTCGDRX2";
             this.nudTCGDRX2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDRX2.TabIndex = EBMASK_K;
+            this.nudTCGDRX2.TabIndex = 10;
             // 
             // nudTCGDGY2
             // 
@@ -775,7 +775,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             0});
             this.nudTCGDGY2.Name = "nudTCGDGY2";
             this.nudTCGDGY2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDGY2.TabIndex = EBMASK_N;
+            this.nudTCGDGY2.TabIndex = 13;
             // 
             // nudTCGDRY2
             // 
@@ -794,7 +794,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             0});
             this.nudTCGDRY2.Name = "nudTCGDRY2";
             this.nudTCGDRY2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDRY2.TabIndex = EBMASK_L;
+            this.nudTCGDRY2.TabIndex = 11;
             // 
             // nudTCGDGX2
             // 
@@ -813,7 +813,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             0});
             this.nudTCGDGX2.Name = "nudTCGDGX2";
             this.nudTCGDGX2.Size = new System.Drawing.Size(58, 23);
-            this.nudTCGDGX2.TabIndex = EBMASK_M;
+            this.nudTCGDGX2.TabIndex = 12;
             // 
             // btnSendTCGD2
             // 
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.headingTCGD2.Indent2 = 0;
             this.headingTCGD2.Location = new System.Drawing.Point(2, 200);
             this.headingTCGD2.Name = "headingTCGD2";
-            this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingTCGD2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTCGD2.Size = new System.Drawing.Size(275, 28);
             this.headingTCGD2.TabIndex = 2;
@@ -1093,7 +1093,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.headingTCGD1.Indent2 = 0;
             this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
             this.headingTCGD1.Name = "headingTCGD1";
-            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTCGD1.Size = new System.Drawing.Size(275, 28);
             this.headingTCGD1.TabIndex = 0;
@@ -1126,13 +1126,13 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
             this.paramDMDTemp.Caption = "DMD";
             this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDMDTemp.Indent1 = EBMASK_M;
+            this.paramDMDTemp.Indent1 = 12;
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
             this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
-            this.paramDMDTemp.TabIndex = EBMASK_O;
+            this.paramDMDTemp.TabIndex = 14;
             this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
             // paramInletTemp
@@ -1140,13 +1140,13 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
             this.paramInletTemp.Caption = "Inlet ";
             this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramInletTemp.Indent1 = EBMASK_M;
+            this.paramInletTemp.Indent1 = 12;
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
             this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
-            this.paramInletTemp.TabIndex = EBMASK_N;
+            this.paramInletTemp.TabIndex = 13;
             this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
             // headingDiagnostics
@@ -1160,10 +1160,10 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.headingDiagnostics.Indent2 = 0;
             this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
             this.headingDiagnostics.Name = "headingDiagnostics";
-            this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingDiagnostics.Size = new System.Drawing.Size(275, 38);
-            this.headingDiagnostics.TabIndex = EBMASK_M;
+            this.headingDiagnostics.TabIndex = 12;
             // 
             // taskPaneEB
             // 
@@ -1251,7 +1251,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.headingEBRegions.Indent2 = 0;
             this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
             this.headingEBRegions.Name = "headingEBRegions";
-            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBRegions.Size = new System.Drawing.Size(275, 35);
             this.headingEBRegions.TabIndex = 8;
@@ -1269,7 +1269,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
             this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
             this.buttonEBApplyDimensions.Size = new System.Drawing.Size(275, 42);
-            this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            this.buttonEBApplyDimensions.TabIndex = 10;
             this.buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
             // 
             // paramEBVPosition
@@ -1277,7 +1277,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramEBVPosition.Caption = "V-Position";
             this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBVPosition.Indent1 = EBMASK_M;
+            this.paramEBVPosition.Indent1 = 12;
             this.paramEBVPosition.Indent2 = 17;
             this.paramEBVPosition.Indent3 = 228;
             this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -1296,7 +1296,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramEBHPosition.Caption = "H-Position";
             this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBHPosition.Indent1 = EBMASK_M;
+            this.paramEBHPosition.Indent1 = 12;
             this.paramEBHPosition.Indent2 = 17;
             this.paramEBHPosition.Indent3 = 228;
             this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -1315,7 +1315,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
             this.paramEBArrayHeight.Caption = "Height";
             this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBArrayHeight.Indent1 = EBMASK_M;
+            this.paramEBArrayHeight.Indent1 = 12;
             this.paramEBArrayHeight.Indent2 = 17;
             this.paramEBArrayHeight.Indent3 = 228;
             this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -1334,7 +1334,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
             this.paramEBArrayWidth.Caption = "Width";
             this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBArrayWidth.Indent1 = EBMASK_M;
+            this.paramEBArrayWidth.Indent1 = 12;
             this.paramEBArrayWidth.Indent2 = 17;
             this.paramEBArrayWidth.Indent3 = 228;
             this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -1359,7 +1359,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.headingEBArrayDim.Indent2 = 0;
             this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
             this.headingEBArrayDim.Name = "headingEBArrayDim";
-            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBArrayDim.Size = new System.Drawing.Size(275, 38);
             this.headingEBArrayDim.TabIndex = 3;
@@ -1381,7 +1381,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // 
             this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
             this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+            this.paramEBSCurveLevel.Indent1 = 12;
             this.paramEBSCurveLevel.Indent2 = 17;
             this.paramEBSCurveLevel.Indent3 = 228;
             this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -1400,7 +1400,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
             this.paramEBMode.Caption = "Blend mode";
             this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBMode.Indent1 = EBMASK_M;
+            this.paramEBMode.Indent1 = 12;
             this.paramEBMode.Indent2 = 86;
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -1420,7 +1420,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.headingEBSettings.Indent2 = 0;
             this.headingEBSettings.Location = new System.Drawing.Point(2, 9);
             this.headingEBSettings.Name = "headingEBSettings";
-            this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBSettings.Size = new System.Drawing.Size(275, 37);
             this.headingEBSettings.TabIndex = 0;
@@ -1462,7 +1462,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUBR.Caption = "Lower-Right";
             this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUBR.Indent1 = EBMASK_M;
+            this.paramEBBLUBR.Indent1 = 12;
             this.paramEBBLUBR.Indent2 = 17;
             this.paramEBBLUBR.Indent3 = 220;
             this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -1481,7 +1481,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUBL.Caption = "Lower-Left";
             this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUBL.Indent1 = EBMASK_M;
+            this.paramEBBLUBL.Indent1 = 12;
             this.paramEBBLUBL.Indent2 = 17;
             this.paramEBBLUBL.Indent3 = 220;
             this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);

@@ -578,7 +578,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramGreenDMD.Name = "paramGreenDMD";
             this.paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
-            this.paramGreenDMD.TabIndex = EBMASK_N;
+            this.paramGreenDMD.TabIndex = 13;
             // 
             // paramRedDMD
             // 
@@ -604,17 +604,17 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.headingRGBDMD.Indent2 = ((int)(0u));
             this.headingRGBDMD.Location = new System.Drawing.Point(2, 446);
             this.headingRGBDMD.Name = "headingRGBDMD";
-            this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingRGBDMD.Size = new System.Drawing.Size(275, 32);
-            this.headingRGBDMD.TabIndex = EBMASK_L;
+            this.headingRGBDMD.TabIndex = 11;
             this.headingRGBDMD.TabStop = false;
             // 
             // paramBlueGain
             // 
             this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
             this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlueGain.Indent1 = EBMASK_M;
+            this.paramBlueGain.Indent1 = 12;
             this.paramBlueGain.Indent2 = ((int)(17u));
             this.paramBlueGain.Indent3 = ((int)(225u));
             this.paramBlueGain.Location = new System.Drawing.Point(2, 389);
@@ -632,7 +632,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // 
             this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
             this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGreenGain.Indent1 = EBMASK_M;
+            this.paramGreenGain.Indent1 = 12;
             this.paramGreenGain.Indent2 = ((int)(17u));
             this.paramGreenGain.Indent3 = ((int)(225u));
             this.paramGreenGain.Location = new System.Drawing.Point(2, 352);
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // 
             this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
             this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRedGain.Indent1 = EBMASK_M;
+            this.paramRedGain.Indent1 = 12;
             this.paramRedGain.Indent2 = ((int)(17u));
             this.paramRedGain.Indent3 = ((int)(225u));
             this.paramRedGain.Location = new System.Drawing.Point(2, 315);
@@ -685,7 +685,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // 
             this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
             this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlueLift.Indent1 = EBMASK_M;
+            this.paramBlueLift.Indent1 = 12;
             this.paramBlueLift.Indent2 = ((int)(17u));
             this.paramBlueLift.Indent3 = ((int)(225u));
             this.paramBlueLift.Location = new System.Drawing.Point(2, 226);
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // 
             this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
             this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGreenLift.Indent1 = EBMASK_M;
+            this.paramGreenLift.Indent1 = 12;
             this.paramGreenLift.Indent2 = ((int)(17u));
             this.paramGreenLift.Indent3 = ((int)(225u));
             this.paramGreenLift.Location = new System.Drawing.Point(2, 189);
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             // 
             this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
             this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRedLift.Indent1 = EBMASK_M;
+            this.paramRedLift.Indent1 = 12;
             this.paramRedLift.Indent2 = ((int)(17u));
             this.paramRedLift.Indent3 = ((int)(225u));
             this.paramRedLift.Location = new System.Drawing.Point(2, 152);
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkColorColorMax.Location = new System.Drawing.Point(2, 73);
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new System.Drawing.Size(275, 47);
-            this.linkColorColorMax.TabIndex = EBMASK_ALL;
+            this.linkColorColorMax.TabIndex = 15;
             this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
             // 
             // paramGamutTable
@@ -771,7 +771,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
             this.paramGamutTable.Caption = "Gamut table";
             this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamutTable.Indent1 = EBMASK_M;
+            this.paramGamutTable.Indent1 = 12;
             this.paramGamutTable.Indent2 = ((int)(109u));
             this.paramGamutTable.Indent3 = ((int)(248u));
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
@@ -833,7 +833,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupTasks.Location = new System.Drawing.Point(0, 0);
             this.groupTasks.Name = "groupTasks";
-            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, EBMASK_M, 2, 2);
+            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, 12, 2, 2);
             this.groupTasks.Size = new System.Drawing.Size(279, 822);
             this.groupTasks.TabIndex = 0;
             this.groupTasks.Tag = "";
@@ -844,7 +844,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkSysSetup.Caption = "System Setup";
             this.linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSysSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
-            this.linkSysSetup.Indent1 = EBMASK_ALL;
+            this.linkSysSetup.Indent1 = 15;
             this.linkSysSetup.Indent2 = ((int)(0u));
             this.linkSysSetup.Location = new System.Drawing.Point(2, 473);
             this.linkSysSetup.Name = "linkSysSetup";
@@ -858,7 +858,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkNetworkSetup.Caption = "Network Setup";
             this.linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkNetworkSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
-            this.linkNetworkSetup.Indent1 = EBMASK_ALL;
+            this.linkNetworkSetup.Indent1 = 15;
             this.linkNetworkSetup.Indent2 = ((int)(0u));
             this.linkNetworkSetup.Location = new System.Drawing.Point(2, 451);
             this.linkNetworkSetup.Name = "linkNetworkSetup";
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkVGASetup.Caption = "VGA Setup";
             this.linkVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkVGASetup.Image")));
-            this.linkVGASetup.Indent1 = EBMASK_ALL;
+            this.linkVGASetup.Indent1 = 15;
             this.linkVGASetup.Indent2 = ((int)(0u));
             this.linkVGASetup.Location = new System.Drawing.Point(2, 427);
             this.linkVGASetup.Name = "linkVGASetup";
@@ -894,7 +894,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.headingTasksSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTasksSetup.Size = new System.Drawing.Size(275, 31);
-            this.headingTasksSetup.TabIndex = EBMASK_N;
+            this.headingTasksSetup.TabIndex = 13;
             this.headingTasksSetup.TabStop = false;
             // 
             // linkInformation
@@ -903,12 +903,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkInformation.Caption = "Information";
             this.linkInformation.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkInformation.Image")));
-            this.linkInformation.Indent1 = EBMASK_ALL;
+            this.linkInformation.Indent1 = 15;
             this.linkInformation.Indent2 = ((int)(0u));
             this.linkInformation.Location = new System.Drawing.Point(2, 372);
             this.linkInformation.Name = "linkInformation";
             this.linkInformation.Size = new System.Drawing.Size(275, 24);
-            this.linkInformation.TabIndex = EBMASK_ALL;
+            this.linkInformation.TabIndex = 15;
             this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
             // 
             // linkDiagnostics
@@ -917,12 +917,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkDiagnostics.Caption = "Diagnostics";
             this.linkDiagnostics.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkDiagnostics.Image = ((System.Drawing.Image)(resources.GetObject("linkDiagnostics.Image")));
-            this.linkDiagnostics.Indent1 = EBMASK_ALL;
+            this.linkDiagnostics.Indent1 = 15;
             this.linkDiagnostics.Indent2 = ((int)(0u));
             this.linkDiagnostics.Location = new System.Drawing.Point(2, 348);
             this.linkDiagnostics.Name = "linkDiagnostics";
             this.linkDiagnostics.Size = new System.Drawing.Size(275, 24);
-            this.linkDiagnostics.TabIndex = EBMASK_O;
+            this.linkDiagnostics.TabIndex = 14;
             this.linkDiagnostics.Visible = false;
             this.linkDiagnostics.Clicked += new System.EventHandler(this.linkDiagnostics_Clicked);
             // 
@@ -932,12 +932,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.link3DSettings.Caption = "3D Settings";
             this.link3DSettings.Dock = System.Windows.Forms.DockStyle.Top;
             this.link3DSettings.Image = ((System.Drawing.Image)(resources.GetObject("link3DSettings.Image")));
-            this.link3DSettings.Indent1 = EBMASK_ALL;
+            this.link3DSettings.Indent1 = 15;
             this.link3DSettings.Indent2 = ((int)(0u));
             this.link3DSettings.Location = new System.Drawing.Point(2, 324);
             this.link3DSettings.Name = "link3DSettings";
             this.link3DSettings.Size = new System.Drawing.Size(275, 24);
-            this.link3DSettings.TabIndex = EBMASK_N;
+            this.link3DSettings.TabIndex = 13;
             this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
             // 
             // linkLamps
@@ -946,12 +946,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkLamps.Caption = "Lamps";
             this.linkLamps.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkLamps.Image = ((System.Drawing.Image)(resources.GetObject("linkLamps.Image")));
-            this.linkLamps.Indent1 = EBMASK_ALL;
+            this.linkLamps.Indent1 = 15;
             this.linkLamps.Indent2 = ((int)(0u));
             this.linkLamps.Location = new System.Drawing.Point(2, 300);
             this.linkLamps.Name = "linkLamps";
             this.linkLamps.Size = new System.Drawing.Size(275, 24);
-            this.linkLamps.TabIndex = EBMASK_M;
+            this.linkLamps.TabIndex = 12;
             this.linkLamps.Clicked += new System.EventHandler(this.linkLamps_Clicked);
             // 
             // linkPIPMode
@@ -960,12 +960,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkPIPMode.Caption = "PIP Mode";
             this.linkPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkPIPMode.Image = ((System.Drawing.Image)(resources.GetObject("linkPIPMode.Image")));
-            this.linkPIPMode.Indent1 = EBMASK_ALL;
+            this.linkPIPMode.Indent1 = 15;
             this.linkPIPMode.Indent2 = ((int)(0u));
             this.linkPIPMode.Location = new System.Drawing.Point(2, 276);
             this.linkPIPMode.Name = "linkPIPMode";
             this.linkPIPMode.Size = new System.Drawing.Size(275, 24);
-            this.linkPIPMode.TabIndex = EBMASK_L;
+            this.linkPIPMode.TabIndex = 11;
             this.linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
             // 
             // linkEdgeBlend
@@ -974,12 +974,12 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkEdgeBlend.Caption = "Edge Blend";
             this.linkEdgeBlend.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkEdgeBlend.Image = ((System.Drawing.Image)(resources.GetObject("linkEdgeBlend.Image")));
-            this.linkEdgeBlend.Indent1 = EBMASK_ALL;
+            this.linkEdgeBlend.Indent1 = 15;
             this.linkEdgeBlend.Indent2 = ((int)(0u));
             this.linkEdgeBlend.Location = new System.Drawing.Point(2, 252);
             this.linkEdgeBlend.Name = "linkEdgeBlend";
             this.linkEdgeBlend.Size = new System.Drawing.Size(275, 24);
-            this.linkEdgeBlend.TabIndex = EBMASK_K;
+            this.linkEdgeBlend.TabIndex = 10;
             this.linkEdgeBlend.Clicked += new System.EventHandler(this.linkEdgeBlend_Clicked);
             // 
             // linkVideoFilters
@@ -988,7 +988,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkVideoFilters.Caption = "Video Filters";
             this.linkVideoFilters.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkVideoFilters.Image = ((System.Drawing.Image)(resources.GetObject("linkVideoFilters.Image")));
-            this.linkVideoFilters.Indent1 = EBMASK_ALL;
+            this.linkVideoFilters.Indent1 = 15;
             this.linkVideoFilters.Indent2 = ((int)(0u));
             this.linkVideoFilters.Location = new System.Drawing.Point(2, 228);
             this.linkVideoFilters.Name = "linkVideoFilters";
@@ -1002,7 +1002,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkWarpMode.Caption = "Warp Mode";
             this.linkWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkWarpMode.Image = ((System.Drawing.Image)(resources.GetObject("linkWarpMode.Image")));
-            this.linkWarpMode.Indent1 = EBMASK_ALL;
+            this.linkWarpMode.Indent1 = 15;
             this.linkWarpMode.Indent2 = ((int)(0u));
             this.linkWarpMode.Location = new System.Drawing.Point(2, 204);
             this.linkWarpMode.Name = "linkWarpMode";
@@ -1016,7 +1016,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkSizePosition.Caption = "Size and Position";
             this.linkSizePosition.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSizePosition.Image = ((System.Drawing.Image)(resources.GetObject("linkSizePosition.Image")));
-            this.linkSizePosition.Indent1 = EBMASK_ALL;
+            this.linkSizePosition.Indent1 = 15;
             this.linkSizePosition.Indent2 = ((int)(0u));
             this.linkSizePosition.Location = new System.Drawing.Point(2, 180);
             this.linkSizePosition.Name = "linkSizePosition";
@@ -1030,7 +1030,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkGeometry.Caption = "Geometry";
             this.linkGeometry.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkGeometry.Image = ((System.Drawing.Image)(resources.GetObject("linkGeometry.Image")));
-            this.linkGeometry.Indent1 = EBMASK_ALL;
+            this.linkGeometry.Indent1 = 15;
             this.linkGeometry.Indent2 = ((int)(0u));
             this.linkGeometry.Location = new System.Drawing.Point(2, 156);
             this.linkGeometry.Name = "linkGeometry";
@@ -1044,7 +1044,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkColorMax.Caption = "ColorMax";
             this.linkColorMax.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkColorMax.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMax.Image")));
-            this.linkColorMax.Indent1 = EBMASK_ALL;
+            this.linkColorMax.Indent1 = 15;
             this.linkColorMax.Indent2 = ((int)(0u));
             this.linkColorMax.Location = new System.Drawing.Point(2, 132);
             this.linkColorMax.Name = "linkColorMax";
@@ -1058,7 +1058,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkColor.Caption = "Color";
             this.linkColor.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkColor.Image = ((System.Drawing.Image)(resources.GetObject("linkColor.Image")));
-            this.linkColor.Indent1 = EBMASK_ALL;
+            this.linkColor.Indent1 = 15;
             this.linkColor.Indent2 = ((int)(0u));
             this.linkColor.Location = new System.Drawing.Point(2, 108);
             this.linkColor.Name = "linkColor";
@@ -1072,7 +1072,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkImage.Caption = "Image";
             this.linkImage.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkImage.Image = ((System.Drawing.Image)(resources.GetObject("linkImage.Image")));
-            this.linkImage.Indent1 = EBMASK_ALL;
+            this.linkImage.Indent1 = 15;
             this.linkImage.Indent2 = ((int)(0u));
             this.linkImage.Location = new System.Drawing.Point(2, 84);
             this.linkImage.Name = "linkImage";
@@ -1086,7 +1086,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkLens.Caption = "Lens";
             this.linkLens.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkLens.Image = ((System.Drawing.Image)(resources.GetObject("linkLens.Image")));
-            this.linkLens.Indent1 = EBMASK_ALL;
+            this.linkLens.Indent1 = 15;
             this.linkLens.Indent2 = ((int)(0u));
             this.linkLens.Location = new System.Drawing.Point(2, 60);
             this.linkLens.Name = "linkLens";
@@ -1100,7 +1100,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkInputConfig.Caption = "Input Config";
             this.linkInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInputConfig.Image = ((System.Drawing.Image)(resources.GetObject("linkInputConfig.Image")));
-            this.linkInputConfig.Indent1 = EBMASK_ALL;
+            this.linkInputConfig.Indent1 = 15;
             this.linkInputConfig.Indent2 = ((int)(0u));
             this.linkInputConfig.Location = new System.Drawing.Point(2, 36);
             this.linkInputConfig.Name = "linkInputConfig";
@@ -1114,9 +1114,9 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.linkInput.Caption = "Input Source";
             this.linkInput.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInput.Image = ((System.Drawing.Image)(resources.GetObject("linkInput.Image")));
-            this.linkInput.Indent1 = EBMASK_ALL;
+            this.linkInput.Indent1 = 15;
             this.linkInput.Indent2 = ((int)(0u));
-            this.linkInput.Location = new System.Drawing.Point(2, EBMASK_M);
+            this.linkInput.Location = new System.Drawing.Point(2, 12);
             this.linkInput.Name = "linkInput";
             this.linkInput.Size = new System.Drawing.Size(275, 24);
             this.linkInput.TabIndex = 0;

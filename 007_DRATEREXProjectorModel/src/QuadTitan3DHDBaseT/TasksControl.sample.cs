@@ -388,7 +388,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.taskPaneSetup.Location = new System.Drawing.Point(0, 0);
             this.taskPaneSetup.Name = "taskPaneSetup";
             this.taskPaneSetup.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneSetup.TabIndex = EBMASK_K;
+            this.taskPaneSetup.TabIndex = 10;
             // 
             // groupSetup
             // 
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramIRAddress.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.paramIRAddress.Parameter = DRATEREX.Tools.ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new System.Drawing.Size(275, 56);
-            this.paramIRAddress.TabIndex = EBMASK_O;
+            this.paramIRAddress.TabIndex = 14;
             // 
             // headingRCUAddress
             // 
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.paramHPos.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.paramHPos.Parameter = DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
-            this.paramHPos.TabIndex = EBMASK_N;
+            this.paramHPos.TabIndex = 13;
             // 
             // paramSizePosScope
             // 
@@ -783,7 +783,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-            this.headingGeometryPos.TabIndex = EBMASK_O;
+            this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
             // 
             // taskPaneVGASetup
@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
             this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             this.taskPaneVideoFilters.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+            this.taskPaneVideoFilters.TabIndex = 14;
             // 
             // groupVideoFilters
             // 
@@ -1099,7 +1099,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param4CornerLRY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
-            this.param4CornerLRY.TabIndex = EBMASK_N;
+            this.param4CornerLRY.TabIndex = 13;
             // 
             // param4CornerLRX
             // 
@@ -1129,7 +1129,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param4CornerLLY.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLY.TabIndex = EBMASK_L;
+            this.param4CornerLLY.TabIndex = 11;
             // 
             // param4CornerLLX
             // 
@@ -1144,7 +1144,7 @@ namespace DRATEREX.Projector.Model.QuadTitan3DHDBaseT
             this.param4CornerLLX.NUDIncrement = new decimal(new int[] {1, 0, 0, 0});
             this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLX.TabIndex = EBMASK_K;
+            this.param4CornerLLX.TabIndex = 10;
             // 
             // param4CornerURY
             // 

@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-            this.headingGeometryPos.TabIndex = EBMASK_O;
+            this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
             // 
             // taskPanePIP
@@ -37,7 +37,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.taskPanePIP.Location = new System.Drawing.Point(0, 0);
             this.taskPanePIP.Name = "taskPanePIP";
             this.taskPanePIP.Size = new System.Drawing.Size(279, 822);
-            this.taskPanePIP.TabIndex = EBMASK_M;
+            this.taskPanePIP.TabIndex = 12;
             // 
             // groupPIP
             // 
@@ -63,7 +63,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramPIPCustomVPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomVPosition.Caption = "V-Position";
             this.paramPIPCustomVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomVPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomVPosition.Indent1 = 12;
             this.paramPIPCustomVPosition.Indent2 = 17;
             this.paramPIPCustomVPosition.Indent3 = 224;
             this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomHPosition.Caption = "H-Position";
             this.paramPIPCustomHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomHPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomHPosition.Indent1 = 12;
             this.paramPIPCustomHPosition.Indent2 = 17;
             this.paramPIPCustomHPosition.Indent3 = 224;
             this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramPIPPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPPosition.Caption = "Position";
             this.paramPIPPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPPosition.Indent1 = EBMASK_M;
+            this.paramPIPPosition.Indent1 = 12;
             this.paramPIPPosition.Indent2 = 109;
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPSize.Caption = "Size";
             this.paramPIPSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPSize.Indent1 = EBMASK_M;
+            this.paramPIPSize.Indent1 = 12;
             this.paramPIPSize.Indent2 = 109;
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramPIPInput.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPInput.Caption = "Input source";
             this.paramPIPInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPInput.Indent1 = EBMASK_M;
+            this.paramPIPInput.Indent1 = 12;
             this.paramPIPInput.Indent2 = 109;
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPMode.Caption = "Mode";
             this.paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPMode.Indent1 = EBMASK_M;
+            this.paramPIPMode.Indent1 = 12;
             this.paramPIPMode.Indent2 = 109;
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);

@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramEBBLUUnBlended.BackColor = Color.Transparent;
             this.paramEBBLUUnBlended.Caption = "Unblended Region";
             this.paramEBBLUUnBlended.Dock = DockStyle.Top;
-            this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            this.paramEBBLUUnBlended.Indent1 = 12;
             this.paramEBBLUUnBlended.Indent2 = 17;
             this.paramEBBLUUnBlended.Indent3 = 220;
             this.paramEBBLUUnBlended.Location = new Point(2, 209);
@@ -49,15 +49,15 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingEBBLUM.Indent2 = 0;
             this.headingEBBLUM.Location = new Point(2, 172);
             this.headingEBBLUM.Name = "headingEBBLUM";
-            this.headingEBBLUM.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUM.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLUM.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUM.Size = new Size(275, 37);
-            this.headingEBBLUM.TabIndex = EBMASK_M;
+            this.headingEBBLUM.TabIndex = 12;
             this.headingEBBLUM.TabStop = false;
             this.paramEBBLUTR.BackColor = Color.Transparent;
             this.paramEBBLUTR.Caption = "Upper-Right";
             this.paramEBBLUTR.Dock = DockStyle.Top;
-            this.paramEBBLUTR.Indent1 = EBMASK_M;
+            this.paramEBBLUTR.Indent1 = 12;
             this.paramEBBLUTR.Indent2 = 17;
             this.paramEBBLUTR.Indent3 = 220;
             this.paramEBBLUTR.Location = new Point(2, 122);
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramEBBLUTL.BackColor = Color.Transparent;
             this.paramEBBLUTL.Caption = "Upper-Left";
             this.paramEBBLUTL.Dock = DockStyle.Top;
-            this.paramEBBLUTL.Indent1 = EBMASK_M;
+            this.paramEBBLUTL.Indent1 = 12;
             this.paramEBBLUTL.Indent2 = 17;
             this.paramEBBLUTL.Indent3 = 220;
             this.paramEBBLUTL.Location = new Point(2, 84);
@@ -81,7 +81,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramEBBLUT.BackColor = Color.Transparent;
             this.paramEBBLUT.Caption = "Upper-Middle";
             this.paramEBBLUT.Dock = DockStyle.Top;
-            this.paramEBBLUT.Indent1 = EBMASK_M;
+            this.paramEBBLUT.Indent1 = 12;
             this.paramEBBLUT.Indent2 = 17;
             this.paramEBBLUT.Indent3 = 220;
             this.paramEBBLUT.Location = new Point(2, 46);
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingEBBLUT.Indent2 = 0;
             this.headingEBBLUT.Location = new Point(2, 9);
             this.headingEBBLUT.Name = "headingEBBLUT";
-            this.headingEBBLUT.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUT.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLUT.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUT.Size = new Size(275, 37);
             this.headingEBBLUT.TabIndex = 0;
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingEBRegions.Indent2 = 0;
             this.headingEBRegions.Location = new Point(2, 408);
             this.headingEBRegions.Name = "headingEBRegions";
-            this.headingEBRegions.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBRegions.Padding = new Padding(0, 0, 0, 12);
             this.headingEBRegions.SeperatorColor = SystemColors.ControlDark;
             this.headingEBRegions.Size = new Size(275, 35);
             this.headingEBRegions.TabIndex = 8;
@@ -188,12 +188,12 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonEBApplyDimensions.Location = new Point(2, 366);
             this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
             this.buttonEBApplyDimensions.Size = new Size(275, 42);
-            this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            this.buttonEBApplyDimensions.TabIndex = 10;
             this.buttonEBApplyDimensions.Clicked += new EventHandler(this.buttonEBApplyDimensions_Clicked);
             this.paramEBVPosition.BackColor = Color.Transparent;
             this.paramEBVPosition.Caption = "V-Position";
             this.paramEBVPosition.Dock = DockStyle.Top;
-            this.paramEBVPosition.Indent1 = EBMASK_M;
+            this.paramEBVPosition.Indent1 = 12;
             this.paramEBVPosition.Indent2 = 17;
             this.paramEBVPosition.Indent3 = 228;
             this.paramEBVPosition.Location = new Point(2, 320);
@@ -205,7 +205,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramEBHPosition.BackColor = Color.Transparent;
             this.paramEBHPosition.Caption = "H-Position";
             this.paramEBHPosition.Dock = DockStyle.Top;
-            this.paramEBHPosition.Indent1 = EBMASK_M;
+            this.paramEBHPosition.Indent1 = 12;
             this.paramEBHPosition.Indent2 = 17;
             this.paramEBHPosition.Indent3 = 228;
             this.paramEBHPosition.Location = new Point(2, 282);
@@ -217,7 +217,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramEBArrayHeight.BackColor = Color.Transparent;
             this.paramEBArrayHeight.Caption = "Height";
             this.paramEBArrayHeight.Dock = DockStyle.Top;
-            this.paramEBArrayHeight.Indent1 = EBMASK_M;
+            this.paramEBArrayHeight.Indent1 = 12;
             this.paramEBArrayHeight.Indent2 = 17;
             this.paramEBArrayHeight.Indent3 = 228;
             this.paramEBArrayHeight.Location = new Point(2, 244);
@@ -229,7 +229,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramEBArrayWidth.BackColor = Color.Transparent;
             this.paramEBArrayWidth.Caption = "Width";
             this.paramEBArrayWidth.Dock = DockStyle.Top;
-            this.paramEBArrayWidth.Indent1 = EBMASK_M;
+            this.paramEBArrayWidth.Indent1 = 12;
             this.paramEBArrayWidth.Indent2 = 17;
             this.paramEBArrayWidth.Indent3 = 228;
             this.paramEBArrayWidth.Location = new Point(2, 206);
@@ -247,7 +247,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingEBArrayDim.Indent2 = 0;
             this.headingEBArrayDim.Location = new Point(2, 168);
             this.headingEBArrayDim.Name = "headingEBArrayDim";
-            this.headingEBArrayDim.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBArrayDim.Padding = new Padding(0, 0, 0, 12);
             this.headingEBArrayDim.SeperatorColor = SystemColors.ControlDark;
             this.headingEBArrayDim.Size = new Size(275, 38);
             this.headingEBArrayDim.TabIndex = 3;
@@ -263,7 +263,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramEBSegmentation.TabIndex = 2;
             this.paramEBSCurveLevel.BackColor = Color.Transparent;
             this.paramEBSCurveLevel.Dock = DockStyle.Top;
-            this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+            this.paramEBSCurveLevel.Indent1 = 12;
             this.paramEBSCurveLevel.Indent2 = 17;
             this.paramEBSCurveLevel.Indent3 = 228;
             this.paramEBSCurveLevel.Location = new Point(2, 84);
@@ -275,7 +275,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramEBMode.BackColor = Color.Transparent;
             this.paramEBMode.Caption = "Blend mode";
             this.paramEBMode.Dock = DockStyle.Top;
-            this.paramEBMode.Indent1 = EBMASK_M;
+            this.paramEBMode.Indent1 = 12;
             this.paramEBMode.Indent2 = 86;
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new Point(2, 46);
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingEBSettings.Indent2 = 0;
             this.headingEBSettings.Location = new Point(2, 9);
             this.headingEBSettings.Name = "headingEBSettings";
-            this.headingEBSettings.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBSettings.Padding = new Padding(0, 0, 0, 12);
             this.headingEBSettings.SeperatorColor = SystemColors.ControlDark;
             this.headingEBSettings.Size = new Size(275, 37);
             this.headingEBSettings.TabIndex = 0;
@@ -316,24 +316,24 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramDMDTemp.BackColor = Color.Transparent;
             this.paramDMDTemp.Caption = "DMD";
             this.paramDMDTemp.Dock = DockStyle.Top;
-            this.paramDMDTemp.Indent1 = EBMASK_M;
+            this.paramDMDTemp.Indent1 = 12;
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
             this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new Size(275, 38);
-            this.paramDMDTemp.TabIndex = EBMASK_O;
+            this.paramDMDTemp.TabIndex = 14;
             this.paramDMDTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.paramInletTemp.BackColor = Color.Transparent;
             this.paramInletTemp.Caption = "Inlet ";
             this.paramInletTemp.Dock = DockStyle.Top;
-            this.paramInletTemp.Indent1 = EBMASK_M;
+            this.paramInletTemp.Indent1 = 12;
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
             this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new Size(275, 26);
-            this.paramInletTemp.TabIndex = EBMASK_N;
+            this.paramInletTemp.TabIndex = 13;
             this.paramInletTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             this.headingDiagnostics.BackColor = Color.Transparent;
             this.headingDiagnostics.Caption = "Temperature";
@@ -344,10 +344,10 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingDiagnostics.Indent2 = 0;
             this.headingDiagnostics.Location = new Point(2, 9);
             this.headingDiagnostics.Name = "headingDiagnostics";
-            this.headingDiagnostics.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingDiagnostics.Padding = new Padding(0, 0, 0, 12);
             this.headingDiagnostics.SeperatorColor = SystemColors.ControlDark;
             this.headingDiagnostics.Size = new Size(275, 38);
-            this.headingDiagnostics.TabIndex = EBMASK_M;
+            this.headingDiagnostics.TabIndex = 12;
             this.taskPaneColorMax.Controls.Add(this.groupColorMax);
             this.taskPaneColorMax.Dock = DockStyle.Fill;
             this.taskPaneColorMax.Location = new Point(0, 0);
@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingMCGD.Indent2 = 0;
             this.headingMCGD.Location = new Point(2, 391);
             this.headingMCGD.Name = "headingMCGD";
-            this.headingMCGD.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingMCGD.Padding = new Padding(0, 0, 0, 12);
             this.headingMCGD.SeperatorColor = SystemColors.ControlDark;
             this.headingMCGD.Size = new Size(275, 28);
             this.headingMCGD.TabIndex = 4;
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.nudTCGDBY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDBY2.Name = "nudTCGDBY2";
             this.nudTCGDBY2.Size = new Size(58, 23);
-            this.nudTCGDBY2.TabIndex = EBMASK_ALL;
+            this.nudTCGDBY2.TabIndex = 15;
             this.lblTCGDW2.Location = new Point(4, 91);
             this.lblTCGDW2.Name = "lblTCGDW2";
             this.lblTCGDW2.Size = new Size(74, 26);
@@ -604,7 +604,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.nudTCGDBX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDBX2.Name = "nudTCGDBX2";
             this.nudTCGDBX2.Size = new Size(58, 23);
-            this.nudTCGDBX2.TabIndex = EBMASK_O;
+            this.nudTCGDBX2.TabIndex = 14;
             this.nudTCGDRX2.BorderStyle = BorderStyle.FixedSingle;
             this.nudTCGDRX2.DecimalPlaces = 3;
             this.nudTCGDRX2.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
@@ -612,7 +612,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.nudTCGDRX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDRX2.Name = "nudTCGDRX2";
             this.nudTCGDRX2.Size = new Size(58, 23);
-            this.nudTCGDRX2.TabIndex = EBMASK_K;
+            this.nudTCGDRX2.TabIndex = 10;
             this.nudTCGDGY2.BorderStyle = BorderStyle.FixedSingle;
             this.nudTCGDGY2.DecimalPlaces = 3;
             this.nudTCGDGY2.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.nudTCGDGY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDGY2.Name = "nudTCGDGY2";
             this.nudTCGDGY2.Size = new Size(58, 23);
-            this.nudTCGDGY2.TabIndex = EBMASK_N;
+            this.nudTCGDGY2.TabIndex = 13;
             this.nudTCGDRY2.BorderStyle = BorderStyle.FixedSingle;
             this.nudTCGDRY2.DecimalPlaces = 3;
             this.nudTCGDRY2.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
@@ -628,7 +628,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.nudTCGDRY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDRY2.Name = "nudTCGDRY2";
             this.nudTCGDRY2.Size = new Size(58, 23);
-            this.nudTCGDRY2.TabIndex = EBMASK_L;
+            this.nudTCGDRY2.TabIndex = 11;
             this.nudTCGDGX2.BorderStyle = BorderStyle.FixedSingle;
             this.nudTCGDGX2.DecimalPlaces = 3;
             this.nudTCGDGX2.Increment = new decimal(new int[] { 1, 0, 0, 131072 });
@@ -636,7 +636,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.nudTCGDGX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             this.nudTCGDGX2.Name = "nudTCGDGX2";
             this.nudTCGDGX2.Size = new Size(58, 23);
-            this.nudTCGDGX2.TabIndex = EBMASK_M;
+            this.nudTCGDGX2.TabIndex = 12;
             this.btnSendTCGD2.Location = new Point(160, 134);
             this.btnSendTCGD2.Name = "btnSendTCGD2";
             this.btnSendTCGD2.Size = new Size(81, 23);
@@ -653,7 +653,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingTCGD2.Indent2 = 0;
             this.headingTCGD2.Location = new Point(2, 200);
             this.headingTCGD2.Name = "headingTCGD2";
-            this.headingTCGD2.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD2.Padding = new Padding(0, 0, 0, 12);
             this.headingTCGD2.SeperatorColor = SystemColors.ControlDark;
             this.headingTCGD2.Size = new Size(275, 28);
             this.headingTCGD2.TabIndex = 2;
@@ -798,7 +798,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingTCGD1.Indent2 = 0;
             this.headingTCGD1.Location = new Point(2, 9);
             this.headingTCGD1.Name = "headingTCGD1";
-            this.headingTCGD1.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD1.Padding = new Padding(0, 0, 0, 12);
             this.headingTCGD1.SeperatorColor = SystemColors.ControlDark;
             this.headingTCGD1.Size = new Size(275, 28);
             this.headingTCGD1.TabIndex = 0;
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramGreenDMD.Name = "paramGreenDMD";
             this.paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new Size(275, 21);
-            this.paramGreenDMD.TabIndex = EBMASK_N;
+            this.paramGreenDMD.TabIndex = 13;
             this.paramRedDMD.BackColor = Color.Transparent;
             this.paramRedDMD.Caption = "Red DMD";
             this.paramRedDMD.Dock = DockStyle.Top;
@@ -870,14 +870,14 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingRGBDMD.Indent2 = 0;
             this.headingRGBDMD.Location = new Point(2, 446);
             this.headingRGBDMD.Name = "headingRGBDMD";
-            this.headingRGBDMD.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingRGBDMD.Padding = new Padding(0, 0, 0, 12);
             this.headingRGBDMD.SeperatorColor = SystemColors.ControlDark;
             this.headingRGBDMD.Size = new Size(275, 32);
-            this.headingRGBDMD.TabIndex = EBMASK_L;
+            this.headingRGBDMD.TabIndex = 11;
             this.headingRGBDMD.TabStop = false;
             this.paramBlueGain.BackColor = Color.Transparent;
             this.paramBlueGain.Dock = DockStyle.Top;
-            this.paramBlueGain.Indent1 = EBMASK_M;
+            this.paramBlueGain.Indent1 = 12;
             this.paramBlueGain.Indent2 = 17;
             this.paramBlueGain.Indent3 = 225;
             this.paramBlueGain.Location = new Point(2, 389);
@@ -888,7 +888,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramBlueGain.TabIndex = 6;
             this.paramGreenGain.BackColor = Color.Transparent;
             this.paramGreenGain.Dock = DockStyle.Top;
-            this.paramGreenGain.Indent1 = EBMASK_M;
+            this.paramGreenGain.Indent1 = 12;
             this.paramGreenGain.Indent2 = 17;
             this.paramGreenGain.Indent3 = 225;
             this.paramGreenGain.Location = new Point(2, 352);
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramGreenGain.TabIndex = 5;
             this.paramRedGain.BackColor = Color.Transparent;
             this.paramRedGain.Dock = DockStyle.Top;
-            this.paramRedGain.Indent1 = EBMASK_M;
+            this.paramRedGain.Indent1 = 12;
             this.paramRedGain.Indent2 = 17;
             this.paramRedGain.Indent3 = 225;
             this.paramRedGain.Location = new Point(2, 315);
@@ -924,7 +924,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingRGBGain.TabStop = false;
             this.paramBlueLift.BackColor = Color.Transparent;
             this.paramBlueLift.Dock = DockStyle.Top;
-            this.paramBlueLift.Indent1 = EBMASK_M;
+            this.paramBlueLift.Indent1 = 12;
             this.paramBlueLift.Indent2 = 17;
             this.paramBlueLift.Indent3 = 225;
             this.paramBlueLift.Location = new Point(2, 226);
@@ -935,7 +935,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramBlueLift.TabIndex = 3;
             this.paramGreenLift.BackColor = Color.Transparent;
             this.paramGreenLift.Dock = DockStyle.Top;
-            this.paramGreenLift.Indent1 = EBMASK_M;
+            this.paramGreenLift.Indent1 = 12;
             this.paramGreenLift.Indent2 = 17;
             this.paramGreenLift.Indent3 = 225;
             this.paramGreenLift.Location = new Point(2, 189);
@@ -946,7 +946,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramGreenLift.TabIndex = 2;
             this.paramRedLift.BackColor = Color.Transparent;
             this.paramRedLift.Dock = DockStyle.Top;
-            this.paramRedLift.Indent1 = EBMASK_M;
+            this.paramRedLift.Indent1 = 12;
             this.paramRedLift.Indent2 = 17;
             this.paramRedLift.Indent3 = 225;
             this.paramRedLift.Location = new Point(2, 152);
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.linkColorColorMax.Location = new Point(2, 73);
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new Size(275, 47);
-            this.linkColorColorMax.TabIndex = EBMASK_ALL;
+            this.linkColorColorMax.TabIndex = 15;
         }
         #endregion
     }

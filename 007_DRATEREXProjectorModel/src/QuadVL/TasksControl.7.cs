@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
             this.paramGamutTable.Caption = "Gamut table";
             this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamutTable.Indent1 = EBMASK_M;
+            this.paramGamutTable.Indent1 = 12;
             this.paramGamutTable.Indent2 = 109;
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.groupBlanking.TabIndex = 0;
             this.paramBlankingR.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingR.Indent1 = EBMASK_M;
+            this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
             this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new System.Drawing.Point(2, 209);
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramBlankingR.TabIndex = 4;
             this.paramBlankingL.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingL.Indent1 = EBMASK_M;
+            this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
             this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new System.Drawing.Point(2, 165);
@@ -105,7 +105,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramBlankingL.TabIndex = 3;
             this.paramBlankingB.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingB.Indent1 = EBMASK_M;
+            this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
             this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new System.Drawing.Point(2, 121);
@@ -120,7 +120,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramBlankingB.TabIndex = 2;
             this.paramBlankingT.BackColor = System.Drawing.Color.Transparent;
             this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingT.Indent1 = EBMASK_M;
+            this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
             this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new System.Drawing.Point(2, 77);
@@ -180,7 +180,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
             this.param3DSourceDominance.Caption = "Source dominance";
             this.param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSourceDominance.Indent1 = EBMASK_M;
+            this.param3DSourceDominance.Indent1 = 12;
             this.param3DSourceDominance.Indent2 = 142;
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
@@ -191,7 +191,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncPolarity.Caption = "Sync polarity";
             this.param3DSyncPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncPolarity.Indent1 = 12;
             this.param3DSyncPolarity.Indent2 = 142;
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
@@ -202,7 +202,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncOffset.Caption = "Sync offset";
             this.param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncOffset.Indent1 = EBMASK_M;
+            this.param3DSyncOffset.Indent1 = 12;
             this.param3DSyncOffset.Indent2 = 17;
             this.param3DSyncOffset.Indent3 = 220;
             this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
@@ -223,7 +223,7 @@ namespace DRATEREX.Projector.Model.QuadVL
         "1300 µs",
         "7500 µs"};
             this.param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DDarktime.Indent1 = EBMASK_M;
+            this.param3DDarktime.Indent1 = 12;
             this.param3DDarktime.Indent2 = 142;
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
@@ -234,7 +234,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.param3DFormat.BackColor = System.Drawing.Color.Transparent;
             this.param3DFormat.Caption = "Format";
             this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent1 = 12;
             this.param3DFormat.Indent2 = 142;
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
             this.param3DFrameRate.Caption = "Frame rate multiplier";
             this.param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFrameRate.Indent1 = EBMASK_M;
+            this.param3DFrameRate.Indent1 = 12;
             this.param3DFrameRate.Indent2 = 142;
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
@@ -270,7 +270,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.param3DEnable.BackColor = System.Drawing.Color.Transparent;
             this.param3DEnable.Caption = "Enable 3D";
             this.param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent1 = 12;
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
@@ -346,7 +346,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonLensSettings.Click += new System.EventHandler(this.buttonLensSettings_Click);
             this.buttonLensRecall.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRecall.Image")));
             this.buttonLensRecall.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensRecall.Location = new System.Drawing.Point(EBMASK_M, 73);
+            this.buttonLensRecall.Location = new System.Drawing.Point(12, 73);
             this.buttonLensRecall.Name = "buttonLensRecall";
             this.buttonLensRecall.Size = new System.Drawing.Size(98, 24);
             this.buttonLensRecall.TabIndex = 3;
@@ -356,7 +356,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonLensRecall.Click += new System.EventHandler(this.buttonLensRecall_Click);
             this.buttonLensSave.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensSave.Image")));
             this.buttonLensSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensSave.Location = new System.Drawing.Point(EBMASK_M, 46);
+            this.buttonLensSave.Location = new System.Drawing.Point(12, 46);
             this.buttonLensSave.Name = "buttonLensSave";
             this.buttonLensSave.Size = new System.Drawing.Size(98, 24);
             this.buttonLensSave.TabIndex = 2;
@@ -364,7 +364,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonLensSave.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.buttonLensSave.UseVisualStyleBackColor = true;
             this.buttonLensSave.Click += new System.EventHandler(this.buttonLensSave_Click);
-            this.nudLensMemory.Location = new System.Drawing.Point(166, EBMASK_K);
+            this.nudLensMemory.Location = new System.Drawing.Point(166, 10);
             this.nudLensMemory.Maximum = new decimal(new int[] {
             9,
             0,
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.labelSaveLens.AutoSize = true;
             this.labelSaveLens.Location = new System.Drawing.Point(9, 18);
             this.labelSaveLens.Name = "labelSaveLens";
-            this.labelSaveLens.Size = new System.Drawing.Size(111, EBMASK_ALL);
+            this.labelSaveLens.Size = new System.Drawing.Size(111, 15);
             this.labelSaveLens.TabIndex = 0;
             this.labelSaveLens.Text = "Select memory slot:";
             this.headingLensSaveRecall.BackColor = System.Drawing.Color.Transparent;
@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.panelLensMove.Size = new System.Drawing.Size(275, 115);
             this.panelLensMove.TabIndex = 7;
             this.buttonLensCentre2.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensCentre2.Image")));
-            this.buttonLensCentre2.Location = new System.Drawing.Point(111, EBMASK_N);
+            this.buttonLensCentre2.Location = new System.Drawing.Point(111, 13);
             this.buttonLensCentre2.Name = "buttonLensCentre2";
             this.buttonLensCentre2.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensCentre2.Size = new System.Drawing.Size(50, 44);
@@ -421,14 +421,14 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonLensMoveStop.Name = "buttonLensMoveStop";
             this.buttonLensMoveStop.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensMoveStop.Size = new System.Drawing.Size(50, 44);
-            this.buttonLensMoveStop.TabIndex = EBMASK_N;
+            this.buttonLensMoveStop.TabIndex = 13;
             this.buttonLensMoveStop.TabStop = false;
             this.buttonLensMoveStop.Text = "Stop";
             this.buttonLensMoveStop.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
             this.buttonLensMoveStop.UseVisualStyleBackColor = true;
             this.buttonLensMoveStop.Click += new System.EventHandler(this.buttonLensMoveStop_Click);
             this.buttonLensDown.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensDown.Image")));
-            this.buttonLensDown.Location = new System.Drawing.Point(216, EBMASK_N);
+            this.buttonLensDown.Location = new System.Drawing.Point(216, 13);
             this.buttonLensDown.Name = "buttonLensDown";
             this.buttonLensDown.Size = new System.Drawing.Size(46, 44);
             this.buttonLensDown.TabIndex = 30;
@@ -438,7 +438,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonLensDown.MouseDown += new System.Windows.Forms.MouseEventHandler(this.buttonLensDown_MouseDown);
             this.buttonLensDown.MouseUp += new System.Windows.Forms.MouseEventHandler(this.buttonLensDown_MouseUp);
             this.buttonLensUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensUp.Image")));
-            this.buttonLensUp.Location = new System.Drawing.Point(170, EBMASK_N);
+            this.buttonLensUp.Location = new System.Drawing.Point(170, 13);
             this.buttonLensUp.Margin = new System.Windows.Forms.Padding(0);
             this.buttonLensUp.Name = "buttonLensUp";
             this.buttonLensUp.Size = new System.Drawing.Size(45, 44);
@@ -449,7 +449,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonLensUp.MouseDown += new System.Windows.Forms.MouseEventHandler(this.buttonLensUp_MouseDown);
             this.buttonLensUp.MouseUp += new System.Windows.Forms.MouseEventHandler(this.buttonLensUp_MouseUp);
             this.buttonLensRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRight.Image")));
-            this.buttonLensRight.Location = new System.Drawing.Point(57, EBMASK_N);
+            this.buttonLensRight.Location = new System.Drawing.Point(57, 13);
             this.buttonLensRight.Name = "buttonLensRight";
             this.buttonLensRight.Size = new System.Drawing.Size(45, 44);
             this.buttonLensRight.TabIndex = 31;
@@ -459,7 +459,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonLensRight.MouseDown += new System.Windows.Forms.MouseEventHandler(this.buttonLensRight_MouseDown);
             this.buttonLensRight.MouseUp += new System.Windows.Forms.MouseEventHandler(this.buttonLensRight_MouseUp);
             this.buttonLensLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensLeft.Image")));
-            this.buttonLensLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+            this.buttonLensLeft.Location = new System.Drawing.Point(12, 13);
             this.buttonLensLeft.Name = "buttonLensLeft";
             this.buttonLensLeft.Size = new System.Drawing.Size(45, 44);
             this.buttonLensLeft.TabIndex = 29;
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.panelLensNudge.Size = new System.Drawing.Size(275, 71);
             this.panelLensNudge.TabIndex = 5;
             this.buttonLensCentre.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensCentre.Image")));
-            this.buttonLensCentre.Location = new System.Drawing.Point(111, EBMASK_N);
+            this.buttonLensCentre.Location = new System.Drawing.Point(111, 13);
             this.buttonLensCentre.Name = "buttonLensCentre";
             this.buttonLensCentre.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensCentre.Size = new System.Drawing.Size(50, 44);
@@ -505,7 +505,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonLensCentre.UseVisualStyleBackColor = true;
             this.buttonLensCentre.Click += new System.EventHandler(this.buttonLensCentre_Click);
             this.buttonNudgeDown.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeDown.Image")));
-            this.buttonNudgeDown.Location = new System.Drawing.Point(216, EBMASK_N);
+            this.buttonNudgeDown.Location = new System.Drawing.Point(216, 13);
             this.buttonNudgeDown.Name = "buttonNudgeDown";
             this.buttonNudgeDown.Size = new System.Drawing.Size(46, 44);
             this.buttonNudgeDown.TabIndex = 24;
@@ -514,7 +514,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonNudgeDown.UseVisualStyleBackColor = true;
             this.buttonNudgeDown.Click += new System.EventHandler(this.buttonNudgeDown_Click);
             this.buttonNudgeUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeUp.Image")));
-            this.buttonNudgeUp.Location = new System.Drawing.Point(170, EBMASK_N);
+            this.buttonNudgeUp.Location = new System.Drawing.Point(170, 13);
             this.buttonNudgeUp.Margin = new System.Windows.Forms.Padding(0);
             this.buttonNudgeUp.Name = "buttonNudgeUp";
             this.buttonNudgeUp.Size = new System.Drawing.Size(45, 44);
@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonNudgeUp.UseVisualStyleBackColor = true;
             this.buttonNudgeUp.Click += new System.EventHandler(this.buttonNudgeUp_Click);
             this.buttonNudgeRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeRight.Image")));
-            this.buttonNudgeRight.Location = new System.Drawing.Point(57, EBMASK_N);
+            this.buttonNudgeRight.Location = new System.Drawing.Point(57, 13);
             this.buttonNudgeRight.Name = "buttonNudgeRight";
             this.buttonNudgeRight.Size = new System.Drawing.Size(45, 44);
             this.buttonNudgeRight.TabIndex = 23;
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonNudgeRight.UseVisualStyleBackColor = true;
             this.buttonNudgeRight.Click += new System.EventHandler(this.buttonNudgeRight_Click);
             this.buttonNudgeLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeLeft.Image")));
-            this.buttonNudgeLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+            this.buttonNudgeLeft.Location = new System.Drawing.Point(12, 13);
             this.buttonNudgeLeft.Name = "buttonNudgeLeft";
             this.buttonNudgeLeft.Size = new System.Drawing.Size(45, 44);
             this.buttonNudgeLeft.TabIndex = 21;
@@ -566,7 +566,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.panelLensFocus.TabIndex = 3;
             this.buttonFocusStop.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusStop.Image")));
             this.buttonFocusStop.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusStop.Location = new System.Drawing.Point(164, EBMASK_K);
+            this.buttonFocusStop.Location = new System.Drawing.Point(164, 10);
             this.buttonFocusStop.Name = "buttonFocusStop";
             this.buttonFocusStop.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusStop.TabIndex = 6;
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonFocusStop.Click += new System.EventHandler(this.buttonFocusStop_Click);
             this.buttonFocusFar.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusFar.Image")));
             this.buttonFocusFar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusFar.Location = new System.Drawing.Point(EBMASK_M, 37);
+            this.buttonFocusFar.Location = new System.Drawing.Point(12, 37);
             this.buttonFocusFar.Name = "buttonFocusFar";
             this.buttonFocusFar.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusFar.TabIndex = 5;
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonFocusFar.MouseUp += new System.Windows.Forms.MouseEventHandler(this.buttonFocus_MouseUp);
             this.buttonFocusNear.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusNear.Image")));
             this.buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusNear.Location = new System.Drawing.Point(EBMASK_M, EBMASK_K);
+            this.buttonFocusNear.Location = new System.Drawing.Point(12, 10);
             this.buttonFocusNear.Name = "buttonFocusNear";
             this.buttonFocusNear.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusNear.TabIndex = 4;
@@ -635,7 +635,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonZoomStop.Click += new System.EventHandler(this.buttonZoomStop_Click);
             this.buttonZoomOut.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomOut.Image")));
             this.buttonZoomOut.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonZoomOut.Location = new System.Drawing.Point(EBMASK_M, 36);
+            this.buttonZoomOut.Location = new System.Drawing.Point(12, 36);
             this.buttonZoomOut.Name = "buttonZoomOut";
             this.buttonZoomOut.Size = new System.Drawing.Size(98, 24);
             this.buttonZoomOut.TabIndex = 1;
@@ -647,7 +647,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.buttonZoomOut.MouseUp += new System.Windows.Forms.MouseEventHandler(this.buttonZoom_MouseUp);
             this.buttonZoomIn.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomIn.Image")));
             this.buttonZoomIn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonZoomIn.Location = new System.Drawing.Point(EBMASK_M, 9);
+            this.buttonZoomIn.Location = new System.Drawing.Point(12, 9);
             this.buttonZoomIn.Name = "buttonZoomIn";
             this.buttonZoomIn.Size = new System.Drawing.Size(98, 24);
             this.buttonZoomIn.TabIndex = 0;
@@ -676,7 +676,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.taskPaneSetup.Location = new System.Drawing.Point(0, 0);
             this.taskPaneSetup.Name = "taskPaneSetup";
             this.taskPaneSetup.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneSetup.TabIndex = EBMASK_K;
+            this.taskPaneSetup.TabIndex = 10;
             this.groupSetup.AutoScroll = true;
             this.groupSetup.Controls.Add(this.linkSetupInputConfig);
             this.groupSetup.Controls.Add(this.linkSetupNetwork);
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.linkSetupInputConfig.Caption = "Input Configuration";
             this.linkSetupInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSetupInputConfig.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupInputConfig.Image")));
-            this.linkSetupInputConfig.Indent1 = EBMASK_ALL;
+            this.linkSetupInputConfig.Indent1 = 15;
             this.linkSetupInputConfig.Indent2 = 0;
             this.linkSetupInputConfig.Location = new System.Drawing.Point(2, 496);
             this.linkSetupInputConfig.Name = "linkSetupInputConfig";
@@ -714,7 +714,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.linkSetupNetwork.Caption = "Network Setup";
             this.linkSetupNetwork.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSetupNetwork.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupNetwork.Image")));
-            this.linkSetupNetwork.Indent1 = EBMASK_ALL;
+            this.linkSetupNetwork.Indent1 = 15;
             this.linkSetupNetwork.Indent2 = 0;
             this.linkSetupNetwork.Location = new System.Drawing.Point(2, 474);
             this.linkSetupNetwork.Name = "linkSetupNetwork";
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.linkSetupVGA.Caption = "VGA Setup";
             this.linkSetupVGA.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSetupVGA.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupVGA.Image")));
-            this.linkSetupVGA.Indent1 = EBMASK_ALL;
+            this.linkSetupVGA.Indent1 = 15;
             this.linkSetupVGA.Indent2 = 0;
             this.linkSetupVGA.Location = new System.Drawing.Point(2, 452);
             this.linkSetupVGA.Name = "linkSetupVGA";
@@ -774,7 +774,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramIRAddress.BackColor = System.Drawing.Color.Transparent;
             this.paramIRAddress.Caption = "Address";
             this.paramIRAddress.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramIRAddress.Indent1 = EBMASK_M;
+            this.paramIRAddress.Indent1 = 12;
             this.paramIRAddress.Indent2 = 17;
             this.paramIRAddress.Indent3 = 225;
             this.paramIRAddress.Location = new System.Drawing.Point(2, 286);
@@ -786,7 +786,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             0});
             this.paramIRAddress.Parameter = ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new System.Drawing.Size(275, 56);
-            this.paramIRAddress.TabIndex = EBMASK_O;
+            this.paramIRAddress.TabIndex = 14;
             this.headingRCUAddress.BackColor = System.Drawing.Color.Transparent;
             this.headingRCUAddress.Caption = "IR Remote";
             this.headingRCUAddress.Dock = System.Windows.Forms.DockStyle.Top;
@@ -799,7 +799,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingRCUAddress.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingRCUAddress.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingRCUAddress.Size = new System.Drawing.Size(275, 32);
-            this.headingRCUAddress.TabIndex = EBMASK_ALL;
+            this.headingRCUAddress.TabIndex = 15;
             this.paramPicMute.BackColor = System.Drawing.Color.Transparent;
             this.paramPicMute.Caption = " Picture Mute";
             this.paramPicMute.Dock = System.Windows.Forms.DockStyle.Top;
@@ -825,7 +825,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramSystemConfig.BackColor = System.Drawing.Color.Transparent;
             this.paramSystemConfig.Caption = "Configuration";
             this.paramSystemConfig.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSystemConfig.Indent1 = EBMASK_M;
+            this.paramSystemConfig.Indent1 = 12;
             this.paramSystemConfig.Indent2 = 118;
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.headingSystem.Indent2 = 0;
             this.headingSystem.Location = new System.Drawing.Point(2, 116);
             this.headingSystem.Name = "headingSystem";
-            this.headingSystem.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingSystem.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingSystem.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingSystem.Size = new System.Drawing.Size(275, 32);
             this.headingSystem.TabIndex = 6;
@@ -853,7 +853,7 @@ namespace DRATEREX.Projector.Model.QuadVL
         "Lowest",
         "Best Video"};
             this.paramSetupDisplayMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSetupDisplayMode.Indent1 = EBMASK_M;
+            this.paramSetupDisplayMode.Indent1 = 12;
             this.paramSetupDisplayMode.Indent2 = 118;
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
@@ -864,7 +864,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.paramSetupOrientation.BackColor = System.Drawing.Color.Transparent;
             this.paramSetupOrientation.Caption = "Orientation";
             this.paramSetupOrientation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSetupOrientation.Indent1 = EBMASK_M;
+            this.paramSetupOrientation.Indent1 = 12;
             this.paramSetupOrientation.Indent2 = 118;
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
@@ -917,7 +917,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupTasks.Location = new System.Drawing.Point(0, 0);
             this.groupTasks.Name = "groupTasks";
-            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, EBMASK_M, 2, 2);
+            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, 12, 2, 2);
             this.groupTasks.Size = new System.Drawing.Size(279, 822);
             this.groupTasks.TabIndex = 0;
             this.groupTasks.Tag = "";
@@ -925,7 +925,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.linkSysSetup.Caption = "System Setup";
             this.linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSysSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
-            this.linkSysSetup.Indent1 = EBMASK_ALL;
+            this.linkSysSetup.Indent1 = 15;
             this.linkSysSetup.Indent2 = 0;
             this.linkSysSetup.Location = new System.Drawing.Point(2, 473);
             this.linkSysSetup.Name = "linkSysSetup";
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.linkNetworkSetup.Caption = "Network Setup";
             this.linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkNetworkSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
-            this.linkNetworkSetup.Indent1 = EBMASK_ALL;
+            this.linkNetworkSetup.Indent1 = 15;
             this.linkNetworkSetup.Indent2 = 0;
             this.linkNetworkSetup.Location = new System.Drawing.Point(2, 451);
             this.linkNetworkSetup.Name = "linkNetworkSetup";
@@ -947,7 +947,7 @@ namespace DRATEREX.Projector.Model.QuadVL
             this.linkVGASetup.Caption = "VGA Setup";
             this.linkVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkVGASetup.Image")));
-            this.linkVGASetup.Indent1 = EBMASK_ALL;
+            this.linkVGASetup.Indent1 = 15;
             this.linkVGASetup.Indent2 = 0;
             this.linkVGASetup.Location = new System.Drawing.Point(2, 427);
             this.linkVGASetup.Name = "linkVGASetup";

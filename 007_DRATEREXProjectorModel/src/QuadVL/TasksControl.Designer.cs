@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.linkGeometryBlanking.Location = new System.Drawing.Point(2, 183);
 			this.linkGeometryBlanking.Name = "linkGeometryBlanking";
 			this.linkGeometryBlanking.Size = new System.Drawing.Size(275, 24);
-			this.linkGeometryBlanking.TabIndex = EBMASK_K;
+			this.linkGeometryBlanking.TabIndex = 10;
 			this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
 			// 
 			// linkGeometrySizePos
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramOverscan.BackColor = System.Drawing.Color.Transparent;
 			this.paramOverscan.Caption = "Overscan";
 			this.paramOverscan.Dock = DockStyle.Top;
-			this.paramOverscan.Indent1 = EBMASK_M;
+			this.paramOverscan.Indent1 = 12;
 			this.paramOverscan.Indent2 = 17;
 			this.paramOverscan.Indent3 = 225;
 			this.paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -631,7 +631,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			// 
 			this.paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
 			this.paramAspectRatio.Dock = DockStyle.Top;
-			this.paramAspectRatio.Indent1 = EBMASK_M;
+			this.paramAspectRatio.Indent1 = 12;
 			this.paramAspectRatio.Indent2 = 122;
 			this.paramAspectRatio.Indent3 = 248;
 			this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -686,7 +686,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthR.Caption = "Right Blend Region";
 			this.paramEBWidthR.Dock = DockStyle.Top;
-			this.paramEBWidthR.Indent1 = EBMASK_M;
+			this.paramEBWidthR.Indent1 = 12;
 			this.paramEBWidthR.Indent2 = 17;
 			this.paramEBWidthR.Indent3 = 220;
 			this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthL.Caption = "Left Blend Region";
 			this.paramEBWidthL.Dock = DockStyle.Top;
-			this.paramEBWidthL.Indent1 = EBMASK_M;
+			this.paramEBWidthL.Indent1 = 12;
 			this.paramEBWidthL.Indent2 = 17;
 			this.paramEBWidthL.Indent3 = 220;
 			this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthB.Caption = "Bottom Blend Region";
 			this.paramEBWidthB.Dock = DockStyle.Top;
-			this.paramEBWidthB.Indent1 = EBMASK_M;
+			this.paramEBWidthB.Indent1 = 12;
 			this.paramEBWidthB.Indent2 = 17;
 			this.paramEBWidthB.Indent3 = 220;
 			this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -743,7 +743,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthT.Caption = "Top Blend Region";
 			this.paramEBWidthT.Dock = DockStyle.Top;
-			this.paramEBWidthT.Indent1 = EBMASK_M;
+			this.paramEBWidthT.Indent1 = 12;
 			this.paramEBWidthT.Indent2 = 17;
 			this.paramEBWidthT.Indent3 = 220;
 			this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -768,7 +768,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.headingEBWidth.Indent2 = 0;
 			this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
 			this.headingEBWidth.Name = "headingEBWidth";
-			this.headingEBWidth.Padding = new Padding(0, 0, 0, EBMASK_M);
+			this.headingEBWidth.Padding = new Padding(0, 0, 0, 12);
 			this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBWidth.Size = new System.Drawing.Size(275, 38);
 			this.headingEBWidth.TabIndex = 0;
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBRY4.Caption = "Y";
 			this.paramEBBLURBRY4.Dock = DockStyle.Top;
-			this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+			this.paramEBBLURBRY4.Indent1 = 12;
 			this.paramEBBLURBRY4.Indent2 = 17;
 			this.paramEBBLURBRY4.Indent3 = 220;
 			this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -829,7 +829,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBRX4.Caption = "X";
 			this.paramEBBLURBRX4.Dock = DockStyle.Top;
-			this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+			this.paramEBBLURBRX4.Indent1 = 12;
 			this.paramEBBLURBRX4.Indent2 = 17;
 			this.paramEBBLURBRX4.Indent3 = 220;
 			this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -854,7 +854,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.headingEBBLURBR.Indent2 = 0;
 			this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
 			this.headingEBBLURBR.Name = "headingEBBLURBR";
-			this.headingEBBLURBR.Padding = new Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLURBR.Padding = new Padding(0, 0, 0, 12);
 			this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLURBR.Size = new System.Drawing.Size(275, 32);
 			this.headingEBBLURBR.TabIndex = 9;
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBLY3.Caption = "Y";
 			this.paramEBBLURBLY3.Dock = DockStyle.Top;
-			this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+			this.paramEBBLURBLY3.Indent1 = 12;
 			this.paramEBBLURBLY3.Indent2 = 17;
 			this.paramEBBLURBLY3.Indent3 = 220;
 			this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBLX3.Caption = "X";
 			this.paramEBBLURBLX3.Dock = DockStyle.Top;
-			this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+			this.paramEBBLURBLX3.Indent1 = 12;
 			this.paramEBBLURBLX3.Indent2 = 17;
 			this.paramEBBLURBLX3.Indent3 = 220;
 			this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -909,7 +909,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.headingEBBLURBL.Indent2 = 0;
 			this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
 			this.headingEBBLURBL.Name = "headingEBBLURBL";
-			this.headingEBBLURBL.Padding = new Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLURBL.Padding = new Padding(0, 0, 0, 12);
 			this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLURBL.Size = new System.Drawing.Size(275, 32);
 			this.headingEBBLURBL.TabIndex = 6;
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTRY2.Caption = "Y";
 			this.paramEBBLURTRY2.Dock = DockStyle.Top;
-			this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+			this.paramEBBLURTRY2.Indent1 = 12;
 			this.paramEBBLURTRY2.Indent2 = 17;
 			this.paramEBBLURTRY2.Indent3 = 220;
 			this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -939,7 +939,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTRX2.Caption = "X";
 			this.paramEBBLURTRX2.Dock = DockStyle.Top;
-			this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+			this.paramEBBLURTRX2.Indent1 = 12;
 			this.paramEBBLURTRX2.Indent2 = 17;
 			this.paramEBBLURTRX2.Indent3 = 220;
 			this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -964,7 +964,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.headingEBBLUTTR.Indent2 = 0;
 			this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
 			this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-			this.headingEBBLUTTR.Padding = new Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUTTR.Padding = new Padding(0, 0, 0, 12);
 			this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUTTR.Size = new System.Drawing.Size(275, 32);
 			this.headingEBBLUTTR.TabIndex = 3;
@@ -975,7 +975,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTLY1.Caption = "Y";
 			this.paramEBBLURTLY1.Dock = DockStyle.Top;
-			this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+			this.paramEBBLURTLY1.Indent1 = 12;
 			this.paramEBBLURTLY1.Indent2 = 17;
 			this.paramEBBLURTLY1.Indent3 = 220;
 			this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -994,7 +994,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTLX1.Caption = "X";
 			this.paramEBBLURTLX1.Dock = DockStyle.Top;
-			this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+			this.paramEBBLURTLX1.Indent1 = 12;
 			this.paramEBBLURTLX1.Indent2 = 17;
 			this.paramEBBLURTLX1.Indent3 = 220;
 			this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -1019,7 +1019,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.headingEBBLURTL.Indent2 = 0;
 			this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
 			this.headingEBBLURTL.Name = "headingEBBLURTL";
-			this.headingEBBLURTL.Padding = new Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLURTL.Padding = new Padding(0, 0, 0, 12);
 			this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLURTL.Size = new System.Drawing.Size(275, 32);
 			this.headingEBBLURTL.TabIndex = 0;
@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUBR.Caption = "Lower-Right";
 			this.paramEBBLUBR.Dock = DockStyle.Top;
-			this.paramEBBLUBR.Indent1 = EBMASK_M;
+			this.paramEBBLUBR.Indent1 = 12;
 			this.paramEBBLUBR.Indent2 = 17;
 			this.paramEBBLUBR.Indent3 = 220;
 			this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -1080,7 +1080,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUBL.Caption = "Lower-Left";
 			this.paramEBBLUBL.Dock = DockStyle.Top;
-			this.paramEBBLUBL.Indent1 = EBMASK_M;
+			this.paramEBBLUBL.Indent1 = 12;
 			this.paramEBBLUBL.Indent2 = 17;
 			this.paramEBBLUBL.Indent3 = 220;
 			this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -1099,7 +1099,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUB.Caption = "Lower-Middle";
 			this.paramEBBLUB.Dock = DockStyle.Top;
-			this.paramEBBLUB.Indent1 = EBMASK_M;
+			this.paramEBBLUB.Indent1 = 12;
 			this.paramEBBLUB.Indent2 = 17;
 			this.paramEBBLUB.Indent3 = 220;
 			this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -1124,10 +1124,10 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.headingEBBLUB.Indent2 = 0;
 			this.headingEBBLUB.Location = new System.Drawing.Point(2, 335);
 			this.headingEBBLUB.Name = "headingEBBLUB";
-			this.headingEBBLUB.Padding = new Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUB.Padding = new Padding(0, 0, 0, 12);
 			this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-			this.headingEBBLUB.TabIndex = EBMASK_L;
+			this.headingEBBLUB.TabIndex = 11;
 			this.headingEBBLUB.TabStop = false;
 			// 
 			// paramEBBLUMR
@@ -1135,7 +1135,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUMR.Caption = "Middle-Right";
 			this.paramEBBLUMR.Dock = DockStyle.Top;
-			this.paramEBBLUMR.Indent1 = EBMASK_M;
+			this.paramEBBLUMR.Indent1 = 12;
 			this.paramEBBLUMR.Indent2 = 17;
 			this.paramEBBLUMR.Indent3 = 220;
 			this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -1154,7 +1154,7 @@ namespace DRATEREX.Projector.Model.QuadVL
 			this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUML.Caption = "Middle-Left";
 			this.paramEBBLUML.Dock = DockStyle.Top;
-			this.paramEBBLUML.Indent1 = EBMASK_M;
+			this.paramEBBLUML.Indent1 = 12;
 			this.paramEBBLUML.Indent2 = 17;
 			this.paramEBBLUML.Indent3 = 220;
 

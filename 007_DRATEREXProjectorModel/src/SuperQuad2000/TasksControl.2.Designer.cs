@@ -60,7 +60,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.taskPaneVideoFilters.Location = new Point(0, 0);
             this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             this.taskPaneVideoFilters.Size = new Size(279, 822);
-            this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+            this.taskPaneVideoFilters.TabIndex = 14;
             this.groupVideoFilters.AutoScroll = true;
             this.groupVideoFilters.Controls.Add(this.paramCCS);
             this.groupVideoFilters.Controls.Add(this.paramMpegNR);
@@ -357,7 +357,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             0});
             this.paramVPos.Parameter = ProjectorCommand.VPosition;
             this.paramVPos.Size = new Size(275, 52);
-            this.paramVPos.TabIndex = EBMASK_ALL;
+            this.paramVPos.TabIndex = 15;
             this.paramHPos.BackColor = Color.Transparent;
             this.paramHPos.Dock = DockStyle.Top;
             this.paramHPos.Indent1 = 8;
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             0});
             this.paramHPos.Parameter = ProjectorCommand.HPosition;
             this.paramHPos.Size = new Size(275, 42);
-            this.paramHPos.TabIndex = EBMASK_N;
+            this.paramHPos.TabIndex = 13;
             this.paramSizePosScope.BackColor = Color.Transparent;
             this.paramSizePosScope.Caption = "Mode Setting";
             this.paramSizePosScope.DisplayNames = new string[] {
@@ -409,14 +409,14 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.headingGeometryPos.Padding = new Padding(0, 0, 0, 9);
             this.headingGeometryPos.SeperatorColor = SystemColors.ControlDark;
             this.headingGeometryPos.Size = new Size(275, 34);
-            this.headingGeometryPos.TabIndex = EBMASK_O;
+            this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
             this.taskPaneSetup.Controls.Add(this.groupSetup);
             this.taskPaneSetup.Dock = DockStyle.Fill;
             this.taskPaneSetup.Location = new Point(0, 0);
             this.taskPaneSetup.Name = "taskPaneSetup";
             this.taskPaneSetup.Size = new Size(279, 822);
-            this.taskPaneSetup.TabIndex = EBMASK_K;
+            this.taskPaneSetup.TabIndex = 10;
             this.groupSetup.AutoScroll = true;
             this.groupSetup.Controls.Add(this.linkSetupInputConfig);
             this.groupSetup.Controls.Add(this.linkSetupNetwork);
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.linkSetupInputConfig.Caption = "Input Configuration";
             this.linkSetupInputConfig.Dock = DockStyle.Top;
             this.linkSetupInputConfig.Image = ((Image)(resources.GetObject("linkSetupInputConfig.Image")));
-            this.linkSetupInputConfig.Indent1 = EBMASK_ALL;
+            this.linkSetupInputConfig.Indent1 = 15;
             this.linkSetupInputConfig.Indent2 = 0;
             this.linkSetupInputConfig.Location = new Point(2, 496);
             this.linkSetupInputConfig.Name = "linkSetupInputConfig";
@@ -454,7 +454,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.linkSetupNetwork.Caption = "Network Setup";
             this.linkSetupNetwork.Dock = DockStyle.Top;
             this.linkSetupNetwork.Image = ((Image)(resources.GetObject("linkSetupNetwork.Image")));
-            this.linkSetupNetwork.Indent1 = EBMASK_ALL;
+            this.linkSetupNetwork.Indent1 = 15;
             this.linkSetupNetwork.Indent2 = 0;
             this.linkSetupNetwork.Location = new Point(2, 474);
             this.linkSetupNetwork.Name = "linkSetupNetwork";
@@ -465,7 +465,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.linkSetupVGA.Caption = "VGA Setup";
             this.linkSetupVGA.Dock = DockStyle.Top;
             this.linkSetupVGA.Image = ((Image)(resources.GetObject("linkSetupVGA.Image")));
-            this.linkSetupVGA.Indent1 = EBMASK_ALL;
+            this.linkSetupVGA.Indent1 = 15;
             this.linkSetupVGA.Indent2 = 0;
             this.linkSetupVGA.Location = new Point(2, 452);
             this.linkSetupVGA.Name = "linkSetupVGA";
@@ -526,7 +526,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             0});
             this.paramIRAddress.Parameter = ProjectorCommand.IRAddress;
             this.paramIRAddress.Size = new Size(275, 56);
-            this.paramIRAddress.TabIndex = EBMASK_O;
+            this.paramIRAddress.TabIndex = 14;
             this.headingRCUAddress.BackColor = Color.Transparent;
             this.headingRCUAddress.Caption = "IR Remote";
             this.headingRCUAddress.Dock = DockStyle.Top;
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.headingRCUAddress.Padding = new Padding(0, 0, 0, 8);
             this.headingRCUAddress.SeperatorColor = SystemColors.ControlDark;
             this.headingRCUAddress.Size = new Size(275, 32);
-            this.headingRCUAddress.TabIndex = EBMASK_ALL;
+            this.headingRCUAddress.TabIndex = 15;
             this.paramPicMute.BackColor = Color.Transparent;
             this.paramPicMute.Caption = " Picture Mute";
             this.paramPicMute.Dock = DockStyle.Top;
@@ -806,7 +806,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.paramControlDHCP.BackColor = Color.Transparent;
             this.paramControlDHCP.Caption = "Enable DHCP";
             this.paramControlDHCP.Dock = DockStyle.Top;
-            this.paramControlDHCP.Indent1 = EBMASK_ALL;
+            this.paramControlDHCP.Indent1 = 15;
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
@@ -868,7 +868,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
             this.paramLanDHCP.BackColor = Color.Transparent;
             this.paramLanDHCP.Caption = "Enable DHCP";
             this.paramLanDHCP.Dock = DockStyle.Top;
-            this.paramLanDHCP.Indent1 = EBMASK_ALL;
+            this.paramLanDHCP.Indent1 = 15;
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";

@@ -26,7 +26,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// 
 			// nudLensMemory
 			// 
-			this.nudLensMemory.Location = new System.Drawing.Point(166, EBMASK_K);
+			this.nudLensMemory.Location = new System.Drawing.Point(166, 10);
 			this.nudLensMemory.Maximum = new decimal(new int[] {
 																   9,
 																   0,
@@ -41,7 +41,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.labelSaveLens.AutoSize = true;
 			this.labelSaveLens.Location = new System.Drawing.Point(9, 18);
 			this.labelSaveLens.Name = "labelSaveLens";
-			this.labelSaveLens.Size = new System.Drawing.Size(111, EBMASK_ALL);
+			this.labelSaveLens.Size = new System.Drawing.Size(111, 15);
 			this.labelSaveLens.TabIndex = 0;
 			this.labelSaveLens.Text = "Select memory slot:";
 			// 
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// buttonLensCentre2
 			// 
 			this.buttonLensCentre2.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensCentre2.Image")));
-			this.buttonLensCentre2.Location = new System.Drawing.Point(111, EBMASK_N);
+			this.buttonLensCentre2.Location = new System.Drawing.Point(111, 13);
 			this.buttonLensCentre2.Name = "buttonLensCentre2";
 			this.buttonLensCentre2.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
 			this.buttonLensCentre2.Size = new System.Drawing.Size(50, 44);
@@ -98,7 +98,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.buttonLensMoveStop.Name = "buttonLensMoveStop";
 			this.buttonLensMoveStop.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
 			this.buttonLensMoveStop.Size = new System.Drawing.Size(50, 44);
-			this.buttonLensMoveStop.TabIndex = EBMASK_N;
+			this.buttonLensMoveStop.TabIndex = 13;
 			this.buttonLensMoveStop.TabStop = false;
 			this.buttonLensMoveStop.Text = "Stop";
 			this.buttonLensMoveStop.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// buttonLensDown
 			// 
 			this.buttonLensDown.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensDown.Image")));
-			this.buttonLensDown.Location = new System.Drawing.Point(216, EBMASK_N);
+			this.buttonLensDown.Location = new System.Drawing.Point(216, 13);
 			this.buttonLensDown.Name = "buttonLensDown";
 			this.buttonLensDown.Size = new System.Drawing.Size(46, 44);
 			this.buttonLensDown.TabIndex = 30;
@@ -121,7 +121,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// buttonLensUp
 			// 
 			this.buttonLensUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensUp.Image")));
-			this.buttonLensUp.Location = new System.Drawing.Point(170, EBMASK_N);
+			this.buttonLensUp.Location = new System.Drawing.Point(170, 13);
 			this.buttonLensUp.Margin = new System.Windows.Forms.Padding(0);
 			this.buttonLensUp.Name = "buttonLensUp";
 			this.buttonLensUp.Size = new System.Drawing.Size(45, 44);
@@ -135,7 +135,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// buttonLensRight
 			// 
 			this.buttonLensRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRight.Image")));
-			this.buttonLensRight.Location = new System.Drawing.Point(57, EBMASK_N);
+			this.buttonLensRight.Location = new System.Drawing.Point(57, 13);
 			this.buttonLensRight.Name = "buttonLensRight";
 			this.buttonLensRight.Size = new System.Drawing.Size(45, 44);
 			this.buttonLensRight.TabIndex = 31;
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// buttonLensLeft
 			// 
 			this.buttonLensLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensLeft.Image")));
-			this.buttonLensLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+			this.buttonLensLeft.Location = new System.Drawing.Point(12, 13);
 			this.buttonLensLeft.Name = "buttonLensLeft";
 			this.buttonLensLeft.Size = new System.Drawing.Size(45, 44);
 			this.buttonLensLeft.TabIndex = 29;
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// buttonLensCentre
 			// 
 			this.buttonLensCentre.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensCentre.Image")));
-			this.buttonLensCentre.Location = new System.Drawing.Point(111, EBMASK_N);
+			this.buttonLensCentre.Location = new System.Drawing.Point(111, 13);
 			this.buttonLensCentre.Name = "buttonLensCentre";
 			this.buttonLensCentre.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
 			this.buttonLensCentre.Size = new System.Drawing.Size(50, 44);
@@ -206,7 +206,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// buttonNudgeDown
 			// 
 			this.buttonNudgeDown.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeDown.Image")));
-			this.buttonNudgeDown.Location = new System.Drawing.Point(216, EBMASK_N);
+			this.buttonNudgeDown.Location = new System.Drawing.Point(216, 13);
 			this.buttonNudgeDown.Name = "buttonNudgeDown";
 			this.buttonNudgeDown.Size = new System.Drawing.Size(46, 44);
 			this.buttonNudgeDown.TabIndex = 24;
@@ -218,7 +218,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// buttonNudgeUp
 			// 
 			this.buttonNudgeUp.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeUp.Image")));
-			this.buttonNudgeUp.Location = new System.Drawing.Point(170, EBMASK_N);
+			this.buttonNudgeUp.Location = new System.Drawing.Point(170, 13);
 			this.buttonNudgeUp.Margin = new System.Windows.Forms.Padding(0);
 			this.buttonNudgeUp.Name = "buttonNudgeUp";
 			this.buttonNudgeUp.Size = new System.Drawing.Size(45, 44);
@@ -231,7 +231,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// buttonNudgeRight
 			// 
 			this.buttonNudgeRight.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeRight.Image")));
-			this.buttonNudgeRight.Location = new System.Drawing.Point(57, EBMASK_N);
+			this.buttonNudgeRight.Location = new System.Drawing.Point(57, 13);
 			this.buttonNudgeRight.Name = "buttonNudgeRight";
 			this.buttonNudgeRight.Size = new System.Drawing.Size(45, 44);
 			this.buttonNudgeRight.TabIndex = 23;
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// buttonNudgeLeft
 			// 
 			this.buttonNudgeLeft.Image = ((System.Drawing.Image)(resources.GetObject("buttonNudgeLeft.Image")));
-			this.buttonNudgeLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+			this.buttonNudgeLeft.Location = new System.Drawing.Point(12, 13);
 			this.buttonNudgeLeft.Name = "buttonNudgeLeft";
 			this.buttonNudgeLeft.Size = new System.Drawing.Size(45, 44);
 			this.buttonNudgeLeft.TabIndex = 21;
@@ -285,7 +285,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// 
 			this.buttonFocusStop.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusStop.Image")));
 			this.buttonFocusStop.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonFocusStop.Location = new System.Drawing.Point(164, EBMASK_K);
+			this.buttonFocusStop.Location = new System.Drawing.Point(164, 10);
 			this.buttonFocusStop.Name = "buttonFocusStop";
 			this.buttonFocusStop.Size = new System.Drawing.Size(98, 24);
 			this.buttonFocusStop.TabIndex = 6;
@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// 
 			this.buttonFocusFar.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusFar.Image")));
 			this.buttonFocusFar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonFocusFar.Location = new System.Drawing.Point(EBMASK_M, 37);
+			this.buttonFocusFar.Location = new System.Drawing.Point(12, 37);
 			this.buttonFocusFar.Name = "buttonFocusFar";
 			this.buttonFocusFar.Size = new System.Drawing.Size(98, 24);
 			this.buttonFocusFar.TabIndex = 5;
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// 
 			this.buttonFocusNear.Image = ((System.Drawing.Image)(resources.GetObject("buttonFocusNear.Image")));
 			this.buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonFocusNear.Location = new System.Drawing.Point(EBMASK_M, EBMASK_K);
+			this.buttonFocusNear.Location = new System.Drawing.Point(12, 10);
 			this.buttonFocusNear.Name = "buttonFocusNear";
 			this.buttonFocusNear.Size = new System.Drawing.Size(98, 24);
 			this.buttonFocusNear.TabIndex = 4;
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// 
 			this.buttonZoomOut.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomOut.Image")));
 			this.buttonZoomOut.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonZoomOut.Location = new System.Drawing.Point(EBMASK_M, 36);
+			this.buttonZoomOut.Location = new System.Drawing.Point(12, 36);
 			this.buttonZoomOut.Name = "buttonZoomOut";
 			this.buttonZoomOut.Size = new System.Drawing.Size(98, 24);
 			this.buttonZoomOut.TabIndex = 1;
@@ -387,7 +387,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// 
 			this.buttonZoomIn.Image = ((System.Drawing.Image)(resources.GetObject("buttonZoomIn.Image")));
 			this.buttonZoomIn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-			this.buttonZoomIn.Location = new System.Drawing.Point(EBMASK_M, 9);
+			this.buttonZoomIn.Location = new System.Drawing.Point(12, 9);
 			this.buttonZoomIn.Name = "buttonZoomIn";
 			this.buttonZoomIn.Size = new System.Drawing.Size(98, 24);
 			this.buttonZoomIn.TabIndex = 0;
@@ -422,7 +422,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.taskPaneLamps.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneLamps.Name = "taskPaneLamps";
 			this.taskPaneLamps.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneLamps.TabIndex = EBMASK_N;
+			this.taskPaneLamps.TabIndex = 13;
 			this.taskPaneLamps.EnabledChanged += new System.EventHandler(this.taskPaneLamps_EnabledChanged);
 			// 
 			// groupLamps
@@ -456,7 +456,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.groupLampAdvanced.Name = "groupLampAdvanced";
 			this.groupLampAdvanced.Padding = new System.Windows.Forms.Padding(2);
 			this.groupLampAdvanced.Size = new System.Drawing.Size(275, 152);
-			this.groupLampAdvanced.TabIndex = EBMASK_L;
+			this.groupLampAdvanced.TabIndex = 11;
 			// 
 			// paramLampConditioning
 			// 
@@ -468,14 +468,14 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLampConditioning.Name = "paramLampConditioning";
 			this.paramLampConditioning.Parameter = ProjectorCommand.Conditioning;
 			this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
-			this.paramLampConditioning.TabIndex = EBMASK_N;
+			this.paramLampConditioning.TabIndex = 13;
 			// 
 			// paramLampCompLevel
 			// 
 			this.paramLampCompLevel.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampCompLevel.Caption = "Level";
 			this.paramLampCompLevel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampCompLevel.Indent1 = EBMASK_M;
+			this.paramLampCompLevel.Indent1 = 12;
 			this.paramLampCompLevel.Indent2 = 17;
 			this.paramLampCompLevel.Indent3 = 225;
 			this.paramLampCompLevel.Location = new System.Drawing.Point(2, 66);
@@ -489,21 +489,21 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 																   });
 			this.paramLampCompLevel.Parameter = ProjectorCommand.Compensation;
 			this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
-			this.paramLampCompLevel.TabIndex = EBMASK_M;
+			this.paramLampCompLevel.TabIndex = 12;
 			// 
 			// paramLampCompMode
 			// 
 			this.paramLampCompMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampCompMode.Caption = "Compensation";
 			this.paramLampCompMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampCompMode.Indent1 = EBMASK_M;
+			this.paramLampCompMode.Indent1 = 12;
 			this.paramLampCompMode.Indent2 = 130;
 			this.paramLampCompMode.Indent3 = 0;
 			this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
 			this.paramLampCompMode.Name = "paramLampCompMode";
 			this.paramLampCompMode.Parameter = ProjectorCommand.CompensationMode;
 			this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
-			this.paramLampCompMode.TabIndex = EBMASK_L;
+			this.paramLampCompMode.TabIndex = 11;
 			// 
 			// headingLampAdvanced
 			// 
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLamp4Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp4Starts.Caption = "Lamp starts";
 			this.paramLamp4Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp4Starts.Indent1 = EBMASK_O;
+			this.paramLamp4Starts.Indent1 = 14;
 			this.paramLamp4Starts.Indent2 = 130;
 			this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp4Starts.Name = "paramLamp4Starts";
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLamp4Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp4Hours.Caption = "Lamp hours";
 			this.paramLamp4Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp4Hours.Indent1 = EBMASK_O;
+			this.paramLamp4Hours.Indent1 = 14;
 			this.paramLamp4Hours.Indent2 = 130;
 			this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp4Hours.Name = "paramLamp4Hours";
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLamp3Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp3Starts.Caption = "Lamp starts";
 			this.paramLamp3Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp3Starts.Indent1 = EBMASK_O;
+			this.paramLamp3Starts.Indent1 = 14;
 			this.paramLamp3Starts.Indent2 = 130;
 			this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp3Starts.Name = "paramLamp3Starts";
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLamp3Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp3Hours.Caption = "Lamp hours";
 			this.paramLamp3Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp3Hours.Indent1 = EBMASK_O;
+			this.paramLamp3Hours.Indent1 = 14;
 			this.paramLamp3Hours.Indent2 = 130;
 			this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp3Hours.Name = "paramLamp3Hours";
@@ -640,7 +640,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.headingLamp3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.headingLamp3.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingLamp3.Size = new System.Drawing.Size(271, 26);
-			this.headingLamp3.TabIndex = EBMASK_ALL;
+			this.headingLamp3.TabIndex = 15;
 			this.headingLamp3.TabStop = false;
 			// 
 			// groupLamp2
@@ -662,13 +662,13 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLamp2Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp2Starts.Caption = "Lamp starts";
 			this.paramLamp2Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp2Starts.Indent1 = EBMASK_O;
+			this.paramLamp2Starts.Indent1 = 14;
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
 			this.paramLamp2Starts.Parameter = ProjectorCommand.Lamp2Starts;
 			this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
-			this.paramLamp2Starts.TabIndex = EBMASK_N;
+			this.paramLamp2Starts.TabIndex = 13;
 			this.paramLamp2Starts.TabStop = false;
 			this.paramLamp2Starts.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			// 
@@ -677,13 +677,13 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLamp2Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp2Hours.Caption = "Lamp hours";
 			this.paramLamp2Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp2Hours.Indent1 = EBMASK_O;
+			this.paramLamp2Hours.Indent1 = 14;
 			this.paramLamp2Hours.Indent2 = 130;
 			this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp2Hours.Name = "paramLamp2Hours";
 			this.paramLamp2Hours.Parameter = ProjectorCommand.Lamp2Hours;
 			this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
-			this.paramLamp2Hours.TabIndex = EBMASK_M;
+			this.paramLamp2Hours.TabIndex = 12;
 			this.paramLamp2Hours.TabStop = false;
 			this.paramLamp2Hours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 			// 
@@ -701,7 +701,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.headingLamp2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.headingLamp2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingLamp2.Size = new System.Drawing.Size(271, 26);
-			this.headingLamp2.TabIndex = EBMASK_L;
+			this.headingLamp2.TabIndex = 11;
 			this.headingLamp2.TabStop = false;
 			// 
 			// groupLamp1
@@ -723,7 +723,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLamp1Starts.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp1Starts.Caption = "Lamp starts";
 			this.paramLamp1Starts.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp1Starts.Indent1 = EBMASK_O;
+			this.paramLamp1Starts.Indent1 = 14;
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -738,7 +738,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLamp1Hours.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp1Hours.Caption = "Lamp hours";
 			this.paramLamp1Hours.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp1Hours.Indent1 = EBMASK_O;
+			this.paramLamp1Hours.Indent1 = 14;
 			this.paramLamp1Hours.Indent2 = 130;
 			this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
 			this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -770,7 +770,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLampPower.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampPower.Caption = "Power";
 			this.paramLampPower.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampPower.Indent1 = EBMASK_M;
+			this.paramLampPower.Indent1 = 12;
 			this.paramLampPower.Indent2 = 94;
 			this.paramLampPower.Indent3 = 225;
 			this.paramLampPower.Location = new System.Drawing.Point(2, 73);
@@ -791,7 +791,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLampMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramLampMode.Caption = "Lamp Mode";
 			this.paramLampMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLampMode.Indent1 = EBMASK_M;
+			this.paramLampMode.Indent1 = 12;
 			this.paramLampMode.Indent2 = 100;
 			this.paramLampMode.Indent3 = 230;
 			this.paramLampMode.Location = new System.Drawing.Point(2, 41);
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// 
 			this.param3GSDI.BackColor = System.Drawing.Color.Transparent;
 			this.param3GSDI.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3GSDI.Indent1 = EBMASK_M;
+			this.param3GSDI.Indent1 = 12;
 			this.param3GSDI.Indent2 = 109;
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new System.Drawing.Point(2, 313);
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramCompSyncType.BackColor = System.Drawing.Color.Transparent;
 			this.paramCompSyncType.Caption = "Sync type";
 			this.paramCompSyncType.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramCompSyncType.Indent1 = EBMASK_M;
+			this.paramCompSyncType.Indent1 = 12;
 			this.paramCompSyncType.Indent2 = 109;
 			this.paramCompSyncType.Indent3 = 248;
 			this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
@@ -895,7 +895,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
 			this.paramCompColorSpace.Caption = "Color space";
 			this.paramCompColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramCompColorSpace.Indent1 = EBMASK_M;
+			this.paramCompColorSpace.Indent1 = 12;
 			this.paramCompColorSpace.Indent2 = 109;
 			this.paramCompColorSpace.Indent3 = 248;
 			this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
@@ -937,7 +937,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// 
 			this.paramDVIPort.BackColor = System.Drawing.Color.Transparent;
 			this.paramDVIPort.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramDVIPort.Indent1 = EBMASK_M;
+			this.paramDVIPort.Indent1 = 12;
 			this.paramDVIPort.Indent2 = 109;
 			this.paramDVIPort.Indent3 = 248;
 			this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
@@ -951,7 +951,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramDigitalRange.BackColor = System.Drawing.Color.Transparent;
 			this.paramDigitalRange.Caption = "Digital range";
 			this.paramDigitalRange.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramDigitalRange.Indent1 = EBMASK_M;
+			this.paramDigitalRange.Indent1 = 12;
 			this.paramDigitalRange.Indent2 = 109;
 			this.paramDigitalRange.Indent3 = 248;
 			this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramDigitalColorSpace.BackColor = System.Drawing.Color.Transparent;
 			this.paramDigitalColorSpace.Caption = "Color space";
 			this.paramDigitalColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+			this.paramDigitalColorSpace.Indent1 = 12;
 			this.paramDigitalColorSpace.Indent2 = 109;
 			this.paramDigitalColorSpace.Indent3 = 248;
 			this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
@@ -1024,7 +1024,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.linkInputVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkInputVGASetup.Enabled = false;
 			this.linkInputVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkInputVGASetup.Image")));
-			this.linkInputVGASetup.Indent1 = EBMASK_ALL;
+			this.linkInputVGASetup.Indent1 = 15;
 			this.linkInputVGASetup.Indent2 = 0;
 			this.linkInputVGASetup.Location = new System.Drawing.Point(2, 152);
 			this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -1037,7 +1037,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramTestPattern.BackColor = System.Drawing.Color.Transparent;
 			this.paramTestPattern.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramTestPattern.Enabled = false;
-			this.paramTestPattern.Indent1 = EBMASK_M;
+			this.paramTestPattern.Indent1 = 12;
 			this.paramTestPattern.Indent2 = 109;
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
@@ -1066,7 +1066,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			// 
 			this.paramInput.BackColor = System.Drawing.Color.Transparent;
 			this.paramInput.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramInput.Indent1 = EBMASK_M;
+			this.paramInput.Indent1 = 12;
 			this.paramInput.Indent2 = 109;
 			this.paramInput.Indent3 = 248;
 			this.paramInput.Location = new System.Drawing.Point(2, 41);
@@ -1099,7 +1099,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.taskPaneInformation.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneInformation.Name = "taskPaneInformation";
 			this.taskPaneInformation.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneInformation.TabIndex = EBMASK_L;
+			this.taskPaneInformation.TabIndex = 11;
 			// 
 			// groupInformation
 			// 
@@ -1145,7 +1145,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLamp4Serial.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp4Serial.Caption = "Lamp 4 serial";
 			this.paramLamp4Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp4Serial.Indent1 = EBMASK_M;
+			this.paramLamp4Serial.Indent1 = 12;
 			this.paramLamp4Serial.Indent2 = 109;
 			this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
 			this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -1160,7 +1160,7 @@ namespace DRATEREX.Projector.Model.SuperQuad2000
 			this.paramLamp3Serial.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp3Serial.Caption = "Lamp 3 serial";
 			this.paramLamp3Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp3Serial.Indent1 = EBMASK_M;
+			this.paramLamp3Serial.Indent1 = 12;
 			this.paramLamp3Serial.Indent2 = 109;
 			this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
 			this.paramLamp3Serial.Name = "paramLamp3Serial";

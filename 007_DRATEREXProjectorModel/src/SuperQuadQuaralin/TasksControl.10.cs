@@ -59,7 +59,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
       this.param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
       this.param3DSourceDominance.Caption = "Source dominance";
       this.param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-      this.param3DSourceDominance.Indent1 = EBMASK_M;
+      this.param3DSourceDominance.Indent1 = 12;
       this.param3DSourceDominance.Indent2 = 142;
       this.param3DSourceDominance.Indent3 = 248;
       this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
       this.param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
       this.param3DSyncPolarity.Caption = "Sync polarity";
       this.param3DSyncPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-      this.param3DSyncPolarity.Indent1 = EBMASK_M;
+      this.param3DSyncPolarity.Indent1 = 12;
       this.param3DSyncPolarity.Indent2 = 142;
       this.param3DSyncPolarity.Indent3 = 248;
       this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
       this.param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
       this.param3DSyncOffset.Caption = "Sync offset";
       this.param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-      this.param3DSyncOffset.Indent1 = EBMASK_M;
+      this.param3DSyncOffset.Indent1 = 12;
       this.param3DSyncOffset.Indent2 = 17;
       this.param3DSyncOffset.Indent3 = 220;
       this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
             "1300 µs",
             "7500 µs"};
       this.param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-      this.param3DDarktime.Indent1 = EBMASK_M;
+      this.param3DDarktime.Indent1 = 12;
       this.param3DDarktime.Indent2 = 142;
       this.param3DDarktime.Indent3 = 248;
       this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
       this.param3DFormat.BackColor = System.Drawing.Color.Transparent;
       this.param3DFormat.Caption = "Format";
       this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-      this.param3DFormat.Indent1 = EBMASK_M;
+      this.param3DFormat.Indent1 = 12;
       this.param3DFormat.Indent2 = 142;
       this.param3DFormat.Indent3 = 248;
       this.param3DFormat.Location = new System.Drawing.Point(2, 137);
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
       this.param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
       this.param3DFrameRate.Caption = "Frame rate multiplier";
       this.param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-      this.param3DFrameRate.Indent1 = EBMASK_M;
+      this.param3DFrameRate.Indent1 = 12;
       this.param3DFrameRate.Indent2 = 142;
       this.param3DFrameRate.Indent3 = 248;
       this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
       this.param3DEnable.BackColor = System.Drawing.Color.Transparent;
       this.param3DEnable.Caption = "Enable 3D";
       this.param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-      this.param3DEnable.Indent1 = EBMASK_M;
+      this.param3DEnable.Indent1 = 12;
       this.param3DEnable.Indent2 = 0;
       this.param3DEnable.Location = new System.Drawing.Point(2, 41);
       this.param3DEnable.Name = "param3DEnable";
@@ -215,7 +215,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
       this.paramFreeze.Name = "paramFreeze";
       this.paramFreeze.Parameter = ProjectorCommand.Freeze;
       this.paramFreeze.Size = new System.Drawing.Size(275, 34);
-      this.paramFreeze.TabIndex = EBMASK_M;
+      this.paramFreeze.TabIndex = 12;
       // 
       // headingImagePicture
       // 
@@ -237,7 +237,7 @@ namespace DRATEREX.Projector.Model.SuperQuadQuaralin {
       this.headingImagePicture.SeperatorColor
         = System.Drawing.SystemColors.ControlDark;
       this.headingImagePicture.Size = new System.Drawing.Size(275, 37);
-      this.headingImagePicture.TabIndex = EBMASK_L;
+      this.headingImagePicture.TabIndex = 11;
       this.headingImagePicture.TabStop = false;
       // 
       // TasksControl

@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramPincushion.BackColor = System.Drawing.Color.Transparent;
             this.paramPincushion.Caption = "Pincushion";
             this.paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPincushion.Indent1 = EBMASK_M;
+            this.paramPincushion.Indent1 = 12;
             this.paramPincushion.Indent2 = 17;
             this.paramPincushion.Indent3 = 222;
             this.paramPincushion.Location = new System.Drawing.Point(2, 284);
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             // 
             this.paramRotation.BackColor = System.Drawing.Color.Transparent;
             this.paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRotation.Indent1 = EBMASK_M;
+            this.paramRotation.Indent1 = 12;
             this.paramRotation.Indent2 = 17;
             this.paramRotation.Indent3 = 222;
             this.paramRotation.Location = new System.Drawing.Point(2, 243);
@@ -85,7 +85,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             // 
             this.paramVKeystone.BackColor = System.Drawing.Color.Transparent;
             this.paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVKeystone.Indent1 = EBMASK_M;
+            this.paramVKeystone.Indent1 = 12;
             this.paramVKeystone.Indent2 = 80;
             this.paramVKeystone.Indent3 = 222;
             this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             // 
             this.paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
             this.paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHKeyStone.Indent1 = EBMASK_M;
+            this.paramHKeyStone.Indent1 = 12;
             this.paramHKeyStone.Indent2 = 80;
             this.paramHKeyStone.Indent3 = 222;
             this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);
@@ -139,7 +139,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramWarpMap.BackColor = System.Drawing.Color.Transparent;
             this.paramWarpMap.Caption = "Warp map";
             this.paramWarpMap.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMap.Indent1 = EBMASK_M;
+            this.paramWarpMap.Indent1 = 12;
             this.paramWarpMap.Indent2 = 117;
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
@@ -153,7 +153,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramWarpMode.BackColor = System.Drawing.Color.Transparent;
             this.paramWarpMode.Caption = "Warp mode";
             this.paramWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMode.Indent1 = EBMASK_M;
+            this.paramWarpMode.Indent1 = 12;
             this.paramWarpMode.Indent2 = 117;
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
@@ -212,7 +212,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             // 
             this.param3GSDI.BackColor = System.Drawing.Color.Transparent;
             this.param3GSDI.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3GSDI.Indent1 = EBMASK_M;
+            this.param3GSDI.Indent1 = 12;
             this.param3GSDI.Indent2 = 109;
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new System.Drawing.Point(2, 313);
@@ -243,7 +243,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramCompSyncType.BackColor = System.Drawing.Color.Transparent;
             this.paramCompSyncType.Caption = "Sync type";
             this.paramCompSyncType.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramCompSyncType.Indent1 = EBMASK_M;
+            this.paramCompSyncType.Indent1 = 12;
             this.paramCompSyncType.Indent2 = 109;
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new System.Drawing.Point(2, 233);
@@ -257,7 +257,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
             this.paramCompColorSpace.Caption = "Color space";
             this.paramCompColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramCompColorSpace.Indent1 = EBMASK_M;
+            this.paramCompColorSpace.Indent1 = 12;
             this.paramCompColorSpace.Indent2 = 109;
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             // 
             this.paramDVIPort.BackColor = System.Drawing.Color.Transparent;
             this.paramDVIPort.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDVIPort.Indent1 = EBMASK_M;
+            this.paramDVIPort.Indent1 = 12;
             this.paramDVIPort.Indent2 = 109;
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new System.Drawing.Point(2, 95);
@@ -313,7 +313,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramDigitalRange.BackColor = System.Drawing.Color.Transparent;
             this.paramDigitalRange.Caption = "Digital range";
             this.paramDigitalRange.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDigitalRange.Indent1 = EBMASK_M;
+            this.paramDigitalRange.Indent1 = 12;
             this.paramDigitalRange.Indent2 = 109;
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new System.Drawing.Point(2, 68);
@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramDigitalColorSpace.BackColor = System.Drawing.Color.Transparent;
             this.paramDigitalColorSpace.Caption = "Color space";
             this.paramDigitalColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+            this.paramDigitalColorSpace.Indent1 = 12;
             this.paramDigitalColorSpace.Indent2 = 109;
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
         "0 IRE",
         "7.5 IRE"};
             this.paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+            this.paramBlackLevelOffset.Indent1 = 12;
             this.paramBlackLevelOffset.Indent2 = 135;
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);
@@ -448,7 +448,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             // 
             this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
             this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSaturation.Indent1 = EBMASK_M;
+            this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
             this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new System.Drawing.Point(2, 251);
@@ -466,7 +466,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             // 
             this.paramHue.BackColor = System.Drawing.Color.Transparent;
             this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHue.Indent1 = EBMASK_M;
+            this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
             this.paramHue.Indent3 = 225;
             this.paramHue.Location = new System.Drawing.Point(2, 213);
@@ -510,7 +510,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
         "2.6",
         "2.8"};
             this.paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamma.Indent1 = EBMASK_M;
+            this.paramGamma.Indent1 = 12;
             this.paramGamma.Indent2 = 135;
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
@@ -523,7 +523,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             // 
             this.paramContrast.BackColor = System.Drawing.Color.Transparent;
             this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramContrast.Indent1 = EBMASK_M;
+            this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
             this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -541,7 +541,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             // 
             this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
             this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBrightness.Indent1 = EBMASK_M;
+            this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
             this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -606,7 +606,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramVSize.BackColor = System.Drawing.Color.Transparent;
             this.paramVSize.Caption = "V-Size";
             this.paramVSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVSize.Indent1 = EBMASK_M;
+            this.paramVSize.Indent1 = 12;
             this.paramVSize.Indent2 = 17;
             this.paramVSize.Indent3 = 215;
             this.paramVSize.Location = new System.Drawing.Point(2, 276);
@@ -625,7 +625,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramHSize.BackColor = System.Drawing.Color.Transparent;
             this.paramHSize.Caption = "H-Size";
             this.paramHSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHSize.Indent1 = EBMASK_M;
+            this.paramHSize.Indent1 = 12;
             this.paramHSize.Indent2 = 17;
             this.paramHSize.Indent3 = 215;
             this.paramHSize.Location = new System.Drawing.Point(2, 232);
@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             // 
             this.paramVPos.BackColor = System.Drawing.Color.Transparent;
             this.paramVPos.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVPos.Indent1 = EBMASK_M;
+            this.paramVPos.Indent1 = 12;
             this.paramVPos.Indent2 = 17;
             this.paramVPos.Indent3 = 215;
             this.paramVPos.Location = new System.Drawing.Point(2, 151);
@@ -667,13 +667,13 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0});
             this.paramVPos.Parameter = ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
-            this.paramVPos.TabIndex = EBMASK_ALL;
+            this.paramVPos.TabIndex = 15;
             // 
             // paramHPos
             // 
             this.paramHPos.BackColor = System.Drawing.Color.Transparent;
             this.paramHPos.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHPos.Indent1 = EBMASK_M;
+            this.paramHPos.Indent1 = 12;
             this.paramHPos.Indent2 = 17;
             this.paramHPos.Indent3 = 215;
             this.paramHPos.Location = new System.Drawing.Point(2, 109);
@@ -685,7 +685,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0});
             this.paramHPos.Parameter = ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
-            this.paramHPos.TabIndex = EBMASK_N;
+            this.paramHPos.TabIndex = 13;
             // 
             // paramSizePosScope
             // 
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
         "PerMode"};
             this.paramSizePosScope.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramSizePosScope.Enabled = false;
-            this.paramSizePosScope.Indent1 = EBMASK_M;
+            this.paramSizePosScope.Indent1 = 12;
             this.paramSizePosScope.Indent2 = 122;
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
@@ -731,7 +731,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-            this.headingGeometryPos.TabIndex = EBMASK_O;
+            this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
             // 
             // taskPanePIP
@@ -741,7 +741,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.taskPanePIP.Location = new System.Drawing.Point(0, 0);
             this.taskPanePIP.Name = "taskPanePIP";
             this.taskPanePIP.Size = new System.Drawing.Size(279, 822);
-            this.taskPanePIP.TabIndex = EBMASK_M;
+            this.taskPanePIP.TabIndex = 12;
             // 
             // groupPIP
             // 
@@ -767,7 +767,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramPIPCustomVPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomVPosition.Caption = "V-Position";
             this.paramPIPCustomVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomVPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomVPosition.Indent1 = 12;
             this.paramPIPCustomVPosition.Indent2 = 17;
             this.paramPIPCustomVPosition.Indent3 = 224;
             this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
@@ -786,7 +786,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomHPosition.Caption = "H-Position";
             this.paramPIPCustomHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomHPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomHPosition.Indent1 = 12;
             this.paramPIPCustomHPosition.Indent2 = 17;
             this.paramPIPCustomHPosition.Indent3 = 224;
             this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramPIPPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPPosition.Caption = "Position";
             this.paramPIPPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPPosition.Indent1 = EBMASK_M;
+            this.paramPIPPosition.Indent1 = 12;
             this.paramPIPPosition.Indent2 = 109;
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPSize.Caption = "Size";
             this.paramPIPSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPSize.Indent1 = EBMASK_M;
+            this.paramPIPSize.Indent1 = 12;
             this.paramPIPSize.Indent2 = 109;
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
@@ -867,7 +867,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramPIPInput.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPInput.Caption = "Input source";
             this.paramPIPInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPInput.Indent1 = EBMASK_M;
+            this.paramPIPInput.Indent1 = 12;
             this.paramPIPInput.Indent2 = 109;
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPMode.Caption = "Mode";
             this.paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPMode.Indent1 = EBMASK_M;
+            this.paramPIPMode.Indent1 = 12;
             this.paramPIPMode.Indent2 = 109;
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
@@ -936,7 +936,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthR.Caption = "Right Blend Region";
             this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthR.Indent1 = EBMASK_M;
+            this.paramEBWidthR.Indent1 = 12;
             this.paramEBWidthR.Indent2 = 17;
             this.paramEBWidthR.Indent3 = 220;
             this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -955,7 +955,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthL.Caption = "Left Blend Region";
             this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthL.Indent1 = EBMASK_M;
+            this.paramEBWidthL.Indent1 = 12;
             this.paramEBWidthL.Indent2 = 17;
             this.paramEBWidthL.Indent3 = 220;
             this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -974,7 +974,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthB.Caption = "Bottom Blend Region";
             this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthB.Indent1 = EBMASK_M;
+            this.paramEBWidthB.Indent1 = 12;
             this.paramEBWidthB.Indent2 = 17;
             this.paramEBWidthB.Indent3 = 220;
             this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -993,7 +993,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthT.Caption = "Top Blend Region";
             this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthT.Indent1 = EBMASK_M;
+            this.paramEBWidthT.Indent1 = 12;
             this.paramEBWidthT.Indent2 = 17;
             this.paramEBWidthT.Indent3 = 220;
             this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -1018,7 +1018,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.headingEBWidth.Indent2 = 0;
             this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
             this.headingEBWidth.Name = "headingEBWidth";
-            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBWidth.Size = new System.Drawing.Size(275, 38);
             this.headingEBWidth.TabIndex = 0;
@@ -1060,7 +1060,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRY4.Caption = "Y";
             this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRY4.Indent1 = 12;
             this.paramEBBLURBRY4.Indent2 = 17;
             this.paramEBBLURBRY4.Indent3 = 220;
             this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -1079,7 +1079,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRX4.Caption = "X";
             this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRX4.Indent1 = 12;
             this.paramEBBLURBRX4.Indent2 = 17;
             this.paramEBBLURBRX4.Indent3 = 220;
             this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -1104,7 +1104,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.headingEBBLURBR.Indent2 = 0;
             this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
             this.headingEBBLURBR.Name = "headingEBBLURBR";
-            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBR.TabIndex = 9;
@@ -1115,7 +1115,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLY3.Caption = "Y";
             this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLY3.Indent1 = 12;
             this.paramEBBLURBLY3.Indent2 = 17;
             this.paramEBBLURBLY3.Indent3 = 220;
             this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -1134,7 +1134,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLX3.Caption = "X";
             this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLX3.Indent1 = 12;
             this.paramEBBLURBLX3.Indent2 = 17;
             this.paramEBBLURBLX3.Indent3 = 220;
             this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -1159,7 +1159,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.headingEBBLURBL.Indent2 = 0;
             this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
             this.headingEBBLURBL.Name = "headingEBBLURBL";
-            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBL.TabIndex = 6;
@@ -1170,7 +1170,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRY2.Caption = "Y";
             this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRY2.Indent1 = 12;
             this.paramEBBLURTRY2.Indent2 = 17;
             this.paramEBBLURTRY2.Indent3 = 220;
             this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -1189,7 +1189,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRX2.Caption = "X";
             this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRX2.Indent1 = 12;
             this.paramEBBLURTRX2.Indent2 = 17;
             this.paramEBBLURTRX2.Indent3 = 220;
             this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -1214,7 +1214,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.headingEBBLUTTR.Indent2 = 0;
             this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
             this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUTTR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLUTTR.TabIndex = 3;
@@ -1225,7 +1225,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLY1.Caption = "Y";
             this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLY1.Indent1 = 12;
             this.paramEBBLURTLY1.Indent2 = 17;
             this.paramEBBLURTLY1.Indent3 = 220;
             this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -1244,7 +1244,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLX1.Caption = "X";
             this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLX1.Indent1 = 12;
             this.paramEBBLURTLX1.Indent2 = 17;
             this.paramEBBLURTLX1.Indent3 = 220;
             this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -1269,7 +1269,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.headingEBBLURTL.Indent2 = 0;
             this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLURTL.Name = "headingEBBLURTL";
-            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURTL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURTL.TabIndex = 0;

@@ -26,7 +26,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             paramSharpness.BackColor = Color.Transparent;
             paramSharpness.Caption = "Picture Sharpness";
             paramSharpness.Dock = DockStyle.Top;
-            paramSharpness.Indent1 = EBMASK_M;
+            paramSharpness.Indent1 = 12;
             paramSharpness.Indent2 = 17;
             paramSharpness.Indent3 = 224;
             paramSharpness.Location = new Point(2, 134);
@@ -48,7 +48,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             headingSharpness.Indent2 = 0;
             headingSharpness.Location = new Point(2, 94);
             headingSharpness.Name = "headingSharpness";
-            headingSharpness.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingSharpness.Padding = new Padding(0, 0, 0, 12);
             headingSharpness.SeperatorColor = SystemColors.ControlDark;
             headingSharpness.Size = new Size(275, 40);
             headingSharpness.TabIndex = 24;
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             paramDetail.BackColor = Color.Transparent;
             paramDetail.Caption = "Detail Level";
             paramDetail.Dock = DockStyle.Top;
-            paramDetail.Indent1 = EBMASK_M;
+            paramDetail.Indent1 = 12;
             paramDetail.Indent2 = 17;
             paramDetail.Indent3 = 224;
             paramDetail.Location = new Point(2, 41);
@@ -131,7 +131,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramHSamples.BackColor = System.Drawing.Color.Transparent;
             this.paramHSamples.Caption = "Total H Samples";
             this.paramHSamples.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHSamples.Indent1 = EBMASK_M;
+            this.paramHSamples.Indent1 = 12;
             this.paramHSamples.Indent2 = 24;
             this.paramHSamples.Indent3 = 214;
             this.paramHSamples.Location = new System.Drawing.Point(2, 83);
@@ -151,7 +151,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramVGAPhase.BackColor = System.Drawing.Color.Transparent;
             this.paramVGAPhase.Caption = "Phase";
             this.paramVGAPhase.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVGAPhase.Indent1 = EBMASK_M;
+            this.paramVGAPhase.Indent1 = 12;
             this.paramVGAPhase.Indent2 = 24;
             this.paramVGAPhase.Indent3 = 214;
             this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.linkInputVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInputVGASetup.Enabled = false;
             this.linkInputVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkInputVGASetup.Image")));
-            this.linkInputVGASetup.Indent1 = EBMASK_ALL;
+            this.linkInputVGASetup.Indent1 = 15;
             this.linkInputVGASetup.Indent2 = 0;
             this.linkInputVGASetup.Location = new System.Drawing.Point(2, 152);
             this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramTestPattern.BackColor = System.Drawing.Color.Transparent;
             this.paramTestPattern.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramTestPattern.Enabled = false;
-            this.paramTestPattern.Indent1 = EBMASK_M;
+            this.paramTestPattern.Indent1 = 12;
             this.paramTestPattern.Indent2 = 109;
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             //
             this.paramInput.BackColor = System.Drawing.Color.Transparent;
             this.paramInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramInput.Indent1 = EBMASK_M;
+            this.paramInput.Indent1 = 12;
             this.paramInput.Indent2 = 109;
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
@@ -299,7 +299,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.taskPaneInformation.Location = new System.Drawing.Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
 
             //
             // groupInformation
@@ -348,7 +348,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp4Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp4Serial.Caption = "Lamp 4 serial";
             this.paramLamp4Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp4Serial.Indent1 = EBMASK_M;
+            this.paramLamp4Serial.Indent1 = 12;
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -364,7 +364,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp3Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp3Serial.Caption = "Lamp 3 serial";
             this.paramLamp3Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp3Serial.Indent1 = EBMASK_M;
+            this.paramLamp3Serial.Indent1 = 12;
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -380,7 +380,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp2Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp2Serial.Caption = "Lamp 2 serial";
             this.paramLamp2Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Serial.Indent1 = EBMASK_M;
+            this.paramLamp2Serial.Indent1 = 12;
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -396,7 +396,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp1Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp1Serial.Caption = "Lamp 1 serial";
             this.paramLamp1Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Serial.Indent1 = EBMASK_M;
+            this.paramLamp1Serial.Indent1 = 12;
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new System.Windows.Forms.Padding(2);
             this.group3DInformation.Size = new System.Drawing.Size(275, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
 
             //
@@ -445,13 +445,13 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.param3DBoardID.BackColor = System.Drawing.Color.Transparent;
             this.param3DBoardID.Caption = "3D Board ID";
             this.param3DBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DBoardID.Indent1 = EBMASK_M;
+            this.param3DBoardID.Indent1 = 12;
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = DRATEREX.Tools.ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
             //
@@ -460,13 +460,13 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.param3DFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.param3DFirmwareVer.Caption = "3D Firmware";
             this.param3DFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFirmwareVer.Indent1 = EBMASK_M;
+            this.param3DFirmwareVer.Indent1 = 12;
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
             this.param3DFirmwareVer.Parameter = DRATEREX.Tools.ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
-            this.param3DFirmwareVer.TabIndex = EBMASK_M;
+            this.param3DFirmwareVer.TabIndex = 12;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
             //
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.heading3DInfo.Size = new System.Drawing.Size(271, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
 
             //
             // paramSeqVer
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramSeqVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSeqVer.Caption = "Sequences";
             this.paramSeqVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSeqVer.Indent1 = EBMASK_M;
+            this.paramSeqVer.Indent1 = 12;
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
@@ -508,7 +508,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLensVer.BackColor = System.Drawing.Color.Transparent;
             this.paramLensVer.Caption = "Lens mount";
             this.paramLensVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLensVer.Indent1 = EBMASK_M;
+            this.paramLensVer.Indent1 = 12;
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramBoardID.BackColor = System.Drawing.Color.Transparent;
             this.paramBoardID.Caption = "Hardware";
             this.paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBoardID.Indent1 = EBMASK_M;
+            this.paramBoardID.Indent1 = 12;
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
             this.paramFactoryROM.Caption = "Factory ROM";
             this.paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFactoryROM.Indent1 = EBMASK_M;
+            this.paramFactoryROM.Indent1 = 12;
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramFirmwareVer.Caption = "Firmware";
             this.paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFirmwareVer.Indent1 = EBMASK_M;
+            this.paramFirmwareVer.Indent1 = 12;
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSoftwareVer.Caption = "Interface";
             this.paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSoftwareVer.Indent1 = EBMASK_M;
+            this.paramSoftwareVer.Indent1 = 12;
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -624,13 +624,13 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorSerial.Caption = "Serial no";
             this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorSerial.Indent1 = EBMASK_M;
+            this.paramProjectorSerial.Indent1 = 12;
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
             this.paramProjectorSerial.Parameter = DRATEREX.Tools.ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
-            this.paramProjectorSerial.TabIndex = EBMASK_N;
+            this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
             this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
@@ -640,13 +640,13 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorModel.Caption = "Model";
             this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorModel.Indent1 = EBMASK_M;
+            this.paramProjectorModel.Indent1 = 12;
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
             this.paramProjectorModel.Parameter = DRATEREX.Tools.ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
-            this.paramProjectorModel.TabIndex = EBMASK_M;
+            this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
             this.paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
@@ -665,7 +665,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingProjectorInfo.Size = new System.Drawing.Size(275, 32);
-            this.headingProjectorInfo.TabIndex = EBMASK_L;
+            this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
 
             //
@@ -676,7 +676,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.taskPaneLamps.Location = new System.Drawing.Point(0, 0);
             this.taskPaneLamps.Name = "taskPaneLamps";
             this.taskPaneLamps.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneLamps.TabIndex = EBMASK_N;
+            this.taskPaneLamps.TabIndex = 13;
             this.taskPaneLamps.EnabledChanged += new System.EventHandler(this.taskPaneLamps_EnabledChanged);
 
             //
@@ -712,7 +712,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.groupLampAdvanced.Name = "groupLampAdvanced";
             this.groupLampAdvanced.Padding = new System.Windows.Forms.Padding(2);
             this.groupLampAdvanced.Size = new System.Drawing.Size(275, 152);
-            this.groupLampAdvanced.TabIndex = EBMASK_L;
+            this.groupLampAdvanced.TabIndex = 11;
 
             //
             // paramLampConditioning
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLampConditioning.Name = "paramLampConditioning";
             this.paramLampConditioning.Parameter = DRATEREX.Tools.ProjectorCommand.Conditioning;
             this.paramLampConditioning.Size = new System.Drawing.Size(271, 32);
-            this.paramLampConditioning.TabIndex = EBMASK_N;
+            this.paramLampConditioning.TabIndex = 13;
 
             //
             // paramLampCompLevel
@@ -733,7 +733,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLampCompLevel.BackColor = System.Drawing.Color.Transparent;
             this.paramLampCompLevel.Caption = "Level";
             this.paramLampCompLevel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLampCompLevel.Indent1 = EBMASK_M;
+            this.paramLampCompLevel.Indent1 = 12;
             this.paramLampCompLevel.Indent2 = 17;
             this.paramLampCompLevel.Indent3 = 225;
             this.paramLampCompLevel.Location = new System.Drawing.Point(2, 66);
@@ -745,7 +745,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0});
             this.paramLampCompLevel.Parameter = DRATEREX.Tools.ProjectorCommand.Compensation;
             this.paramLampCompLevel.Size = new System.Drawing.Size(271, 48);
-            this.paramLampCompLevel.TabIndex = EBMASK_M;
+            this.paramLampCompLevel.TabIndex = 12;
 
             //
             // paramLampCompMode
@@ -753,14 +753,14 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLampCompMode.BackColor = System.Drawing.Color.Transparent;
             this.paramLampCompMode.Caption = "Compensation";
             this.paramLampCompMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLampCompMode.Indent1 = EBMASK_M;
+            this.paramLampCompMode.Indent1 = 12;
             this.paramLampCompMode.Indent2 = 130;
             this.paramLampCompMode.Indent3 = 0;
             this.paramLampCompMode.Location = new System.Drawing.Point(2, 31);
             this.paramLampCompMode.Name = "paramLampCompMode";
             this.paramLampCompMode.Parameter = DRATEREX.Tools.ProjectorCommand.CompensationMode;
             this.paramLampCompMode.Size = new System.Drawing.Size(271, 35);
-            this.paramLampCompMode.TabIndex = EBMASK_L;
+            this.paramLampCompMode.TabIndex = 11;
 
             //
             // headingLampAdvanced
@@ -800,7 +800,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp4Starts.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp4Starts.Caption = "Lamp starts";
             this.paramLamp4Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp4Starts.Indent1 = EBMASK_O;
+            this.paramLamp4Starts.Indent1 = 14;
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
@@ -816,7 +816,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp4Hours.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp4Hours.Caption = "Lamp hours";
             this.paramLamp4Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp4Hours.Indent1 = EBMASK_O;
+            this.paramLamp4Hours.Indent1 = 14;
             this.paramLamp4Hours.Indent2 = 130;
             this.paramLamp4Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp4Hours.Name = "paramLamp4Hours";
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp3Starts.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp3Starts.Caption = "Lamp starts";
             this.paramLamp3Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp3Starts.Indent1 = EBMASK_O;
+            this.paramLamp3Starts.Indent1 = 14;
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp3Hours.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp3Hours.Caption = "Lamp hours";
             this.paramLamp3Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp3Hours.Indent1 = EBMASK_O;
+            this.paramLamp3Hours.Indent1 = 14;
             this.paramLamp3Hours.Indent2 = 130;
             this.paramLamp3Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp3Hours.Name = "paramLamp3Hours";
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.headingLamp3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingLamp3.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingLamp3.Size = new System.Drawing.Size(271, 26);
-            this.headingLamp3.TabIndex = EBMASK_ALL;
+            this.headingLamp3.TabIndex = 15;
             this.headingLamp3.TabStop = false;
 
             //
@@ -930,13 +930,13 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp2Starts.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp2Starts.Caption = "Lamp starts";
             this.paramLamp2Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Starts.Indent1 = EBMASK_O;
+            this.paramLamp2Starts.Indent1 = 14;
             this.paramLamp2Starts.Indent2 = 130;
             this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp2Starts.Name = "paramLamp2Starts";
             this.paramLamp2Starts.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Starts;
             this.paramLamp2Starts.Size = new System.Drawing.Size(271, 27);
-            this.paramLamp2Starts.TabIndex = EBMASK_N;
+            this.paramLamp2Starts.TabIndex = 13;
             this.paramLamp2Starts.TabStop = false;
             this.paramLamp2Starts.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
@@ -946,13 +946,13 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp2Hours.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp2Hours.Caption = "Lamp hours";
             this.paramLamp2Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Hours.Indent1 = EBMASK_O;
+            this.paramLamp2Hours.Indent1 = 14;
             this.paramLamp2Hours.Indent2 = 130;
             this.paramLamp2Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp2Hours.Name = "paramLamp2Hours";
             this.paramLamp2Hours.Parameter = DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
             this.paramLamp2Hours.Size = new System.Drawing.Size(271, 27);
-            this.paramLamp2Hours.TabIndex = EBMASK_M;
+            this.paramLamp2Hours.TabIndex = 12;
             this.paramLamp2Hours.TabStop = false;
             this.paramLamp2Hours.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
@@ -971,7 +971,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.headingLamp2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingLamp2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingLamp2.Size = new System.Drawing.Size(271, 26);
-            this.headingLamp2.TabIndex = EBMASK_L;
+            this.headingLamp2.TabIndex = 11;
             this.headingLamp2.TabStop = false;
 
             //
@@ -995,7 +995,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp1Starts.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp1Starts.Caption = "Lamp starts";
             this.paramLamp1Starts.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Starts.Indent1 = EBMASK_O;
+            this.paramLamp1Starts.Indent1 = 14;
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -1011,7 +1011,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLamp1Hours.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp1Hours.Caption = "Lamp hours";
             this.paramLamp1Hours.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Hours.Indent1 = EBMASK_O;
+            this.paramLamp1Hours.Indent1 = 14;
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -1045,7 +1045,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLampPower.BackColor = System.Drawing.Color.Transparent;
             this.paramLampPower.Caption = "Power";
             this.paramLampPower.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLampPower.Indent1 = EBMASK_M;
+            this.paramLampPower.Indent1 = 12;
             this.paramLampPower.Indent2 = 94;
             this.paramLampPower.Indent3 = 225;
             this.paramLampPower.Location = new System.Drawing.Point(2, 73);
@@ -1065,7 +1065,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.paramLampMode.BackColor = System.Drawing.Color.Transparent;
             this.paramLampMode.Caption = "Lamp Mode";
             this.paramLampMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLampMode.Indent1 = EBMASK_M;
+            this.paramLampMode.Indent1 = 12;
             this.paramLampMode.Indent2 = 100;
             this.paramLampMode.Indent3 = 230;
             this.paramLampMode.Location = new System.Drawing.Point(2, 41);
@@ -1100,7 +1100,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.taskPaneWarp.Location = new System.Drawing.Point(0, 0);
             this.taskPaneWarp.Name = "taskPaneWarp";
             this.taskPaneWarp.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneWarp.TabIndex = EBMASK_ALL;
+            this.taskPaneWarp.TabIndex = 15;
 
             //
             // groupWarp
@@ -1137,7 +1137,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.param4CornerLRY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRY.Caption = "Low-Right Y";
             this.param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRY.Indent1 = EBMASK_M;
+            this.param4CornerLRY.Indent1 = 12;
             this.param4CornerLRY.Indent2 = 17;
             this.param4CornerLRY.Indent3 = 216;
             this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
@@ -1149,7 +1149,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0});
             this.param4CornerLRY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
-            this.param4CornerLRY.TabIndex = EBMASK_N;
+            this.param4CornerLRY.TabIndex = 13;
 
             //
             // param4CornerLRX
@@ -1157,7 +1157,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRX.Caption = "Low-Right X";
             this.param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRX.Indent1 = EBMASK_M;
+            this.param4CornerLRX.Indent1 = 12;
             this.param4CornerLRX.Indent2 = 17;
             this.param4CornerLRX.Indent3 = 216;
             this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
@@ -1169,7 +1169,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0});
             this.param4CornerLRX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLRX.TabIndex = EBMASK_M;
+            this.param4CornerLRX.TabIndex = 12;
 
             //
             // param4CornerLLY
@@ -1177,7 +1177,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLY.Caption = "Low-Left Y";
             this.param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLY.Indent1 = EBMASK_M;
+            this.param4CornerLLY.Indent1 = 12;
             this.param4CornerLLY.Indent2 = 17;
             this.param4CornerLLY.Indent3 = 216;
             this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
@@ -1189,7 +1189,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0});
             this.param4CornerLLY.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLY.TabIndex = EBMASK_L;
+            this.param4CornerLLY.TabIndex = 11;
 
             //
             // param4CornerLLX
@@ -1197,7 +1197,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLX.Caption = "Low-Left X";
             this.param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLX.Indent1 = EBMASK_M;
+            this.param4CornerLLX.Indent1 = 12;
             this.param4CornerLLX.Indent2 = 17;
             this.param4CornerLLX.Indent3 = 216;
             this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
@@ -1209,14 +1209,14 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             0});
             this.param4CornerLLX.Parameter = DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLX.TabIndex = EBMASK_K;
+            this.param4CornerLLX.TabIndex = 10;
 
             //
             // param4CornerURY
             //
             this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURY.Indent1 = EBMASK_M;
+            this.param4CornerURY.Indent1 = 12;
             this.param4CornerURY.Indent2 = 17;
             this.param4CornerURY.Indent3 = 216;
             this.param4CornerURY.Location = new System.Drawing.Point(2, 480);
@@ -1235,7 +1235,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             //
             this.param4CornerURX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURX.Indent1 = EBMASK_M;
+            this.param4CornerURX.Indent1 = 12;
             this.param4CornerURX.Indent2 = 17;
             this.param4CornerURX.Indent3 = 216;
             this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
@@ -1254,7 +1254,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             //
             this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULY.Indent1 = EBMASK_M;
+            this.param4CornerULY.Indent1 = 12;
             this.param4CornerULY.Indent2 = 17;
             this.param4CornerULY.Indent3 = 216;
             this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
@@ -1273,7 +1273,7 @@ namespace DRATEREX.Projector.Model.Titan3302DLandscape
             //
             this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULX.Indent1 = EBMASK_M;
+            this.param4CornerULX.Indent1 = 12;
             this.param4CornerULX.Indent2 = 17;
             this.param4CornerULX.Indent3 = 216;
             this.param4CornerULX.Location = new System.Drawing.Point(2, 366);

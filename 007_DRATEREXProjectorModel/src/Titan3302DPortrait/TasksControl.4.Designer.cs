@@ -16,7 +16,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramBlackLevelOffset.TabIndex = 5;
             this.paramSaturation.BackColor = Color.Transparent;
             this.paramSaturation.Dock = DockStyle.Top;
-            this.paramSaturation.Indent1 = EBMASK_M;
+            this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
             this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new Point(2, 251);
@@ -31,7 +31,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramSaturation.TabIndex = 4;
             this.paramHue.BackColor = Color.Transparent;
             this.paramHue.Dock = DockStyle.Top;
-            this.paramHue.Indent1 = EBMASK_M;
+            this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
             this.paramHue.Indent3 = 225;
             this.paramHue.Location = new Point(2, 213);
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 					"2.6",
 					"2.8"};
             this.paramGamma.Dock = DockStyle.Top;
-            this.paramGamma.Indent1 = EBMASK_M;
+            this.paramGamma.Indent1 = 12;
             this.paramGamma.Indent2 = 135;
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new Point(2, 126);
@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramGamma.TabIndex = 2;
             this.paramContrast.BackColor = Color.Transparent;
             this.paramContrast.Dock = DockStyle.Top;
-            this.paramContrast.Indent1 = EBMASK_M;
+            this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
             this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new Point(2, 84);
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramContrast.TabIndex = 1;
             this.paramBrightness.BackColor = Color.Transparent;
             this.paramBrightness.Dock = DockStyle.Top;
-            this.paramBrightness.Indent1 = EBMASK_M;
+            this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
             this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new Point(2, 46);
@@ -147,7 +147,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramVSize.BackColor = Color.Transparent;
             this.paramVSize.Caption = "V-Size";
             this.paramVSize.Dock = DockStyle.Top;
-            this.paramVSize.Indent1 = EBMASK_M;
+            this.paramVSize.Indent1 = 12;
             this.paramVSize.Indent2 = 17;
             this.paramVSize.Indent3 = 215;
             this.paramVSize.Location = new Point(2, 276);
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramHSize.BackColor = Color.Transparent;
             this.paramHSize.Caption = "H-Size";
             this.paramHSize.Dock = DockStyle.Top;
-            this.paramHSize.Indent1 = EBMASK_M;
+            this.paramHSize.Indent1 = 12;
             this.paramHSize.Indent2 = 17;
             this.paramHSize.Indent3 = 215;
             this.paramHSize.Location = new Point(2, 232);
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramAspectLock.TabIndex = 20;
             this.paramVPos.BackColor = Color.Transparent;
             this.paramVPos.Dock = DockStyle.Top;
-            this.paramVPos.Indent1 = EBMASK_M;
+            this.paramVPos.Indent1 = 12;
             this.paramVPos.Indent2 = 17;
             this.paramVPos.Indent3 = 215;
             this.paramVPos.Location = new Point(2, 151);
@@ -199,10 +199,10 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 					0});
             this.paramVPos.Parameter = ProjectorCommand.VPosition;
             this.paramVPos.Size = new Size(275, 52);
-            this.paramVPos.TabIndex = EBMASK_ALL;
+            this.paramVPos.TabIndex = 15;
             this.paramHPos.BackColor = Color.Transparent;
             this.paramHPos.Dock = DockStyle.Top;
-            this.paramHPos.Indent1 = EBMASK_M;
+            this.paramHPos.Indent1 = 12;
             this.paramHPos.Indent2 = 17;
             this.paramHPos.Indent3 = 215;
             this.paramHPos.Location = new Point(2, 109);
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 					0});
             this.paramHPos.Parameter = ProjectorCommand.HPosition;
             this.paramHPos.Size = new Size(275, 42);
-            this.paramHPos.TabIndex = EBMASK_N;
+            this.paramHPos.TabIndex = 13;
             this.paramSizePosScope.BackColor = Color.Transparent;
             this.paramSizePosScope.Caption = "Mode Setting";
             this.paramSizePosScope.DisplayNames = new string[] {
@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 					"PerMode"};
             this.paramSizePosScope.Dock = DockStyle.Top;
             this.paramSizePosScope.Enabled = false;
-            this.paramSizePosScope.Indent1 = EBMASK_M;
+            this.paramSizePosScope.Indent1 = 12;
             this.paramSizePosScope.Indent2 = 122;
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new Point(2, 65);
@@ -251,14 +251,14 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingGeometryPos.Padding = new Padding(0, 0, 0, 9);
             this.headingGeometryPos.SeperatorColor = SystemColors.ControlDark;
             this.headingGeometryPos.Size = new Size(275, 34);
-            this.headingGeometryPos.TabIndex = EBMASK_O;
+            this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
             this.taskPanePIP.Controls.Add(this.groupPIP);
             this.taskPanePIP.Dock = DockStyle.Fill;
             this.taskPanePIP.Location = new Point(0, 0);
             this.taskPanePIP.Name = "taskPanePIP";
             this.taskPanePIP.Size = new Size(279, 822);
-            this.taskPanePIP.TabIndex = EBMASK_M;
+            this.taskPanePIP.TabIndex = 12;
             this.groupPIP.AutoScroll = true;
             this.groupPIP.Controls.Add(this.paramPIPCustomVPosition);
             this.groupPIP.Controls.Add(this.paramPIPCustomHPosition);
@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramPIPCustomVPosition.BackColor = Color.Transparent;
             this.paramPIPCustomVPosition.Caption = "V-Position";
             this.paramPIPCustomVPosition.Dock = DockStyle.Top;
-            this.paramPIPCustomVPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomVPosition.Indent1 = 12;
             this.paramPIPCustomVPosition.Indent2 = 17;
             this.paramPIPCustomVPosition.Indent3 = 224;
             this.paramPIPCustomVPosition.Location = new Point(2, 303);
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramPIPCustomHPosition.BackColor = Color.Transparent;
             this.paramPIPCustomHPosition.Caption = "H-Position";
             this.paramPIPCustomHPosition.Dock = DockStyle.Top;
-            this.paramPIPCustomHPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomHPosition.Indent1 = 12;
             this.paramPIPCustomHPosition.Indent2 = 17;
             this.paramPIPCustomHPosition.Indent3 = 224;
             this.paramPIPCustomHPosition.Location = new Point(2, 259);
@@ -324,7 +324,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramPIPPosition.BackColor = Color.Transparent;
             this.paramPIPPosition.Caption = "Position";
             this.paramPIPPosition.Dock = DockStyle.Top;
-            this.paramPIPPosition.Indent1 = EBMASK_M;
+            this.paramPIPPosition.Indent1 = 12;
             this.paramPIPPosition.Indent2 = 109;
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new Point(2, 177);
@@ -335,7 +335,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramPIPSize.BackColor = Color.Transparent;
             this.paramPIPSize.Caption = "Size";
             this.paramPIPSize.Dock = DockStyle.Top;
-            this.paramPIPSize.Indent1 = EBMASK_M;
+            this.paramPIPSize.Indent1 = 12;
             this.paramPIPSize.Indent2 = 109;
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new Point(2, 150);
@@ -360,7 +360,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramPIPInput.BackColor = Color.Transparent;
             this.paramPIPInput.Caption = "Input source";
             this.paramPIPInput.Dock = DockStyle.Top;
-            this.paramPIPInput.Indent1 = EBMASK_M;
+            this.paramPIPInput.Indent1 = 12;
             this.paramPIPInput.Indent2 = 109;
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new Point(2, 68);
@@ -371,7 +371,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramPIPMode.BackColor = Color.Transparent;
             this.paramPIPMode.Caption = "Mode";
             this.paramPIPMode.Dock = DockStyle.Top;
-            this.paramPIPMode.Indent1 = EBMASK_M;
+            this.paramPIPMode.Indent1 = 12;
             this.paramPIPMode.Indent2 = 109;
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new Point(2, 41);
@@ -414,7 +414,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBWidthR.BackColor = Color.Transparent;
             this.paramEBWidthR.Caption = "Right Blend Region";
             this.paramEBWidthR.Dock = DockStyle.Top;
-            this.paramEBWidthR.Indent1 = EBMASK_M;
+            this.paramEBWidthR.Indent1 = 12;
             this.paramEBWidthR.Indent2 = 17;
             this.paramEBWidthR.Indent3 = 220;
             this.paramEBWidthR.Location = new Point(2, 173);
@@ -430,7 +430,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBWidthL.BackColor = Color.Transparent;
             this.paramEBWidthL.Caption = "Left Blend Region";
             this.paramEBWidthL.Dock = DockStyle.Top;
-            this.paramEBWidthL.Indent1 = EBMASK_M;
+            this.paramEBWidthL.Indent1 = 12;
             this.paramEBWidthL.Indent2 = 17;
             this.paramEBWidthL.Indent3 = 220;
             this.paramEBWidthL.Location = new Point(2, 131);
@@ -446,7 +446,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBWidthB.BackColor = Color.Transparent;
             this.paramEBWidthB.Caption = "Bottom Blend Region";
             this.paramEBWidthB.Dock = DockStyle.Top;
-            this.paramEBWidthB.Indent1 = EBMASK_M;
+            this.paramEBWidthB.Indent1 = 12;
             this.paramEBWidthB.Indent2 = 17;
             this.paramEBWidthB.Indent3 = 220;
             this.paramEBWidthB.Location = new Point(2, 89);
@@ -462,7 +462,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBWidthT.BackColor = Color.Transparent;
             this.paramEBWidthT.Caption = "Top Blend Region";
             this.paramEBWidthT.Dock = DockStyle.Top;
-            this.paramEBWidthT.Indent1 = EBMASK_M;
+            this.paramEBWidthT.Indent1 = 12;
             this.paramEBWidthT.Indent2 = 17;
             this.paramEBWidthT.Indent3 = 220;
             this.paramEBWidthT.Location = new Point(2, 47);
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingEBWidth.Indent2 = 0;
             this.headingEBWidth.Location = new Point(2, 9);
             this.headingEBWidth.Name = "headingEBWidth";
-            this.headingEBWidth.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBWidth.Padding = new Padding(0, 0, 0, 12);
             this.headingEBWidth.SeperatorColor = SystemColors.ControlDark;
             this.headingEBWidth.Size = new Size(275, 38);
             this.headingEBWidth.TabIndex = 0;
@@ -517,7 +517,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLURBRY4.BackColor = Color.Transparent;
             this.paramEBBLURBRY4.Caption = "Y";
             this.paramEBBLURBRY4.Dock = DockStyle.Top;
-            this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRY4.Indent1 = 12;
             this.paramEBBLURBRY4.Indent2 = 17;
             this.paramEBBLURBRY4.Indent3 = 220;
             this.paramEBBLURBRY4.Location = new Point(2, 439);
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLURBRX4.BackColor = Color.Transparent;
             this.paramEBBLURBRX4.Caption = "X";
             this.paramEBBLURBRX4.Dock = DockStyle.Top;
-            this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRX4.Indent1 = 12;
             this.paramEBBLURBRX4.Indent2 = 17;
             this.paramEBBLURBRX4.Indent3 = 220;
             this.paramEBBLURBRX4.Location = new Point(2, 401);
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingEBBLURBR.Indent2 = 0;
             this.headingEBBLURBR.Location = new Point(2, 369);
             this.headingEBBLURBR.Name = "headingEBBLURBR";
-            this.headingEBBLURBR.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBR.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLURBR.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLURBR.Size = new Size(275, 32);
             this.headingEBBLURBR.TabIndex = 9;
@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLURBLY3.BackColor = Color.Transparent;
             this.paramEBBLURBLY3.Caption = "Y";
             this.paramEBBLURBLY3.Dock = DockStyle.Top;
-            this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLY3.Indent1 = 12;
             this.paramEBBLURBLY3.Indent2 = 17;
             this.paramEBBLURBLY3.Indent3 = 220;
             this.paramEBBLURBLY3.Location = new Point(2, 319);
@@ -579,7 +579,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLURBLX3.BackColor = Color.Transparent;
             this.paramEBBLURBLX3.Caption = "X";
             this.paramEBBLURBLX3.Dock = DockStyle.Top;
-            this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLX3.Indent1 = 12;
             this.paramEBBLURBLX3.Indent2 = 17;
             this.paramEBBLURBLX3.Indent3 = 220;
             this.paramEBBLURBLX3.Location = new Point(2, 281);
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingEBBLURBL.Indent2 = 0;
             this.headingEBBLURBL.Location = new Point(2, 249);
             this.headingEBBLURBL.Name = "headingEBBLURBL";
-            this.headingEBBLURBL.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBL.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLURBL.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLURBL.Size = new Size(275, 32);
             this.headingEBBLURBL.TabIndex = 6;
@@ -609,7 +609,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLURTRY2.BackColor = Color.Transparent;
             this.paramEBBLURTRY2.Caption = "Y";
             this.paramEBBLURTRY2.Dock = DockStyle.Top;
-            this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRY2.Indent1 = 12;
             this.paramEBBLURTRY2.Indent2 = 17;
             this.paramEBBLURTRY2.Indent3 = 220;
             this.paramEBBLURTRY2.Location = new Point(2, 199);
@@ -625,7 +625,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLURTRX2.BackColor = Color.Transparent;
             this.paramEBBLURTRX2.Caption = "X";
             this.paramEBBLURTRX2.Dock = DockStyle.Top;
-            this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRX2.Indent1 = 12;
             this.paramEBBLURTRX2.Indent2 = 17;
             this.paramEBBLURTRX2.Indent3 = 220;
             this.paramEBBLURTRX2.Location = new Point(2, 161);
@@ -647,7 +647,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingEBBLUTTR.Indent2 = 0;
             this.headingEBBLUTTR.Location = new Point(2, 129);
             this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-            this.headingEBBLUTTR.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUTTR.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLUTTR.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUTTR.Size = new Size(275, 32);
             this.headingEBBLUTTR.TabIndex = 3;
@@ -655,7 +655,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLURTLY1.BackColor = Color.Transparent;
             this.paramEBBLURTLY1.Caption = "Y";
             this.paramEBBLURTLY1.Dock = DockStyle.Top;
-            this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLY1.Indent1 = 12;
             this.paramEBBLURTLY1.Indent2 = 17;
             this.paramEBBLURTLY1.Indent3 = 220;
             this.paramEBBLURTLY1.Location = new Point(2, 79);
@@ -671,7 +671,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLURTLX1.BackColor = Color.Transparent;
             this.paramEBBLURTLX1.Caption = "X";
             this.paramEBBLURTLX1.Dock = DockStyle.Top;
-            this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLX1.Indent1 = 12;
             this.paramEBBLURTLX1.Indent2 = 17;
             this.paramEBBLURTLX1.Indent3 = 220;
             this.paramEBBLURTLX1.Location = new Point(2, 41);
@@ -693,7 +693,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingEBBLURTL.Indent2 = 0;
             this.headingEBBLURTL.Location = new Point(2, 9);
             this.headingEBBLURTL.Name = "headingEBBLURTL";
-            this.headingEBBLURTL.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURTL.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLURTL.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLURTL.Size = new Size(275, 32);
             this.headingEBBLURTL.TabIndex = 0;
@@ -726,7 +726,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLUBR.BackColor = Color.Transparent;
             this.paramEBBLUBR.Caption = "Lower-Right";
             this.paramEBBLUBR.Dock = DockStyle.Top;
-            this.paramEBBLUBR.Indent1 = EBMASK_M;
+            this.paramEBBLUBR.Indent1 = 12;
             this.paramEBBLUBR.Indent2 = 17;
             this.paramEBBLUBR.Indent3 = 220;
             this.paramEBBLUBR.Location = new Point(2, 448);
@@ -742,7 +742,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLUBL.BackColor = Color.Transparent;
             this.paramEBBLUBL.Caption = "Lower-Left";
             this.paramEBBLUBL.Dock = DockStyle.Top;
-            this.paramEBBLUBL.Indent1 = EBMASK_M;
+            this.paramEBBLUBL.Indent1 = 12;
             this.paramEBBLUBL.Indent2 = 17;
             this.paramEBBLUBL.Indent3 = 220;
             this.paramEBBLUBL.Location = new Point(2, 410);
@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLUB.BackColor = Color.Transparent;
             this.paramEBBLUB.Caption = "Lower-Middle";
             this.paramEBBLUB.Dock = DockStyle.Top;
-            this.paramEBBLUB.Indent1 = EBMASK_M;
+            this.paramEBBLUB.Indent1 = 12;
             this.paramEBBLUB.Indent2 = 17;
             this.paramEBBLUB.Indent3 = 220;
             this.paramEBBLUB.Location = new Point(2, 372);
@@ -780,15 +780,15 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingEBBLUB.Indent2 = 0;
             this.headingEBBLUB.Location = new Point(2, 335);
             this.headingEBBLUB.Name = "headingEBBLUB";
-            this.headingEBBLUB.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUB.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLUB.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUB.Size = new Size(275, 37);
-            this.headingEBBLUB.TabIndex = EBMASK_L;
+            this.headingEBBLUB.TabIndex = 11;
             this.headingEBBLUB.TabStop = false;
             this.paramEBBLUMR.BackColor = Color.Transparent;
             this.paramEBBLUMR.Caption = "Middle-Right";
             this.paramEBBLUMR.Dock = DockStyle.Top;
-            this.paramEBBLUMR.Indent1 = EBMASK_M;
+            this.paramEBBLUMR.Indent1 = 12;
             this.paramEBBLUMR.Indent2 = 17;
             this.paramEBBLUMR.Indent3 = 220;
             this.paramEBBLUMR.Location = new Point(2, 285);
@@ -804,7 +804,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLUML.BackColor = Color.Transparent;
             this.paramEBBLUML.Caption = "Middle-Left";
             this.paramEBBLUML.Dock = DockStyle.Top;
-            this.paramEBBLUML.Indent1 = EBMASK_M;
+            this.paramEBBLUML.Indent1 = 12;
             this.paramEBBLUML.Indent2 = 17;
             this.paramEBBLUML.Indent3 = 220;
             this.paramEBBLUML.Location = new Point(2, 247);
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLUUnBlended.BackColor = Color.Transparent;
             this.paramEBBLUUnBlended.Caption = "Unblended Region";
             this.paramEBBLUUnBlended.Dock = DockStyle.Top;
-            this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            this.paramEBBLUUnBlended.Indent1 = 12;
             this.paramEBBLUUnBlended.Indent2 = 17;
             this.paramEBBLUUnBlended.Indent3 = 220;
             this.paramEBBLUUnBlended.Location = new Point(2, 209);
@@ -842,15 +842,15 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingEBBLUM.Indent2 = 0;
             this.headingEBBLUM.Location = new Point(2, 172);
             this.headingEBBLUM.Name = "headingEBBLUM";
-            this.headingEBBLUM.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUM.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLUM.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUM.Size = new Size(275, 37);
-            this.headingEBBLUM.TabIndex = EBMASK_M;
+            this.headingEBBLUM.TabIndex = 12;
             this.headingEBBLUM.TabStop = false;
             this.paramEBBLUTR.BackColor = Color.Transparent;
             this.paramEBBLUTR.Caption = "Upper-Right";
             this.paramEBBLUTR.Dock = DockStyle.Top;
-            this.paramEBBLUTR.Indent1 = EBMASK_M;
+            this.paramEBBLUTR.Indent1 = 12;
             this.paramEBBLUTR.Indent2 = 17;
             this.paramEBBLUTR.Indent3 = 220;
             this.paramEBBLUTR.Location = new Point(2, 122);
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLUTL.BackColor = Color.Transparent;
             this.paramEBBLUTL.Caption = "Upper-Left";
             this.paramEBBLUTL.Dock = DockStyle.Top;
-            this.paramEBBLUTL.Indent1 = EBMASK_M;
+            this.paramEBBLUTL.Indent1 = 12;
             this.paramEBBLUTL.Indent2 = 17;
             this.paramEBBLUTL.Indent3 = 220;
             this.paramEBBLUTL.Location = new Point(2, 84);
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramEBBLUT.BackColor = Color.Transparent;
             this.paramEBBLUT.Caption = "Upper-Middle";
             this.paramEBBLUT.Dock = DockStyle.Top;
-            this.paramEBBLUT.Indent1 = EBMASK_M;
+            this.paramEBBLUT.Indent1 = 12;
             this.paramEBBLUT.Indent2 = 17;
             this.paramEBBLUT.Indent3 = 220;
             this.paramEBBLUT.Location = new Point(2, 46);
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingEBBLUT.Indent2 = 0;
             this.headingEBBLUT.Location = new Point(2, 9);
             this.headingEBBLUT.Name = "headingEBBLUT";
-            this.headingEBBLUT.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUT.Padding = new Padding(0, 0, 0, 12);
             this.headingEBBLUT.SeperatorColor = SystemColors.ControlDark;
             this.headingEBBLUT.Size = new Size(275, 37);
             this.headingEBBLUT.TabIndex = 0;
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramGreenDMD.Name = "paramGreenDMD";
             this.paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new Size(275, 21);
-            this.paramGreenDMD.TabIndex = EBMASK_N;
+            this.paramGreenDMD.TabIndex = 13;
             this.paramRedDMD.BackColor = Color.Transparent;
             this.paramRedDMD.Caption = "Red DMD";
             this.paramRedDMD.Dock = DockStyle.Top;
@@ -976,14 +976,14 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingRGBDMD.Indent2 = 0;
             this.headingRGBDMD.Location = new Point(2, 446);
             this.headingRGBDMD.Name = "headingRGBDMD";
-            this.headingRGBDMD.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingRGBDMD.Padding = new Padding(0, 0, 0, 12);
             this.headingRGBDMD.SeperatorColor = SystemColors.ControlDark;
             this.headingRGBDMD.Size = new Size(275, 32);
-            this.headingRGBDMD.TabIndex = EBMASK_L;
+            this.headingRGBDMD.TabIndex = 11;
             this.headingRGBDMD.TabStop = false;
             this.paramBlueGain.BackColor = Color.Transparent;
             this.paramBlueGain.Dock = DockStyle.Top;
-            this.paramBlueGain.Indent1 = EBMASK_M;
+            this.paramBlueGain.Indent1 = 12;
             this.paramBlueGain.Indent2 = 17;
             this.paramBlueGain.Indent3 = 225;
             this.paramBlueGain.Location = new Point(2, 389);
@@ -998,7 +998,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramBlueGain.TabIndex = 6;
             this.paramGreenGain.BackColor = Color.Transparent;
             this.paramGreenGain.Dock = DockStyle.Top;
-            this.paramGreenGain.Indent1 = EBMASK_M;
+            this.paramGreenGain.Indent1 = 12;
             this.paramGreenGain.Indent2 = 17;
             this.paramGreenGain.Indent3 = 225;
             this.paramGreenGain.Location = new Point(2, 352);
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramGreenGain.TabIndex = 5;
             this.paramRedGain.BackColor = Color.Transparent;
             this.paramRedGain.Dock = DockStyle.Top;
-            this.paramRedGain.Indent1 = EBMASK_M;
+            this.paramRedGain.Indent1 = 12;
             this.paramRedGain.Indent2 = 17;
             this.paramRedGain.Indent3 = 225;
             this.paramRedGain.Location = new Point(2, 315);
@@ -1042,7 +1042,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.headingRGBGain.TabStop = false;
             this.paramBlueLift.BackColor = Color.Transparent;
             this.paramBlueLift.Dock = DockStyle.Top;
-            this.paramBlueLift.Indent1 = EBMASK_M;
+            this.paramBlueLift.Indent1 = 12;
             this.paramBlueLift.Indent2 = 17;
             this.paramBlueLift.Indent3 = 225;
             this.paramBlueLift.Location = new Point(2, 226);
@@ -1057,7 +1057,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramBlueLift.TabIndex = 3;
             this.paramGreenLift.BackColor = Color.Transparent;
             this.paramGreenLift.Dock = DockStyle.Top;
-            this.paramGreenLift.Indent1 = EBMASK_M;
+            this.paramGreenLift.Indent1 = 12;
             this.paramGreenLift.Indent2 = 17;
             this.paramGreenLift.Indent3 = 225;
             this.paramGreenLift.Location = new Point(2, 189);
@@ -1072,7 +1072,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.paramGreenLift.TabIndex = 2;
             this.paramRedLift.BackColor = Color.Transparent;
             this.paramRedLift.Dock = DockStyle.Top;
-            this.paramRedLift.Indent1 = EBMASK_M;
+            this.paramRedLift.Indent1 = 12;
             this.paramRedLift.Indent2 = 17;
             this.paramRedLift.Indent3 = 225;
             this.paramRedLift.Location = new Point(2, 152);
@@ -1108,12 +1108,12 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             this.linkColorColorMax.Location = new Point(2, 73);
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new Size(275, 47);
-            this.linkColorColorMax.TabIndex = EBMASK_ALL;
+            this.linkColorColorMax.TabIndex = 15;
             this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
             this.paramGamutTable.BackColor = Color.Transparent;
             this.paramGamutTable.Caption = "Gamut table";
             this.paramGamutTable.Dock = DockStyle.Top;
-            this.paramGamutTable.Indent1 = EBMASK_M;
+            this.paramGamutTable.Indent1 = 12;
             this.paramGamutTable.Indent2 = 109;
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new Point(2, 41);

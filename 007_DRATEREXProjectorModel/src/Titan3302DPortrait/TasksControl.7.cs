@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 
             paramBlankingR.BackColor = System.Drawing.Color.Transparent;
             paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBlankingR.Indent1 = EBMASK_M;
+            paramBlankingR.Indent1 = 12;
             paramBlankingR.Indent2 = 17;
             paramBlankingR.Indent3 = 225;
             paramBlankingR.Location = new System.Drawing.Point(2, 209);
@@ -68,7 +68,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 
             paramBlankingL.BackColor = System.Drawing.Color.Transparent;
             paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBlankingL.Indent1 = EBMASK_M;
+            paramBlankingL.Indent1 = 12;
             paramBlankingL.Indent2 = 17;
             paramBlankingL.Indent3 = 225;
             paramBlankingL.Location = new System.Drawing.Point(2, 165);
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 
             paramBlankingB.BackColor = System.Drawing.Color.Transparent;
             paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBlankingB.Indent1 = EBMASK_M;
+            paramBlankingB.Indent1 = 12;
             paramBlankingB.Indent2 = 17;
             paramBlankingB.Indent3 = 225;
             paramBlankingB.Location = new System.Drawing.Point(2, 121);
@@ -92,7 +92,7 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
 
             paramBlankingT.BackColor = System.Drawing.Color.Transparent;
             paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBlankingT.Indent1 = EBMASK_M;
+            paramBlankingT.Indent1 = 12;
             paramBlankingT.Indent2 = 17;
             paramBlankingT.Indent3 = 225;
             paramBlankingT.Location = new System.Drawing.Point(2, 77);
@@ -148,25 +148,25 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
             paramDMDTemp.Caption = "DMD";
             paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            paramDMDTemp.Indent1 = EBMASK_M;
+            paramDMDTemp.Indent1 = 12;
             paramDMDTemp.Indent2 = 118;
             paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             paramDMDTemp.Name = "paramDMDTemp";
             paramDMDTemp.Parameter = DRATEREX.Tools.ProjectorCommand.DMDTemp;
             paramDMDTemp.Size = new System.Drawing.Size(275, 38);
-            paramDMDTemp.TabIndex = EBMASK_O;
+            paramDMDTemp.TabIndex = 14;
             paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
             paramInletTemp.BackColor = System.Drawing.Color.Transparent;
             paramInletTemp.Caption = "Inlet ";
             paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            paramInletTemp.Indent1 = EBMASK_M;
+            paramInletTemp.Indent1 = 12;
             paramInletTemp.Indent2 = 118;
             paramInletTemp.Location = new System.Drawing.Point(2, 47);
             paramInletTemp.Name = "paramInletTemp";
             paramInletTemp.Parameter = DRATEREX.Tools.ProjectorCommand.InLetTemp;
             paramInletTemp.Size = new System.Drawing.Size(275, 26);
-            paramInletTemp.TabIndex = EBMASK_N;
+            paramInletTemp.TabIndex = 13;
             paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 
             headingDiagnostics.BackColor = System.Drawing.Color.Transparent;
@@ -178,10 +178,10 @@ namespace DRATEREX.Projector.Model.Titan3302DPortrait
             headingDiagnostics.Indent2 = 0;
             headingDiagnostics.Location = new System.Drawing.Point(2, 9);
             headingDiagnostics.Name = "headingDiagnostics";
-            headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingDiagnostics.Size = new System.Drawing.Size(275, 38);
-            headingDiagnostics.TabIndex = EBMASK_M;
+            headingDiagnostics.TabIndex = 12;
 
             // === Main container ===
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;

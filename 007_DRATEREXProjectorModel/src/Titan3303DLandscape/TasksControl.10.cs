@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBRegions.Indent2 = 0;
             this.headingEBRegions.Location = new Point(2, 408);
             this.headingEBRegions.Name = "headingEBRegions";
-            this.headingEBRegions.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBRegions.Padding = new Padding(0, 0, 0, 12);
             this.headingEBRegions.SeperatorColor = SystemColors.ControlDark;
             this.headingEBRegions.Size = new Size(275, 35);
             this.headingEBRegions.TabIndex = 8;
@@ -102,7 +102,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.buttonEBApplyDimensions.Location = new Point(2, 366);
             this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
             this.buttonEBApplyDimensions.Size = new Size(275, 42);
-            this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            this.buttonEBApplyDimensions.TabIndex = 10;
             this.buttonEBApplyDimensions.Clicked += this.buttonEBApplyDimensions_Clicked;
             // 
             // paramEBVPosition
@@ -110,7 +110,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBVPosition.BackColor = Color.Transparent;
             this.paramEBVPosition.Caption = "V-Position";
             this.paramEBVPosition.Dock = DockStyle.Top;
-            this.paramEBVPosition.Indent1 = EBMASK_M;
+            this.paramEBVPosition.Indent1 = 12;
             this.paramEBVPosition.Indent2 = 17;
             this.paramEBVPosition.Indent3 = 228;
             this.paramEBVPosition.Location = new Point(2, 320);
@@ -129,7 +129,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBHPosition.BackColor = Color.Transparent;
             this.paramEBHPosition.Caption = "H-Position";
             this.paramEBHPosition.Dock = DockStyle.Top;
-            this.paramEBHPosition.Indent1 = EBMASK_M;
+            this.paramEBHPosition.Indent1 = 12;
             this.paramEBHPosition.Indent2 = 17;
             this.paramEBHPosition.Indent3 = 228;
             this.paramEBHPosition.Location = new Point(2, 282);
@@ -148,7 +148,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBArrayHeight.BackColor = Color.Transparent;
             this.paramEBArrayHeight.Caption = "Height";
             this.paramEBArrayHeight.Dock = DockStyle.Top;
-            this.paramEBArrayHeight.Indent1 = EBMASK_M;
+            this.paramEBArrayHeight.Indent1 = 12;
             this.paramEBArrayHeight.Indent2 = 17;
             this.paramEBArrayHeight.Indent3 = 228;
             this.paramEBArrayHeight.Location = new Point(2, 244);
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBArrayWidth.BackColor = Color.Transparent;
             this.paramEBArrayWidth.Caption = "Width";
             this.paramEBArrayWidth.Dock = DockStyle.Top;
-            this.paramEBArrayWidth.Indent1 = EBMASK_M;
+            this.paramEBArrayWidth.Indent1 = 12;
             this.paramEBArrayWidth.Indent2 = 17;
             this.paramEBArrayWidth.Indent3 = 228;
             this.paramEBArrayWidth.Location = new Point(2, 206);
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBArrayDim.Indent2 = 0;
             this.headingEBArrayDim.Location = new Point(2, 168);
             this.headingEBArrayDim.Name = "headingEBArrayDim";
-            this.headingEBArrayDim.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBArrayDim.Padding = new Padding(0, 0, 0, 12);
             this.headingEBArrayDim.SeperatorColor = SystemColors.ControlDark;
             this.headingEBArrayDim.Size = new Size(275, 38);
             this.headingEBArrayDim.TabIndex = 3;
@@ -214,7 +214,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramEBSCurveLevel.BackColor = Color.Transparent;
             this.paramEBSCurveLevel.Dock = DockStyle.Top;
-            this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+            this.paramEBSCurveLevel.Indent1 = 12;
             this.paramEBSCurveLevel.Indent2 = 17;
             this.paramEBSCurveLevel.Indent3 = 228;
             this.paramEBSCurveLevel.Location = new Point(2, 84);
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBMode.BackColor = Color.Transparent;
             this.paramEBMode.Caption = "Blend mode";
             this.paramEBMode.Dock = DockStyle.Top;
-            this.paramEBMode.Indent1 = EBMASK_M;
+            this.paramEBMode.Indent1 = 12;
             this.paramEBMode.Indent2 = 86;
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new Point(2, 46);
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBSettings.Indent2 = 0;
             this.headingEBSettings.Location = new Point(2, 9);
             this.headingEBSettings.Name = "headingEBSettings";
-            this.headingEBSettings.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingEBSettings.Padding = new Padding(0, 0, 0, 12);
             this.headingEBSettings.SeperatorColor = SystemColors.ControlDark;
             this.headingEBSettings.Size = new Size(275, 37);
             this.headingEBSettings.TabIndex = 0;
@@ -286,13 +286,13 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramDMDTemp.BackColor = Color.Transparent;
             this.paramDMDTemp.Caption = "DMD";
             this.paramDMDTemp.Dock = DockStyle.Top;
-            this.paramDMDTemp.Indent1 = EBMASK_M;
+            this.paramDMDTemp.Indent1 = 12;
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
             this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new Size(275, 38);
-            this.paramDMDTemp.TabIndex = EBMASK_O;
+            this.paramDMDTemp.TabIndex = 14;
             this.paramDMDTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             // 
             // paramInletTemp
@@ -300,13 +300,13 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramInletTemp.BackColor = Color.Transparent;
             this.paramInletTemp.Caption = "Inlet ";
             this.paramInletTemp.Dock = DockStyle.Top;
-            this.paramInletTemp.Indent1 = EBMASK_M;
+            this.paramInletTemp.Indent1 = 12;
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
             this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new Size(275, 26);
-            this.paramInletTemp.TabIndex = EBMASK_N;
+            this.paramInletTemp.TabIndex = 13;
             this.paramInletTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             // 
             // headingDiagnostics
@@ -320,10 +320,10 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingDiagnostics.Indent2 = 0;
             this.headingDiagnostics.Location = new Point(2, 9);
             this.headingDiagnostics.Name = "headingDiagnostics";
-            this.headingDiagnostics.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingDiagnostics.Padding = new Padding(0, 0, 0, 12);
             this.headingDiagnostics.SeperatorColor = SystemColors.ControlDark;
             this.headingDiagnostics.Size = new Size(275, 38);
-            this.headingDiagnostics.TabIndex = EBMASK_M;
+            this.headingDiagnostics.TabIndex = 12;
             // 
             // taskPaneColorMax
             // 
@@ -602,7 +602,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingMCGD.Indent2 = 0;
             this.headingMCGD.Location = new Point(2, 391);
             this.headingMCGD.Name = "headingMCGD";
-            this.headingMCGD.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingMCGD.Padding = new Padding(0, 0, 0, 12);
             this.headingMCGD.SeperatorColor = SystemColors.ControlDark;
             this.headingMCGD.Size = new Size(275, 28);
             this.headingMCGD.TabIndex = 4;
@@ -732,7 +732,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             0});
             this.nudTCGDBY2.Name = "nudTCGDBY2";
             this.nudTCGDBY2.Size = new Size(58, 23);
-            this.nudTCGDBY2.TabIndex = EBMASK_ALL;
+            this.nudTCGDBY2.TabIndex = 15;
             // 
             // lblTCGDW2
             // 
@@ -760,7 +760,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             0});
             this.nudTCGDBX2.Name = "nudTCGDBX2";
             this.nudTCGDBX2.Size = new Size(58, 23);
-            this.nudTCGDBX2.TabIndex = EBMASK_O;
+            this.nudTCGDBX2.TabIndex = 14;
             // 
             // nudTCGDRX2
             // 
@@ -779,7 +779,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             0});
             this.nudTCGDRX2.Name = "nudTCGDRX2";
             this.nudTCGDRX2.Size = new Size(58, 23);
-            this.nudTCGDRX2.TabIndex = EBMASK_K;
+            this.nudTCGDRX2.TabIndex = 10;
             // 
             // nudTCGDGY2
             // 
@@ -798,7 +798,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             0});
             this.nudTCGDGY2.Name = "nudTCGDGY2";
             this.nudTCGDGY2.Size = new Size(58, 23);
-            this.nudTCGDGY2.TabIndex = EBMASK_N;
+            this.nudTCGDGY2.TabIndex = 13;
             // 
             // nudTCGDRY2
             // 
@@ -817,7 +817,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             0});
             this.nudTCGDRY2.Name = "nudTCGDRY2";
             this.nudTCGDRY2.Size = new Size(58, 23);
-            this.nudTCGDRY2.TabIndex = EBMASK_L;
+            this.nudTCGDRY2.TabIndex = 11;
             // 
             // nudTCGDGX2
             // 
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             0});
             this.nudTCGDGX2.Name = "nudTCGDGX2";
             this.nudTCGDGX2.Size = new Size(58, 23);
-            this.nudTCGDGX2.TabIndex = EBMASK_M;
+            this.nudTCGDGX2.TabIndex = 12;
             // 
             // btnSendTCGD2
             // 
@@ -859,7 +859,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingTCGD2.Indent2 = 0;
             this.headingTCGD2.Location = new Point(2, 200);
             this.headingTCGD2.Name = "headingTCGD2";
-            this.headingTCGD2.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD2.Padding = new Padding(0, 0, 0, 12);
             this.headingTCGD2.SeperatorColor = SystemColors.ControlDark;
             this.headingTCGD2.Size = new Size(275, 28);
             this.headingTCGD2.TabIndex = 2;
@@ -1116,7 +1116,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingTCGD1.Indent2 = 0;
             this.headingTCGD1.Location = new Point(2, 9);
             this.headingTCGD1.Name = "headingTCGD1";
-            this.headingTCGD1.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingTCGD1.Padding = new Padding(0, 0, 0, 12);
             this.headingTCGD1.SeperatorColor = SystemColors.ControlDark;
             this.headingTCGD1.Size = new Size(275, 28);
             this.headingTCGD1.TabIndex = 0;
@@ -1180,7 +1180,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramGreenDMD.Name = "paramGreenDMD";
             this.paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new Size(275, 21);
-            this.paramGreenDMD.TabIndex = EBMASK_N;
+            this.paramGreenDMD.TabIndex = 13;
             // 
             // paramRedDMD
             // 
@@ -1206,17 +1206,17 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingRGBDMD.Indent2 = 0;
             this.headingRGBDMD.Location = new Point(2, 446);
             this.headingRGBDMD.Name = "headingRGBDMD";
-            this.headingRGBDMD.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingRGBDMD.Padding = new Padding(0, 0, 0, 12);
             this.headingRGBDMD.SeperatorColor = SystemColors.ControlDark;
             this.headingRGBDMD.Size = new Size(275, 32);
-            this.headingRGBDMD.TabIndex = EBMASK_L;
+            this.headingRGBDMD.TabIndex = 11;
             this.headingRGBDMD.TabStop = false;
             // 
             // paramBlueGain
             // 
             this.paramBlueGain.BackColor = Color.Transparent;
             this.paramBlueGain.Dock = DockStyle.Top;
-            this.paramBlueGain.Indent1 = EBMASK_M;
+            this.paramBlueGain.Indent1 = 12;
             this.paramBlueGain.Indent2 = 17;
             this.paramBlueGain.Indent3 = 225;
             this.paramBlueGain.Location = new Point(2, 389);
@@ -1234,7 +1234,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramGreenGain.BackColor = Color.Transparent;
             this.paramGreenGain.Dock = DockStyle.Top;
-            this.paramGreenGain.Indent1 = EBMASK_M;
+            this.paramGreenGain.Indent1 = 12;
             this.paramGreenGain.Indent2 = 17;
             this.paramGreenGain.Indent3 = 225;
             this.paramGreenGain.Location = new Point(2, 352);
@@ -1252,7 +1252,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramRedGain.BackColor = Color.Transparent;
             this.paramRedGain.Dock = DockStyle.Top;
-            this.paramRedGain.Indent1 = EBMASK_M;
+            this.paramRedGain.Indent1 = 12;
             this.paramRedGain.Indent2 = 17;
             this.paramRedGain.Indent3 = 225;
             this.paramRedGain.Location = new Point(2, 315);
@@ -1287,7 +1287,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramBlueLift.BackColor = Color.Transparent;
             this.paramBlueLift.Dock = DockStyle.Top;
-            this.paramBlueLift.Indent1 = EBMASK_M;
+            this.paramBlueLift.Indent1 = 12;
             this.paramBlueLift.Indent2 = 17;
             this.paramBlueLift.Indent3 = 225;
             this.paramBlueLift.Location = new Point(2, 226);
@@ -1305,7 +1305,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramGreenLift.BackColor = Color.Transparent;
             this.paramGreenLift.Dock = DockStyle.Top;
-            this.paramGreenLift.Indent1 = EBMASK_M;
+            this.paramGreenLift.Indent1 = 12;
             this.paramGreenLift.Indent2 = 17;
             this.paramGreenLift.Indent3 = 225;
             this.paramGreenLift.Location = new Point(2, 189);
@@ -1323,7 +1323,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramRedLift.BackColor = Color.Transparent;
             this.paramRedLift.Dock = DockStyle.Top;
-            this.paramRedLift.Indent1 = EBMASK_M;
+            this.paramRedLift.Indent1 = 12;
             this.paramRedLift.Indent2 = 17;
             this.paramRedLift.Indent3 = 225;
             this.paramRedLift.Location = new Point(2, 152);
@@ -1365,7 +1365,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.linkColorColorMax.Location = new Point(2, 73);
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new Size(275, 47);
-            this.linkColorColorMax.TabIndex = EBMASK_ALL;
+            this.linkColorColorMax.TabIndex = 15;
             this.linkColorColorMax.Clicked += this.linkColorColorMax_Clicked;
             // 
             // paramGamutTable
@@ -1373,7 +1373,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramGamutTable.BackColor = Color.Transparent;
             this.paramGamutTable.Caption = "Gamut table";
             this.paramGamutTable.Dock = DockStyle.Top;
-            this.paramGamutTable.Indent1 = EBMASK_M;
+            this.paramGamutTable.Indent1 = 12;
             this.paramGamutTable.Indent2 = 109;
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new Point(2, 41);
@@ -1429,7 +1429,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramBlankingR.BackColor = Color.Transparent;
             this.paramBlankingR.Dock = DockStyle.Top;
-            this.paramBlankingR.Indent1 = EBMASK_M;
+            this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
             this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new Point(2, 209);
@@ -1447,7 +1447,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramBlankingL.BackColor = Color.Transparent;
             this.paramBlankingL.Dock = DockStyle.Top;
-            this.paramBlankingL.Indent1 = EBMASK_M;
+            this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
             this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new Point(2, 165);
@@ -1465,7 +1465,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramBlankingB.BackColor = Color.Transparent;
             this.paramBlankingB.Dock = DockStyle.Top;
-            this.paramBlankingB.Indent1 = EBMASK_M;
+            this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
             this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new Point(2, 121);
@@ -1483,7 +1483,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramBlankingT.BackColor = Color.Transparent;
             this.paramBlankingT.Dock = DockStyle.Top;
-            this.paramBlankingT.Indent1 = EBMASK_M;
+            this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
             this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new Point(2, 77);

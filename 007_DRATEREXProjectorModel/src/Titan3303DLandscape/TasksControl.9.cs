@@ -27,7 +27,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramLamp2Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp2Serial.Caption = "Lamp 2 serial";
             this.paramLamp2Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Serial.Indent1 = EBMASK_M;
+            this.paramLamp2Serial.Indent1 = 12;
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramLamp1Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp1Serial.Caption = "Lamp 1 serial";
             this.paramLamp1Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Serial.Indent1 = EBMASK_M;
+            this.paramLamp1Serial.Indent1 = 12;
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -71,29 +71,29 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new System.Windows.Forms.Padding(2);
             this.group3DInformation.Size = new System.Drawing.Size(275, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
             this.param3DBoardID.BackColor = System.Drawing.Color.Transparent;
             this.param3DBoardID.Caption = "3D Board ID";
             this.param3DBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DBoardID.Indent1 = EBMASK_M;
+            this.param3DBoardID.Indent1 = 12;
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.param3DFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.param3DFirmwareVer.Caption = "3D Firmware";
             this.param3DFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFirmwareVer.Indent1 = EBMASK_M;
+            this.param3DFirmwareVer.Indent1 = 12;
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
             this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
-            this.param3DFirmwareVer.TabIndex = EBMASK_M;
+            this.param3DFirmwareVer.TabIndex = 12;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.heading3DInfo.BackColor = System.Drawing.Color.Transparent;
             this.heading3DInfo.Caption = "3D Config";
@@ -107,11 +107,11 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.heading3DInfo.Size = new System.Drawing.Size(271, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
             this.paramSeqVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSeqVer.Caption = "Sequences";
             this.paramSeqVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSeqVer.Indent1 = EBMASK_M;
+            this.paramSeqVer.Indent1 = 12;
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramLensVer.BackColor = System.Drawing.Color.Transparent;
             this.paramLensVer.Caption = "Lens mount";
             this.paramLensVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLensVer.Indent1 = EBMASK_M;
+            this.paramLensVer.Indent1 = 12;
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
@@ -135,7 +135,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramBoardID.BackColor = System.Drawing.Color.Transparent;
             this.paramBoardID.Caption = "Hardware";
             this.paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBoardID.Indent1 = EBMASK_M;
+            this.paramBoardID.Indent1 = 12;
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
             this.paramFactoryROM.Caption = "Factory ROM";
             this.paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFactoryROM.Indent1 = EBMASK_M;
+            this.paramFactoryROM.Indent1 = 12;
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramFirmwareVer.Caption = "Firmware";
             this.paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFirmwareVer.Indent1 = EBMASK_M;
+            this.paramFirmwareVer.Indent1 = 12;
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -185,7 +185,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSoftwareVer.Caption = "Interface";
             this.paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSoftwareVer.Indent1 = EBMASK_M;
+            this.paramSoftwareVer.Indent1 = 12;
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -211,26 +211,26 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorSerial.Caption = "Serial no";
             this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorSerial.Indent1 = EBMASK_M;
+            this.paramProjectorSerial.Indent1 = 12;
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
             this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
-            this.paramProjectorSerial.TabIndex = EBMASK_N;
+            this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
             this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorModel.Caption = "Model";
             this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorModel.Indent1 = EBMASK_M;
+            this.paramProjectorModel.Indent1 = 12;
 
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
             this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
-            this.paramProjectorModel.TabIndex = EBMASK_M;
+            this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
             this.paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.headingProjectorInfo.BackColor = System.Drawing.Color.Transparent;
@@ -245,7 +245,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingProjectorInfo.Size = new System.Drawing.Size(275, 32);
-            this.headingProjectorInfo.TabIndex = EBMASK_L;
+            this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
 
             // 
@@ -330,7 +330,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
         "7.5 IRE"};
 
             this.paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+            this.paramBlackLevelOffset.Indent1 = 12;
             this.paramBlackLevelOffset.Indent2 = 135;
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);
@@ -344,7 +344,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
 
             this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSaturation.Indent1 = EBMASK_M;
+            this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
             this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new System.Drawing.Point(2, 251);
@@ -364,7 +364,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramHue.BackColor = System.Drawing.Color.Transparent;
 
             this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHue.Indent1 = EBMASK_M;
+            this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
             this.paramHue.Indent3 = 225;
             this.paramHue.Location = new System.Drawing.Point(2, 213);
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
         "2.8"};
 
             this.paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamma.Indent1 = EBMASK_M;
+            this.paramGamma.Indent1 = 12;
             this.paramGamma.Indent2 = 135;
             this.paramGamma.Indent3 = 245;
 
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramContrast.BackColor = System.Drawing.Color.Transparent;
 
             this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramContrast.Indent1 = EBMASK_M;
+            this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
             this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -443,7 +443,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             // 
             this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
             this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBrightness.Indent1 = EBMASK_M;
+            this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
             this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.linkGeometryBlanking.Location = new System.Drawing.Point(2, 183);
             this.linkGeometryBlanking.Name = "linkGeometryBlanking";
             this.linkGeometryBlanking.Size = new System.Drawing.Size(275, 24);
-            this.linkGeometryBlanking.TabIndex = EBMASK_K;
+            this.linkGeometryBlanking.TabIndex = 10;
             this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
             // 
             // linkGeometrySizePos
@@ -568,7 +568,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramOverscan.BackColor = System.Drawing.Color.Transparent;
             this.paramOverscan.Caption = "Overscan";
             this.paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOverscan.Indent1 = EBMASK_M;
+            this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 17;
             this.paramOverscan.Indent3 = 225;
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -588,7 +588,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
 
             this.paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramAspectRatio.Indent1 = EBMASK_M;
+            this.paramAspectRatio.Indent1 = 12;
             this.paramAspectRatio.Indent2 = 122;
             this.paramAspectRatio.Indent3 = 248;
 
@@ -645,7 +645,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthR.Caption = "Right Blend Region";
             this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthR.Indent1 = EBMASK_M;
+            this.paramEBWidthR.Indent1 = 12;
             this.paramEBWidthR.Indent2 = 17;
             this.paramEBWidthR.Indent3 = 220;
             this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -665,7 +665,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthL.Caption = "Left Blend Region";
             this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthL.Indent1 = EBMASK_M;
+            this.paramEBWidthL.Indent1 = 12;
             this.paramEBWidthL.Indent2 = 17;
             this.paramEBWidthL.Indent3 = 220;
             this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -685,7 +685,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthB.Caption = "Bottom Blend Region";
             this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthB.Indent1 = EBMASK_M;
+            this.paramEBWidthB.Indent1 = 12;
             this.paramEBWidthB.Indent2 = 17;
             this.paramEBWidthB.Indent3 = 220;
             this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -705,7 +705,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthT.Caption = "Top Blend Region";
             this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthT.Indent1 = EBMASK_M;
+            this.paramEBWidthT.Indent1 = 12;
             this.paramEBWidthT.Indent2 = 17;
             this.paramEBWidthT.Indent3 = 220;
             this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -731,7 +731,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBWidth.Indent2 = 0;
             this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
             this.headingEBWidth.Name = "headingEBWidth";
-            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBWidth.Size = new System.Drawing.Size(275, 38);
             this.headingEBWidth.TabIndex = 0;
@@ -774,7 +774,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRY4.Caption = "Y";
             this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRY4.Indent1 = 12;
             this.paramEBBLURBRY4.Indent2 = 17;
             this.paramEBBLURBRY4.Indent3 = 220;
             this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -794,7 +794,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRX4.Caption = "X";
             this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRX4.Indent1 = 12;
             this.paramEBBLURBRX4.Indent2 = 17;
             this.paramEBBLURBRX4.Indent3 = 220;
             this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -820,7 +820,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBBLURBR.Indent2 = 0;
             this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
             this.headingEBBLURBR.Name = "headingEBBLURBR";
-            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBR.TabIndex = 9;
@@ -831,7 +831,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLY3.Caption = "Y";
             this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLY3.Indent1 = 12;
             this.paramEBBLURBLY3.Indent2 = 17;
             this.paramEBBLURBLY3.Indent3 = 220;
             this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLX3.Caption = "X";
             this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLX3.Indent1 = 12;
             this.paramEBBLURBLX3.Indent2 = 17;
             this.paramEBBLURBLX3.Indent3 = 220;
             this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -877,7 +877,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBBLURBL.Indent2 = 0;
             this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
             this.headingEBBLURBL.Name = "headingEBBLURBL";
-            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBL.TabIndex = 6;
@@ -888,7 +888,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRY2.Caption = "Y";
             this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRY2.Indent1 = 12;
             this.paramEBBLURTRY2.Indent2 = 17;
             this.paramEBBLURTRY2.Indent3 = 220;
             this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -908,7 +908,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRX2.Caption = "X";
             this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRX2.Indent1 = 12;
             this.paramEBBLURTRX2.Indent2 = 17;
             this.paramEBBLURTRX2.Indent3 = 220;
             this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -934,7 +934,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBBLUTTR.Indent2 = 0;
             this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
             this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUTTR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLUTTR.TabIndex = 3;
@@ -945,7 +945,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLY1.Caption = "Y";
             this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLY1.Indent1 = 12;
             this.paramEBBLURTLY1.Indent2 = 17;
             this.paramEBBLURTLY1.Indent3 = 220;
             this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -965,7 +965,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLX1.Caption = "X";
             this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLX1.Indent1 = 12;
             this.paramEBBLURTLX1.Indent2 = 17;
             this.paramEBBLURTLX1.Indent3 = 220;
             this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -991,7 +991,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBBLURTL.Indent2 = 0;
             this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLURTL.Name = "headingEBBLURTL";
-            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURTL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURTL.TabIndex = 0;
@@ -1034,7 +1034,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUBR.Caption = "Lower-Right";
             this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUBR.Indent1 = EBMASK_M;
+            this.paramEBBLUBR.Indent1 = 12;
             this.paramEBBLUBR.Indent2 = 17;
             this.paramEBBLUBR.Indent3 = 220;
             this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUBL.Caption = "Lower-Left";
             this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUBL.Indent1 = EBMASK_M;
+            this.paramEBBLUBL.Indent1 = 12;
             this.paramEBBLUBL.Indent2 = 17;
             this.paramEBBLUBL.Indent3 = 220;
             this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -1074,7 +1074,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUB.Caption = "Lower-Middle";
             this.paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUB.Indent1 = EBMASK_M;
+            this.paramEBBLUB.Indent1 = 12;
             this.paramEBBLUB.Indent2 = 17;
             this.paramEBBLUB.Indent3 = 220;
             this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -1100,10 +1100,10 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBBLUB.Indent2 = 0;
             this.headingEBBLUB.Location = new System.Drawing.Point(2, 335);
             this.headingEBBLUB.Name = "headingEBBLUB";
-            this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-            this.headingEBBLUB.TabIndex = EBMASK_L;
+            this.headingEBBLUB.TabIndex = 11;
             this.headingEBBLUB.TabStop = false;
             // 
             // paramEBBLUMR
@@ -1111,7 +1111,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUMR.Caption = "Middle-Right";
             this.paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUMR.Indent1 = EBMASK_M;
+            this.paramEBBLUMR.Indent1 = 12;
             this.paramEBBLUMR.Indent2 = 17;
             this.paramEBBLUMR.Indent3 = 220;
             this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -1131,7 +1131,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUML.Caption = "Middle-Left";
             this.paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUML.Indent1 = EBMASK_M;
+            this.paramEBBLUML.Indent1 = 12;
             this.paramEBBLUML.Indent2 = 17;
             this.paramEBBLUML.Indent3 = 220;
             this.paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -1151,7 +1151,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUUnBlended.Caption = "Unblended Region";
             this.paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            this.paramEBBLUUnBlended.Indent1 = 12;
             this.paramEBBLUUnBlended.Indent2 = 17;
             this.paramEBBLUUnBlended.Indent3 = 220;
             this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -1177,10 +1177,10 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBBLUM.Indent2 = 0;
             this.headingEBBLUM.Location = new System.Drawing.Point(2, 172);
             this.headingEBBLUM.Name = "headingEBBLUM";
-            this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUM.Size = new System.Drawing.Size(275, 37);
-            this.headingEBBLUM.TabIndex = EBMASK_M;
+            this.headingEBBLUM.TabIndex = 12;
             this.headingEBBLUM.TabStop = false;
             // 
             // paramEBBLUTR
@@ -1188,7 +1188,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUTR.Caption = "Upper-Right";
             this.paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUTR.Indent1 = EBMASK_M;
+            this.paramEBBLUTR.Indent1 = 12;
             this.paramEBBLUTR.Indent2 = 17;
             this.paramEBBLUTR.Indent3 = 220;
             this.paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -1208,7 +1208,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUTL.Caption = "Upper-Left";
             this.paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUTL.Indent1 = EBMASK_M;
+            this.paramEBBLUTL.Indent1 = 12;
             this.paramEBBLUTL.Indent2 = 17;
             this.paramEBBLUTL.Indent3 = 220;
             this.paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -1228,7 +1228,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUT.Caption = "Upper-Middle";
             this.paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUT.Indent1 = EBMASK_M;
+            this.paramEBBLUT.Indent1 = 12;
             this.paramEBBLUT.Indent2 = 17;
             this.paramEBBLUT.Indent3 = 220;
             this.paramEBBLUT.Location = new System.Drawing.Point(2, 46);
@@ -1254,7 +1254,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
             this.headingEBBLUT.Indent2 = 0;
             this.headingEBBLUT.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLUT.Name = "headingEBBLUT";
-            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUT.Size = new System.Drawing.Size(275, 37);
             this.headingEBBLUT.TabIndex = 0;

@@ -552,7 +552,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.groupTasks.Location = new System.Drawing.Point(0, 0);
 			this.groupTasks.Name = "groupTasks";
-			this.groupTasks.Padding = new System.Windows.Forms.Padding(2, EBMASK_M, 2, 2);
+			this.groupTasks.Padding = new System.Windows.Forms.Padding(2, 12, 2, 2);
 			this.groupTasks.Size = new System.Drawing.Size(279, 822);
 			this.groupTasks.TabIndex = 0;
 			this.groupTasks.Tag = "";
@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkSysSetup.Caption = "System Setup";
 			this.linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkSysSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
-			this.linkSysSetup.Indent1 = EBMASK_ALL;
+			this.linkSysSetup.Indent1 = 15;
 			this.linkSysSetup.Indent2 = 0;
 			this.linkSysSetup.Location = new System.Drawing.Point(2, 473);
 			this.linkSysSetup.Name = "linkSysSetup";
@@ -577,7 +577,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkNetworkSetup.Caption = "Network Setup";
 			this.linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkNetworkSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
-			this.linkNetworkSetup.Indent1 = EBMASK_ALL;
+			this.linkNetworkSetup.Indent1 = 15;
 			this.linkNetworkSetup.Indent2 = 0;
 			this.linkNetworkSetup.Location = new System.Drawing.Point(2, 451);
 			this.linkNetworkSetup.Name = "linkNetworkSetup";
@@ -591,7 +591,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkVGASetup.Caption = "VGA Setup";
 			this.linkVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkVGASetup.Image")));
-			this.linkVGASetup.Indent1 = EBMASK_ALL;
+			this.linkVGASetup.Indent1 = 15;
 			this.linkVGASetup.Indent2 = 0;
 			this.linkVGASetup.Location = new System.Drawing.Point(2, 427);
 			this.linkVGASetup.Name = "linkVGASetup";
@@ -613,7 +613,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.headingTasksSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
 			this.headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingTasksSetup.Size = new System.Drawing.Size(275, 31);
-			this.headingTasksSetup.TabIndex = EBMASK_N;
+			this.headingTasksSetup.TabIndex = 13;
 			this.headingTasksSetup.TabStop = false;
 			// 
 			// linkInformation
@@ -622,12 +622,12 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkInformation.Caption = "Information";
 			this.linkInformation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkInformation.Image")));
-			this.linkInformation.Indent1 = EBMASK_ALL;
+			this.linkInformation.Indent1 = 15;
 			this.linkInformation.Indent2 = 0;
 			this.linkInformation.Location = new System.Drawing.Point(2, 372);
 			this.linkInformation.Name = "linkInformation";
 			this.linkInformation.Size = new System.Drawing.Size(275, 24);
-			this.linkInformation.TabIndex = EBMASK_ALL;
+			this.linkInformation.TabIndex = 15;
 			this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
 			// 
 			// linkDiagnostics
@@ -636,12 +636,12 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkDiagnostics.Caption = "Diagnostics";
 			this.linkDiagnostics.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkDiagnostics.Image = ((System.Drawing.Image)(resources.GetObject("linkDiagnostics.Image")));
-			this.linkDiagnostics.Indent1 = EBMASK_ALL;
+			this.linkDiagnostics.Indent1 = 15;
 			this.linkDiagnostics.Indent2 = 0;
 			this.linkDiagnostics.Location = new System.Drawing.Point(2, 348);
 			this.linkDiagnostics.Name = "linkDiagnostics";
 			this.linkDiagnostics.Size = new System.Drawing.Size(275, 24);
-			this.linkDiagnostics.TabIndex = EBMASK_O;
+			this.linkDiagnostics.TabIndex = 14;
 			this.linkDiagnostics.Visible = false;
 			this.linkDiagnostics.Clicked += new System.EventHandler(this.linkDiagnostics_Clicked);
 			// 
@@ -651,12 +651,12 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.link3DSettings.Caption = "3D Settings";
 			this.link3DSettings.Dock = System.Windows.Forms.DockStyle.Top;
 			this.link3DSettings.Image = ((System.Drawing.Image)(resources.GetObject("link3DSettings.Image")));
-			this.link3DSettings.Indent1 = EBMASK_ALL;
+			this.link3DSettings.Indent1 = 15;
 			this.link3DSettings.Indent2 = 0;
 			this.link3DSettings.Location = new System.Drawing.Point(2, 324);
 			this.link3DSettings.Name = "link3DSettings";
 			this.link3DSettings.Size = new System.Drawing.Size(275, 24);
-			this.link3DSettings.TabIndex = EBMASK_N;
+			this.link3DSettings.TabIndex = 13;
 			this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
 			// 
 			// linkLamps
@@ -665,12 +665,12 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkLamps.Caption = "Lamps";
 			this.linkLamps.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkLamps.Image = ((System.Drawing.Image)(resources.GetObject("linkLamps.Image")));
-			this.linkLamps.Indent1 = EBMASK_ALL;
+			this.linkLamps.Indent1 = 15;
 			this.linkLamps.Indent2 = 0;
 			this.linkLamps.Location = new System.Drawing.Point(2, 300);
 			this.linkLamps.Name = "linkLamps";
 			this.linkLamps.Size = new System.Drawing.Size(275, 24);
-			this.linkLamps.TabIndex = EBMASK_M;
+			this.linkLamps.TabIndex = 12;
 			this.linkLamps.Clicked += new System.EventHandler(this.linkLamps_Clicked);
 			// 
 			// linkPIPMode
@@ -679,12 +679,12 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkPIPMode.Caption = "PIP Mode";
 			this.linkPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkPIPMode.Image = ((System.Drawing.Image)(resources.GetObject("linkPIPMode.Image")));
-			this.linkPIPMode.Indent1 = EBMASK_ALL;
+			this.linkPIPMode.Indent1 = 15;
 			this.linkPIPMode.Indent2 = 0;
 			this.linkPIPMode.Location = new System.Drawing.Point(2, 276);
 			this.linkPIPMode.Name = "linkPIPMode";
 			this.linkPIPMode.Size = new System.Drawing.Size(275, 24);
-			this.linkPIPMode.TabIndex = EBMASK_L;
+			this.linkPIPMode.TabIndex = 11;
 			this.linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
 			// 
 			// linkEdgeBlend
@@ -693,12 +693,12 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkEdgeBlend.Caption = "Edge Blend";
 			this.linkEdgeBlend.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkEdgeBlend.Image = ((System.Drawing.Image)(resources.GetObject("linkEdgeBlend.Image")));
-			this.linkEdgeBlend.Indent1 = EBMASK_ALL;
+			this.linkEdgeBlend.Indent1 = 15;
 			this.linkEdgeBlend.Indent2 = 0;
 			this.linkEdgeBlend.Location = new System.Drawing.Point(2, 252);
 			this.linkEdgeBlend.Name = "linkEdgeBlend";
 			this.linkEdgeBlend.Size = new System.Drawing.Size(275, 24);
-			this.linkEdgeBlend.TabIndex = EBMASK_K;
+			this.linkEdgeBlend.TabIndex = 10;
 			this.linkEdgeBlend.Clicked += new System.EventHandler(this.linkEdgeBlend_Clicked);
 			// 
 			// linkVideoFilters
@@ -707,7 +707,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkVideoFilters.Caption = "Video Filters";
 			this.linkVideoFilters.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkVideoFilters.Image = ((System.Drawing.Image)(resources.GetObject("linkVideoFilters.Image")));
-			this.linkVideoFilters.Indent1 = EBMASK_ALL;
+			this.linkVideoFilters.Indent1 = 15;
 			this.linkVideoFilters.Indent2 = 0;
 			this.linkVideoFilters.Location = new System.Drawing.Point(2, 228);
 			this.linkVideoFilters.Name = "linkVideoFilters";
@@ -721,7 +721,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkWarpMode.Caption = "Warp Mode";
 			this.linkWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkWarpMode.Image = ((System.Drawing.Image)(resources.GetObject("linkWarpMode.Image")));
-			this.linkWarpMode.Indent1 = EBMASK_ALL;
+			this.linkWarpMode.Indent1 = 15;
 			this.linkWarpMode.Indent2 = 0;
 			this.linkWarpMode.Location = new System.Drawing.Point(2, 204);
 			this.linkWarpMode.Name = "linkWarpMode";
@@ -735,7 +735,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkSizePosition.Caption = "Size and Position";
 			this.linkSizePosition.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkSizePosition.Image = ((System.Drawing.Image)(resources.GetObject("linkSizePosition.Image")));
-			this.linkSizePosition.Indent1 = EBMASK_ALL;
+			this.linkSizePosition.Indent1 = 15;
 			this.linkSizePosition.Indent2 = 0;
 			this.linkSizePosition.Location = new System.Drawing.Point(2, 180);
 			this.linkSizePosition.Name = "linkSizePosition";
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkGeometry.Caption = "Geometry";
 			this.linkGeometry.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkGeometry.Image = ((System.Drawing.Image)(resources.GetObject("linkGeometry.Image")));
-			this.linkGeometry.Indent1 = EBMASK_ALL;
+			this.linkGeometry.Indent1 = 15;
 			this.linkGeometry.Indent2 = 0;
 			this.linkGeometry.Location = new System.Drawing.Point(2, 156);
 			this.linkGeometry.Name = "linkGeometry";
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkColorMax.Caption = "ColorMax";
 			this.linkColorMax.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkColorMax.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMax.Image")));
-			this.linkColorMax.Indent1 = EBMASK_ALL;
+			this.linkColorMax.Indent1 = 15;
 			this.linkColorMax.Indent2 = 0;
 			this.linkColorMax.Location = new System.Drawing.Point(2, 132);
 			this.linkColorMax.Name = "linkColorMax";
@@ -777,7 +777,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkColor.Caption = "Color";
 			this.linkColor.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkColor.Image = ((System.Drawing.Image)(resources.GetObject("linkColor.Image")));
-			this.linkColor.Indent1 = EBMASK_ALL;
+			this.linkColor.Indent1 = 15;
 			this.linkColor.Indent2 = 0;
 			this.linkColor.Location = new System.Drawing.Point(2, 108);
 			this.linkColor.Name = "linkColor";
@@ -791,7 +791,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkImage.Caption = "Image";
 			this.linkImage.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkImage.Image = ((System.Drawing.Image)(resources.GetObject("linkImage.Image")));
-			this.linkImage.Indent1 = EBMASK_ALL;
+			this.linkImage.Indent1 = 15;
 			this.linkImage.Indent2 = 0;
 			this.linkImage.Location = new System.Drawing.Point(2, 84);
 			this.linkImage.Name = "linkImage";
@@ -805,7 +805,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkLens.Caption = "Lens";
 			this.linkLens.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkLens.Image = ((System.Drawing.Image)(resources.GetObject("linkLens.Image")));
-			this.linkLens.Indent1 = EBMASK_ALL;
+			this.linkLens.Indent1 = 15;
 			this.linkLens.Indent2 = 0;
 			this.linkLens.Location = new System.Drawing.Point(2, 60);
 			this.linkLens.Name = "linkLens";
@@ -819,7 +819,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkInputConfig.Caption = "Input Config";
 			this.linkInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkInputConfig.Image = ((System.Drawing.Image)(resources.GetObject("linkInputConfig.Image")));
-			this.linkInputConfig.Indent1 = EBMASK_ALL;
+			this.linkInputConfig.Indent1 = 15;
 			this.linkInputConfig.Indent2 = 0;
 			this.linkInputConfig.Location = new System.Drawing.Point(2, 36);
 			this.linkInputConfig.Name = "linkInputConfig";
@@ -833,9 +833,9 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.linkInput.Caption = "Input Source";
 			this.linkInput.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkInput.Image = ((System.Drawing.Image)(resources.GetObject("linkInput.Image")));
-			this.linkInput.Indent1 = EBMASK_ALL;
+			this.linkInput.Indent1 = 15;
 			this.linkInput.Indent2 = 0;
-			this.linkInput.Location = new System.Drawing.Point(2, EBMASK_M);
+			this.linkInput.Location = new System.Drawing.Point(2, 12);
 			this.linkInput.Name = "linkInput";
 			this.linkInput.Size = new System.Drawing.Size(275, 24);
 			this.linkInput.TabIndex = 0;
@@ -848,7 +848,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.taskPaneWarp.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneWarp.Name = "taskPaneWarp";
 			this.taskPaneWarp.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneWarp.TabIndex = EBMASK_ALL;
+			this.taskPaneWarp.TabIndex = 15;
 			// 
 			// groupWarp
 			// 
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.param4CornerLRY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLRY.Caption = "Low-Right Y";
 			this.param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLRY.Indent1 = EBMASK_M;
+			this.param4CornerLRY.Indent1 = 12;
 			this.param4CornerLRY.Indent2 = 17;
 			this.param4CornerLRY.Indent3 = 216;
 			this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
@@ -891,14 +891,14 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.param4CornerLRY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
 			this.param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
 			this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
-			this.param4CornerLRY.TabIndex = EBMASK_N;
+			this.param4CornerLRY.TabIndex = 13;
 			// 
 			// param4CornerLRX
 			// 
 			this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLRX.Caption = "Low-Right X";
 			this.param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLRX.Indent1 = EBMASK_M;
+			this.param4CornerLRX.Indent1 = 12;
 			this.param4CornerLRX.Indent2 = 17;
 			this.param4CornerLRX.Indent3 = 216;
 			this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
@@ -906,14 +906,14 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.param4CornerLRX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
 			this.param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
 			this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
-			this.param4CornerLRX.TabIndex = EBMASK_M;
+			this.param4CornerLRX.TabIndex = 12;
 			// 
 			// param4CornerLLY
 			// 
 			this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLLY.Caption = "Low-Left Y";
 			this.param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLLY.Indent1 = EBMASK_M;
+			this.param4CornerLLY.Indent1 = 12;
 			this.param4CornerLLY.Indent2 = 17;
 			this.param4CornerLLY.Indent3 = 216;
 			this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
@@ -921,14 +921,14 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.param4CornerLLY.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
 			this.param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
 			this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
-			this.param4CornerLLY.TabIndex = EBMASK_L;
+			this.param4CornerLLY.TabIndex = 11;
 			// 
 			// param4CornerLLX
 			// 
 			this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerLLX.Caption = "Low-Left X";
 			this.param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerLLX.Indent1 = EBMASK_M;
+			this.param4CornerLLX.Indent1 = 12;
 			this.param4CornerLLX.Indent2 = 17;
 			this.param4CornerLLX.Indent3 = 216;
 			this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
@@ -936,13 +936,13 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.param4CornerLLX.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
 			this.param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
 			this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
-			this.param4CornerLLX.TabIndex = EBMASK_K;
+			this.param4CornerLLX.TabIndex = 10;
 			// 
 			// param4CornerURY
 			// 
 			this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerURY.Indent1 = EBMASK_M;
+			this.param4CornerURY.Indent1 = 12;
 			this.param4CornerURY.Indent2 = 17;
 			this.param4CornerURY.Indent3 = 216;
 			this.param4CornerURY.Location = new System.Drawing.Point(2, 480);
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			// 
 			this.param4CornerURX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerURX.Indent1 = EBMASK_M;
+			this.param4CornerURX.Indent1 = 12;
 			this.param4CornerURX.Indent2 = 17;
 			this.param4CornerURX.Indent3 = 216;
 			this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
@@ -970,7 +970,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			// 
 			this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerULY.Indent1 = EBMASK_M;
+			this.param4CornerULY.Indent1 = 12;
 			this.param4CornerULY.Indent2 = 17;
 			this.param4CornerULY.Indent3 = 216;
 			this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
@@ -984,7 +984,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			// 
 			this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
 			this.param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param4CornerULX.Indent1 = EBMASK_M;
+			this.param4CornerULX.Indent1 = 12;
 			this.param4CornerULX.Indent2 = 17;
 			this.param4CornerULX.Indent3 = 216;
 			this.param4CornerULX.Location = new System.Drawing.Point(2, 366);
@@ -1016,7 +1016,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			this.paramPincushion.BackColor = System.Drawing.Color.Transparent;
 			this.paramPincushion.Caption = "Pincushion";
 			this.paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramPincushion.Indent1 = EBMASK_M;
+			this.paramPincushion.Indent1 = 12;
 			this.paramPincushion.Indent2 = 17;
 			this.paramPincushion.Indent3 = 222;
 			this.paramPincushion.Location = new System.Drawing.Point(2, 284);
@@ -1030,7 +1030,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			// 
 			this.paramRotation.BackColor = System.Drawing.Color.Transparent;
 			this.paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRotation.Indent1 = EBMASK_M;
+			this.paramRotation.Indent1 = 12;
 			this.paramRotation.Indent2 = 17;
 			this.paramRotation.Indent3 = 222;
 			this.paramRotation.Location = new System.Drawing.Point(2, 243);
@@ -1061,7 +1061,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			// 
 			this.paramVKeystone.BackColor = System.Drawing.Color.Transparent;
 			this.paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramVKeystone.Indent1 = EBMASK_M;
+			this.paramVKeystone.Indent1 = 12;
 			this.paramVKeystone.Indent2 = 80;
 			this.paramVKeystone.Indent3 = 222;
 			this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
@@ -1075,7 +1075,7 @@ namespace DRATEREX.Projector.Model.Titan3303DLandscape
 			// 
 			this.paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
 			this.paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramHKeyStone.Indent1 = EBMASK_M;
+			this.paramHKeyStone.Indent1 = 12;
 			this.paramHKeyStone.Indent2 = 80;
 			this.paramHKeyStone.Indent3 = 222;
 			this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);

@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             //
             this.paramBlankingR.BackColor = Color.Transparent;
             this.paramBlankingR.Dock = DockStyle.Top;
-            this.paramBlankingR.Indent1 = EBMASK_M;
+            this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
             this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new Point(2, 209);
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             //
             this.paramBlankingL.BackColor = Color.Transparent;
             this.paramBlankingL.Dock = DockStyle.Top;
-            this.paramBlankingL.Indent1 = EBMASK_M;
+            this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
             this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new Point(2, 165);
@@ -93,7 +93,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             //
             this.paramBlankingB.BackColor = Color.Transparent;
             this.paramBlankingB.Dock = DockStyle.Top;
-            this.paramBlankingB.Indent1 = EBMASK_M;
+            this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
             this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new Point(2, 121);
@@ -111,7 +111,7 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             //
             this.paramBlankingT.BackColor = Color.Transparent;
             this.paramBlankingT.Dock = DockStyle.Top;
-            this.paramBlankingT.Indent1 = EBMASK_M;
+            this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
             this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new Point(2, 77);
@@ -181,13 +181,13 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramDMDTemp.BackColor = Color.Transparent;
             this.paramDMDTemp.Caption = "DMD";
             this.paramDMDTemp.Dock = DockStyle.Top;
-            this.paramDMDTemp.Indent1 = EBMASK_M;
+            this.paramDMDTemp.Indent1 = 12;
             this.paramDMDTemp.Indent2 = 118;
             this.paramDMDTemp.Location = new Point(2, 73);
             this.paramDMDTemp.Name = "paramDMDTemp";
             this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new Size(275, 38);
-            this.paramDMDTemp.TabIndex = EBMASK_O;
+            this.paramDMDTemp.TabIndex = 14;
             this.paramDMDTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             //
             // paramInletTemp
@@ -195,13 +195,13 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.paramInletTemp.BackColor = Color.Transparent;
             this.paramInletTemp.Caption = "Inlet ";
             this.paramInletTemp.Dock = DockStyle.Top;
-            this.paramInletTemp.Indent1 = EBMASK_M;
+            this.paramInletTemp.Indent1 = 12;
             this.paramInletTemp.Indent2 = 118;
             this.paramInletTemp.Location = new Point(2, 47);
             this.paramInletTemp.Name = "paramInletTemp";
             this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new Size(275, 26);
-            this.paramInletTemp.TabIndex = EBMASK_N;
+            this.paramInletTemp.TabIndex = 13;
             this.paramInletTemp.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
             //
             // headingDiagnostics
@@ -215,10 +215,10 @@ namespace DRATEREX.Projector.Model.Titan3303DPortrait
             this.headingDiagnostics.Indent2 = 0;
             this.headingDiagnostics.Location = new Point(2, 9);
             this.headingDiagnostics.Name = "headingDiagnostics";
-            this.headingDiagnostics.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingDiagnostics.Padding = new Padding(0, 0, 0, 12);
             this.headingDiagnostics.SeperatorColor = SystemColors.ControlDark;
             this.headingDiagnostics.Size = new Size(275, 38);
-            this.headingDiagnostics.TabIndex = EBMASK_M;
+            this.headingDiagnostics.TabIndex = 12;
 
             //
             // TasksControl

@@ -664,7 +664,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramDigitalScan.Dock = DockStyle.Top;
             this.paramDigitalScan.Indent1 = 12;
             this.paramDigitalScan.Indent2 = 17;
-            this.paramDigitalScan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalScan.Indent3 = 225;
             this.paramDigitalScan.Location = new Point( 2, 215 );
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramDigitalPan.Dock = DockStyle.Top;
             this.paramDigitalPan.Indent1 = 12;
             this.paramDigitalPan.Indent2 = 17;
-            this.paramDigitalPan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalPan.Indent3 = 225;
             this.paramDigitalPan.Location = new Point( 2, 175 );
             this.paramDigitalPan.Name = "paramDigitalPan";
             this.paramDigitalPan.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );
@@ -690,7 +690,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
             this.paramDigitalZoom.Dock = DockStyle.Top;
             this.paramDigitalZoom.Indent1 = 12;
             this.paramDigitalZoom.Indent2 = 17;
-            this.paramDigitalZoom.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalZoom.Indent3 = 225;
             this.paramDigitalZoom.Location = new Point( 2, 135 );
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = new decimal( new int[] { 1, 0, 0, 0 } );

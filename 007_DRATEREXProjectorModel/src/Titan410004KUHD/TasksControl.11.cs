@@ -392,7 +392,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.expandableContainerEBWidth.Location = new Point(2, 134);
 			this.expandableContainerEBWidth.Name = "expandableContainerEBWidth";
 			this.expandableContainerEBWidth.Size = new Size(275, 26);
-			this.expandableContainerEBWidth.TabIndex = TCGDMY_MINIMUM;
+			this.expandableContainerEBWidth.TabIndex = 50;
 			//
 			// paramEBWidthR
 			//
@@ -1033,7 +1033,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramMubcRefreshTime.Dock = DockStyle.Top;
 			this.paramMubcRefreshTime.Indent1 = 14;
 			this.paramMubcRefreshTime.Indent2 = 17;
-			this.paramMubcRefreshTime.Indent3 = TCGDCY_MINIMUM;
+			this.paramMubcRefreshTime.Indent3 = 225;
 			this.paramMubcRefreshTime.Location = new Point(2, 432);
 			this.paramMubcRefreshTime.Name = "paramMubcRefreshTime";
 			this.paramMubcRefreshTime.NUDIncrement = new decimal(new int[] {1,0,0,0});
@@ -1048,7 +1048,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramMubcGroup.Dock = DockStyle.Top;
 			this.paramMubcGroup.Indent1 = 14;
 			this.paramMubcGroup.Indent2 = 17;
-			this.paramMubcGroup.Indent3 = TCGDCY_MINIMUM;
+			this.paramMubcGroup.Indent3 = 225;
 			this.paramMubcGroup.Location = new Point(2, 385);
 			this.paramMubcGroup.Name = "paramMubcGroup";
 			this.paramMubcGroup.NUDIncrement = new decimal(new int[] {1,0,0,0});
@@ -1133,7 +1133,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.headingLamp1.Image = (Image)resources.GetObject("headingLamp1.Image");
 			this.headingLamp1.Indent1 = 3;
 			this.headingLamp1.Indent2 = 0;
-			this.headingLamp1.Location = new Point(2, TCGDCY_MINIMUM);
+			this.headingLamp1.Location = new Point(2, 225);
 			this.headingLamp1.Name = "headingLamp1";
 			this.headingLamp1.Padding = new Padding(0, 0, 0, 8);
 			this.headingLamp1.SeperatorColor = SystemColors.ControlDark;
@@ -1148,7 +1148,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramConstantBrightnessTarget.Dock = DockStyle.Top;
 			this.paramConstantBrightnessTarget.Indent1 = 14;
 			this.paramConstantBrightnessTarget.Indent2 = 17;
-			this.paramConstantBrightnessTarget.Indent3 = TCGDCY_MINIMUM;
+			this.paramConstantBrightnessTarget.Indent3 = 225;
 			this.paramConstantBrightnessTarget.Location = new Point(2, 178);
 			this.paramConstantBrightnessTarget.Name = "paramConstantBrightnessTarget";
 			this.paramConstantBrightnessTarget.NUDIncrement = new decimal(new int[] {1,0,0,0});
@@ -1194,7 +1194,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
 			this.paramLaserPower.Enabled = false;
 			this.paramLaserPower.Indent1 = 12;
 			this.paramLaserPower.Indent2 = 17;
-			this.paramLaserPower.Indent3 = TCGDCY_MINIMUM;
+			this.paramLaserPower.Indent3 = 225;
 			this.paramLaserPower.Location = new Point(2, 76);
 		}
 	}

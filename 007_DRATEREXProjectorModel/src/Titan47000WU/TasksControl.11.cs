@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorWBBlue.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorWBBlue.Indent1 = 12;
             paramColorWBBlue.Indent2 = 17;
-            paramColorWBBlue.Indent3 = TCGDCY_MINIMUM;
+            paramColorWBBlue.Indent3 = 225;
             paramColorWBBlue.Location = new System.Drawing.Point(0, 114);
             paramColorWBBlue.Name = "paramColorWBBlue";
             paramColorWBBlue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -330,7 +330,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorWBGreen.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorWBGreen.Indent1 = 12;
             paramColorWBGreen.Indent2 = 17;
-            paramColorWBGreen.Indent3 = TCGDCY_MINIMUM;
+            paramColorWBGreen.Indent3 = 225;
             paramColorWBGreen.Location = new System.Drawing.Point(0, 70);
             paramColorWBGreen.Name = "paramColorWBGreen";
             paramColorWBGreen.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -345,7 +345,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorWBRed.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorWBRed.Indent1 = 12;
             paramColorWBRed.Indent2 = 17;
-            paramColorWBRed.Indent3 = TCGDCY_MINIMUM;
+            paramColorWBRed.Indent3 = 225;
             paramColorWBRed.Location = new System.Drawing.Point(0, 26);
             paramColorWBRed.Name = "paramColorWBRed";
             paramColorWBRed.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorYellowGain.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorYellowGain.Indent1 = 12;
             paramColorYellowGain.Indent2 = 17;
-            paramColorYellowGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorYellowGain.Indent3 = 225;
             paramColorYellowGain.Location = new System.Drawing.Point(0, 114);
             paramColorYellowGain.Name = "paramColorYellowGain";
             paramColorYellowGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorYellowSaturation.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorYellowSaturation.Indent1 = 12;
             paramColorYellowSaturation.Indent2 = 17;
-            paramColorYellowSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorYellowSaturation.Indent3 = 225;
             paramColorYellowSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorYellowSaturation.Name = "paramColorYellowSaturation";
             paramColorYellowSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorYellowHue.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorYellowHue.Indent1 = 12;
             paramColorYellowHue.Indent2 = 17;
-            paramColorYellowHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorYellowHue.Indent3 = 225;
             paramColorYellowHue.Location = new System.Drawing.Point(0, 26);
             paramColorYellowHue.Name = "paramColorYellowHue";
             paramColorYellowHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -437,7 +437,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorMagentaGain.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorMagentaGain.Indent1 = 12;
             paramColorMagentaGain.Indent2 = 17;
-            paramColorMagentaGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorMagentaGain.Indent3 = 225;
             paramColorMagentaGain.Location = new System.Drawing.Point(0, 114);
             paramColorMagentaGain.Name = "paramColorMagentaGain";
             paramColorMagentaGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -452,7 +452,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorMagentaSaturation.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorMagentaSaturation.Indent1 = 12;
             paramColorMagentaSaturation.Indent2 = 17;
-            paramColorMagentaSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorMagentaSaturation.Indent3 = 225;
             paramColorMagentaSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorMagentaSaturation.Name = "paramColorMagentaSaturation";
             paramColorMagentaSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -467,7 +467,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorMagentaHue.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorMagentaHue.Indent1 = 12;
             paramColorMagentaHue.Indent2 = 17;
-            paramColorMagentaHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorMagentaHue.Indent3 = 225;
             paramColorMagentaHue.Location = new System.Drawing.Point(0, 26);
             paramColorMagentaHue.Name = "paramColorMagentaHue";
             paramColorMagentaHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorCyanGain.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorCyanGain.Indent1 = 12;
             paramColorCyanGain.Indent2 = 17;
-            paramColorCyanGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorCyanGain.Indent3 = 225;
             paramColorCyanGain.Location = new System.Drawing.Point(0, 114);
             paramColorCyanGain.Name = "paramColorCyanGain";
             paramColorCyanGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -513,7 +513,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorCyanSaturation.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorCyanSaturation.Indent1 = 12;
             paramColorCyanSaturation.Indent2 = 17;
-            paramColorCyanSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorCyanSaturation.Indent3 = 225;
             paramColorCyanSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorCyanSaturation.Name = "paramColorCyanSaturation";
             paramColorCyanSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorCyanHue.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorCyanHue.Indent1 = 12;
             paramColorCyanHue.Indent2 = 17;
-            paramColorCyanHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorCyanHue.Indent3 = 225;
             paramColorCyanHue.Location = new System.Drawing.Point(0, 26);
             paramColorCyanHue.Name = "paramColorCyanHue";
             paramColorCyanHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -559,7 +559,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorBlueGain.Indent1 = 12;
             paramColorBlueGain.Indent2 = 17;
-            paramColorBlueGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorBlueGain.Indent3 = 225;
             paramColorBlueGain.Location = new System.Drawing.Point(0, 114);
             paramColorBlueGain.Name = "paramColorBlueGain";
             paramColorBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorBlueSaturation.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorBlueSaturation.Indent1 = 12;
             paramColorBlueSaturation.Indent2 = 17;
-            paramColorBlueSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorBlueSaturation.Indent3 = 225;
             paramColorBlueSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorBlueSaturation.Name = "paramColorBlueSaturation";
             paramColorBlueSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -589,7 +589,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorBlueHue.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorBlueHue.Indent1 = 12;
             paramColorBlueHue.Indent2 = 17;
-            paramColorBlueHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorBlueHue.Indent3 = 225;
             paramColorBlueHue.Location = new System.Drawing.Point(0, 26);
             paramColorBlueHue.Name = "paramColorBlueHue";
             paramColorBlueHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -620,7 +620,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorGreenGain.Indent1 = 12;
             paramColorGreenGain.Indent2 = 17;
-            paramColorGreenGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorGreenGain.Indent3 = 225;
             paramColorGreenGain.Location = new System.Drawing.Point(0, 114);
             paramColorGreenGain.Name = "paramColorGreenGain";
             paramColorGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -635,7 +635,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorGreenSaturation.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorGreenSaturation.Indent1 = 12;
             paramColorGreenSaturation.Indent2 = 17;
-            paramColorGreenSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorGreenSaturation.Indent3 = 225;
             paramColorGreenSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorGreenSaturation.Name = "paramColorGreenSaturation";
             paramColorGreenSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -650,7 +650,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorGreenHue.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorGreenHue.Indent1 = 12;
             paramColorGreenHue.Indent2 = 17;
-            paramColorGreenHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorGreenHue.Indent3 = 225;
             paramColorGreenHue.Location = new System.Drawing.Point(0, 26);
             paramColorGreenHue.Name = "paramColorGreenHue";
             paramColorGreenHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -681,7 +681,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorRedGain.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorRedGain.Indent1 = 12;
             paramColorRedGain.Indent2 = 17;
-            paramColorRedGain.Indent3 = TCGDCY_MINIMUM;
+            paramColorRedGain.Indent3 = 225;
             paramColorRedGain.Location = new System.Drawing.Point(0, 114);
             paramColorRedGain.Name = "paramColorRedGain";
             paramColorRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorRedSaturation.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorRedSaturation.Indent1 = 12;
             paramColorRedSaturation.Indent2 = 17;
-            paramColorRedSaturation.Indent3 = TCGDCY_MINIMUM;
+            paramColorRedSaturation.Indent3 = 225;
             paramColorRedSaturation.Location = new System.Drawing.Point(0, 70);
             paramColorRedSaturation.Name = "paramColorRedSaturation";
             paramColorRedSaturation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -711,7 +711,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramColorRedHue.Dock = System.Windows.Forms.DockStyle.Top;
             paramColorRedHue.Indent1 = 12;
             paramColorRedHue.Indent2 = 17;
-            paramColorRedHue.Indent3 = TCGDCY_MINIMUM;
+            paramColorRedHue.Indent3 = 225;
             paramColorRedHue.Location = new System.Drawing.Point(0, 26);
             paramColorRedHue.Name = "paramColorRedHue";
             paramColorRedHue.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
             paramBlueGain.Indent1 = 12;
             paramBlueGain.Indent2 = 17;
-            paramBlueGain.Indent3 = TCGDCY_MINIMUM;
+            paramBlueGain.Indent3 = 225;
             paramBlueGain.Location = new System.Drawing.Point(0, 249);
             paramBlueGain.Name = "paramBlueGain";
             paramBlueGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -816,7 +816,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
             paramGreenGain.Indent1 = 12;
             paramGreenGain.Indent2 = 17;
-            paramGreenGain.Indent3 = TCGDCY_MINIMUM;
+            paramGreenGain.Indent3 = 225;
             paramGreenGain.Location = new System.Drawing.Point(0, 214);
             paramGreenGain.Name = "paramGreenGain";
             paramGreenGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -831,7 +831,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
             paramRedGain.Indent1 = 12;
             paramRedGain.Indent2 = 17;
-            paramRedGain.Indent3 = TCGDCY_MINIMUM;
+            paramRedGain.Indent3 = 225;
             paramRedGain.Location = new System.Drawing.Point(0, 179);
             paramRedGain.Name = "paramRedGain";
             paramRedGain.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -864,7 +864,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
             paramBlueLift.Indent1 = 12;
             paramBlueLift.Indent2 = 17;
-            paramBlueLift.Indent3 = TCGDCY_MINIMUM;
+            paramBlueLift.Indent3 = 225;
             paramBlueLift.Location = new System.Drawing.Point(0, 102);
             paramBlueLift.Name = "paramBlueLift";
             paramBlueLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -879,7 +879,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
             paramGreenLift.Indent1 = 12;
             paramGreenLift.Indent2 = 17;
-            paramGreenLift.Indent3 = TCGDCY_MINIMUM;
+            paramGreenLift.Indent3 = 225;
             paramGreenLift.Location = new System.Drawing.Point(0, 67);
             paramGreenLift.Name = "paramGreenLift";
             paramGreenLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -894,7 +894,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
             paramRedLift.Indent1 = 12;
             paramRedLift.Indent2 = 17;
-            paramRedLift.Indent3 = TCGDCY_MINIMUM;
+            paramRedLift.Indent3 = 225;
             paramRedLift.Location = new System.Drawing.Point(0, 32);
             paramRedLift.Name = "paramRedLift";
             paramRedLift.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -967,7 +967,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramInfraredCode.Dock = System.Windows.Forms.DockStyle.Top;
             paramInfraredCode.Indent1 = 12;
             paramInfraredCode.Indent2 = 17;
-            paramInfraredCode.Indent3 = TCGDCY_MINIMUM;
+            paramInfraredCode.Indent3 = 225;
             paramInfraredCode.Location = new System.Drawing.Point(2, 108);
             paramInfraredCode.Name = "paramInfraredCode";
             paramInfraredCode.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -1119,7 +1119,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
             paramClockTimeZone.Caption = "Time Zone";
             paramClockTimeZone.Dock = System.Windows.Forms.DockStyle.Top;
             paramClockTimeZone.Indent1 = 12;
-            paramClockTimeZone.Indent2 = TCGDCX_MINIMUM;
+            paramClockTimeZone.Indent2 = 125;
             paramClockTimeZone.Indent3 = 230;
             paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
             paramClockTimeZone.Name = "paramClockTimeZone";

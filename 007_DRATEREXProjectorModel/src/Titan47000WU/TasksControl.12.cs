@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
       paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
       paramBlankingR.Indent1 = 12;
       paramBlankingR.Indent2 = 17;
-      paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+      paramBlankingR.Indent3 = 225;
       paramBlankingR.Location = new System.Drawing.Point(2, 173);
       paramBlankingR.Name = "paramBlankingR";
       paramBlankingR.NUDIncrement = new decimal(new int[] {
@@ -75,7 +75,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
       paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
       paramBlankingL.Indent1 = 12;
       paramBlankingL.Indent2 = 17;
-      paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+      paramBlankingL.Indent3 = 225;
       paramBlankingL.Location = new System.Drawing.Point(2, 129);
       paramBlankingL.Name = "paramBlankingL";
       paramBlankingL.NUDIncrement = new decimal(new int[] {
@@ -94,7 +94,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
       paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
       paramBlankingB.Indent1 = 12;
       paramBlankingB.Indent2 = 17;
-      paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+      paramBlankingB.Indent3 = 225;
       paramBlankingB.Location = new System.Drawing.Point(2, 85);
       paramBlankingB.Name = "paramBlankingB";
       paramBlankingB.NUDIncrement = new decimal(new int[] {
@@ -113,7 +113,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
       paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
       paramBlankingT.Indent1 = 12;
       paramBlankingT.Indent2 = 17;
-      paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+      paramBlankingT.Indent3 = 225;
       paramBlankingT.Location = new System.Drawing.Point(2, 41);
       paramBlankingT.Name = "paramBlankingT";
       paramBlankingT.NUDIncrement = new decimal(new int[] {
@@ -522,7 +522,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
                         0,
                         0,
                         131072});
-      nudTCGDMX1.Location = new Point(85, TCGDCX_MINIMUM);
+      nudTCGDMX1.Location = new Point(85, 125);
       nudTCGDMX1.Maximum = new decimal(new int[] {
                         400,
                         0,
@@ -551,7 +551,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
                         0,
                         0,
                         131072});
-      nudTCGDMY1.Location = new Point(150, TCGDCX_MINIMUM);
+      nudTCGDMY1.Location = new Point(150, 125);
       nudTCGDMY1.Maximum = new decimal(new int[] {
                         TCGDMY_MAXIMUM,
                         0,
@@ -1469,7 +1469,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
                         0,
                         0,
                         131072});
-      nudTCGDMX2.Location = new Point(85, TCGDCX_MINIMUM);
+      nudTCGDMX2.Location = new Point(85, 125);
       nudTCGDMX2.Maximum = new decimal(new int[] {
                         400,
                         0,
@@ -1498,7 +1498,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
                         0,
                         0,
                         131072});
-      nudTCGDMY2.Location = new Point(150, TCGDCX_MINIMUM);
+      nudTCGDMY2.Location = new Point(150, 125);
       nudTCGDMY2.Maximum = new decimal(new int[] {
                         TCGDMY_MAXIMUM,
                         0,

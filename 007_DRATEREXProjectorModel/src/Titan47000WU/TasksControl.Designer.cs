@@ -970,7 +970,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramPinBarrelRotation.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramPinBarrelRotation.Indent1 = 12;
             this.paramPinBarrelRotation.Indent2 = 17;
-            this.paramPinBarrelRotation.Indent3 = TCGDCY_MINIMUM;
+            this.paramPinBarrelRotation.Indent3 = 225;
             this.paramPinBarrelRotation.Location = new System.Drawing.Point(0, 209);
             this.paramPinBarrelRotation.Name = "paramPinBarrelRotation";
             this.paramPinBarrelRotation.NUDIncrement = new decimal(new int[] {
@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramPinBarrelKeystoneV.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramPinBarrelKeystoneV.Indent1 = 12;
             this.paramPinBarrelKeystoneV.Indent2 = 17;
-            this.paramPinBarrelKeystoneV.Indent3 = TCGDCY_MINIMUM;
+            this.paramPinBarrelKeystoneV.Indent3 = 225;
             this.paramPinBarrelKeystoneV.Location = new System.Drawing.Point(0, 165);
             this.paramPinBarrelKeystoneV.Name = "paramPinBarrelKeystoneV";
             this.paramPinBarrelKeystoneV.NUDIncrement = new decimal(new int[] {
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramPinBarrelKeystoneH.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramPinBarrelKeystoneH.Indent1 = 12;
             this.paramPinBarrelKeystoneH.Indent2 = 17;
-            this.paramPinBarrelKeystoneH.Indent3 = TCGDCY_MINIMUM;
+            this.paramPinBarrelKeystoneH.Indent3 = 225;
             this.paramPinBarrelKeystoneH.Location = new System.Drawing.Point(0, 121);
             this.paramPinBarrelKeystoneH.Name = "paramPinBarrelKeystoneH";
             this.paramPinBarrelKeystoneH.NUDIncrement = new decimal(new int[] {
@@ -1027,7 +1027,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
             this.paramVertPinBarrel.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramVertPinBarrel.Indent1 = 12;
             this.paramVertPinBarrel.Indent2 = 17;
-            this.paramVertPinBarrel.Indent3 = TCGDCY_MINIMUM;
+            this.paramVertPinBarrel.Indent3 = 225;
             this.paramVertPinBarrel.Location = new System.Drawing.Point(0, 77);
             this.InitializeComponentPart2();
             this.InitializeComponentPart3();

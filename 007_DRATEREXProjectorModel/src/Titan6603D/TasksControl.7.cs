@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             headingMCGD.Indent2 = 0;
             headingMCGD.Location = new System.Drawing.Point(2, 391);
             headingMCGD.Name = "headingMCGD";
-            headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingMCGD.Size = new System.Drawing.Size(275, 28);
             headingMCGD.TabIndex = 4;
@@ -843,7 +843,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             nudTCGDBY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDBY2.Name = "nudTCGDBY2";
             nudTCGDBY2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDBY2.TabIndex = EBMASK_ALL;
+            nudTCGDBY2.TabIndex = 15;
             // 
             // lblTCGDW2
             // 
@@ -863,7 +863,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             nudTCGDBX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDBX2.Name = "nudTCGDBX2";
             nudTCGDBX2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDBX2.TabIndex = EBMASK_O;
+            nudTCGDBX2.TabIndex = 14;
             // 
             // nudTCGDRX2
             // 
@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             nudTCGDRX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDRX2.Name = "nudTCGDRX2";
             nudTCGDRX2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDRX2.TabIndex = EBMASK_K;
+            nudTCGDRX2.TabIndex = 10;
             // 
             // nudTCGDGY2
             // 
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             nudTCGDGY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDGY2.Name = "nudTCGDGY2";
             nudTCGDGY2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDGY2.TabIndex = EBMASK_N;
+            nudTCGDGY2.TabIndex = 13;
             // 
             // nudTCGDRY2
             // 
@@ -896,7 +896,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             nudTCGDRY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDRY2.Name = "nudTCGDRY2";
             nudTCGDRY2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDRY2.TabIndex = EBMASK_L;
+            nudTCGDRY2.TabIndex = 11;
             // 
             // nudTCGDGX2
             // 
@@ -907,7 +907,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             nudTCGDGX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDGX2.Name = "nudTCGDGX2";
             nudTCGDGX2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDGX2.TabIndex = EBMASK_M;
+            nudTCGDGX2.TabIndex = 12;
             // 
             // btnSendTCGD2
             // 
@@ -930,7 +930,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             headingTCGD2.Indent2 = 0;
             headingTCGD2.Location = new System.Drawing.Point(2, 200);
             headingTCGD2.Name = "headingTCGD2";
-            headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingTCGD2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingTCGD2.Size = new System.Drawing.Size(275, 28);
             headingTCGD2.TabIndex = 2;
@@ -1123,7 +1123,7 @@ namespace DRATEREX.Projector.Model.Titan6603D
             headingTCGD1.Indent2 = 0;
             headingTCGD1.Location = new System.Drawing.Point(2, 9);
             headingTCGD1.Name = "headingTCGD1";
-            headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingTCGD1.Size = new System.Drawing.Size(275, 28);
             headingTCGD1.TabIndex = 0;

@@ -15,7 +15,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             // 
             this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
             this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSaturation.Indent1 = EBMASK_M;
+            this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
             this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new System.Drawing.Point(2, 251);
@@ -33,7 +33,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             // 
             this.paramHue.BackColor = System.Drawing.Color.Transparent;
             this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHue.Indent1 = EBMASK_M;
+            this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
             this.paramHue.Indent3 = 225;
             this.paramHue.Location = new System.Drawing.Point(2, 213);
@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
         "2.6",
         "2.8"};
             this.paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamma.Indent1 = EBMASK_M;
+            this.paramGamma.Indent1 = 12;
             this.paramGamma.Indent2 = 135;
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             // 
             this.paramContrast.BackColor = System.Drawing.Color.Transparent;
             this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramContrast.Indent1 = EBMASK_M;
+            this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
             this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             // 
             this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
             this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBrightness.Indent1 = EBMASK_M;
+            this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
             this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -173,7 +173,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramVSize.BackColor = System.Drawing.Color.Transparent;
             this.paramVSize.Caption = "V-Size";
             this.paramVSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVSize.Indent1 = EBMASK_M;
+            this.paramVSize.Indent1 = 12;
             this.paramVSize.Indent2 = 17;
             this.paramVSize.Indent3 = 215;
             this.paramVSize.Location = new System.Drawing.Point(2, 276);
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramHSize.BackColor = System.Drawing.Color.Transparent;
             this.paramHSize.Caption = "H-Size";
             this.paramHSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHSize.Indent1 = EBMASK_M;
+            this.paramHSize.Indent1 = 12;
             this.paramHSize.Indent2 = 17;
             this.paramHSize.Indent3 = 215;
             this.paramHSize.Location = new System.Drawing.Point(2, 232);
@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             // 
             this.paramVPos.BackColor = System.Drawing.Color.Transparent;
             this.paramVPos.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVPos.Indent1 = EBMASK_M;
+            this.paramVPos.Indent1 = 12;
             this.paramVPos.Indent2 = 17;
             this.paramVPos.Indent3 = 215;
             this.paramVPos.Location = new System.Drawing.Point(2, 151);
@@ -234,13 +234,13 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0});
             this.paramVPos.Parameter = global::DRATEREX.Tools.ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
-            this.paramVPos.TabIndex = EBMASK_ALL;
+            this.paramVPos.TabIndex = 15;
             // 
             // paramHPos
             // 
             this.paramHPos.BackColor = System.Drawing.Color.Transparent;
             this.paramHPos.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHPos.Indent1 = EBMASK_M;
+            this.paramHPos.Indent1 = 12;
             this.paramHPos.Indent2 = 17;
             this.paramHPos.Indent3 = 215;
             this.paramHPos.Location = new System.Drawing.Point(2, 109);
@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             0});
             this.paramHPos.Parameter = global::DRATEREX.Tools.ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
-            this.paramHPos.TabIndex = EBMASK_N;
+            this.paramHPos.TabIndex = 13;
             // 
             // paramSizePosScope
             // 
@@ -263,7 +263,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
         "PerMode"};
             this.paramSizePosScope.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramSizePosScope.Enabled = false;
-            this.paramSizePosScope.Indent1 = EBMASK_M;
+            this.paramSizePosScope.Indent1 = 12;
             this.paramSizePosScope.Indent2 = 122;
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-            this.headingGeometryPos.TabIndex = EBMASK_O;
+            this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
             // 
             // taskPanePIP
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.taskPanePIP.Location = new System.Drawing.Point(0, 0);
             this.taskPanePIP.Name = "taskPanePIP";
             this.taskPanePIP.Size = new System.Drawing.Size(279, 822);
-            this.taskPanePIP.TabIndex = EBMASK_M;
+            this.taskPanePIP.TabIndex = 12;
             // 
             // groupPIP
             // 
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramPIPCustomVPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomVPosition.Caption = "V-Position";
             this.paramPIPCustomVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomVPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomVPosition.Indent1 = 12;
             this.paramPIPCustomVPosition.Indent2 = 17;
             this.paramPIPCustomVPosition.Indent3 = 224;
             this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomHPosition.Caption = "H-Position";
             this.paramPIPCustomHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomHPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomHPosition.Indent1 = 12;
             this.paramPIPCustomHPosition.Indent2 = 17;
             this.paramPIPCustomHPosition.Indent3 = 224;
             this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramPIPPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPPosition.Caption = "Position";
             this.paramPIPPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPPosition.Indent1 = EBMASK_M;
+            this.paramPIPPosition.Indent1 = 12;
             this.paramPIPPosition.Indent2 = 109;
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
@@ -403,7 +403,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPSize.Caption = "Size";
             this.paramPIPSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPSize.Indent1 = EBMASK_M;
+            this.paramPIPSize.Indent1 = 12;
             this.paramPIPSize.Indent2 = 109;
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
@@ -434,7 +434,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramPIPInput.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPInput.Caption = "Input source";
             this.paramPIPInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPInput.Indent1 = EBMASK_M;
+            this.paramPIPInput.Indent1 = 12;
             this.paramPIPInput.Indent2 = 109;
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
@@ -448,7 +448,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPMode.Caption = "Mode";
             this.paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPMode.Indent1 = EBMASK_M;
+            this.paramPIPMode.Indent1 = 12;
             this.paramPIPMode.Indent2 = 109;
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
@@ -503,7 +503,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthR.Caption = "Right Blend Region";
             this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthR.Indent1 = EBMASK_M;
+            this.paramEBWidthR.Indent1 = 12;
             this.paramEBWidthR.Indent2 = 17;
             this.paramEBWidthR.Indent3 = 220;
             this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -522,7 +522,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthL.Caption = "Left Blend Region";
             this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthL.Indent1 = EBMASK_M;
+            this.paramEBWidthL.Indent1 = 12;
             this.paramEBWidthL.Indent2 = 17;
             this.paramEBWidthL.Indent3 = 220;
             this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -541,7 +541,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthB.Caption = "Bottom Blend Region";
             this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthB.Indent1 = EBMASK_M;
+            this.paramEBWidthB.Indent1 = 12;
             this.paramEBWidthB.Indent2 = 17;
             this.paramEBWidthB.Indent3 = 220;
             this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -560,7 +560,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthT.Caption = "Top Blend Region";
             this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthT.Indent1 = EBMASK_M;
+            this.paramEBWidthT.Indent1 = 12;
             this.paramEBWidthT.Indent2 = 17;
             this.paramEBWidthT.Indent3 = 220;
             this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.headingEBWidth.Indent2 = 0;
             this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
             this.headingEBWidth.Name = "headingEBWidth";
-            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBWidth.Size = new System.Drawing.Size(275, 38);
             this.headingEBWidth.TabIndex = 0;
@@ -627,7 +627,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRY4.Caption = "Y";
             this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRY4.Indent1 = 12;
             this.paramEBBLURBRY4.Indent2 = 17;
             this.paramEBBLURBRY4.Indent3 = 220;
             this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -646,7 +646,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRX4.Caption = "X";
             this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRX4.Indent1 = 12;
             this.paramEBBLURBRX4.Indent2 = 17;
             this.paramEBBLURBRX4.Indent3 = 220;
             this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -671,7 +671,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.headingEBBLURBR.Indent2 = 0;
             this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
             this.headingEBBLURBR.Name = "headingEBBLURBR";
-            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBR.TabIndex = 9;
@@ -682,7 +682,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLY3.Caption = "Y";
             this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLY3.Indent1 = 12;
             this.paramEBBLURBLY3.Indent2 = 17;
             this.paramEBBLURBLY3.Indent3 = 220;
             this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -701,7 +701,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLX3.Caption = "X";
             this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLX3.Indent1 = 12;
             this.paramEBBLURBLX3.Indent2 = 17;
             this.paramEBBLURBLX3.Indent3 = 220;
             this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -726,7 +726,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.headingEBBLURBL.Indent2 = 0;
             this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
             this.headingEBBLURBL.Name = "headingEBBLURBL";
-            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBL.TabIndex = 6;
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRY2.Caption = "Y";
             this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRY2.Indent1 = 12;
             this.paramEBBLURTRY2.Indent2 = 17;
             this.paramEBBLURTRY2.Indent3 = 220;
             this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -756,7 +756,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRX2.Caption = "X";
             this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRX2.Indent1 = 12;
             this.paramEBBLURTRX2.Indent2 = 17;
             this.paramEBBLURTRX2.Indent3 = 220;
             this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.headingEBBLUTTR.Indent2 = 0;
             this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
             this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUTTR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLUTTR.TabIndex = 3;
@@ -792,7 +792,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLY1.Caption = "Y";
             this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLY1.Indent1 = 12;
             this.paramEBBLURTLY1.Indent2 = 17;
             this.paramEBBLURTLY1.Indent3 = 220;
             this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -811,7 +811,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLX1.Caption = "X";
             this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLX1.Indent1 = 12;
             this.paramEBBLURTLX1.Indent2 = 17;
             this.paramEBBLURTLX1.Indent3 = 220;
             this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.headingEBBLURTL.Indent2 = 0;
             this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLURTL.Name = "headingEBBLURTL";
-            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURTL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURTL.TabIndex = 0;
@@ -878,7 +878,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUBR.Caption = "Lower-Right";
             this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUBR.Indent1 = EBMASK_M;
+            this.paramEBBLUBR.Indent1 = 12;
             this.paramEBBLUBR.Indent2 = 17;
             this.paramEBBLUBR.Indent3 = 220;
             this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -897,7 +897,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUBL.Caption = "Lower-Left";
             this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUBL.Indent1 = EBMASK_M;
+            this.paramEBBLUBL.Indent1 = 12;
             this.paramEBBLUBL.Indent2 = 17;
             this.paramEBBLUBL.Indent3 = 220;
             this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -916,7 +916,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUB.Caption = "Lower-Middle";
             this.paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUB.Indent1 = EBMASK_M;
+            this.paramEBBLUB.Indent1 = 12;
             this.paramEBBLUB.Indent2 = 17;
             this.paramEBBLUB.Indent3 = 220;
             this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -941,10 +941,10 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.headingEBBLUB.Indent2 = 0;
             this.headingEBBLUB.Location = new System.Drawing.Point(2, 335);
             this.headingEBBLUB.Name = "headingEBBLUB";
-            this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-            this.headingEBBLUB.TabIndex = EBMASK_L;
+            this.headingEBBLUB.TabIndex = 11;
             this.headingEBBLUB.TabStop = false;
             // 
             // paramEBBLUMR
@@ -952,7 +952,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUMR.Caption = "Middle-Right";
             this.paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUMR.Indent1 = EBMASK_M;
+            this.paramEBBLUMR.Indent1 = 12;
             this.paramEBBLUMR.Indent2 = 17;
             this.paramEBBLUMR.Indent3 = 220;
             this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -971,7 +971,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUML.Caption = "Middle-Left";
             this.paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUML.Indent1 = EBMASK_M;
+            this.paramEBBLUML.Indent1 = 12;
             this.paramEBBLUML.Indent2 = 17;
             this.paramEBBLUML.Indent3 = 220;
             this.paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -990,7 +990,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUUnBlended.Caption = "Unblended Region";
             this.paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            this.paramEBBLUUnBlended.Indent1 = 12;
             this.paramEBBLUUnBlended.Indent2 = 17;
             this.paramEBBLUUnBlended.Indent3 = 220;
             this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -1015,10 +1015,10 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.headingEBBLUM.Indent2 = 0;
             this.headingEBBLUM.Location = new System.Drawing.Point(2, 172);
             this.headingEBBLUM.Name = "headingEBBLUM";
-            this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUM.Size = new System.Drawing.Size(275, 37);
-            this.headingEBBLUM.TabIndex = EBMASK_M;
+            this.headingEBBLUM.TabIndex = 12;
             this.headingEBBLUM.TabStop = false;
             // 
             // paramEBBLUTR
@@ -1026,7 +1026,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUTR.Caption = "Upper-Right";
             this.paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUTR.Indent1 = EBMASK_M;
+            this.paramEBBLUTR.Indent1 = 12;
             this.paramEBBLUTR.Indent2 = 17;
             this.paramEBBLUTR.Indent3 = 220;
             this.paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -1045,7 +1045,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUTL.Caption = "Upper-Left";
             this.paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUTL.Indent1 = EBMASK_M;
+            this.paramEBBLUTL.Indent1 = 12;
             this.paramEBBLUTL.Indent2 = 17;
             this.paramEBBLUTL.Indent3 = 220;
             this.paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -1064,7 +1064,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUT.Caption = "Upper-Middle";
             this.paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUT.Indent1 = EBMASK_M;
+            this.paramEBBLUT.Indent1 = 12;
             this.paramEBBLUT.Indent2 = 17;
             this.paramEBBLUT.Indent3 = 220;
             this.paramEBBLUT.Location = new System.Drawing.Point(2, 46);
@@ -1089,7 +1089,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.headingEBBLUT.Indent2 = 0;
             this.headingEBBLUT.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLUT.Name = "headingEBBLUT";
-            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUT.Size = new System.Drawing.Size(275, 37);
             this.headingEBBLUT.TabIndex = 0;
@@ -1153,7 +1153,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramGreenDMD.Name = "paramGreenDMD";
             this.paramGreenDMD.Parameter = global::DRATEREX.Tools.ProjectorCommand.GreenDmd;
             this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
-            this.paramGreenDMD.TabIndex = EBMASK_N;
+            this.paramGreenDMD.TabIndex = 13;
             // 
             // paramRedDMD
             // 
@@ -1179,17 +1179,17 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.headingRGBDMD.Indent2 = 0;
             this.headingRGBDMD.Location = new System.Drawing.Point(2, 446);
             this.headingRGBDMD.Name = "headingRGBDMD";
-            this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingRGBDMD.Size = new System.Drawing.Size(275, 32);
-            this.headingRGBDMD.TabIndex = EBMASK_L;
+            this.headingRGBDMD.TabIndex = 11;
             this.headingRGBDMD.TabStop = false;
             // 
             // paramBlueGain
             // 
             this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
             this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlueGain.Indent1 = EBMASK_M;
+            this.paramBlueGain.Indent1 = 12;
             this.paramBlueGain.Indent2 = 17;
             this.paramBlueGain.Indent3 = 225;
             this.paramBlueGain.Location = new System.Drawing.Point(2, 389);
@@ -1207,7 +1207,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             // 
             this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
             this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGreenGain.Indent1 = EBMASK_M;
+            this.paramGreenGain.Indent1 = 12;
             this.paramGreenGain.Indent2 = 17;
             this.paramGreenGain.Indent3 = 225;
             this.paramGreenGain.Location = new System.Drawing.Point(2, 352);
@@ -1225,7 +1225,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             // 
             this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
             this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRedGain.Indent1 = EBMASK_M;
+            this.paramRedGain.Indent1 = 12;
             this.paramRedGain.Indent2 = 17;
             this.paramRedGain.Indent3 = 225;
             this.paramRedGain.Location = new System.Drawing.Point(2, 315);
@@ -1260,7 +1260,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             // 
             this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
             this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlueLift.Indent1 = EBMASK_M;
+            this.paramBlueLift.Indent1 = 12;
             this.paramBlueLift.Indent2 = 17;
             this.paramBlueLift.Indent3 = 225;
             this.paramBlueLift.Location = new System.Drawing.Point(2, 226);
@@ -1278,7 +1278,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             // 
             this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
             this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGreenLift.Indent1 = EBMASK_M;
+            this.paramGreenLift.Indent1 = 12;
             this.paramGreenLift.Indent2 = 17;
             this.paramGreenLift.Indent3 = 225;
             this.paramGreenLift.Location = new System.Drawing.Point(2, 189);
@@ -1296,7 +1296,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             // 
             this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
             this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRedLift.Indent1 = EBMASK_M;
+            this.paramRedLift.Indent1 = 12;
             this.paramRedLift.Indent2 = 17;
             this.paramRedLift.Indent3 = 225;
             this.paramRedLift.Location = new System.Drawing.Point(2, 152);
@@ -1338,7 +1338,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.linkColorColorMax.Location = new System.Drawing.Point(2, 73);
             this.linkColorColorMax.Name = "linkColorColorMax";
             this.linkColorColorMax.Size = new System.Drawing.Size(275, 47);
-            this.linkColorColorMax.TabIndex = EBMASK_ALL;
+            this.linkColorColorMax.TabIndex = 15;
             this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
             // 
             // paramGamutTable
@@ -1346,7 +1346,7 @@ namespace DRATEREX.Projector.Model.Titan8002D
             this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
             this.paramGamutTable.Caption = "Gamut table";
             this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamutTable.Indent1 = EBMASK_M;
+            this.paramGamutTable.Indent1 = 12;
             this.paramGamutTable.Indent2 = 109;
             this.paramGamutTable.Indent3 = 248;
             this.paramGamutTable.Location = new System.Drawing.Point(2, 41);

@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramWarpMap.BackColor = System.Drawing.Color.Transparent;
             this.paramWarpMap.Caption = "Warp map";
             this.paramWarpMap.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMap.Indent1 = EBMASK_M;
+            this.paramWarpMap.Indent1 = 12;
             this.paramWarpMap.Indent2 = 117;
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
@@ -46,7 +46,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramWarpMode.BackColor = System.Drawing.Color.Transparent;
             this.paramWarpMode.Caption = "Warp mode";
             this.paramWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMode.Indent1 = EBMASK_M;
+            this.paramWarpMode.Indent1 = 12;
             this.paramWarpMode.Indent2 = 117;
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
@@ -79,7 +79,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
             this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             this.taskPaneVideoFilters.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+            this.taskPaneVideoFilters.TabIndex = 14;
             // 
             // groupVideoFilters
             // 
@@ -118,7 +118,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramMpegNR.BackColor = System.Drawing.Color.Transparent;
             this.paramMpegNR.Caption = "Mosquito NR";
             this.paramMpegNR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramMpegNR.Indent1 = EBMASK_M;
+            this.paramMpegNR.Indent1 = 12;
             this.paramMpegNR.Indent2 = 130;
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramRecursiveNR.BackColor = System.Drawing.Color.Transparent;
             this.paramRecursiveNR.Caption = "Recursive NR";
             this.paramRecursiveNR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRecursiveNR.Indent1 = EBMASK_M;
+            this.paramRecursiveNR.Indent1 = 12;
             this.paramRecursiveNR.Indent2 = 130;
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.headingNoiseReduction.Indent2 = 0;
             this.headingNoiseReduction.Location = new System.Drawing.Point(2, 263);
             this.headingNoiseReduction.Name = "headingNoiseReduction";
-            this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingNoiseReduction.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingNoiseReduction.Size = new System.Drawing.Size(275, 39);
             this.headingNoiseReduction.TabIndex = 29;
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramChromaFilter.BackColor = System.Drawing.Color.Transparent;
             this.paramChromaFilter.Caption = "Chroma Sharpness";
             this.paramChromaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramChromaFilter.Indent1 = EBMASK_M;
+            this.paramChromaFilter.Indent1 = 12;
             this.paramChromaFilter.Indent2 = 130;
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramLumaFilter.BackColor = System.Drawing.Color.Transparent;
             this.paramLumaFilter.Caption = "Luma Sharpness";
             this.paramLumaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLumaFilter.Indent1 = EBMASK_M;
+            this.paramLumaFilter.Indent1 = 12;
             this.paramLumaFilter.Indent2 = 130;
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
@@ -191,7 +191,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramSharpness.BackColor = System.Drawing.Color.Transparent;
             this.paramSharpness.Caption = "Picture Sharpness";
             this.paramSharpness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSharpness.Indent1 = EBMASK_M;
+            this.paramSharpness.Indent1 = 12;
             this.paramSharpness.Indent2 = 17;
             this.paramSharpness.Indent3 = 224;
             this.paramSharpness.Location = new System.Drawing.Point(2, 134);
@@ -212,7 +212,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.headingSharpness.Indent2 = 0;
             this.headingSharpness.Location = new System.Drawing.Point(2, 94);
             this.headingSharpness.Name = "headingSharpness";
-            this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingSharpness.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingSharpness.Size = new System.Drawing.Size(275, 40);
             this.headingSharpness.TabIndex = 24;
@@ -223,7 +223,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramDetail.BackColor = System.Drawing.Color.Transparent;
             this.paramDetail.Caption = "Detail Level";
             this.paramDetail.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDetail.Indent1 = EBMASK_M;
+            this.paramDetail.Indent1 = 12;
             this.paramDetail.Indent2 = 17;
             this.paramDetail.Indent3 = 224;
             this.paramDetail.Location = new System.Drawing.Point(2, 41);
@@ -293,7 +293,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramHSamples.BackColor = System.Drawing.Color.Transparent;
             this.paramHSamples.Caption = "Total H Samples";
             this.paramHSamples.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHSamples.Indent1 = EBMASK_M;
+            this.paramHSamples.Indent1 = 12;
             this.paramHSamples.Indent2 = 24;
             this.paramHSamples.Indent3 = 214;
             this.paramHSamples.Location = new System.Drawing.Point(2, 83);
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramVGAPhase.BackColor = System.Drawing.Color.Transparent;
             this.paramVGAPhase.Caption = "Phase";
             this.paramVGAPhase.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVGAPhase.Indent1 = EBMASK_M;
+            this.paramVGAPhase.Indent1 = 12;
             this.paramVGAPhase.Indent2 = 24;
             this.paramVGAPhase.Indent3 = 214;
             this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
@@ -368,7 +368,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramVSize.BackColor = System.Drawing.Color.Transparent;
             this.paramVSize.Caption = "V-Size";
             this.paramVSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVSize.Indent1 = EBMASK_M;
+            this.paramVSize.Indent1 = 12;
             this.paramVSize.Indent2 = 17;
             this.paramVSize.Indent3 = 215;
             this.paramVSize.Location = new System.Drawing.Point(2, 276);
@@ -383,7 +383,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramHSize.BackColor = System.Drawing.Color.Transparent;
             this.paramHSize.Caption = "H-Size";
             this.paramHSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHSize.Indent1 = EBMASK_M;
+            this.paramHSize.Indent1 = 12;
             this.paramHSize.Indent2 = 17;
             this.paramHSize.Indent3 = 215;
             this.paramHSize.Location = new System.Drawing.Point(2, 232);
@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             // 
             this.paramVPos.BackColor = System.Drawing.Color.Transparent;
             this.paramVPos.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVPos.Indent1 = EBMASK_M;
+            this.paramVPos.Indent1 = 12;
             this.paramVPos.Indent2 = 17;
             this.paramVPos.Indent3 = 215;
             this.paramVPos.Location = new System.Drawing.Point(2, 151);
@@ -417,13 +417,13 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramVPos.NUDIncrement = 1;
             this.paramVPos.Parameter = ProjectorCommand.VPosition;
             this.paramVPos.Size = new System.Drawing.Size(275, 52);
-            this.paramVPos.TabIndex = EBMASK_ALL;
+            this.paramVPos.TabIndex = 15;
             // 
             // paramHPos
             // 
             this.paramHPos.BackColor = System.Drawing.Color.Transparent;
             this.paramHPos.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHPos.Indent1 = EBMASK_M;
+            this.paramHPos.Indent1 = 12;
             this.paramHPos.Indent2 = 17;
             this.paramHPos.Indent3 = 215;
             this.paramHPos.Location = new System.Drawing.Point(2, 109);
@@ -431,7 +431,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramHPos.NUDIncrement = 1;
             this.paramHPos.Parameter = ProjectorCommand.HPosition;
             this.paramHPos.Size = new System.Drawing.Size(275, 42);
-            this.paramHPos.TabIndex = EBMASK_N;
+            this.paramHPos.TabIndex = 13;
             // 
             // paramSizePosScope
             // 
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
         "PerMode"};
             this.paramSizePosScope.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramSizePosScope.Enabled = false;
-            this.paramSizePosScope.Indent1 = EBMASK_M;
+            this.paramSizePosScope.Indent1 = 12;
             this.paramSizePosScope.Indent2 = 122;
             this.paramSizePosScope.Indent3 = 0;
             this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
@@ -477,7 +477,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-            this.headingGeometryPos.TabIndex = EBMASK_O;
+            this.headingGeometryPos.TabIndex = 14;
             this.headingGeometryPos.TabStop = false;
             // 
             // taskPaneSetup
@@ -487,7 +487,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.taskPaneSetup.Location = new System.Drawing.Point(0, 0);
             this.taskPaneSetup.Name = "taskPaneSetup";
             this.taskPaneSetup.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneSetup.TabIndex = EBMASK_K;
+            this.taskPaneSetup.TabIndex = 10;
             // 
             // groupSetup
             // 
@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.linkSetupInputConfig.Caption = "Input Configuration";
             this.linkSetupInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSetupInputConfig.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupInputConfig.Image")));
-            this.linkSetupInputConfig.Indent1 = EBMASK_ALL;
+            this.linkSetupInputConfig.Indent1 = 15;
             this.linkSetupInputConfig.Indent2 = 0;
             this.linkSetupInputConfig.Location = new System.Drawing.Point(2, 496);
             this.linkSetupInputConfig.Name = "linkSetupInputConfig";
@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.linkSetupNetwork.Caption = "Network Setup";
             this.linkSetupNetwork.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSetupNetwork.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupNetwork.Image")));
-            this.linkSetupNetwork.Indent1 = EBMASK_ALL;
+            this.linkSetupNetwork.Indent1 = 15;
             this.linkSetupNetwork.Indent2 = 0;
             this.linkSetupNetwork.Location = new System.Drawing.Point(2, 474);
             this.linkSetupNetwork.Name = "linkSetupNetwork";
@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.linkSetupVGA.Caption = "VGA Setup";
             this.linkSetupVGA.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSetupVGA.Image = ((System.Drawing.Image)(resources.GetObject("linkSetupVGA.Image")));
-            this.linkSetupVGA.Indent1 = EBMASK_ALL;
+            this.linkSetupVGA.Indent1 = 15;
             this.linkSetupVGA.Indent2 = 0;
             this.linkSetupVGA.Location = new System.Drawing.Point(2, 452);
             this.linkSetupVGA.Name = "linkSetupVGA";
@@ -609,7 +609,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramIRAddress.BackColor = System.Drawing.Color.Transparent;
             this.paramIRAddress.Caption = "Address";
             this.paramIRAddress.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramIRAddress.Indent1 = EBMASK_M;
+            this.paramIRAddress.Indent1 = 12;
             this.paramIRAddress.Indent2 = 17;
             this.paramIRAddress.Indent3 = 225;
             this.paramIRAddress.Location = new System.Drawing.Point(2, 286);
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramSystemConfig.BackColor = System.Drawing.Color.Transparent;
             this.paramSystemConfig.Caption = "Configuration";
             this.paramSystemConfig.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSystemConfig.Indent1 = EBMASK_M;
+            this.paramSystemConfig.Indent1 = 12;
             this.paramSystemConfig.Indent2 = 118;
             this.paramSystemConfig.Indent3 = 0;
             this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.headingSystem.Indent2 = 0;
             this.headingSystem.Location = new System.Drawing.Point(2, 116);
             this.headingSystem.Name = "headingSystem";
-            this.headingSystem.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingSystem.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingSystem.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingSystem.Size = new System.Drawing.Size(275, 32);
             this.headingSystem.TabIndex = 6;
@@ -702,7 +702,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
         "Lowest",
         "Best Video"};
             this.paramSetupDisplayMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSetupDisplayMode.Indent1 = EBMASK_M;
+            this.paramSetupDisplayMode.Indent1 = 12;
             this.paramSetupDisplayMode.Indent2 = 118;
             this.paramSetupDisplayMode.Indent3 = 248;
             this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
@@ -716,7 +716,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramSetupOrientation.BackColor = System.Drawing.Color.Transparent;
             this.paramSetupOrientation.Caption = "Orientation";
             this.paramSetupOrientation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSetupOrientation.Indent1 = EBMASK_M;
+            this.paramSetupOrientation.Indent1 = 12;
             this.paramSetupOrientation.Indent2 = 118;
             this.paramSetupOrientation.Indent3 = 248;
             this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
@@ -749,7 +749,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.taskPanePIP.Location = new System.Drawing.Point(0, 0);
             this.taskPanePIP.Name = "taskPanePIP";
             this.taskPanePIP.Size = new System.Drawing.Size(279, 822);
-            this.taskPanePIP.TabIndex = EBMASK_M;
+            this.taskPanePIP.TabIndex = 12;
             // 
             // groupPIP
             // 
@@ -775,7 +775,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramPIPCustomVPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomVPosition.Caption = "V-Position";
             this.paramPIPCustomVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomVPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomVPosition.Indent1 = 12;
             this.paramPIPCustomVPosition.Indent2 = 17;
             this.paramPIPCustomVPosition.Indent3 = 224;
             this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
@@ -790,7 +790,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPCustomHPosition.Caption = "H-Position";
             this.paramPIPCustomHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPCustomHPosition.Indent1 = EBMASK_M;
+            this.paramPIPCustomHPosition.Indent1 = 12;
             this.paramPIPCustomHPosition.Indent2 = 17;
             this.paramPIPCustomHPosition.Indent3 = 224;
             this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
@@ -822,7 +822,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramPIPPosition.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPPosition.Caption = "Position";
             this.paramPIPPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPPosition.Indent1 = EBMASK_M;
+            this.paramPIPPosition.Indent1 = 12;
             this.paramPIPPosition.Indent2 = 109;
             this.paramPIPPosition.Indent3 = 248;
             this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPSize.Caption = "Size";
             this.paramPIPSize.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPSize.Indent1 = EBMASK_M;
+            this.paramPIPSize.Indent1 = 12;
             this.paramPIPSize.Indent2 = 109;
             this.paramPIPSize.Indent3 = 248;
             this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
@@ -867,7 +867,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramPIPInput.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPInput.Caption = "Input source";
             this.paramPIPInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPInput.Indent1 = EBMASK_M;
+            this.paramPIPInput.Indent1 = 12;
             this.paramPIPInput.Indent2 = 109;
             this.paramPIPInput.Indent3 = 248;
             this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
@@ -881,7 +881,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
             this.paramPIPMode.Caption = "Mode";
             this.paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPIPMode.Indent1 = EBMASK_M;
+            this.paramPIPMode.Indent1 = 12;
             this.paramPIPMode.Indent2 = 109;
             this.paramPIPMode.Indent3 = 248;
             this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
@@ -958,7 +958,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramControlDHCP.BackColor = System.Drawing.Color.Transparent;
             this.paramControlDHCP.Caption = "Enable DHCP";
             this.paramControlDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlDHCP.Indent1 = EBMASK_ALL;
+            this.paramControlDHCP.Indent1 = 15;
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
@@ -971,7 +971,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramControlSubnet.BackColor = System.Drawing.Color.Transparent;
             this.paramControlSubnet.Caption = "Subnet";
             this.paramControlSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlSubnet.Indent1 = EBMASK_M;
+            this.paramControlSubnet.Indent1 = 12;
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
@@ -987,7 +987,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramControlIP.BackColor = System.Drawing.Color.Transparent;
             this.paramControlIP.Caption = "IP Address";
             this.paramControlIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlIP.Indent1 = EBMASK_M;
+            this.paramControlIP.Indent1 = 12;
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
@@ -1035,7 +1035,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramLanDHCP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanDHCP.Caption = "Enable DHCP";
             this.paramLanDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanDHCP.Indent1 = EBMASK_ALL;
+            this.paramLanDHCP.Indent1 = 15;
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
@@ -1048,7 +1048,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
             this.paramLanSubnet.Caption = "Subnet";
             this.paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanSubnet.Indent1 = EBMASK_M;
+            this.paramLanSubnet.Indent1 = 12;
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
@@ -1064,7 +1064,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             this.paramLanIP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanIP.Caption = "IP Address";
             this.paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanIP.Indent1 = EBMASK_M;
+            this.paramLanIP.Indent1 = 12;
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
@@ -1165,7 +1165,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             // 
             this.buttonLensRecall.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensRecall.Image")));
             this.buttonLensRecall.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensRecall.Location = new System.Drawing.Point(EBMASK_M, 73);
+            this.buttonLensRecall.Location = new System.Drawing.Point(12, 73);
             this.buttonLensRecall.Name = "buttonLensRecall";
             this.buttonLensRecall.Size = new System.Drawing.Size(98, 24);
             this.buttonLensRecall.TabIndex = 3;
@@ -1178,7 +1178,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
             // 
             this.buttonLensSave.Image = ((System.Drawing.Image)(resources.GetObject("buttonLensSave.Image")));
             this.buttonLensSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensSave.Location = new System.Drawing.Point(EBMASK_M, 46);
+            this.buttonLensSave.Location = new System.Drawing.Point(12, 46);
             this.buttonLensSave.Name = "buttonLensSave";
             this.buttonLensSave.Size = new System.Drawing.Size(98, 24);
             this.buttonLensSave.TabIndex = 2;

@@ -554,7 +554,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
 			groupTasks.Location = new System.Drawing.Point (0, 0);
 			groupTasks.Name = "groupTasks";
-			groupTasks.Padding = new System.Windows.Forms.Padding (2, EBMASK_M, 2, 2);
+			groupTasks.Padding = new System.Windows.Forms.Padding (2, 12, 2, 2);
 			groupTasks.Size = new System.Drawing.Size (279, 822);
 			groupTasks.TabIndex = 0;
 			groupTasks.Tag = "";
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkSysSetup.Caption = "System Setup";
 			linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
 			linkSysSetup.Image = (System.Drawing.Image)resources.GetObject ("linkSysSetup.Image");
-			linkSysSetup.Indent1 = EBMASK_ALL;
+			linkSysSetup.Indent1 = 15;
 			linkSysSetup.Indent2 = 0;
 			linkSysSetup.Location = new System.Drawing.Point (2, 473);
 			linkSysSetup.Name = "linkSysSetup";
@@ -579,7 +579,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkNetworkSetup.Caption = "Network Setup";
 			linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
 			linkNetworkSetup.Image = (System.Drawing.Image)resources.GetObject ("linkNetworkSetup.Image");
-			linkNetworkSetup.Indent1 = EBMASK_ALL;
+			linkNetworkSetup.Indent1 = 15;
 			linkNetworkSetup.Indent2 = 0;
 			linkNetworkSetup.Location = new System.Drawing.Point (2, 451);
 			linkNetworkSetup.Name = "linkNetworkSetup";
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkVGASetup.Caption = "VGA Setup";
 			linkVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
 			linkVGASetup.Image = (System.Drawing.Image)resources.GetObject ("linkVGASetup.Image");
-			linkVGASetup.Indent1 = EBMASK_ALL;
+			linkVGASetup.Indent1 = 15;
 			linkVGASetup.Indent2 = 0;
 			linkVGASetup.Location = new System.Drawing.Point (2, 427);
 			linkVGASetup.Name = "linkVGASetup";
@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			headingTasksSetup.Padding = new System.Windows.Forms.Padding (0, 0, 0, 9);
 			headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingTasksSetup.Size = new System.Drawing.Size (275, 31);
-			headingTasksSetup.TabIndex = EBMASK_N;
+			headingTasksSetup.TabIndex = 13;
 			headingTasksSetup.TabStop = false;
 			// 
 			// linkInformation
@@ -624,12 +624,12 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkInformation.Caption = "Information";
 			linkInformation.Dock = System.Windows.Forms.DockStyle.Top;
 			linkInformation.Image = (System.Drawing.Image)resources.GetObject ("linkInformation.Image");
-			linkInformation.Indent1 = EBMASK_ALL;
+			linkInformation.Indent1 = 15;
 			linkInformation.Indent2 = 0;
 			linkInformation.Location = new System.Drawing.Point (2, 372);
 			linkInformation.Name = "linkInformation";
 			linkInformation.Size = new System.Drawing.Size (275, 24);
-			linkInformation.TabIndex = EBMASK_ALL;
+			linkInformation.TabIndex = 15;
 			linkInformation.Clicked += new System.EventHandler (linkInformation_Clicked);
 			// 
 			// linkDiagnostics
@@ -638,12 +638,12 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkDiagnostics.Caption = "Diagnostics";
 			linkDiagnostics.Dock = System.Windows.Forms.DockStyle.Top;
 			linkDiagnostics.Image = (System.Drawing.Image)resources.GetObject ("linkDiagnostics.Image");
-			linkDiagnostics.Indent1 = EBMASK_ALL;
+			linkDiagnostics.Indent1 = 15;
 			linkDiagnostics.Indent2 = 0;
 			linkDiagnostics.Location = new System.Drawing.Point (2, 348);
 			linkDiagnostics.Name = "linkDiagnostics";
 			linkDiagnostics.Size = new System.Drawing.Size (275, 24);
-			linkDiagnostics.TabIndex = EBMASK_O;
+			linkDiagnostics.TabIndex = 14;
 			linkDiagnostics.Visible = false;
 			linkDiagnostics.Clicked += new System.EventHandler (linkDiagnostics_Clicked);
 			// 
@@ -653,12 +653,12 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			link3DSettings.Caption = "3D Settings";
 			link3DSettings.Dock = System.Windows.Forms.DockStyle.Top;
 			link3DSettings.Image = (System.Drawing.Image)resources.GetObject ("link3DSettings.Image");
-			link3DSettings.Indent1 = EBMASK_ALL;
+			link3DSettings.Indent1 = 15;
 			link3DSettings.Indent2 = 0;
 			link3DSettings.Location = new System.Drawing.Point (2, 324);
 			link3DSettings.Name = "link3DSettings";
 			link3DSettings.Size = new System.Drawing.Size (275, 24);
-			link3DSettings.TabIndex = EBMASK_N;
+			link3DSettings.TabIndex = 13;
 			link3DSettings.Clicked += new System.EventHandler (link3DSettings_Clicked);
 			// 
 			// linkLamps
@@ -667,12 +667,12 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkLamps.Caption = "Lamps";
 			linkLamps.Dock = System.Windows.Forms.DockStyle.Top;
 			linkLamps.Image = (System.Drawing.Image)resources.GetObject ("linkLamps.Image");
-			linkLamps.Indent1 = EBMASK_ALL;
+			linkLamps.Indent1 = 15;
 			linkLamps.Indent2 = 0;
 			linkLamps.Location = new System.Drawing.Point (2, 300);
 			linkLamps.Name = "linkLamps";
 			linkLamps.Size = new System.Drawing.Size (275, 24);
-			linkLamps.TabIndex = EBMASK_M;
+			linkLamps.TabIndex = 12;
 			linkLamps.Clicked += new System.EventHandler (linkLamps_Clicked);
 			// 
 			// linkPIPMode
@@ -681,12 +681,12 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkPIPMode.Caption = "PIP Mode";
 			linkPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
 			linkPIPMode.Image = (System.Drawing.Image)resources.GetObject ("linkPIPMode.Image");
-			linkPIPMode.Indent1 = EBMASK_ALL;
+			linkPIPMode.Indent1 = 15;
 			linkPIPMode.Indent2 = 0;
 			linkPIPMode.Location = new System.Drawing.Point (2, 276);
 			linkPIPMode.Name = "linkPIPMode";
 			linkPIPMode.Size = new System.Drawing.Size (275, 24);
-			linkPIPMode.TabIndex = EBMASK_L;
+			linkPIPMode.TabIndex = 11;
 			linkPIPMode.Clicked += new System.EventHandler (linkPIPMode_Clicked);
 			// 
 			// linkEdgeBlend
@@ -695,12 +695,12 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkEdgeBlend.Caption = "Edge Blend";
 			linkEdgeBlend.Dock = System.Windows.Forms.DockStyle.Top;
 			linkEdgeBlend.Image = (System.Drawing.Image)resources.GetObject ("linkEdgeBlend.Image");
-			linkEdgeBlend.Indent1 = EBMASK_ALL;
+			linkEdgeBlend.Indent1 = 15;
 			linkEdgeBlend.Indent2 = 0;
 			linkEdgeBlend.Location = new System.Drawing.Point (2, 252);
 			linkEdgeBlend.Name = "linkEdgeBlend";
 			linkEdgeBlend.Size = new System.Drawing.Size (275, 24);
-			linkEdgeBlend.TabIndex = EBMASK_K;
+			linkEdgeBlend.TabIndex = 10;
 			linkEdgeBlend.Clicked += new System.EventHandler (linkEdgeBlend_Clicked);
 			// 
 			// linkVideoFilters
@@ -709,7 +709,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkVideoFilters.Caption = "Video Filters";
 			linkVideoFilters.Dock = System.Windows.Forms.DockStyle.Top;
 			linkVideoFilters.Image = (System.Drawing.Image)resources.GetObject ("linkVideoFilters.Image");
-			linkVideoFilters.Indent1 = EBMASK_ALL;
+			linkVideoFilters.Indent1 = 15;
 			linkVideoFilters.Indent2 = 0;
 			linkVideoFilters.Location = new System.Drawing.Point (2, 228);
 			linkVideoFilters.Name = "linkVideoFilters";
@@ -723,7 +723,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkWarpMode.Caption = "Warp Mode";
 			linkWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
 			linkWarpMode.Image = (System.Drawing.Image)resources.GetObject ("linkWarpMode.Image");
-			linkWarpMode.Indent1 = EBMASK_ALL;
+			linkWarpMode.Indent1 = 15;
 			linkWarpMode.Indent2 = 0;
 			linkWarpMode.Location = new System.Drawing.Point (2, 204);
 			linkWarpMode.Name = "linkWarpMode";
@@ -737,7 +737,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkSizePosition.Caption = "Size and Position";
 			linkSizePosition.Dock = System.Windows.Forms.DockStyle.Top;
 			linkSizePosition.Image = (System.Drawing.Image)resources.GetObject ("linkSizePosition.Image");
-			linkSizePosition.Indent1 = EBMASK_ALL;
+			linkSizePosition.Indent1 = 15;
 			linkSizePosition.Indent2 = 0;
 			linkSizePosition.Location = new System.Drawing.Point (2, 180);
 			linkSizePosition.Name = "linkSizePosition";
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkGeometry.Caption = "Geometry";
 			linkGeometry.Dock = System.Windows.Forms.DockStyle.Top;
 			linkGeometry.Image = (System.Drawing.Image)resources.GetObject ("linkGeometry.Image");
-			linkGeometry.Indent1 = EBMASK_ALL;
+			linkGeometry.Indent1 = 15;
 			linkGeometry.Indent2 = 0;
 			linkGeometry.Location = new System.Drawing.Point (2, 156);
 			linkGeometry.Name = "linkGeometry";
@@ -765,7 +765,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkColorMax.Caption = "ColorMax";
 			linkColorMax.Dock = System.Windows.Forms.DockStyle.Top;
 			linkColorMax.Image = (System.Drawing.Image)resources.GetObject ("linkColorMax.Image");
-			linkColorMax.Indent1 = EBMASK_ALL;
+			linkColorMax.Indent1 = 15;
 			linkColorMax.Indent2 = 0;
 			linkColorMax.Location = new System.Drawing.Point (2, 132);
 			linkColorMax.Name = "linkColorMax";
@@ -779,7 +779,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkColor.Caption = "Color";
 			linkColor.Dock = System.Windows.Forms.DockStyle.Top;
 			linkColor.Image = (System.Drawing.Image)resources.GetObject ("linkColor.Image");
-			linkColor.Indent1 = EBMASK_ALL;
+			linkColor.Indent1 = 15;
 			linkColor.Indent2 = 0;
 			linkColor.Location = new System.Drawing.Point (2, 108);
 			linkColor.Name = "linkColor";
@@ -793,7 +793,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkImage.Caption = "Image";
 			linkImage.Dock = System.Windows.Forms.DockStyle.Top;
 			linkImage.Image = (System.Drawing.Image)resources.GetObject ("linkImage.Image");
-			linkImage.Indent1 = EBMASK_ALL;
+			linkImage.Indent1 = 15;
 			linkImage.Indent2 = 0;
 			linkImage.Location = new System.Drawing.Point (2, 84);
 			linkImage.Name = "linkImage";
@@ -807,7 +807,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkLens.Caption = "Lens";
 			linkLens.Dock = System.Windows.Forms.DockStyle.Top;
 			linkLens.Image = (System.Drawing.Image)resources.GetObject ("linkLens.Image");
-			linkLens.Indent1 = EBMASK_ALL;
+			linkLens.Indent1 = 15;
 			linkLens.Indent2 = 0;
 			linkLens.Location = new System.Drawing.Point (2, 60);
 			linkLens.Name = "linkLens";
@@ -821,7 +821,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkInputConfig.Caption = "Input Config";
 			linkInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
 			linkInputConfig.Image = (System.Drawing.Image)resources.GetObject ("linkInputConfig.Image");
-			linkInputConfig.Indent1 = EBMASK_ALL;
+			linkInputConfig.Indent1 = 15;
 			linkInputConfig.Indent2 = 0;
 			linkInputConfig.Location = new System.Drawing.Point (2, 36);
 			linkInputConfig.Name = "linkInputConfig";
@@ -835,9 +835,9 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			linkInput.Caption = "Input Source";
 			linkInput.Dock = System.Windows.Forms.DockStyle.Top;
 			linkInput.Image = (System.Drawing.Image)resources.GetObject ("linkInput.Image");
-			linkInput.Indent1 = EBMASK_ALL;
+			linkInput.Indent1 = 15;
 			linkInput.Indent2 = 0;
-			linkInput.Location = new System.Drawing.Point (2, EBMASK_M);
+			linkInput.Location = new System.Drawing.Point (2, 12);
 			linkInput.Name = "linkInput";
 			linkInput.Size = new System.Drawing.Size (275, 24);
 			linkInput.TabIndex = 0;
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			taskPaneWarp.Location = new System.Drawing.Point (0, 0);
 			taskPaneWarp.Name = "taskPaneWarp";
 			taskPaneWarp.Size = new System.Drawing.Size (279, 822);
-			taskPaneWarp.TabIndex = EBMASK_ALL;
+			taskPaneWarp.TabIndex = 15;
 			// 
 			// groupWarp
 			// 
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			param4CornerLRY.BackColor = System.Drawing.Color.Transparent;
 			param4CornerLRY.Caption = "Low-Right Y";
 			param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-			param4CornerLRY.Indent1 = EBMASK_M;
+			param4CornerLRY.Indent1 = 12;
 			param4CornerLRY.Indent2 = 17;
 			param4CornerLRY.Indent3 = 216;
 			param4CornerLRY.Location = new System.Drawing.Point (2, 632);
@@ -897,14 +897,14 @@ namespace DRATEREX.Projector.Model.Titan8003D
             0});
 			param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
 			param4CornerLRY.Size = new System.Drawing.Size (275, 43);
-			param4CornerLRY.TabIndex = EBMASK_N;
+			param4CornerLRY.TabIndex = 13;
 			// 
 			// param4CornerLRX
 			// 
 			param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
 			param4CornerLRX.Caption = "Low-Right X";
 			param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-			param4CornerLRX.Indent1 = EBMASK_M;
+			param4CornerLRX.Indent1 = 12;
 			param4CornerLRX.Indent2 = 17;
 			param4CornerLRX.Indent3 = 216;
 			param4CornerLRX.Location = new System.Drawing.Point (2, 594);
@@ -916,14 +916,14 @@ namespace DRATEREX.Projector.Model.Titan8003D
             0});
 			param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
 			param4CornerLRX.Size = new System.Drawing.Size (275, 38);
-			param4CornerLRX.TabIndex = EBMASK_M;
+			param4CornerLRX.TabIndex = 12;
 			// 
 			// param4CornerLLY
 			// 
 			param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
 			param4CornerLLY.Caption = "Low-Left Y";
 			param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-			param4CornerLLY.Indent1 = EBMASK_M;
+			param4CornerLLY.Indent1 = 12;
 			param4CornerLLY.Indent2 = 17;
 			param4CornerLLY.Indent3 = 216;
 			param4CornerLLY.Location = new System.Drawing.Point (2, 556);
@@ -935,14 +935,14 @@ namespace DRATEREX.Projector.Model.Titan8003D
             0});
 			param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
 			param4CornerLLY.Size = new System.Drawing.Size (275, 38);
-			param4CornerLLY.TabIndex = EBMASK_L;
+			param4CornerLLY.TabIndex = 11;
 			// 
 			// param4CornerLLX
 			// 
 			param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
 			param4CornerLLX.Caption = "Low-Left X";
 			param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-			param4CornerLLX.Indent1 = EBMASK_M;
+			param4CornerLLX.Indent1 = 12;
 			param4CornerLLX.Indent2 = 17;
 			param4CornerLLX.Indent3 = 216;
 			param4CornerLLX.Location = new System.Drawing.Point (2, 518);
@@ -954,13 +954,13 @@ namespace DRATEREX.Projector.Model.Titan8003D
             0});
 			param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
 			param4CornerLLX.Size = new System.Drawing.Size (275, 38);
-			param4CornerLLX.TabIndex = EBMASK_K;
+			param4CornerLLX.TabIndex = 10;
 			// 
 			// param4CornerURY
 			// 
 			param4CornerURY.BackColor = System.Drawing.Color.Transparent;
 			param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-			param4CornerURY.Indent1 = EBMASK_M;
+			param4CornerURY.Indent1 = 12;
 			param4CornerURY.Indent2 = 17;
 			param4CornerURY.Indent3 = 216;
 			param4CornerURY.Location = new System.Drawing.Point (2, 480);
@@ -978,7 +978,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			// 
 			param4CornerURX.BackColor = System.Drawing.Color.Transparent;
 			param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-			param4CornerURX.Indent1 = EBMASK_M;
+			param4CornerURX.Indent1 = 12;
 			param4CornerURX.Indent2 = 17;
 			param4CornerURX.Indent3 = 216;
 			param4CornerURX.Location = new System.Drawing.Point (2, 442);
@@ -996,7 +996,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			// 
 			param4CornerULY.BackColor = System.Drawing.Color.Transparent;
 			param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-			param4CornerULY.Indent1 = EBMASK_M;
+			param4CornerULY.Indent1 = 12;
 			param4CornerULY.Indent2 = 17;
 			param4CornerULY.Indent3 = 216;
 			param4CornerULY.Location = new System.Drawing.Point (2, 404);
@@ -1014,7 +1014,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			// 
 			param4CornerULX.BackColor = System.Drawing.Color.Transparent;
 			param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-			param4CornerULX.Indent1 = EBMASK_M;
+			param4CornerULX.Indent1 = 12;
 			param4CornerULX.Indent2 = 17;
 			param4CornerULX.Indent3 = 216;
 			param4CornerULX.Location = new System.Drawing.Point (2, 366);
@@ -1050,7 +1050,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			paramPincushion.BackColor = System.Drawing.Color.Transparent;
 			paramPincushion.Caption = "Pincushion";
 			paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-			paramPincushion.Indent1 = EBMASK_M;
+			paramPincushion.Indent1 = 12;
 			paramPincushion.Indent2 = 17;
 			paramPincushion.Indent3 = 222;
 			paramPincushion.Location = new System.Drawing.Point (2, 284);
@@ -1068,7 +1068,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			// 
 			paramRotation.BackColor = System.Drawing.Color.Transparent;
 			paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-			paramRotation.Indent1 = EBMASK_M;
+			paramRotation.Indent1 = 12;
 			paramRotation.Indent2 = 17;
 			paramRotation.Indent3 = 222;
 			paramRotation.Location = new System.Drawing.Point (2, 243);
@@ -1103,7 +1103,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			// 
 			paramVKeystone.BackColor = System.Drawing.Color.Transparent;
 			paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-			paramVKeystone.Indent1 = EBMASK_M;
+			paramVKeystone.Indent1 = 12;
 			paramVKeystone.Indent2 = 80;
 			paramVKeystone.Indent3 = 222;
 			paramVKeystone.Location = new System.Drawing.Point (2, 169);
@@ -1121,7 +1121,7 @@ namespace DRATEREX.Projector.Model.Titan8003D
 			// 
 			paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
 			paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-			paramHKeyStone.Indent1 = EBMASK_M;
+			paramHKeyStone.Indent1 = 12;
 			paramHKeyStone.Indent2 = 80;
 			paramHKeyStone.Indent3 = 222;
 			paramHKeyStone.Location = new System.Drawing.Point (2, 143);

@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
         "0 IRE",
         "7.5 IRE"};
             this.paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+            this.paramBlackLevelOffset.Indent1 = 12;
             this.paramBlackLevelOffset.Indent2 = 135;
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 293);
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
             this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSaturation.Indent1 = EBMASK_M;
+            this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
             this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new System.Drawing.Point(2, 251);
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.paramHue.BackColor = System.Drawing.Color.Transparent;
             this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHue.Indent1 = EBMASK_M;
+            this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
             this.paramHue.Indent3 = 225;
             this.paramHue.Location = new System.Drawing.Point(2, 213);
@@ -152,7 +152,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
         "2.6",
         "2.8"};
             this.paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramGamma.Indent1 = EBMASK_M;
+            this.paramGamma.Indent1 = 12;
             this.paramGamma.Indent2 = 135;
             this.paramGamma.Indent3 = 245;
             this.paramGamma.Location = new System.Drawing.Point(2, 126);
@@ -165,7 +165,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.paramContrast.BackColor = System.Drawing.Color.Transparent;
             this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramContrast.Indent1 = EBMASK_M;
+            this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
             this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
             this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBrightness.Indent1 = EBMASK_M;
+            this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
             this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -253,7 +253,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
             this.groupTasks.Location = new System.Drawing.Point(0, 0);
             this.groupTasks.Name = "groupTasks";
-            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, EBMASK_M, 2, 2);
+            this.groupTasks.Padding = new System.Windows.Forms.Padding(2, 12, 2, 2);
             this.groupTasks.Size = new System.Drawing.Size(279, 822);
             this.groupTasks.TabIndex = 0;
             this.groupTasks.Tag = "";
@@ -264,7 +264,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkSysSetup.Caption = "System Setup";
             this.linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSysSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkSysSetup.Image")));
-            this.linkSysSetup.Indent1 = EBMASK_ALL;
+            this.linkSysSetup.Indent1 = 15;
             this.linkSysSetup.Indent2 = 0;
             this.linkSysSetup.Location = new System.Drawing.Point(2, 473);
             this.linkSysSetup.Name = "linkSysSetup";
@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkNetworkSetup.Caption = "Network Setup";
             this.linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkNetworkSetup.Image = ((System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image")));
-            this.linkNetworkSetup.Indent1 = EBMASK_ALL;
+            this.linkNetworkSetup.Indent1 = 15;
             this.linkNetworkSetup.Indent2 = 0;
             this.linkNetworkSetup.Location = new System.Drawing.Point(2, 451);
             this.linkNetworkSetup.Name = "linkNetworkSetup";
@@ -292,7 +292,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkVGASetup.Caption = "VGA Setup";
             this.linkVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkVGASetup.Image")));
-            this.linkVGASetup.Indent1 = EBMASK_ALL;
+            this.linkVGASetup.Indent1 = 15;
             this.linkVGASetup.Indent2 = 0;
             this.linkVGASetup.Location = new System.Drawing.Point(2, 427);
             this.linkVGASetup.Name = "linkVGASetup";
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingTasksSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             this.headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingTasksSetup.Size = new System.Drawing.Size(275, 31);
-            this.headingTasksSetup.TabIndex = EBMASK_N;
+            this.headingTasksSetup.TabIndex = 13;
             this.headingTasksSetup.TabStop = false;
             // 
             // linkInformation
@@ -323,12 +323,12 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkInformation.Caption = "Information";
             this.linkInformation.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInformation.Image = ((System.Drawing.Image)(resources.GetObject("linkInformation.Image")));
-            this.linkInformation.Indent1 = EBMASK_ALL;
+            this.linkInformation.Indent1 = 15;
             this.linkInformation.Indent2 = 0;
             this.linkInformation.Location = new System.Drawing.Point(2, 372);
             this.linkInformation.Name = "linkInformation";
             this.linkInformation.Size = new System.Drawing.Size(275, 24);
-            this.linkInformation.TabIndex = EBMASK_ALL;
+            this.linkInformation.TabIndex = 15;
             this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
             // 
             // linkDiagnostics
@@ -337,12 +337,12 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkDiagnostics.Caption = "Diagnostics";
             this.linkDiagnostics.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkDiagnostics.Image = ((System.Drawing.Image)(resources.GetObject("linkDiagnostics.Image")));
-            this.linkDiagnostics.Indent1 = EBMASK_ALL;
+            this.linkDiagnostics.Indent1 = 15;
             this.linkDiagnostics.Indent2 = 0;
             this.linkDiagnostics.Location = new System.Drawing.Point(2, 348);
             this.linkDiagnostics.Name = "linkDiagnostics";
             this.linkDiagnostics.Size = new System.Drawing.Size(275, 24);
-            this.linkDiagnostics.TabIndex = EBMASK_O;
+            this.linkDiagnostics.TabIndex = 14;
             this.linkDiagnostics.Visible = false;
             this.linkDiagnostics.Clicked += new System.EventHandler(this.linkDiagnostics_Clicked);
             // 
@@ -352,12 +352,12 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.link3DSettings.Caption = "3D Settings";
             this.link3DSettings.Dock = System.Windows.Forms.DockStyle.Top;
             this.link3DSettings.Image = ((System.Drawing.Image)(resources.GetObject("link3DSettings.Image")));
-            this.link3DSettings.Indent1 = EBMASK_ALL;
+            this.link3DSettings.Indent1 = 15;
             this.link3DSettings.Indent2 = 0;
             this.link3DSettings.Location = new System.Drawing.Point(2, 324);
             this.link3DSettings.Name = "link3DSettings";
             this.link3DSettings.Size = new System.Drawing.Size(275, 24);
-            this.link3DSettings.TabIndex = EBMASK_N;
+            this.link3DSettings.TabIndex = 13;
             this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
             // 
             // linkLamps
@@ -366,12 +366,12 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkLamps.Caption = "Lamps";
             this.linkLamps.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkLamps.Image = ((System.Drawing.Image)(resources.GetObject("linkLamps.Image")));
-            this.linkLamps.Indent1 = EBMASK_ALL;
+            this.linkLamps.Indent1 = 15;
             this.linkLamps.Indent2 = 0;
             this.linkLamps.Location = new System.Drawing.Point(2, 300);
             this.linkLamps.Name = "linkLamps";
             this.linkLamps.Size = new System.Drawing.Size(275, 24);
-            this.linkLamps.TabIndex = EBMASK_M;
+            this.linkLamps.TabIndex = 12;
             this.linkLamps.Clicked += new System.EventHandler(this.linkLamps_Clicked);
             // 
             // linkPIPMode
@@ -380,12 +380,12 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkPIPMode.Caption = "PIP Mode";
             this.linkPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkPIPMode.Image = ((System.Drawing.Image)(resources.GetObject("linkPIPMode.Image")));
-            this.linkPIPMode.Indent1 = EBMASK_ALL;
+            this.linkPIPMode.Indent1 = 15;
             this.linkPIPMode.Indent2 = 0;
             this.linkPIPMode.Location = new System.Drawing.Point(2, 276);
             this.linkPIPMode.Name = "linkPIPMode";
             this.linkPIPMode.Size = new System.Drawing.Size(275, 24);
-            this.linkPIPMode.TabIndex = EBMASK_L;
+            this.linkPIPMode.TabIndex = 11;
             this.linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
             // 
             // linkEdgeBlend
@@ -394,12 +394,12 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkEdgeBlend.Caption = "Edge Blend";
             this.linkEdgeBlend.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkEdgeBlend.Image = ((System.Drawing.Image)(resources.GetObject("linkEdgeBlend.Image")));
-            this.linkEdgeBlend.Indent1 = EBMASK_ALL;
+            this.linkEdgeBlend.Indent1 = 15;
             this.linkEdgeBlend.Indent2 = 0;
             this.linkEdgeBlend.Location = new System.Drawing.Point(2, 252);
             this.linkEdgeBlend.Name = "linkEdgeBlend";
             this.linkEdgeBlend.Size = new System.Drawing.Size(275, 24);
-            this.linkEdgeBlend.TabIndex = EBMASK_K;
+            this.linkEdgeBlend.TabIndex = 10;
             this.linkEdgeBlend.Clicked += new System.EventHandler(this.linkEdgeBlend_Clicked);
             // 
             // linkVideoFilters
@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkVideoFilters.Caption = "Video Filters";
             this.linkVideoFilters.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkVideoFilters.Image = ((System.Drawing.Image)(resources.GetObject("linkVideoFilters.Image")));
-            this.linkVideoFilters.Indent1 = EBMASK_ALL;
+            this.linkVideoFilters.Indent1 = 15;
             this.linkVideoFilters.Indent2 = 0;
             this.linkVideoFilters.Location = new System.Drawing.Point(2, 228);
             this.linkVideoFilters.Name = "linkVideoFilters";
@@ -422,7 +422,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkWarpMode.Caption = "Warp Mode";
             this.linkWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkWarpMode.Image = ((System.Drawing.Image)(resources.GetObject("linkWarpMode.Image")));
-            this.linkWarpMode.Indent1 = EBMASK_ALL;
+            this.linkWarpMode.Indent1 = 15;
             this.linkWarpMode.Indent2 = 0;
             this.linkWarpMode.Location = new System.Drawing.Point(2, 204);
             this.linkWarpMode.Name = "linkWarpMode";
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkSizePosition.Caption = "Size and Position";
             this.linkSizePosition.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkSizePosition.Image = ((System.Drawing.Image)(resources.GetObject("linkSizePosition.Image")));
-            this.linkSizePosition.Indent1 = EBMASK_ALL;
+            this.linkSizePosition.Indent1 = 15;
             this.linkSizePosition.Indent2 = 0;
             this.linkSizePosition.Location = new System.Drawing.Point(2, 180);
             this.linkSizePosition.Name = "linkSizePosition";
@@ -450,7 +450,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkGeometry.Caption = "Geometry";
             this.linkGeometry.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkGeometry.Image = ((System.Drawing.Image)(resources.GetObject("linkGeometry.Image")));
-            this.linkGeometry.Indent1 = EBMASK_ALL;
+            this.linkGeometry.Indent1 = 15;
             this.linkGeometry.Indent2 = 0;
             this.linkGeometry.Location = new System.Drawing.Point(2, 156);
             this.linkGeometry.Name = "linkGeometry";
@@ -464,7 +464,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkColorMax.Caption = "ColorMax";
             this.linkColorMax.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkColorMax.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMax.Image")));
-            this.linkColorMax.Indent1 = EBMASK_ALL;
+            this.linkColorMax.Indent1 = 15;
             this.linkColorMax.Indent2 = 0;
             this.linkColorMax.Location = new System.Drawing.Point(2, 132);
             this.linkColorMax.Name = "linkColorMax";
@@ -478,7 +478,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkColor.Caption = "Color";
             this.linkColor.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkColor.Image = ((System.Drawing.Image)(resources.GetObject("linkColor.Image")));
-            this.linkColor.Indent1 = EBMASK_ALL;
+            this.linkColor.Indent1 = 15;
             this.linkColor.Indent2 = 0;
             this.linkColor.Location = new System.Drawing.Point(2, 108);
             this.linkColor.Name = "linkColor";
@@ -492,7 +492,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkImage.Caption = "Image";
             this.linkImage.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkImage.Image = ((System.Drawing.Image)(resources.GetObject("linkImage.Image")));
-            this.linkImage.Indent1 = EBMASK_ALL;
+            this.linkImage.Indent1 = 15;
             this.linkImage.Indent2 = 0;
             this.linkImage.Location = new System.Drawing.Point(2, 84);
             this.linkImage.Name = "linkImage";
@@ -506,7 +506,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkLens.Caption = "Lens";
             this.linkLens.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkLens.Image = ((System.Drawing.Image)(resources.GetObject("linkLens.Image")));
-            this.linkLens.Indent1 = EBMASK_ALL;
+            this.linkLens.Indent1 = 15;
             this.linkLens.Indent2 = 0;
             this.linkLens.Location = new System.Drawing.Point(2, 60);
             this.linkLens.Name = "linkLens";
@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkInputConfig.Caption = "Input Config";
             this.linkInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInputConfig.Image = ((System.Drawing.Image)(resources.GetObject("linkInputConfig.Image")));
-            this.linkInputConfig.Indent1 = EBMASK_ALL;
+            this.linkInputConfig.Indent1 = 15;
             this.linkInputConfig.Indent2 = 0;
             this.linkInputConfig.Location = new System.Drawing.Point(2, 36);
             this.linkInputConfig.Name = "linkInputConfig";
@@ -534,9 +534,9 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkInput.Caption = "Input Source";
             this.linkInput.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInput.Image = ((System.Drawing.Image)(resources.GetObject("linkInput.Image")));
-            this.linkInput.Indent1 = EBMASK_ALL;
+            this.linkInput.Indent1 = 15;
             this.linkInput.Indent2 = 0;
-            this.linkInput.Location = new System.Drawing.Point(2, EBMASK_M);
+            this.linkInput.Location = new System.Drawing.Point(2, 12);
             this.linkInput.Name = "linkInput";
             this.linkInput.Size = new System.Drawing.Size(275, 24);
             this.linkInput.TabIndex = 0;
@@ -594,7 +594,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.linkGeometryBlanking.Location = new System.Drawing.Point(2, 183);
             this.linkGeometryBlanking.Name = "linkGeometryBlanking";
             this.linkGeometryBlanking.Size = new System.Drawing.Size(275, 24);
-            this.linkGeometryBlanking.TabIndex = EBMASK_K;
+            this.linkGeometryBlanking.TabIndex = 10;
             this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
             // 
             // linkGeometrySizePos
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramOverscan.BackColor = System.Drawing.Color.Transparent;
             this.paramOverscan.Caption = "Overscan";
             this.paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOverscan.Indent1 = EBMASK_M;
+            this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 17;
             this.paramOverscan.Indent3 = 225;
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -651,7 +651,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
             this.paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramAspectRatio.Indent1 = EBMASK_M;
+            this.paramAspectRatio.Indent1 = 12;
             this.paramAspectRatio.Indent2 = 122;
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -707,7 +707,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthR.Caption = "Right Blend Region";
             this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthR.Indent1 = EBMASK_M;
+            this.paramEBWidthR.Indent1 = 12;
             this.paramEBWidthR.Indent2 = 17;
             this.paramEBWidthR.Indent3 = 220;
             this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -726,7 +726,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthL.Caption = "Left Blend Region";
             this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthL.Indent1 = EBMASK_M;
+            this.paramEBWidthL.Indent1 = 12;
             this.paramEBWidthL.Indent2 = 17;
             this.paramEBWidthL.Indent3 = 220;
             this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -745,7 +745,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthB.Caption = "Bottom Blend Region";
             this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthB.Indent1 = EBMASK_M;
+            this.paramEBWidthB.Indent1 = 12;
             this.paramEBWidthB.Indent2 = 17;
             this.paramEBWidthB.Indent3 = 220;
             this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthT.Caption = "Top Blend Region";
             this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthT.Indent1 = EBMASK_M;
+            this.paramEBWidthT.Indent1 = 12;
             this.paramEBWidthT.Indent2 = 17;
             this.paramEBWidthT.Indent3 = 220;
             this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -789,7 +789,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingEBWidth.Indent2 = 0;
             this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
             this.headingEBWidth.Name = "headingEBWidth";
-            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBWidth.Size = new System.Drawing.Size(275, 38);
             this.headingEBWidth.TabIndex = 0;
@@ -832,7 +832,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRY4.Caption = "Y";
             this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRY4.Indent1 = 12;
             this.paramEBBLURBRY4.Indent2 = 17;
             this.paramEBBLURBRY4.Indent3 = 220;
             this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -851,7 +851,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRX4.Caption = "X";
             this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRX4.Indent1 = 12;
             this.paramEBBLURBRX4.Indent2 = 17;
             this.paramEBBLURBRX4.Indent3 = 220;
             this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingEBBLURBR.Indent2 = 0;
             this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
             this.headingEBBLURBR.Name = "headingEBBLURBR";
-            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBR.TabIndex = 9;
@@ -887,7 +887,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLY3.Caption = "Y";
             this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLY3.Indent1 = 12;
             this.paramEBBLURBLY3.Indent2 = 17;
             this.paramEBBLURBLY3.Indent3 = 220;
             this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -906,7 +906,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLX3.Caption = "X";
             this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLX3.Indent1 = 12;
             this.paramEBBLURBLX3.Indent2 = 17;
             this.paramEBBLURBLX3.Indent3 = 220;
             this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -931,7 +931,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingEBBLURBL.Indent2 = 0;
             this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
             this.headingEBBLURBL.Name = "headingEBBLURBL";
-            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBL.TabIndex = 6;
@@ -942,7 +942,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRY2.Caption = "Y";
             this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRY2.Indent1 = 12;
             this.paramEBBLURTRY2.Indent2 = 17;
             this.paramEBBLURTRY2.Indent3 = 220;
             this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -961,7 +961,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRX2.Caption = "X";
             this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRX2.Indent1 = 12;
             this.paramEBBLURTRX2.Indent2 = 17;
             this.paramEBBLURTRX2.Indent3 = 220;
             this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -986,7 +986,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingEBBLUTTR.Indent2 = 0;
             this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
             this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUTTR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLUTTR.TabIndex = 3;
@@ -997,7 +997,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLY1.Caption = "Y";
             this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLY1.Indent1 = 12;
             this.paramEBBLURTLY1.Indent2 = 17;
             this.paramEBBLURTLY1.Indent3 = 220;
             this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -1016,7 +1016,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLX1.Caption = "X";
             this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLX1.Indent1 = 12;
             this.paramEBBLURTLX1.Indent2 = 17;
             this.paramEBBLURTLX1.Indent3 = 220;
             this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -1041,7 +1041,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingEBBLURTL.Indent2 = 0;
             this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLURTL.Name = "headingEBBLURTL";
-            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURTL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURTL.TabIndex = 0;
@@ -1084,7 +1084,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUBR.Caption = "Lower-Right";
             this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUBR.Indent1 = EBMASK_M;
+            this.paramEBBLUBR.Indent1 = 12;
             this.paramEBBLUBR.Indent2 = 17;
             this.paramEBBLUBR.Indent3 = 220;
             this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -1103,7 +1103,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUBL.Caption = "Lower-Left";
             this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUBL.Indent1 = EBMASK_M;
+            this.paramEBBLUBL.Indent1 = 12;
             this.paramEBBLUBL.Indent2 = 17;
             this.paramEBBLUBL.Indent3 = 220;
             this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -1122,7 +1122,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUB.Caption = "Lower-Middle";
             this.paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUB.Indent1 = EBMASK_M;
+            this.paramEBBLUB.Indent1 = 12;
             this.paramEBBLUB.Indent2 = 17;
             this.paramEBBLUB.Indent3 = 220;
             this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -1147,10 +1147,10 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingEBBLUB.Indent2 = 0;
             this.headingEBBLUB.Location = new System.Drawing.Point(2, 335);
             this.headingEBBLUB.Name = "headingEBBLUB";
-            this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-            this.headingEBBLUB.TabIndex = EBMASK_L;
+            this.headingEBBLUB.TabIndex = 11;
             this.headingEBBLUB.TabStop = false;
             // 
             // paramEBBLUMR
@@ -1158,7 +1158,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUMR.Caption = "Middle-Right";
             this.paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUMR.Indent1 = EBMASK_M;
+            this.paramEBBLUMR.Indent1 = 12;
             this.paramEBBLUMR.Indent2 = 17;
             this.paramEBBLUMR.Indent3 = 220;
             this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -1177,7 +1177,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUML.Caption = "Middle-Left";
             this.paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUML.Indent1 = EBMASK_M;
+            this.paramEBBLUML.Indent1 = 12;
             this.paramEBBLUML.Indent2 = 17;
             this.paramEBBLUML.Indent3 = 220;
             this.paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -1196,7 +1196,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUUnBlended.Caption = "Unblended Region";
             this.paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            this.paramEBBLUUnBlended.Indent1 = 12;
             this.paramEBBLUUnBlended.Indent2 = 17;
             this.paramEBBLUUnBlended.Indent3 = 220;
             this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -1221,10 +1221,10 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingEBBLUM.Indent2 = 0;
             this.headingEBBLUM.Location = new System.Drawing.Point(2, 172);
             this.headingEBBLUM.Name = "headingEBBLUM";
-            this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUM.Size = new System.Drawing.Size(275, 37);
-            this.headingEBBLUM.TabIndex = EBMASK_M;
+            this.headingEBBLUM.TabIndex = 12;
             this.headingEBBLUM.TabStop = false;
             // 
             // paramEBBLUTR
@@ -1232,7 +1232,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUTR.Caption = "Upper-Right";
             this.paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUTR.Indent1 = EBMASK_M;
+            this.paramEBBLUTR.Indent1 = 12;
             this.paramEBBLUTR.Indent2 = 17;
             this.paramEBBLUTR.Indent3 = 220;
             this.paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -1251,7 +1251,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUTL.Caption = "Upper-Left";
             this.paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUTL.Indent1 = EBMASK_M;
+            this.paramEBBLUTL.Indent1 = 12;
             this.paramEBBLUTL.Indent2 = 17;
             this.paramEBBLUTL.Indent3 = 220;
             this.paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -1270,7 +1270,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLUT.Caption = "Upper-Middle";
             this.paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLUT.Indent1 = EBMASK_M;
+            this.paramEBBLUT.Indent1 = 12;
             this.paramEBBLUT.Indent2 = 17;
             this.paramEBBLUT.Indent3 = 220;
             this.paramEBBLUT.Location = new System.Drawing.Point(2, 46);
@@ -1295,7 +1295,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingEBBLUT.Indent2 = 0;
             this.headingEBBLUT.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLUT.Name = "headingEBBLUT";
-            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUT.Size = new System.Drawing.Size(275, 37);
             this.headingEBBLUT.TabIndex = 0;

@@ -74,7 +74,7 @@ public partial class TasksControl
 		//
 		this.buttonZoomOut.Image = (Image)res.GetObject("buttonZoomOut.Image");
 		this.buttonZoomOut.ImageAlign = ContentAlignment.MiddleLeft;
-		this.buttonZoomOut.Location = new(LH, 36);
+		this.buttonZoomOut.Location = new(12, 36);
 		this.buttonZoomOut.Name = "buttonZoomOut";
 		this.buttonZoomOut.Size = new(98, 24);
 		this.buttonZoomOut.TabIndex = 1;
@@ -90,7 +90,7 @@ public partial class TasksControl
 		//
 		this.buttonZoomIn.Image = (Image)res.GetObject("buttonZoomIn.Image");
 		this.buttonZoomIn.ImageAlign = ContentAlignment.MiddleLeft;
-		this.buttonZoomIn.Location = new(LH, 9);
+		this.buttonZoomIn.Location = new(12, 9);
 		this.buttonZoomIn.Name = "buttonZoomIn";
 		this.buttonZoomIn.Size = new(98, 24);
 		this.buttonZoomIn.TabIndex = 0;
@@ -127,7 +127,7 @@ public partial class TasksControl
 		this.taskPaneLamps.Location = new(0, 0);
 		this.taskPaneLamps.Name = "taskPaneLamps";
 		this.taskPaneLamps.Size = new(279, 822);
-		this.taskPaneLamps.TabIndex = LN;
+		this.taskPaneLamps.TabIndex = 13;
 		this.taskPaneLamps.EnabledChanged += this.taskPaneLamps_EnabledChanged;
 		
 		//
@@ -163,7 +163,7 @@ public partial class TasksControl
 		this.groupLampAdvanced.Name = "groupLampAdvanced";
 		this.groupLampAdvanced.Padding = new(2);
 		this.groupLampAdvanced.Size = new(275, 152);
-		this.groupLampAdvanced.TabIndex = LL;
+		this.groupLampAdvanced.TabIndex = 11;
 		
 		//
 		// paramLampConditioning
@@ -176,7 +176,7 @@ public partial class TasksControl
 		this.paramLampConditioning.Name = "paramLampConditioning";
 		this.paramLampConditioning.Parameter = ProjectorCommand.Conditioning;
 		this.paramLampConditioning.Size = new(271, 32);
-		this.paramLampConditioning.TabIndex = LN;
+		this.paramLampConditioning.TabIndex = 13;
 
 		//
 		// paramLampCompLevel
@@ -184,7 +184,7 @@ public partial class TasksControl
 		this.paramLampCompLevel.BackColor = Color.Transparent;
 		this.paramLampCompLevel.Caption = "Level";
 		this.paramLampCompLevel.Dock = DockStyle.Top;
-		this.paramLampCompLevel.Indent1 = LH;
+		this.paramLampCompLevel.Indent1 = 12;
 		this.paramLampCompLevel.Indent2 = 17;
 		this.paramLampCompLevel.Indent3 = 225;
 		this.paramLampCompLevel.Location = new(2, 66);
@@ -192,7 +192,7 @@ public partial class TasksControl
 		this.paramLampCompLevel.NUDIncrement = new(new int[] { 1, 0, 0, 0 });
 		this.paramLampCompLevel.Parameter = ProjectorCommand.Compensation;
 		this.paramLampCompLevel.Size = new(271, 48);
-		this.paramLampCompLevel.TabIndex = LH;
+		this.paramLampCompLevel.TabIndex = 12;
 		
 		//
 		// paramLampCompMode
@@ -200,14 +200,14 @@ public partial class TasksControl
 		this.paramLampCompMode.BackColor = Color.Transparent;
 		this.paramLampCompMode.Caption = "Compensation";
 		this.paramLampCompMode.Dock = DockStyle.Top;
-		this.paramLampCompMode.Indent1 = LH;
+		this.paramLampCompMode.Indent1 = 12;
 		this.paramLampCompMode.Indent2 = 130;
 		this.paramLampCompMode.Indent3 = 0;
 		this.paramLampCompMode.Location = new(2, 31);
 		this.paramLampCompMode.Name = "paramLampCompMode";
 		this.paramLampCompMode.Parameter = ProjectorCommand.CompensationMode;
 		this.paramLampCompMode.Size = new(271, 35);
-		this.paramLampCompMode.TabIndex = LL;
+		this.paramLampCompMode.TabIndex = 11;
 		
 		//
 		// headingLampAdvanced
@@ -353,7 +353,7 @@ public partial class TasksControl
 		this.headingLamp3.Padding = new(0, 0, 0, 8);
 		this.headingLamp3.SeperatorColor = SystemColors.ControlDark;
 		this.headingLamp3.Size = new(271, 26);
-		this.headingLamp3.TabIndex = LA;
+		this.headingLamp3.TabIndex = 15;
 		this.headingLamp3.TabStop = false;
 		
 		//
@@ -383,7 +383,7 @@ public partial class TasksControl
 		this.paramLamp2Starts.Name = "paramLamp2Starts";
 		this.paramLamp2Starts.Parameter = ProjectorCommand.Lamp2Starts;
 		this.paramLamp2Starts.Size = new(271, 27);
-		this.paramLamp2Starts.TabIndex = LN;
+		this.paramLamp2Starts.TabIndex = 13;
 		this.paramLamp2Starts.TabStop = false;
 		this.paramLamp2Starts.TextFont = new("Segoe UI", 9);
 		
@@ -399,7 +399,7 @@ public partial class TasksControl
 		this.paramLamp2Hours.Name = "paramLamp2Hours";
 		this.paramLamp2Hours.Parameter = ProjectorCommand.Lamp2Hours;
 		this.paramLamp2Hours.Size = new(271, 27);
-		this.paramLamp2Hours.TabIndex = LH;
+		this.paramLamp2Hours.TabIndex = 12;
 		this.paramLamp2Hours.TabStop = false;
 		this.paramLamp2Hours.TextFont = new("Segoe UI", 9);
 
@@ -418,7 +418,7 @@ public partial class TasksControl
 		this.headingLamp2.Padding = new(0, 0, 0, 8);
 		this.headingLamp2.SeperatorColor = SystemColors.ControlDark;
 		this.headingLamp2.Size = new(271, 26);
-		this.headingLamp2.TabIndex = LL;
+		this.headingLamp2.TabIndex = 11;
 		this.headingLamp2.TabStop = false;
 		
 		//
@@ -492,7 +492,7 @@ public partial class TasksControl
 		this.paramLampPower.BackColor = Color.Transparent;
 		this.paramLampPower.Caption = "Power";
 		this.paramLampPower.Dock = DockStyle.Top;
-		this.paramLampPower.Indent1 = LH;
+		this.paramLampPower.Indent1 = 12;
 		this.paramLampPower.Indent2 = 94;
 		this.paramLampPower.Indent3 = 225;
 		this.paramLampPower.Location = new(2, 73);
@@ -508,7 +508,7 @@ public partial class TasksControl
 		this.paramLampMode.BackColor = Color.Transparent;
 		this.paramLampMode.Caption = "Lamp Mode";
 		this.paramLampMode.Dock = DockStyle.Top;
-		this.paramLampMode.Indent1 = LH;
+		this.paramLampMode.Indent1 = 12;
 		this.paramLampMode.Indent2 = 100;
 		this.paramLampMode.Indent3 = 230;
 		this.paramLampMode.Location = new(2, 41);
@@ -571,7 +571,7 @@ public partial class TasksControl
 		//
 		this.param3GSDI.BackColor = Color.Transparent;
 		this.param3GSDI.Dock = DockStyle.Top;
-		this.param3GSDI.Indent1 = LH;
+		this.param3GSDI.Indent1 = 12;
 		this.param3GSDI.Indent2 = 109;
 		this.param3GSDI.Indent3 = 248;
 		this.param3GSDI.Location = new(2, 313);
@@ -604,7 +604,7 @@ public partial class TasksControl
 		this.paramCompSyncType.BackColor = Color.Transparent;
 		this.paramCompSyncType.Caption = "Sync type";
 		this.paramCompSyncType.Dock = DockStyle.Top;
-		this.paramCompSyncType.Indent1 = LH;
+		this.paramCompSyncType.Indent1 = 12;
 		this.paramCompSyncType.Indent2 = 109;
 		this.paramCompSyncType.Indent3 = 248;
 		this.paramCompSyncType.Location = new(2, 233);
@@ -619,7 +619,7 @@ public partial class TasksControl
 		this.paramCompColorSpace.BackColor = Color.Transparent;
 		this.paramCompColorSpace.Caption = "Color space";
 		this.paramCompColorSpace.Dock = DockStyle.Top;
-		this.paramCompColorSpace.Indent1 = LH;
+		this.paramCompColorSpace.Indent1 = 12;
 		this.paramCompColorSpace.Indent2 = 109;
 		this.paramCompColorSpace.Indent3 = 248;
 		this.paramCompColorSpace.Location = new(2, 206);
@@ -664,7 +664,7 @@ public partial class TasksControl
 		//
 		this.paramDVIPort.BackColor = Color.Transparent;
 		this.paramDVIPort.Dock = DockStyle.Top;
-		this.paramDVIPort.Indent1 = LH;
+		this.paramDVIPort.Indent1 = 12;
 		this.paramDVIPort.Indent2 = 109;
 		this.paramDVIPort.Indent3 = 248;
 		this.paramDVIPort.Location = new(2, 95);
@@ -679,7 +679,7 @@ public partial class TasksControl
 		this.paramDigitalRange.BackColor = Color.Transparent;
 		this.paramDigitalRange.Caption = "Digital range";
 		this.paramDigitalRange.Dock = DockStyle.Top;
-		this.paramDigitalRange.Indent1 = LH;
+		this.paramDigitalRange.Indent1 = 12;
 		this.paramDigitalRange.Indent2 = 109;
 		this.paramDigitalRange.Indent3 = 248;
 		this.paramDigitalRange.Location = new(2, 68);
@@ -694,7 +694,7 @@ public partial class TasksControl
 		this.paramDigitalColorSpace.BackColor = Color.Transparent;
 		this.paramDigitalColorSpace.Caption = "Color space";
 		this.paramDigitalColorSpace.Dock = DockStyle.Top;
-		this.paramDigitalColorSpace.Indent1 = LH;
+		this.paramDigitalColorSpace.Indent1 = 12;
 		this.paramDigitalColorSpace.Indent2 = 109;
 		this.paramDigitalColorSpace.Indent3 = 248;
 		this.paramDigitalColorSpace.Location = new(2, 41);
@@ -757,7 +757,7 @@ public partial class TasksControl
 		this.linkInputVGASetup.Dock = DockStyle.Top;
 		this.linkInputVGASetup.Enabled = false;
 		this.linkInputVGASetup.Image = (Image)res.GetObject("linkInputVGASetup.Image");
-		this.linkInputVGASetup.Indent1 = LA;
+		this.linkInputVGASetup.Indent1 = 15;
 		this.linkInputVGASetup.Indent2 = 0;
 		this.linkInputVGASetup.Location = new(2, 152);
 		this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -771,7 +771,7 @@ public partial class TasksControl
 		this.paramTestPattern.BackColor = Color.Transparent;
 		this.paramTestPattern.Dock = DockStyle.Top;
 		this.paramTestPattern.Enabled = false;
-		this.paramTestPattern.Indent1 = LH;
+		this.paramTestPattern.Indent1 = 12;
 		this.paramTestPattern.Indent2 = 109;
 		this.paramTestPattern.Indent3 = 248;
 		this.paramTestPattern.Location = new(2, 120);
@@ -802,7 +802,7 @@ public partial class TasksControl
 		//
 		this.paramInput.BackColor = Color.Transparent;
 		this.paramInput.Dock = DockStyle.Top;
-		this.paramInput.Indent1 = LH;
+		this.paramInput.Indent1 = 12;
 		this.paramInput.Indent2 = 109;
 		this.paramInput.Indent3 = 248;
 		this.paramInput.Location = new(2, 41);
@@ -837,7 +837,7 @@ public partial class TasksControl
 		this.taskPaneInformation.Location = new(0, 0);
 		this.taskPaneInformation.Name = "taskPaneInformation";
 		this.taskPaneInformation.Size = new(279, 822);
-		this.taskPaneInformation.TabIndex = LL;
+		this.taskPaneInformation.TabIndex = 11;
 		
 		//
 		// groupInformation
@@ -886,7 +886,7 @@ public partial class TasksControl
 		this.paramLamp4Serial.BackColor = Color.Transparent;
 		this.paramLamp4Serial.Caption = "Lamp 4 serial";
 		this.paramLamp4Serial.Dock = DockStyle.Top;
-		this.paramLamp4Serial.Indent1 = LH;
+		this.paramLamp4Serial.Indent1 = 12;
 		this.paramLamp4Serial.Indent2 = 109;
 		this.paramLamp4Serial.Location = new(2, 115);
 		this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -902,7 +902,7 @@ public partial class TasksControl
 		this.paramLamp3Serial.BackColor = Color.Transparent;
 		this.paramLamp3Serial.Caption = "Lamp 3 serial";
 		this.paramLamp3Serial.Dock = DockStyle.Top;
-		this.paramLamp3Serial.Indent1 = LH;
+		this.paramLamp3Serial.Indent1 = 12;
 		this.paramLamp3Serial.Indent2 = 109;
 		this.paramLamp3Serial.Location = new(2, 88);
 		this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -918,7 +918,7 @@ public partial class TasksControl
 		this.paramLamp2Serial.BackColor = Color.Transparent;
 		this.paramLamp2Serial.Caption = "Lamp 2 serial";
 		this.paramLamp2Serial.Dock = DockStyle.Top;
-		this.paramLamp2Serial.Indent1 = LH;
+		this.paramLamp2Serial.Indent1 = 12;
 		this.paramLamp2Serial.Indent2 = 109;
 		this.paramLamp2Serial.Location = new(2, 61);
 		this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -934,7 +934,7 @@ public partial class TasksControl
 		this.paramLamp1Serial.BackColor = Color.Transparent;
 		this.paramLamp1Serial.Caption = "Lamp 1 serial";
 		this.paramLamp1Serial.Dock = DockStyle.Top;
-		this.paramLamp1Serial.Indent1 = LH;
+		this.paramLamp1Serial.Indent1 = 12;
 		this.paramLamp1Serial.Indent2 = 109;
 		this.paramLamp1Serial.Location = new(2, 34);
 		this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -983,13 +983,13 @@ public partial class TasksControl
 		this.param3DBoardID.BackColor = Color.Transparent;
 		this.param3DBoardID.Caption = "3D Board ID";
 		this.param3DBoardID.Dock = DockStyle.Top;
-		this.param3DBoardID.Indent1 = LH;
+		this.param3DBoardID.Indent1 = 12;
 		this.param3DBoardID.Indent2 = 109;
 		this.param3DBoardID.Location = new(2, 61);
 		this.param3DBoardID.Name = "param3DBoardID";
 		this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
 		this.param3DBoardID.Size = new(271, 33);
-		this.param3DBoardID.TabIndex = LN;
+		this.param3DBoardID.TabIndex = 13;
 		this.param3DBoardID.TextFont = new("Segoe UI", 9);
 
 		//
@@ -998,13 +998,13 @@ public partial class TasksControl
 		this.param3DFirmwareVer.BackColor = Color.Transparent;
 		this.param3DFirmwareVer.Caption = "3D Firmware";
 		this.param3DFirmwareVer.Dock = DockStyle.Top;
-		this.param3DFirmwareVer.Indent1 = LH;
+		this.param3DFirmwareVer.Indent1 = 12;
 		this.param3DFirmwareVer.Indent2 = 109;
 		this.param3DFirmwareVer.Location = new(2, 34);
 		this.param3DFirmwareVer.Name = "param3DFirmwareVer";
 		this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
 		this.param3DFirmwareVer.Size = new(271, 27);
-		this.param3DFirmwareVer.TabIndex = LH;
+		this.param3DFirmwareVer.TabIndex = 12;
 		this.param3DFirmwareVer.TextFont = new("Segoe UI", 9);
 
 		//
@@ -1022,7 +1022,7 @@ public partial class TasksControl
 		this.heading3DInfo.Padding = new(0, 0, 0, 8);
 		this.heading3DInfo.SeperatorColor = SystemColors.ControlDark;
 		this.heading3DInfo.Size = new(271, 32);
-		this.heading3DInfo.TabIndex = LL;
+		this.heading3DInfo.TabIndex = 11;
 
 		//
 		// paramSeqVer
@@ -1030,7 +1030,7 @@ public partial class TasksControl
 		this.paramSeqVer.BackColor = Color.Transparent;
 		this.paramSeqVer.Caption = "Sequences";
 		this.paramSeqVer.Dock = DockStyle.Top;
-		this.paramSeqVer.Indent1 = LH;
+		this.paramSeqVer.Indent1 = 12;
 		this.paramSeqVer.Indent2 = 109;
 		this.paramSeqVer.Location = new(2, 322);
 		this.paramSeqVer.Name = "paramSeqVer";
@@ -1046,7 +1046,7 @@ public partial class TasksControl
 		this.paramLensVer.BackColor = Color.Transparent;
 		this.paramLensVer.Caption = "Lens mount";
 		this.paramLensVer.Dock = DockStyle.Top;
-		this.paramLensVer.Indent1 = LH;
+		this.paramLensVer.Indent1 = 12;
 		this.paramLensVer.Indent2 = 109;
 		this.paramLensVer.Location = new(2, 295);
 		this.paramLensVer.Name = "paramLensVer";
@@ -1062,7 +1062,7 @@ public partial class TasksControl
 		this.paramBoardID.BackColor = Color.Transparent;
 		this.paramBoardID.Caption = "Hardware";
 		this.paramBoardID.Dock = DockStyle.Top;
-		this.paramBoardID.Indent1 = LH;
+		this.paramBoardID.Indent1 = 12;
 		this.paramBoardID.Indent2 = 109;
 		this.paramBoardID.Location = new(2, 268);
 		this.paramBoardID.Name = "paramBoardID";
@@ -1096,7 +1096,7 @@ public partial class TasksControl
 		this.paramFactoryROM.BackColor = Color.Transparent;
 		this.paramFactoryROM.Caption = "Factory ROM";
 		this.paramFactoryROM.Dock = DockStyle.Top;
-		this.paramFactoryROM.Indent1 = LH;
+		this.paramFactoryROM.Indent1 = 12;
 		this.paramFactoryROM.Indent2 = 109;
 		this.paramFactoryROM.Location = new(2, 192);
 		this.paramFactoryROM.Name = "paramFactoryROM";
@@ -1112,7 +1112,7 @@ public partial class TasksControl
 		this.paramFirmwareVer.BackColor = Color.Transparent;
 		this.paramFirmwareVer.Caption = "Firmware";
 		this.paramFirmwareVer.Dock = DockStyle.Top;
-		this.paramFirmwareVer.Indent1 = LH;
+		this.paramFirmwareVer.Indent1 = 12;
 		this.paramFirmwareVer.Indent2 = 109;
 		this.paramFirmwareVer.Location = new(2, 165);
 		this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -1128,7 +1128,7 @@ public partial class TasksControl
 		this.paramSoftwareVer.BackColor = Color.Transparent;
 		this.paramSoftwareVer.Caption = "Interface";
 		this.paramSoftwareVer.Dock = DockStyle.Top;
-		this.paramSoftwareVer.Indent1 = LH;
+		this.paramSoftwareVer.Indent1 = 12;
 		this.paramSoftwareVer.Indent2 = 109;
 		this.paramSoftwareVer.Location = new(2, 138);
 		this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -1162,13 +1162,13 @@ public partial class TasksControl
 		this.paramProjectorSerial.BackColor = Color.Transparent;
 		this.paramProjectorSerial.Caption = "Serial no";
 		this.paramProjectorSerial.Dock = DockStyle.Top;
-		this.paramProjectorSerial.Indent1 = LH;
+		this.paramProjectorSerial.Indent1 = 12;
 		this.paramProjectorSerial.Indent2 = 109;
 		this.paramProjectorSerial.Location = new(2, 68);
 		this.paramProjectorSerial.Name = "paramProjectorSerial";
 		this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
 		this.paramProjectorSerial.Size = new(275, 38);
-		this.paramProjectorSerial.TabIndex = LN;
+		this.paramProjectorSerial.TabIndex = 13;
 		this.paramProjectorSerial.TabStop = false;
 		this.paramProjectorSerial.TextFont = new("Segoe UI", 9);
 		
@@ -1178,13 +1178,13 @@ public partial class TasksControl
 		this.paramProjectorModel.BackColor = Color.Transparent;
 		this.paramProjectorModel.Caption = "Model";
 		this.paramProjectorModel.Dock = DockStyle.Top;
-		this.paramProjectorModel.Indent1 = LH;
+		this.paramProjectorModel.Indent1 = 12;
 		this.paramProjectorModel.Indent2 = 109;
 		this.paramProjectorModel.Location = new(2, 41);
 		this.paramProjectorModel.Name = "paramProjectorModel";
 		this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
 		this.paramProjectorModel.Size = new(275, 27);
-		this.paramProjectorModel.TabIndex = LH;
+		this.paramProjectorModel.TabIndex = 12;
 		this.paramProjectorModel.TabStop = false;
 		this.paramProjectorModel.TextFont = new("Segoe UI", 9);
 		
@@ -1203,7 +1203,7 @@ public partial class TasksControl
 		this.headingProjectorInfo.Padding = new(0, 0, 0, 8);
 		this.headingProjectorInfo.SeperatorColor = SystemColors.ControlDark;
 		this.headingProjectorInfo.Size = new(275, 32);
-		this.headingProjectorInfo.TabIndex = LL;
+		this.headingProjectorInfo.TabIndex = 11;
 		this.headingProjectorInfo.TabStop = false;
 
 		//

@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.taskPaneWarp.Location = new System.Drawing.Point(0, 0);
             this.taskPaneWarp.Name = "taskPaneWarp";
             this.taskPaneWarp.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneWarp.TabIndex = EBMASK_ALL;
+            this.taskPaneWarp.TabIndex = 15;
             // 
             // groupWarp
             // 
@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.param4CornerLRY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRY.Caption = "Low-Right Y";
             this.param4CornerLRY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRY.Indent1 = EBMASK_M;
+            this.param4CornerLRY.Indent1 = 12;
             this.param4CornerLRY.Indent2 = 17;
             this.param4CornerLRY.Indent3 = 216;
             this.param4CornerLRY.Location = new System.Drawing.Point(2, 632);
@@ -575,14 +575,14 @@ namespace DRATEREX.Projector.Model.Titan9303D
             0});
             this.param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new System.Drawing.Size(275, 43);
-            this.param4CornerLRY.TabIndex = EBMASK_N;
+            this.param4CornerLRY.TabIndex = 13;
             // 
             // param4CornerLRX
             // 
             this.param4CornerLRX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLRX.Caption = "Low-Right X";
             this.param4CornerLRX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRX.Indent1 = EBMASK_M;
+            this.param4CornerLRX.Indent1 = 12;
             this.param4CornerLRX.Indent2 = 17;
             this.param4CornerLRX.Indent3 = 216;
             this.param4CornerLRX.Location = new System.Drawing.Point(2, 594);
@@ -594,14 +594,14 @@ namespace DRATEREX.Projector.Model.Titan9303D
             0});
             this.param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLRX.TabIndex = EBMASK_M;
+            this.param4CornerLRX.TabIndex = 12;
             // 
             // param4CornerLLY
             // 
             this.param4CornerLLY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLY.Caption = "Low-Left Y";
             this.param4CornerLLY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLY.Indent1 = EBMASK_M;
+            this.param4CornerLLY.Indent1 = 12;
             this.param4CornerLLY.Indent2 = 17;
             this.param4CornerLLY.Indent3 = 216;
             this.param4CornerLLY.Location = new System.Drawing.Point(2, 556);
@@ -613,14 +613,14 @@ namespace DRATEREX.Projector.Model.Titan9303D
             0});
             this.param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLY.TabIndex = EBMASK_L;
+            this.param4CornerLLY.TabIndex = 11;
             // 
             // param4CornerLLX
             // 
             this.param4CornerLLX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerLLX.Caption = "Low-Left X";
             this.param4CornerLLX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLX.Indent1 = EBMASK_M;
+            this.param4CornerLLX.Indent1 = 12;
             this.param4CornerLLX.Indent2 = 17;
             this.param4CornerLLX.Indent3 = 216;
             this.param4CornerLLX.Location = new System.Drawing.Point(2, 518);
@@ -632,13 +632,13 @@ namespace DRATEREX.Projector.Model.Titan9303D
             0});
             this.param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new System.Drawing.Size(275, 38);
-            this.param4CornerLLX.TabIndex = EBMASK_K;
+            this.param4CornerLLX.TabIndex = 10;
             // 
             // param4CornerURY
             // 
             this.param4CornerURY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerURY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURY.Indent1 = EBMASK_M;
+            this.param4CornerURY.Indent1 = 12;
             this.param4CornerURY.Indent2 = 17;
             this.param4CornerURY.Indent3 = 216;
             this.param4CornerURY.Location = new System.Drawing.Point(2, 480);
@@ -656,7 +656,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.param4CornerURX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerURX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURX.Indent1 = EBMASK_M;
+            this.param4CornerURX.Indent1 = 12;
             this.param4CornerURX.Indent2 = 17;
             this.param4CornerURX.Indent3 = 216;
             this.param4CornerURX.Location = new System.Drawing.Point(2, 442);
@@ -674,7 +674,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.param4CornerULY.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerULY.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULY.Indent1 = EBMASK_M;
+            this.param4CornerULY.Indent1 = 12;
             this.param4CornerULY.Indent2 = 17;
             this.param4CornerULY.Indent3 = 216;
             this.param4CornerULY.Location = new System.Drawing.Point(2, 404);
@@ -692,7 +692,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.param4CornerULX.BackColor = System.Drawing.Color.Transparent;
             this.param4CornerULX.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULX.Indent1 = EBMASK_M;
+            this.param4CornerULX.Indent1 = 12;
             this.param4CornerULX.Indent2 = 17;
             this.param4CornerULX.Indent3 = 216;
             this.param4CornerULX.Location = new System.Drawing.Point(2, 366);
@@ -728,7 +728,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramPincushion.BackColor = System.Drawing.Color.Transparent;
             this.paramPincushion.Caption = "Pincushion";
             this.paramPincushion.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramPincushion.Indent1 = EBMASK_M;
+            this.paramPincushion.Indent1 = 12;
             this.paramPincushion.Indent2 = 17;
             this.paramPincushion.Indent3 = 222;
             this.paramPincushion.Location = new System.Drawing.Point(2, 284);
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.paramRotation.BackColor = System.Drawing.Color.Transparent;
             this.paramRotation.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRotation.Indent1 = EBMASK_M;
+            this.paramRotation.Indent1 = 12;
             this.paramRotation.Indent2 = 17;
             this.paramRotation.Indent3 = 222;
             this.paramRotation.Location = new System.Drawing.Point(2, 243);
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.paramVKeystone.BackColor = System.Drawing.Color.Transparent;
             this.paramVKeystone.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVKeystone.Indent1 = EBMASK_M;
+            this.paramVKeystone.Indent1 = 12;
             this.paramVKeystone.Indent2 = 80;
             this.paramVKeystone.Indent3 = 222;
             this.paramVKeystone.Location = new System.Drawing.Point(2, 169);
@@ -799,7 +799,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             // 
             this.paramHKeyStone.BackColor = System.Drawing.Color.Transparent;
             this.paramHKeyStone.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHKeyStone.Indent1 = EBMASK_M;
+            this.paramHKeyStone.Indent1 = 12;
             this.paramHKeyStone.Indent2 = 80;
             this.paramHKeyStone.Indent3 = 222;
             this.paramHKeyStone.Location = new System.Drawing.Point(2, 143);
@@ -835,7 +835,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramWarpMap.BackColor = System.Drawing.Color.Transparent;
             this.paramWarpMap.Caption = "Warp map";
             this.paramWarpMap.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMap.Indent1 = EBMASK_M;
+            this.paramWarpMap.Indent1 = 12;
             this.paramWarpMap.Indent2 = 117;
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new System.Drawing.Point(2, 68);
@@ -849,7 +849,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramWarpMode.BackColor = System.Drawing.Color.Transparent;
             this.paramWarpMode.Caption = "Warp mode";
             this.paramWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMode.Indent1 = EBMASK_M;
+            this.paramWarpMode.Indent1 = 12;
             this.paramWarpMode.Indent2 = 117;
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new System.Drawing.Point(2, 41);
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
             this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             this.taskPaneVideoFilters.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+            this.taskPaneVideoFilters.TabIndex = 14;
             // 
             // groupVideoFilters
             // 
@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramMpegNR.BackColor = System.Drawing.Color.Transparent;
             this.paramMpegNR.Caption = "Mosquito NR";
             this.paramMpegNR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramMpegNR.Indent1 = EBMASK_M;
+            this.paramMpegNR.Indent1 = 12;
             this.paramMpegNR.Indent2 = 130;
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
@@ -935,7 +935,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramRecursiveNR.BackColor = System.Drawing.Color.Transparent;
             this.paramRecursiveNR.Caption = "Recursive NR";
             this.paramRecursiveNR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRecursiveNR.Indent1 = EBMASK_M;
+            this.paramRecursiveNR.Indent1 = 12;
             this.paramRecursiveNR.Indent2 = 130;
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
@@ -955,7 +955,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingNoiseReduction.Indent2 = 0;
             this.headingNoiseReduction.Location = new System.Drawing.Point(2, 263);
             this.headingNoiseReduction.Name = "headingNoiseReduction";
-            this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingNoiseReduction.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingNoiseReduction.Size = new System.Drawing.Size(275, 39);
             this.headingNoiseReduction.TabIndex = 29;
@@ -966,7 +966,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramChromaFilter.BackColor = System.Drawing.Color.Transparent;
             this.paramChromaFilter.Caption = "Chroma Sharpness";
             this.paramChromaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramChromaFilter.Indent1 = EBMASK_M;
+            this.paramChromaFilter.Indent1 = 12;
             this.paramChromaFilter.Indent2 = 130;
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
@@ -980,7 +980,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramLumaFilter.BackColor = System.Drawing.Color.Transparent;
             this.paramLumaFilter.Caption = "Luma Sharpness";
             this.paramLumaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLumaFilter.Indent1 = EBMASK_M;
+            this.paramLumaFilter.Indent1 = 12;
             this.paramLumaFilter.Indent2 = 130;
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
@@ -994,7 +994,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramSharpness.BackColor = System.Drawing.Color.Transparent;
             this.paramSharpness.Caption = "Picture Sharpness";
             this.paramSharpness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSharpness.Indent1 = EBMASK_M;
+            this.paramSharpness.Indent1 = 12;
             this.paramSharpness.Indent2 = 17;
             this.paramSharpness.Indent3 = 224;
             this.paramSharpness.Location = new System.Drawing.Point(2, 134);
@@ -1019,7 +1019,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.headingSharpness.Indent2 = 0;
             this.headingSharpness.Location = new System.Drawing.Point(2, 94);
             this.headingSharpness.Name = "headingSharpness";
-            this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingSharpness.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingSharpness.Size = new System.Drawing.Size(275, 40);
             this.headingSharpness.TabIndex = 24;
@@ -1030,7 +1030,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramDetail.BackColor = System.Drawing.Color.Transparent;
             this.paramDetail.Caption = "Detail Level";
             this.paramDetail.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDetail.Indent1 = EBMASK_M;
+            this.paramDetail.Indent1 = 12;
             this.paramDetail.Indent2 = 17;
             this.paramDetail.Indent3 = 224;
             this.paramDetail.Location = new System.Drawing.Point(2, 41);
@@ -1104,7 +1104,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramHSamples.BackColor = System.Drawing.Color.Transparent;
             this.paramHSamples.Caption = "Total H Samples";
             this.paramHSamples.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHSamples.Indent1 = EBMASK_M;
+            this.paramHSamples.Indent1 = 12;
             this.paramHSamples.Indent2 = 24;
             this.paramHSamples.Indent3 = 214;
             this.paramHSamples.Location = new System.Drawing.Point(2, 83);
@@ -1123,7 +1123,7 @@ namespace DRATEREX.Projector.Model.Titan9303D
             this.paramVGAPhase.BackColor = System.Drawing.Color.Transparent;
             this.paramVGAPhase.Caption = "Phase";
             this.paramVGAPhase.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVGAPhase.Indent1 = EBMASK_M;
+            this.paramVGAPhase.Indent1 = 12;
             this.paramVGAPhase.Indent2 = 24;
             this.paramVGAPhase.Indent3 = 214;
             this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);

@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramOverscan.BackColor = System.Drawing.Color.Transparent;
             this.paramOverscan.Caption = "Overscan";
             this.paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramOverscan.Indent1 = EBMASK_M;
+            this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 17;
             this.paramOverscan.Indent3 = 225;
             this.paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -50,7 +50,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             // 
             this.paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
             this.paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramAspectRatio.Indent1 = EBMASK_M;
+            this.paramAspectRatio.Indent1 = 12;
             this.paramAspectRatio.Indent2 = 122;
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
             this.param3DSourceDominance.Caption = "Source dominance";
             this.param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSourceDominance.Indent1 = EBMASK_M;
+            this.param3DSourceDominance.Indent1 = 12;
             this.param3DSourceDominance.Indent2 = 142;
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncPolarity.Caption = "Sync polarity";
             this.param3DSyncPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncPolarity.Indent1 = 12;
             this.param3DSyncPolarity.Indent2 = 142;
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
@@ -137,7 +137,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
             this.param3DSyncOffset.Caption = "Sync offset";
             this.param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncOffset.Indent1 = EBMASK_M;
+            this.param3DSyncOffset.Indent1 = 12;
             this.param3DSyncOffset.Indent2 = 17;
             this.param3DSyncOffset.Indent3 = 220;
             this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
         "1300 µs",
         "7500 µs"};
             this.param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DDarktime.Indent1 = EBMASK_M;
+            this.param3DDarktime.Indent1 = 12;
             this.param3DDarktime.Indent2 = 142;
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
@@ -175,7 +175,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.param3DFormat.BackColor = System.Drawing.Color.Transparent;
             this.param3DFormat.Caption = "Format";
             this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent1 = 12;
             this.param3DFormat.Indent2 = 142;
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new System.Drawing.Point(2, 137);
@@ -189,7 +189,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
             this.param3DFrameRate.Caption = "Frame rate multiplier";
             this.param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFrameRate.Indent1 = EBMASK_M;
+            this.param3DFrameRate.Indent1 = 12;
             this.param3DFrameRate.Indent2 = 142;
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.param3DEnable.BackColor = System.Drawing.Color.Transparent;
             this.param3DEnable.Caption = "Enable 3D";
             this.param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent1 = 12;
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramControlDHCP.BackColor = System.Drawing.Color.Transparent;
             this.paramControlDHCP.Caption = "Enable DHCP";
             this.paramControlDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlDHCP.Indent1 = EBMASK_ALL;
+            this.paramControlDHCP.Indent1 = 15;
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
@@ -308,7 +308,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramControlSubnet.BackColor = System.Drawing.Color.Transparent;
             this.paramControlSubnet.Caption = "Subnet";
             this.paramControlSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlSubnet.Indent1 = EBMASK_M;
+            this.paramControlSubnet.Indent1 = 12;
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
@@ -324,7 +324,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramControlIP.BackColor = System.Drawing.Color.Transparent;
             this.paramControlIP.Caption = "IP Address";
             this.paramControlIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramControlIP.Indent1 = EBMASK_M;
+            this.paramControlIP.Indent1 = 12;
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
@@ -372,7 +372,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramLanDHCP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanDHCP.Caption = "Enable DHCP";
             this.paramLanDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanDHCP.Indent1 = EBMASK_ALL;
+            this.paramLanDHCP.Indent1 = 15;
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
@@ -385,7 +385,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
             this.paramLanSubnet.Caption = "Subnet";
             this.paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanSubnet.Indent1 = EBMASK_M;
+            this.paramLanSubnet.Indent1 = 12;
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
@@ -401,7 +401,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramLanIP.BackColor = System.Drawing.Color.Transparent;
             this.paramLanIP.Caption = "IP Address";
             this.paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLanIP.Indent1 = EBMASK_M;
+            this.paramLanIP.Indent1 = 12;
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
@@ -436,7 +436,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
             this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             this.taskPaneVideoFilters.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+            this.taskPaneVideoFilters.TabIndex = 14;
             // 
             // groupVideoFilters
             // 
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramMpegNR.BackColor = System.Drawing.Color.Transparent;
             this.paramMpegNR.Caption = "Mosquito NR";
             this.paramMpegNR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramMpegNR.Indent1 = EBMASK_M;
+            this.paramMpegNR.Indent1 = 12;
             this.paramMpegNR.Indent2 = 130;
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramRecursiveNR.BackColor = System.Drawing.Color.Transparent;
             this.paramRecursiveNR.Caption = "Recursive NR";
             this.paramRecursiveNR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramRecursiveNR.Indent1 = EBMASK_M;
+            this.paramRecursiveNR.Indent1 = 12;
             this.paramRecursiveNR.Indent2 = 130;
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
@@ -509,7 +509,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.headingNoiseReduction.Indent2 = 0;
             this.headingNoiseReduction.Location = new System.Drawing.Point(2, 263);
             this.headingNoiseReduction.Name = "headingNoiseReduction";
-            this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingNoiseReduction.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingNoiseReduction.Size = new System.Drawing.Size(275, 39);
             this.headingNoiseReduction.TabIndex = 29;
@@ -520,7 +520,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramChromaFilter.BackColor = System.Drawing.Color.Transparent;
             this.paramChromaFilter.Caption = "Chroma Sharpness";
             this.paramChromaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramChromaFilter.Indent1 = EBMASK_M;
+            this.paramChromaFilter.Indent1 = 12;
             this.paramChromaFilter.Indent2 = 130;
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
@@ -534,7 +534,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramLumaFilter.BackColor = System.Drawing.Color.Transparent;
             this.paramLumaFilter.Caption = "Luma Sharpness";
             this.paramLumaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLumaFilter.Indent1 = EBMASK_M;
+            this.paramLumaFilter.Indent1 = 12;
             this.paramLumaFilter.Indent2 = 130;
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
@@ -548,7 +548,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramSharpness.BackColor = System.Drawing.Color.Transparent;
             this.paramSharpness.Caption = "Picture Sharpness";
             this.paramSharpness.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSharpness.Indent1 = EBMASK_M;
+            this.paramSharpness.Indent1 = 12;
             this.paramSharpness.Indent2 = 17;
             this.paramSharpness.Indent3 = 224;
             this.paramSharpness.Location = new System.Drawing.Point(2, 134);
@@ -573,7 +573,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.headingSharpness.Indent2 = 0;
             this.headingSharpness.Location = new System.Drawing.Point(2, 94);
             this.headingSharpness.Name = "headingSharpness";
-            this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingSharpness.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingSharpness.Size = new System.Drawing.Size(275, 40);
             this.headingSharpness.TabIndex = 24;
@@ -584,7 +584,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramDetail.BackColor = System.Drawing.Color.Transparent;
             this.paramDetail.Caption = "Detail Level";
             this.paramDetail.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDetail.Indent1 = EBMASK_M;
+            this.paramDetail.Indent1 = 12;
             this.paramDetail.Indent2 = 17;
             this.paramDetail.Indent3 = 224;
             this.paramDetail.Location = new System.Drawing.Point(2, 41);
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramHSamples.BackColor = System.Drawing.Color.Transparent;
             this.paramHSamples.Caption = "Total H Samples";
             this.paramHSamples.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramHSamples.Indent1 = EBMASK_M;
+            this.paramHSamples.Indent1 = 12;
             this.paramHSamples.Indent2 = 24;
             this.paramHSamples.Indent3 = 214;
             this.paramHSamples.Location = new System.Drawing.Point(2, 83);
@@ -677,7 +677,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramVGAPhase.BackColor = System.Drawing.Color.Transparent;
             this.paramVGAPhase.Caption = "Phase";
             this.paramVGAPhase.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramVGAPhase.Indent1 = EBMASK_M;
+            this.paramVGAPhase.Indent1 = 12;
             this.paramVGAPhase.Indent2 = 24;
             this.paramVGAPhase.Indent3 = 214;
             this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
@@ -741,7 +741,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.linkInputVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
             this.linkInputVGASetup.Enabled = false;
             this.linkInputVGASetup.Image = ((System.Drawing.Image)(_resources.GetObject("linkInputVGASetup.Image")));
-            this.linkInputVGASetup.Indent1 = EBMASK_ALL;
+            this.linkInputVGASetup.Indent1 = 15;
             this.linkInputVGASetup.Indent2 = 0;
             this.linkInputVGASetup.Location = new System.Drawing.Point(2, 152);
             this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramTestPattern.BackColor = System.Drawing.Color.Transparent;
             this.paramTestPattern.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramTestPattern.Enabled = false;
-            this.paramTestPattern.Indent1 = EBMASK_M;
+            this.paramTestPattern.Indent1 = 12;
             this.paramTestPattern.Indent2 = 109;
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
@@ -783,7 +783,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             // 
             this.paramInput.BackColor = System.Drawing.Color.Transparent;
             this.paramInput.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramInput.Indent1 = EBMASK_M;
+            this.paramInput.Indent1 = 12;
             this.paramInput.Indent2 = 109;
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new System.Drawing.Point(2, 41);
@@ -816,7 +816,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.taskPaneInformation.Location = new System.Drawing.Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
             // 
             // groupInformation
             // 
@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramLamp4Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp4Serial.Caption = "Lamp 4 serial";
             this.paramLamp4Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp4Serial.Indent1 = EBMASK_M;
+            this.paramLamp4Serial.Indent1 = 12;
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -877,7 +877,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramLamp3Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp3Serial.Caption = "Lamp 3 serial";
             this.paramLamp3Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp3Serial.Indent1 = EBMASK_M;
+            this.paramLamp3Serial.Indent1 = 12;
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -892,7 +892,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramLamp2Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp2Serial.Caption = "Lamp 2 serial";
             this.paramLamp2Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Serial.Indent1 = EBMASK_M;
+            this.paramLamp2Serial.Indent1 = 12;
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -907,7 +907,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramLamp1Serial.BackColor = System.Drawing.Color.Transparent;
             this.paramLamp1Serial.Caption = "Lamp 1 serial";
             this.paramLamp1Serial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Serial.Indent1 = EBMASK_M;
+            this.paramLamp1Serial.Indent1 = 12;
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -945,7 +945,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new System.Windows.Forms.Padding(2);
             this.group3DInformation.Size = new System.Drawing.Size(275, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
             // 
             // param3DBoardID
@@ -953,13 +953,13 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.param3DBoardID.BackColor = System.Drawing.Color.Transparent;
             this.param3DBoardID.Caption = "3D Board ID";
             this.param3DBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DBoardID.Indent1 = EBMASK_M;
+            this.param3DBoardID.Indent1 = 12;
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
             // param3DFirmwareVer
@@ -967,13 +967,13 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.param3DFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.param3DFirmwareVer.Caption = "3D Firmware";
             this.param3DFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DFirmwareVer.Indent1 = EBMASK_M;
+            this.param3DFirmwareVer.Indent1 = 12;
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
             this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
-            this.param3DFirmwareVer.TabIndex = EBMASK_M;
+            this.param3DFirmwareVer.TabIndex = 12;
             this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
             // heading3DInfo
@@ -990,14 +990,14 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.heading3DInfo.Size = new System.Drawing.Size(271, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
             // 
             // paramSeqVer
             // 
             this.paramSeqVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSeqVer.Caption = "Sequences";
             this.paramSeqVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSeqVer.Indent1 = EBMASK_M;
+            this.paramSeqVer.Indent1 = 12;
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
@@ -1012,7 +1012,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramLensVer.BackColor = System.Drawing.Color.Transparent;
             this.paramLensVer.Caption = "Lens mount";
             this.paramLensVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramLensVer.Indent1 = EBMASK_M;
+            this.paramLensVer.Indent1 = 12;
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new System.Drawing.Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
@@ -1027,7 +1027,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramBoardID.BackColor = System.Drawing.Color.Transparent;
             this.paramBoardID.Caption = "Hardware";
             this.paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBoardID.Indent1 = EBMASK_M;
+            this.paramBoardID.Indent1 = 12;
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new System.Drawing.Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
@@ -1059,7 +1059,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
             this.paramFactoryROM.Caption = "Factory ROM";
             this.paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFactoryROM.Indent1 = EBMASK_M;
+            this.paramFactoryROM.Indent1 = 12;
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
@@ -1074,7 +1074,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramFirmwareVer.Caption = "Firmware";
             this.paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramFirmwareVer.Indent1 = EBMASK_M;
+            this.paramFirmwareVer.Indent1 = 12;
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -1089,7 +1089,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
             this.paramSoftwareVer.Caption = "Interface";
             this.paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramSoftwareVer.Indent1 = EBMASK_M;
+            this.paramSoftwareVer.Indent1 = 12;
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -1121,13 +1121,13 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorSerial.Caption = "Serial no";
             this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorSerial.Indent1 = EBMASK_M;
+            this.paramProjectorSerial.Indent1 = 12;
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
             this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
-            this.paramProjectorSerial.TabIndex = EBMASK_N;
+            this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
             this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
@@ -1136,13 +1136,13 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
             this.paramProjectorModel.Caption = "Model";
             this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorModel.Indent1 = EBMASK_M;
+            this.paramProjectorModel.Indent1 = 12;
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
             this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new System.Drawing.Size(275, 27);
-            this.paramProjectorModel.TabIndex = EBMASK_M;
+            this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
             this.paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
@@ -1160,7 +1160,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingProjectorInfo.Size = new System.Drawing.Size(275, 32);
-            this.headingProjectorInfo.TabIndex = EBMASK_L;
+            this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
             // 
             // taskPaneLamps
@@ -1170,7 +1170,7 @@ namespace DRATEREX.Projector.Model.Titan9303DHDBaseT
             this.taskPaneLamps.Location = new System.Drawing.Point(0, 0);
             this.taskPaneLamps.Name = "taskPaneLamps";
             this.taskPaneLamps.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneLamps.TabIndex = EBMASK_N;
+            this.taskPaneLamps.TabIndex = 13;
             this.taskPaneLamps.EnabledChanged += new System.EventHandler(this.taskPaneLamps_EnabledChanged);
             // 
             // groupLamps

@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.groupLampAdvanced.Name = "groupLampAdvanced";
             this.groupLampAdvanced.Padding = new global::System.Windows.Forms.Padding(2);
             this.groupLampAdvanced.Size = new global::System.Drawing.Size(275, 152);
-            this.groupLampAdvanced.TabIndex = EBMASK_L;
+            this.groupLampAdvanced.TabIndex = 11;
 
             this.paramLampConditioning.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLampConditioning.Dock = global::System.Windows.Forms.DockStyle.Top;
@@ -30,12 +30,12 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLampConditioning.Name = "paramLampConditioning";
             this.paramLampConditioning.Parameter = global::DRATEREX.Tools.ProjectorCommand.Conditioning;
             this.paramLampConditioning.Size = new global::System.Drawing.Size(271, 32);
-            this.paramLampConditioning.TabIndex = EBMASK_N;
+            this.paramLampConditioning.TabIndex = 13;
 
             this.paramLampCompLevel.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLampCompLevel.Caption = "Level";
             this.paramLampCompLevel.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLampCompLevel.Indent1 = EBMASK_M;
+            this.paramLampCompLevel.Indent1 = 12;
             this.paramLampCompLevel.Indent2 = 17;
             this.paramLampCompLevel.Indent3 = 225;
             this.paramLampCompLevel.Location = new global::System.Drawing.Point(2, 66);
@@ -47,19 +47,19 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0});
             this.paramLampCompLevel.Parameter = global::DRATEREX.Tools.ProjectorCommand.Compensation;
             this.paramLampCompLevel.Size = new global::System.Drawing.Size(271, 48);
-            this.paramLampCompLevel.TabIndex = EBMASK_M;
+            this.paramLampCompLevel.TabIndex = 12;
 
             this.paramLampCompMode.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLampCompMode.Caption = "Compensation";
             this.paramLampCompMode.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLampCompMode.Indent1 = EBMASK_M;
+            this.paramLampCompMode.Indent1 = 12;
             this.paramLampCompMode.Indent2 = 130;
             this.paramLampCompMode.Indent3 = 0;
             this.paramLampCompMode.Location = new global::System.Drawing.Point(2, 31);
             this.paramLampCompMode.Name = "paramLampCompMode";
             this.paramLampCompMode.Parameter = global::DRATEREX.Tools.ProjectorCommand.CompensationMode;
             this.paramLampCompMode.Size = new global::System.Drawing.Size(271, 35);
-            this.paramLampCompMode.TabIndex = EBMASK_L;
+            this.paramLampCompMode.TabIndex = 11;
 
             this.headingLampAdvanced.BackColor = global::System.Drawing.Color.Transparent;
             this.headingLampAdvanced.Caption = "Advanced Settings";
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp4Starts.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp4Starts.Caption = "Lamp starts";
             this.paramLamp4Starts.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp4Starts.Indent1 = EBMASK_O;
+            this.paramLamp4Starts.Indent1 = 14;
             this.paramLamp4Starts.Indent2 = 130;
             this.paramLamp4Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp4Starts.Name = "paramLamp4Starts";
@@ -103,7 +103,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp4Hours.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp4Hours.Caption = "Lamp hours";
             this.paramLamp4Hours.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp4Hours.Indent1 = EBMASK_O;
+            this.paramLamp4Hours.Indent1 = 14;
             this.paramLamp4Hours.Indent2 = 130;
             this.paramLamp4Hours.Location = new global::System.Drawing.Point(2, 28);
             this.paramLamp4Hours.Name = "paramLamp4Hours";
@@ -143,7 +143,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp3Starts.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp3Starts.Caption = "Lamp starts";
             this.paramLamp3Starts.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp3Starts.Indent1 = EBMASK_O;
+            this.paramLamp3Starts.Indent1 = 14;
             this.paramLamp3Starts.Indent2 = 130;
             this.paramLamp3Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp3Starts.Name = "paramLamp3Starts";
@@ -156,7 +156,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp3Hours.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp3Hours.Caption = "Lamp hours";
             this.paramLamp3Hours.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp3Hours.Indent1 = EBMASK_O;
+            this.paramLamp3Hours.Indent1 = 14;
             this.paramLamp3Hours.Indent2 = 130;
             this.paramLamp3Hours.Location = new global::System.Drawing.Point(2, 28);
             this.paramLamp3Hours.Name = "paramLamp3Hours";
@@ -178,7 +178,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.headingLamp3.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingLamp3.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingLamp3.Size = new global::System.Drawing.Size(271, 26);
-            this.headingLamp3.TabIndex = EBMASK_ALL;
+            this.headingLamp3.TabIndex = 15;
             this.headingLamp3.TabStop = false;
 
             this.groupLamp2.AutoScroll = true;
@@ -196,26 +196,26 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp2Starts.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp2Starts.Caption = "Lamp starts";
             this.paramLamp2Starts.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Starts.Indent1 = EBMASK_O;
+            this.paramLamp2Starts.Indent1 = 14;
             this.paramLamp2Starts.Indent2 = 130;
             this.paramLamp2Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp2Starts.Name = "paramLamp2Starts";
             this.paramLamp2Starts.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp2Starts;
             this.paramLamp2Starts.Size = new global::System.Drawing.Size(271, 27);
-            this.paramLamp2Starts.TabIndex = EBMASK_N;
+            this.paramLamp2Starts.TabIndex = 13;
             this.paramLamp2Starts.TabStop = false;
             this.paramLamp2Starts.TextFont = new global::System.Drawing.Font("Segoe UI", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 
             this.paramLamp2Hours.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp2Hours.Caption = "Lamp hours";
             this.paramLamp2Hours.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Hours.Indent1 = EBMASK_O;
+            this.paramLamp2Hours.Indent1 = 14;
             this.paramLamp2Hours.Indent2 = 130;
             this.paramLamp2Hours.Location = new global::System.Drawing.Point(2, 28);
             this.paramLamp2Hours.Name = "paramLamp2Hours";
             this.paramLamp2Hours.Parameter = global::DRATEREX.Tools.ProjectorCommand.Lamp2Hours;
             this.paramLamp2Hours.Size = new global::System.Drawing.Size(271, 27);
-            this.paramLamp2Hours.TabIndex = EBMASK_M;
+            this.paramLamp2Hours.TabIndex = 12;
             this.paramLamp2Hours.TabStop = false;
             this.paramLamp2Hours.TextFont = new global::System.Drawing.Font("Segoe UI", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((System.Byte)(0)));
 
@@ -231,7 +231,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.headingLamp2.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingLamp2.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingLamp2.Size = new global::System.Drawing.Size(271, 26);
-            this.headingLamp2.TabIndex = EBMASK_L;
+            this.headingLamp2.TabIndex = 11;
             this.headingLamp2.TabStop = false;
 
             this.groupLamp1.AutoScroll = true;
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp1Starts.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp1Starts.Caption = "Lamp starts";
             this.paramLamp1Starts.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Starts.Indent1 = EBMASK_O;
+            this.paramLamp1Starts.Indent1 = 14;
             this.paramLamp1Starts.Indent2 = 130;
             this.paramLamp1Starts.Location = new global::System.Drawing.Point(2, 55);
             this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -262,7 +262,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLamp1Hours.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp1Hours.Caption = "Lamp hours";
             this.paramLamp1Hours.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Hours.Indent1 = EBMASK_O;
+            this.paramLamp1Hours.Indent1 = 14;
             this.paramLamp1Hours.Indent2 = 130;
             this.paramLamp1Hours.Location = new global::System.Drawing.Point(2, 28);
             this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -290,7 +290,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLampPower.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLampPower.Caption = "Power";
             this.paramLampPower.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLampPower.Indent1 = EBMASK_M;
+            this.paramLampPower.Indent1 = 12;
             this.paramLampPower.Indent2 = 94;
             this.paramLampPower.Indent3 = 225;
             this.paramLampPower.Location = new global::System.Drawing.Point(2, 73);
@@ -307,7 +307,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramLampMode.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLampMode.Caption = "Lamp Mode";
             this.paramLampMode.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLampMode.Indent1 = EBMASK_M;
+            this.paramLampMode.Indent1 = 12;
             this.paramLampMode.Indent2 = 100;
             this.paramLampMode.Indent3 = 230;
             this.paramLampMode.Location = new global::System.Drawing.Point(2, 41);
@@ -405,7 +405,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.headingEBRegions.Indent2 = 0;
             this.headingEBRegions.Location = new global::System.Drawing.Point(2, 408);
             this.headingEBRegions.Name = "headingEBRegions";
-            this.headingEBRegions.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBRegions.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBRegions.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingEBRegions.Size = new global::System.Drawing.Size(275, 35);
             this.headingEBRegions.TabIndex = 8;
@@ -421,13 +421,13 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.buttonEBApplyDimensions.Location = new global::System.Drawing.Point(2, 366);
             this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
             this.buttonEBApplyDimensions.Size = new global::System.Drawing.Size(275, 42);
-            this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            this.buttonEBApplyDimensions.TabIndex = 10;
             this.buttonEBApplyDimensions.Clicked += new global::System.EventHandler(this.buttonEBApplyDimensions_Clicked);
 
             this.paramEBVPosition.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBVPosition.Caption = "V-Position";
             this.paramEBVPosition.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramEBVPosition.Indent1 = EBMASK_M;
+            this.paramEBVPosition.Indent1 = 12;
             this.paramEBVPosition.Indent2 = 17;
             this.paramEBVPosition.Indent3 = 228;
             this.paramEBVPosition.Location = new global::System.Drawing.Point(2, 320);
@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramEBHPosition.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBHPosition.Caption = "H-Position";
             this.paramEBHPosition.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramEBHPosition.Indent1 = EBMASK_M;
+            this.paramEBHPosition.Indent1 = 12;
             this.paramEBHPosition.Indent2 = 17;
             this.paramEBHPosition.Indent3 = 228;
             this.paramEBHPosition.Location = new global::System.Drawing.Point(2, 282);
@@ -461,7 +461,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramEBArrayHeight.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBArrayHeight.Caption = "Height";
             this.paramEBArrayHeight.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramEBArrayHeight.Indent1 = EBMASK_M;
+            this.paramEBArrayHeight.Indent1 = 12;
             this.paramEBArrayHeight.Indent2 = 17;
             this.paramEBArrayHeight.Indent3 = 228;
             this.paramEBArrayHeight.Location = new global::System.Drawing.Point(2, 244);
@@ -478,7 +478,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramEBArrayWidth.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBArrayWidth.Caption = "Width";
             this.paramEBArrayWidth.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramEBArrayWidth.Indent1 = EBMASK_M;
+            this.paramEBArrayWidth.Indent1 = 12;
             this.paramEBArrayWidth.Indent2 = 17;
             this.paramEBArrayWidth.Indent3 = 228;
             this.paramEBArrayWidth.Location = new global::System.Drawing.Point(2, 206);
@@ -501,7 +501,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.headingEBArrayDim.Indent2 = 0;
             this.headingEBArrayDim.Location = new global::System.Drawing.Point(2, 168);
             this.headingEBArrayDim.Name = "headingEBArrayDim";
-            this.headingEBArrayDim.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBArrayDim.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBArrayDim.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingEBArrayDim.Size = new global::System.Drawing.Size(275, 38);
             this.headingEBArrayDim.TabIndex = 3;
@@ -519,7 +519,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             this.paramEBSCurveLevel.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBSCurveLevel.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+            this.paramEBSCurveLevel.Indent1 = 12;
             this.paramEBSCurveLevel.Indent2 = 17;
             this.paramEBSCurveLevel.Indent3 = 228;
             this.paramEBSCurveLevel.Location = new global::System.Drawing.Point(2, 84);
@@ -536,7 +536,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramEBMode.BackColor = global::System.Drawing.Color.Transparent;
             this.paramEBMode.Caption = "Blend mode";
             this.paramEBMode.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramEBMode.Indent1 = EBMASK_M;
+            this.paramEBMode.Indent1 = 12;
             this.paramEBMode.Indent2 = 86;
             this.paramEBMode.Indent3 = 48;
             this.paramEBMode.Location = new global::System.Drawing.Point(2, 46);
@@ -554,7 +554,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.headingEBSettings.Indent2 = 0;
             this.headingEBSettings.Location = new global::System.Drawing.Point(2, 9);
             this.headingEBSettings.Name = "headingEBSettings";
-            this.headingEBSettings.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBSettings.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBSettings.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingEBSettings.Size = new global::System.Drawing.Size(275, 37);
             this.headingEBSettings.TabIndex = 0;
@@ -565,7 +565,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.taskPaneWarp.Location = new global::System.Drawing.Point(0, 0);
             this.taskPaneWarp.Name = "taskPaneWarp";
             this.taskPaneWarp.Size = new global::System.Drawing.Size(279, 822);
-            this.taskPaneWarp.TabIndex = EBMASK_ALL;
+            this.taskPaneWarp.TabIndex = 15;
 
             this.groupWarp.AutoScroll = true;
             this.groupWarp.Controls.Add(this.param4CornerLRY);
@@ -596,7 +596,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.param4CornerLRY.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerLRY.Caption = "Low-Right Y";
             this.param4CornerLRY.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRY.Indent1 = EBMASK_M;
+            this.param4CornerLRY.Indent1 = 12;
             this.param4CornerLRY.Indent2 = 17;
             this.param4CornerLRY.Indent3 = 216;
             this.param4CornerLRY.Location = new global::System.Drawing.Point(2, 632);
@@ -608,12 +608,12 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0});
             this.param4CornerLRY.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4LRY;
             this.param4CornerLRY.Size = new global::System.Drawing.Size(275, 43);
-            this.param4CornerLRY.TabIndex = EBMASK_N;
+            this.param4CornerLRY.TabIndex = 13;
 
             this.param4CornerLRX.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerLRX.Caption = "Low-Right X";
             this.param4CornerLRX.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLRX.Indent1 = EBMASK_M;
+            this.param4CornerLRX.Indent1 = 12;
             this.param4CornerLRX.Indent2 = 17;
             this.param4CornerLRX.Indent3 = 216;
             this.param4CornerLRX.Location = new global::System.Drawing.Point(2, 594);
@@ -625,12 +625,12 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0});
             this.param4CornerLRX.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4LRX;
             this.param4CornerLRX.Size = new global::System.Drawing.Size(275, 38);
-            this.param4CornerLRX.TabIndex = EBMASK_M;
+            this.param4CornerLRX.TabIndex = 12;
 
             this.param4CornerLLY.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerLLY.Caption = "Low-Left Y";
             this.param4CornerLLY.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLY.Indent1 = EBMASK_M;
+            this.param4CornerLLY.Indent1 = 12;
             this.param4CornerLLY.Indent2 = 17;
             this.param4CornerLLY.Indent3 = 216;
             this.param4CornerLLY.Location = new global::System.Drawing.Point(2, 556);
@@ -642,12 +642,12 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0});
             this.param4CornerLLY.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4LLY;
             this.param4CornerLLY.Size = new global::System.Drawing.Size(275, 38);
-            this.param4CornerLLY.TabIndex = EBMASK_L;
+            this.param4CornerLLY.TabIndex = 11;
 
             this.param4CornerLLX.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerLLX.Caption = "Low-Left X";
             this.param4CornerLLX.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param4CornerLLX.Indent1 = EBMASK_M;
+            this.param4CornerLLX.Indent1 = 12;
             this.param4CornerLLX.Indent2 = 17;
             this.param4CornerLLX.Indent3 = 216;
             this.param4CornerLLX.Location = new global::System.Drawing.Point(2, 518);
@@ -659,11 +659,11 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             0});
             this.param4CornerLLX.Parameter = global::DRATEREX.Tools.ProjectorCommand.Corner4LLX;
             this.param4CornerLLX.Size = new global::System.Drawing.Size(275, 38);
-            this.param4CornerLLX.TabIndex = EBMASK_K;
+            this.param4CornerLLX.TabIndex = 10;
 
             this.param4CornerURY.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerURY.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURY.Indent1 = EBMASK_M;
+            this.param4CornerURY.Indent1 = 12;
             this.param4CornerURY.Indent2 = 17;
             this.param4CornerURY.Indent3 = 216;
             this.param4CornerURY.Location = new global::System.Drawing.Point(2, 480);
@@ -679,7 +679,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             this.param4CornerURX.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerURX.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param4CornerURX.Indent1 = EBMASK_M;
+            this.param4CornerURX.Indent1 = 12;
             this.param4CornerURX.Indent2 = 17;
             this.param4CornerURX.Indent3 = 216;
             this.param4CornerURX.Location = new global::System.Drawing.Point(2, 442);
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             this.param4CornerULY.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerULY.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULY.Indent1 = EBMASK_M;
+            this.param4CornerULY.Indent1 = 12;
             this.param4CornerULY.Indent2 = 17;
             this.param4CornerULY.Indent3 = 216;
             this.param4CornerULY.Location = new global::System.Drawing.Point(2, 404);
@@ -711,7 +711,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             this.param4CornerULX.BackColor = global::System.Drawing.Color.Transparent;
             this.param4CornerULX.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param4CornerULX.Indent1 = EBMASK_M;
+            this.param4CornerULX.Indent1 = 12;
             this.param4CornerULX.Indent2 = 17;
             this.param4CornerULX.Indent3 = 216;
             this.param4CornerULX.Location = new global::System.Drawing.Point(2, 366);
@@ -743,7 +743,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramPincushion.BackColor = global::System.Drawing.Color.Transparent;
             this.paramPincushion.Caption = "Pincushion";
             this.paramPincushion.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramPincushion.Indent1 = EBMASK_M;
+            this.paramPincushion.Indent1 = 12;
             this.paramPincushion.Indent2 = 17;
             this.paramPincushion.Indent3 = 222;
             this.paramPincushion.Location = new global::System.Drawing.Point(2, 284);
@@ -759,7 +759,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             this.paramRotation.BackColor = global::System.Drawing.Color.Transparent;
             this.paramRotation.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramRotation.Indent1 = EBMASK_M;
+            this.paramRotation.Indent1 = 12;
             this.paramRotation.Indent2 = 17;
             this.paramRotation.Indent3 = 222;
             this.paramRotation.Location = new global::System.Drawing.Point(2, 243);
@@ -790,7 +790,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             this.paramVKeystone.BackColor = global::System.Drawing.Color.Transparent;
             this.paramVKeystone.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramVKeystone.Indent1 = EBMASK_M;
+            this.paramVKeystone.Indent1 = 12;
             this.paramVKeystone.Indent2 = 80;
             this.paramVKeystone.Indent3 = 222;
             this.paramVKeystone.Location = new global::System.Drawing.Point(2, 169);
@@ -806,7 +806,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             this.paramHKeyStone.BackColor = global::System.Drawing.Color.Transparent;
             this.paramHKeyStone.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramHKeyStone.Indent1 = EBMASK_M;
+            this.paramHKeyStone.Indent1 = 12;
             this.paramHKeyStone.Indent2 = 80;
             this.paramHKeyStone.Indent3 = 222;
             this.paramHKeyStone.Location = new global::System.Drawing.Point(2, 143);
@@ -838,7 +838,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramWarpMap.BackColor = global::System.Drawing.Color.Transparent;
             this.paramWarpMap.Caption = "Warp map";
             this.paramWarpMap.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMap.Indent1 = EBMASK_M;
+            this.paramWarpMap.Indent1 = 12;
             this.paramWarpMap.Indent2 = 117;
             this.paramWarpMap.Indent3 = 248;
             this.paramWarpMap.Location = new global::System.Drawing.Point(2, 68);
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramWarpMode.BackColor = global::System.Drawing.Color.Transparent;
             this.paramWarpMode.Caption = "Warp mode";
             this.paramWarpMode.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramWarpMode.Indent1 = EBMASK_M;
+            this.paramWarpMode.Indent1 = 12;
             this.paramWarpMode.Indent2 = 117;
             this.paramWarpMode.Indent3 = 248;
             this.paramWarpMode.Location = new global::System.Drawing.Point(2, 41);
@@ -901,7 +901,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             this.param3GSDI.BackColor = global::System.Drawing.Color.Transparent;
             this.param3GSDI.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param3GSDI.Indent1 = EBMASK_M;
+            this.param3GSDI.Indent1 = 12;
             this.param3GSDI.Indent2 = 109;
             this.param3GSDI.Indent3 = 248;
             this.param3GSDI.Location = new global::System.Drawing.Point(2, 313);
@@ -928,7 +928,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramCompSyncType.BackColor = global::System.Drawing.Color.Transparent;
             this.paramCompSyncType.Caption = "Sync type";
             this.paramCompSyncType.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramCompSyncType.Indent1 = EBMASK_M;
+            this.paramCompSyncType.Indent1 = 12;
             this.paramCompSyncType.Indent2 = 109;
             this.paramCompSyncType.Indent3 = 248;
             this.paramCompSyncType.Location = new global::System.Drawing.Point(2, 233);
@@ -940,7 +940,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramCompColorSpace.BackColor = global::System.Drawing.Color.Transparent;
             this.paramCompColorSpace.Caption = "Color space";
             this.paramCompColorSpace.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramCompColorSpace.Indent1 = EBMASK_M;
+            this.paramCompColorSpace.Indent1 = 12;
             this.paramCompColorSpace.Indent2 = 109;
             this.paramCompColorSpace.Indent3 = 248;
             this.paramCompColorSpace.Location = new global::System.Drawing.Point(2, 206);
@@ -976,7 +976,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
 
             this.paramDVIPort.BackColor = global::System.Drawing.Color.Transparent;
             this.paramDVIPort.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramDVIPort.Indent1 = EBMASK_M;
+            this.paramDVIPort.Indent1 = 12;
             this.paramDVIPort.Indent2 = 109;
             this.paramDVIPort.Indent3 = 248;
             this.paramDVIPort.Location = new global::System.Drawing.Point(2, 95);
@@ -988,7 +988,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramDigitalRange.BackColor = global::System.Drawing.Color.Transparent;
             this.paramDigitalRange.Caption = "Digital range";
             this.paramDigitalRange.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramDigitalRange.Indent1 = EBMASK_M;
+            this.paramDigitalRange.Indent1 = 12;
             this.paramDigitalRange.Indent2 = 109;
             this.paramDigitalRange.Indent3 = 248;
             this.paramDigitalRange.Location = new global::System.Drawing.Point(2, 68);
@@ -1000,7 +1000,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             this.paramDigitalColorSpace.BackColor = global::System.Drawing.Color.Transparent;
             this.paramDigitalColorSpace.Caption = "Color space";
             this.paramDigitalColorSpace.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+            this.paramDigitalColorSpace.Indent1 = 12;
             this.paramDigitalColorSpace.Indent2 = 109;
             this.paramDigitalColorSpace.Indent3 = 248;
             this.paramDigitalColorSpace.Location = new global::System.Drawing.Point(2, 41);
@@ -1094,7 +1094,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
             "0 IRE",
             "7.5 IRE"};
             this.paramBlackLevelOffset.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+            this.paramBlackLevelOffset.Indent1 = 12;
             this.paramBlackLevelOffset.Indent2 = 135;
             this.paramBlackLevelOffset.Indent3 = 245;
             this.paramBlackLevelOffset.Location = new global::System.Drawing.Point(2, 293);

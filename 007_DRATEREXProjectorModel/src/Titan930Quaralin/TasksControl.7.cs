@@ -24,7 +24,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramBlackLevelOffset.TabIndex = 5;
       paramSaturation.BackColor = Color.Transparent;
       paramSaturation.Dock = DockStyle.Top;
-      paramSaturation.Indent1 = EBMASK_M;
+      paramSaturation.Indent1 = 12;
       paramSaturation.Indent2 = 17;
       paramSaturation.Indent3 = 225;
       paramSaturation.Location = new Point(2, 251);
@@ -35,7 +35,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramSaturation.TabIndex = 4;
       paramHue.BackColor = Color.Transparent;
       paramHue.Dock = DockStyle.Top;
-      paramHue.Indent1 = EBMASK_M;
+      paramHue.Indent1 = 12;
       paramHue.Indent2 = 17;
       paramHue.Indent3 = 225;
       paramHue.Location = new Point(2, 213);
@@ -62,7 +62,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramGamma.Caption = "Gamma";
       paramGamma.DisplayNames = new string[7]{"1.0", "1.8", "2.0", "2.2", "2.4", "2.6", "2.8"};
       paramGamma.Dock = DockStyle.Top;
-      paramGamma.Indent1 = EBMASK_M;
+      paramGamma.Indent1 = 12;
       paramGamma.Indent2 = 135;
       paramGamma.Indent3 = 245;
       paramGamma.Location = new Point(2, 126);
@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramGamma.TabIndex = 2;
       paramContrast.BackColor = Color.Transparent;
       paramContrast.Dock = DockStyle.Top;
-      paramContrast.Indent1 = EBMASK_M;
+      paramContrast.Indent1 = 12;
       paramContrast.Indent2 = 17;
       paramContrast.Indent3 = 225;
       paramContrast.Location = new Point(2, 84);
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramContrast.TabIndex = 1;
       paramBrightness.BackColor = Color.Transparent;
       paramBrightness.Dock = DockStyle.Top;
-      paramBrightness.Indent1 = EBMASK_M;
+      paramBrightness.Indent1 = 12;
       paramBrightness.Indent2 = 17;
       paramBrightness.Indent3 = 225;
       paramBrightness.Location = new Point(2, 46);
@@ -132,7 +132,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramVSize.BackColor = Color.Transparent;
       paramVSize.Caption = "V-Size";
       paramVSize.Dock = DockStyle.Top;
-      paramVSize.Indent1 = EBMASK_M;
+      paramVSize.Indent1 = 12;
       paramVSize.Indent2 = 17;
       paramVSize.Indent3 = 215;
       paramVSize.Location = new Point(2, 276);
@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramHSize.BackColor = Color.Transparent;
       paramHSize.Caption = "H-Size";
       paramHSize.Dock = DockStyle.Top;
-      paramHSize.Indent1 = EBMASK_M;
+      paramHSize.Indent1 = 12;
       paramHSize.Indent2 = 17;
       paramHSize.Indent3 = 215;
       paramHSize.Location = new Point(2, 232);
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramAspectLock.TabIndex = 20;
       paramVPos.BackColor = Color.Transparent;
       paramVPos.Dock = DockStyle.Top;
-      paramVPos.Indent1 = EBMASK_M;
+      paramVPos.Indent1 = 12;
       paramVPos.Indent2 = 17;
       paramVPos.Indent3 = 215;
       paramVPos.Location = new Point(2, 151);
@@ -172,10 +172,10 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramVPos.NUDIncrement = new Decimal(new int[4]{1, 0, 0, 0});
       paramVPos.Parameter = ProjectorCommand.VPosition;
       paramVPos.Size = new Size(275, 52);
-      paramVPos.TabIndex = EBMASK_ALL;
+      paramVPos.TabIndex = 15;
       paramHPos.BackColor = Color.Transparent;
       paramHPos.Dock = DockStyle.Top;
-      paramHPos.Indent1 = EBMASK_M;
+      paramHPos.Indent1 = 12;
       paramHPos.Indent2 = 17;
       paramHPos.Indent3 = 215;
       paramHPos.Location = new Point(2, 109);
@@ -183,7 +183,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramHPos.NUDIncrement = new Decimal(new int[4]{1, 0, 0, 0});
       paramHPos.Parameter = ProjectorCommand.HPosition;
       paramHPos.Size = new Size(275, 42);
-      paramHPos.TabIndex = EBMASK_N;
+      paramHPos.TabIndex = 13;
       paramSizePosScope.BackColor = Color.Transparent;
       paramSizePosScope.Caption = "Mode Setting";
       paramSizePosScope.DisplayNames = new string[2]
@@ -193,7 +193,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
                                        };
       paramSizePosScope.Dock = DockStyle.Top;
       paramSizePosScope.Enabled = false;
-      paramSizePosScope.Indent1 = EBMASK_M;
+      paramSizePosScope.Indent1 = 12;
       paramSizePosScope.Indent2 = 122;
       paramSizePosScope.Indent3 = 0;
       paramSizePosScope.Location = new Point(2, 65);
@@ -222,14 +222,14 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingGeometryPos.Padding = new Padding(0, 0, 0, 9);
       headingGeometryPos.SeperatorColor = SystemColors.ControlDark;
       headingGeometryPos.Size = new Size(275, 34);
-      headingGeometryPos.TabIndex = EBMASK_O;
+      headingGeometryPos.TabIndex = 14;
       headingGeometryPos.TabStop = false;
       taskPanePIP.Controls.Add(groupPIP);
       taskPanePIP.Dock = DockStyle.Fill;
       taskPanePIP.Location = new Point(0, 0);
       taskPanePIP.Name = "taskPanePIP";
       taskPanePIP.Size = new Size(279, 822);
-      taskPanePIP.TabIndex = EBMASK_M;
+      taskPanePIP.TabIndex = 12;
       groupPIP.AutoScroll = true;
       groupPIP.Controls.Add(paramPIPCustomVPosition);
       groupPIP.Controls.Add(paramPIPCustomHPosition);
@@ -249,7 +249,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramPIPCustomVPosition.BackColor = Color.Transparent;
       paramPIPCustomVPosition.Caption = "V-Position";
       paramPIPCustomVPosition.Dock = DockStyle.Top;
-      paramPIPCustomVPosition.Indent1 = EBMASK_M;
+      paramPIPCustomVPosition.Indent1 = 12;
       paramPIPCustomVPosition.Indent2 = 17;
       paramPIPCustomVPosition.Indent3 = 224;
       paramPIPCustomVPosition.Location = new Point(2, 303);
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramPIPCustomHPosition.BackColor = Color.Transparent;
       paramPIPCustomHPosition.Caption = "H-Position";
       paramPIPCustomHPosition.Dock = DockStyle.Top;
-      paramPIPCustomHPosition.Indent1 = EBMASK_M;
+      paramPIPCustomHPosition.Indent1 = 12;
       paramPIPCustomHPosition.Indent2 = 17;
       paramPIPCustomHPosition.Indent3 = 224;
       paramPIPCustomHPosition.Location = new Point(2, 259);
@@ -287,7 +287,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramPIPPosition.BackColor = Color.Transparent;
       paramPIPPosition.Caption = "Position";
       paramPIPPosition.Dock = DockStyle.Top;
-      paramPIPPosition.Indent1 = EBMASK_M;
+      paramPIPPosition.Indent1 = 12;
       paramPIPPosition.Indent2 = 109;
       paramPIPPosition.Indent3 = 248;
       paramPIPPosition.Location = new Point(2, 177);
@@ -298,7 +298,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramPIPSize.BackColor = Color.Transparent;
       paramPIPSize.Caption = "Size";
       paramPIPSize.Dock = DockStyle.Top;
-      paramPIPSize.Indent1 = EBMASK_M;
+      paramPIPSize.Indent1 = 12;
       paramPIPSize.Indent2 = 109;
       paramPIPSize.Indent3 = 248;
       paramPIPSize.Location = new Point(2, 150);
@@ -323,7 +323,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramPIPInput.BackColor = Color.Transparent;
       paramPIPInput.Caption = "Input source";
       paramPIPInput.Dock = DockStyle.Top;
-      paramPIPInput.Indent1 = EBMASK_M;
+      paramPIPInput.Indent1 = 12;
       paramPIPInput.Indent2 = 109;
       paramPIPInput.Indent3 = 248;
       paramPIPInput.Location = new Point(2, 68);
@@ -334,7 +334,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramPIPMode.BackColor = Color.Transparent;
       paramPIPMode.Caption = "Mode";
       paramPIPMode.Dock = DockStyle.Top;
-      paramPIPMode.Indent1 = EBMASK_M;
+      paramPIPMode.Indent1 = 12;
       paramPIPMode.Indent2 = 109;
       paramPIPMode.Indent3 = 248;
       paramPIPMode.Location = new Point(2, 41);
@@ -377,7 +377,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBWidthR.BackColor = Color.Transparent;
       paramEBWidthR.Caption = "Right Blend Region";
       paramEBWidthR.Dock = DockStyle.Top;
-      paramEBWidthR.Indent1 = EBMASK_M;
+      paramEBWidthR.Indent1 = 12;
       paramEBWidthR.Indent2 = 17;
       paramEBWidthR.Indent3 = 220;
       paramEBWidthR.Location = new Point(2, 173);
@@ -389,7 +389,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBWidthL.BackColor = Color.Transparent;
       paramEBWidthL.Caption = "Left Blend Region";
       paramEBWidthL.Dock = DockStyle.Top;
-      paramEBWidthL.Indent1 = EBMASK_M;
+      paramEBWidthL.Indent1 = 12;
       paramEBWidthL.Indent2 = 17;
       paramEBWidthL.Indent3 = 220;
       paramEBWidthL.Location = new Point(2, 131);
@@ -401,7 +401,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBWidthB.BackColor = Color.Transparent;
       paramEBWidthB.Caption = "Bottom Blend Region";
       paramEBWidthB.Dock = DockStyle.Top;
-      paramEBWidthB.Indent1 = EBMASK_M;
+      paramEBWidthB.Indent1 = 12;
       paramEBWidthB.Indent2 = 17;
       paramEBWidthB.Indent3 = 220;
       paramEBWidthB.Location = new Point(2, 89);
@@ -413,7 +413,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBWidthT.BackColor = Color.Transparent;
       paramEBWidthT.Caption = "Top Blend Region";
       paramEBWidthT.Dock = DockStyle.Top;
-      paramEBWidthT.Indent1 = EBMASK_M;
+      paramEBWidthT.Indent1 = 12;
       paramEBWidthT.Indent2 = 17;
       paramEBWidthT.Indent3 = 220;
       paramEBWidthT.Location = new Point(2, 47);
@@ -431,7 +431,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingEBWidth.Indent2 = 0;
       headingEBWidth.Location = new Point(2, 9);
       headingEBWidth.Name = "headingEBWidth";
-      headingEBWidth.Padding = new Padding(0, 0, 0, EBMASK_M);
+      headingEBWidth.Padding = new Padding(0, 0, 0, 12);
       headingEBWidth.SeperatorColor = SystemColors.ControlDark;
       headingEBWidth.Size = new Size(275, 38);
       headingEBWidth.TabIndex = 0;
@@ -464,7 +464,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLURBRY4.BackColor = Color.Transparent;
       paramEBBLURBRY4.Caption = "Y";
       paramEBBLURBRY4.Dock = DockStyle.Top;
-      paramEBBLURBRY4.Indent1 = EBMASK_M;
+      paramEBBLURBRY4.Indent1 = 12;
       paramEBBLURBRY4.Indent2 = 17;
       paramEBBLURBRY4.Indent3 = 220;
       paramEBBLURBRY4.Location = new Point(2, 439);
@@ -476,7 +476,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLURBRX4.BackColor = Color.Transparent;
       paramEBBLURBRX4.Caption = "X";
       paramEBBLURBRX4.Dock = DockStyle.Top;
-      paramEBBLURBRX4.Indent1 = EBMASK_M;
+      paramEBBLURBRX4.Indent1 = 12;
       paramEBBLURBRX4.Indent2 = 17;
       paramEBBLURBRX4.Indent3 = 220;
       paramEBBLURBRX4.Location = new Point(2, 401);
@@ -494,7 +494,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingEBBLURBR.Indent2 = 0;
       headingEBBLURBR.Location = new Point(2, 369);
       headingEBBLURBR.Name = "headingEBBLURBR";
-      headingEBBLURBR.Padding = new Padding(0, 0, 0, EBMASK_M);
+      headingEBBLURBR.Padding = new Padding(0, 0, 0, 12);
       headingEBBLURBR.SeperatorColor = SystemColors.ControlDark;
       headingEBBLURBR.Size = new Size(275, 32);
       headingEBBLURBR.TabIndex = 9;
@@ -502,7 +502,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLURBLY3.BackColor = Color.Transparent;
       paramEBBLURBLY3.Caption = "Y";
       paramEBBLURBLY3.Dock = DockStyle.Top;
-      paramEBBLURBLY3.Indent1 = EBMASK_M;
+      paramEBBLURBLY3.Indent1 = 12;
       paramEBBLURBLY3.Indent2 = 17;
       paramEBBLURBLY3.Indent3 = 220;
       paramEBBLURBLY3.Location = new Point(2, 319);
@@ -514,7 +514,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLURBLX3.BackColor = Color.Transparent;
       paramEBBLURBLX3.Caption = "X";
       paramEBBLURBLX3.Dock = DockStyle.Top;
-      paramEBBLURBLX3.Indent1 = EBMASK_M;
+      paramEBBLURBLX3.Indent1 = 12;
       paramEBBLURBLX3.Indent2 = 17;
       paramEBBLURBLX3.Indent3 = 220;
       paramEBBLURBLX3.Location = new Point(2, 281);
@@ -532,7 +532,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingEBBLURBL.Indent2 = 0;
       headingEBBLURBL.Location = new Point(2, 249);
       headingEBBLURBL.Name = "headingEBBLURBL";
-      headingEBBLURBL.Padding = new Padding(0, 0, 0, EBMASK_M);
+      headingEBBLURBL.Padding = new Padding(0, 0, 0, 12);
       headingEBBLURBL.SeperatorColor = SystemColors.ControlDark;
       headingEBBLURBL.Size = new Size(275, 32);
       headingEBBLURBL.TabIndex = 6;
@@ -540,7 +540,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLURTRY2.BackColor = Color.Transparent;
       paramEBBLURTRY2.Caption = "Y";
       paramEBBLURTRY2.Dock = DockStyle.Top;
-      paramEBBLURTRY2.Indent1 = EBMASK_M;
+      paramEBBLURTRY2.Indent1 = 12;
       paramEBBLURTRY2.Indent2 = 17;
       paramEBBLURTRY2.Indent3 = 220;
       paramEBBLURTRY2.Location = new Point(2, 199);
@@ -552,7 +552,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLURTRX2.BackColor = Color.Transparent;
       paramEBBLURTRX2.Caption = "X";
       paramEBBLURTRX2.Dock = DockStyle.Top;
-      paramEBBLURTRX2.Indent1 = EBMASK_M;
+      paramEBBLURTRX2.Indent1 = 12;
       paramEBBLURTRX2.Indent2 = 17;
       paramEBBLURTRX2.Indent3 = 220;
       paramEBBLURTRX2.Location = new Point(2, 161);
@@ -570,7 +570,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingEBBLUTTR.Indent2 = 0;
       headingEBBLUTTR.Location = new Point(2, 129);
       headingEBBLUTTR.Name = "headingEBBLUTTR";
-      headingEBBLUTTR.Padding = new Padding(0, 0, 0, EBMASK_M);
+      headingEBBLUTTR.Padding = new Padding(0, 0, 0, 12);
       headingEBBLUTTR.SeperatorColor = SystemColors.ControlDark;
       headingEBBLUTTR.Size = new Size(275, 32);
       headingEBBLUTTR.TabIndex = 3;
@@ -578,7 +578,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLURTLY1.BackColor = Color.Transparent;
       paramEBBLURTLY1.Caption = "Y";
       paramEBBLURTLY1.Dock = DockStyle.Top;
-      paramEBBLURTLY1.Indent1 = EBMASK_M;
+      paramEBBLURTLY1.Indent1 = 12;
       paramEBBLURTLY1.Indent2 = 17;
       paramEBBLURTLY1.Indent3 = 220;
       paramEBBLURTLY1.Location = new Point(2, 79);
@@ -590,7 +590,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLURTLX1.BackColor = Color.Transparent;
       paramEBBLURTLX1.Caption = "X";
       paramEBBLURTLX1.Dock = DockStyle.Top;
-      paramEBBLURTLX1.Indent1 = EBMASK_M;
+      paramEBBLURTLX1.Indent1 = 12;
       paramEBBLURTLX1.Indent2 = 17;
       paramEBBLURTLX1.Indent3 = 220;
       paramEBBLURTLX1.Location = new Point(2, 41);
@@ -608,7 +608,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingEBBLURTL.Indent2 = 0;
       headingEBBLURTL.Location = new Point(2, 9);
       headingEBBLURTL.Name = "headingEBBLURTL";
-      headingEBBLURTL.Padding = new Padding(0, 0, 0, EBMASK_M);
+      headingEBBLURTL.Padding = new Padding(0, 0, 0, 12);
       headingEBBLURTL.SeperatorColor = SystemColors.ControlDark;
       headingEBBLURTL.Size = new Size(275, 32);
       headingEBBLURTL.TabIndex = 0;
@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLUBR.BackColor = Color.Transparent;
       paramEBBLUBR.Caption = "Lower-Right";
       paramEBBLUBR.Dock = DockStyle.Top;
-      paramEBBLUBR.Indent1 = EBMASK_M;
+      paramEBBLUBR.Indent1 = 12;
       paramEBBLUBR.Indent2 = 17;
       paramEBBLUBR.Indent3 = 220;
       paramEBBLUBR.Location = new Point(2, 448);
@@ -653,7 +653,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLUBL.BackColor = Color.Transparent;
       paramEBBLUBL.Caption = "Lower-Left";
       paramEBBLUBL.Dock = DockStyle.Top;
-      paramEBBLUBL.Indent1 = EBMASK_M;
+      paramEBBLUBL.Indent1 = 12;
       paramEBBLUBL.Indent2 = 17;
       paramEBBLUBL.Indent3 = 220;
       paramEBBLUBL.Location = new Point(2, 410);
@@ -665,7 +665,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLUB.BackColor = Color.Transparent;
       paramEBBLUB.Caption = "Lower-Middle";
       paramEBBLUB.Dock = DockStyle.Top;
-      paramEBBLUB.Indent1 = EBMASK_M;
+      paramEBBLUB.Indent1 = 12;
       paramEBBLUB.Indent2 = 17;
       paramEBBLUB.Indent3 = 220;
       paramEBBLUB.Location = new Point(2, 372);
@@ -683,15 +683,15 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingEBBLUB.Indent2 = 0;
       headingEBBLUB.Location = new Point(2, 335);
       headingEBBLUB.Name = "headingEBBLUB";
-      headingEBBLUB.Padding = new Padding(0, 0, 0, EBMASK_M);
+      headingEBBLUB.Padding = new Padding(0, 0, 0, 12);
       headingEBBLUB.SeperatorColor = SystemColors.ControlDark;
       headingEBBLUB.Size = new Size(275, 37);
-      headingEBBLUB.TabIndex = EBMASK_L;
+      headingEBBLUB.TabIndex = 11;
       headingEBBLUB.TabStop = false;
       paramEBBLUMR.BackColor = Color.Transparent;
       paramEBBLUMR.Caption = "Middle-Right";
       paramEBBLUMR.Dock = DockStyle.Top;
-      paramEBBLUMR.Indent1 = EBMASK_M;
+      paramEBBLUMR.Indent1 = 12;
       paramEBBLUMR.Indent2 = 17;
       paramEBBLUMR.Indent3 = 220;
       paramEBBLUMR.Location = new Point(2, 285);
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLUML.BackColor = Color.Transparent;
       paramEBBLUML.Caption = "Middle-Left";
       paramEBBLUML.Dock = DockStyle.Top;
-      paramEBBLUML.Indent1 = EBMASK_M;
+      paramEBBLUML.Indent1 = 12;
       paramEBBLUML.Indent2 = 17;
       paramEBBLUML.Indent3 = 220;
       paramEBBLUML.Location = new Point(2, 247);
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLUUnBlended.BackColor = Color.Transparent;
       paramEBBLUUnBlended.Caption = "Unblended Region";
       paramEBBLUUnBlended.Dock = DockStyle.Top;
-      paramEBBLUUnBlended.Indent1 = EBMASK_M;
+      paramEBBLUUnBlended.Indent1 = 12;
       paramEBBLUUnBlended.Indent2 = 17;
       paramEBBLUUnBlended.Indent3 = 220;
       paramEBBLUUnBlended.Location = new Point(2, 209);
@@ -733,15 +733,15 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingEBBLUM.Indent2 = 0;
       headingEBBLUM.Location = new Point(2, 172);
       headingEBBLUM.Name = "headingEBBLUM";
-      headingEBBLUM.Padding = new Padding(0, 0, 0, EBMASK_M);
+      headingEBBLUM.Padding = new Padding(0, 0, 0, 12);
       headingEBBLUM.SeperatorColor = SystemColors.ControlDark;
       headingEBBLUM.Size = new Size(275, 37);
-      headingEBBLUM.TabIndex = EBMASK_M;
+      headingEBBLUM.TabIndex = 12;
       headingEBBLUM.TabStop = false;
       paramEBBLUTR.BackColor = Color.Transparent;
       paramEBBLUTR.Caption = "Upper-Right";
       paramEBBLUTR.Dock = DockStyle.Top;
-      paramEBBLUTR.Indent1 = EBMASK_M;
+      paramEBBLUTR.Indent1 = 12;
       paramEBBLUTR.Indent2 = 17;
       paramEBBLUTR.Indent3 = 220;
       paramEBBLUTR.Location = new Point(2, 122);
@@ -753,7 +753,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLUTL.BackColor = Color.Transparent;
       paramEBBLUTL.Caption = "Upper-Left";
       paramEBBLUTL.Dock = DockStyle.Top;
-      paramEBBLUTL.Indent1 = EBMASK_M;
+      paramEBBLUTL.Indent1 = 12;
       paramEBBLUTL.Indent2 = 17;
       paramEBBLUTL.Indent3 = 220;
       paramEBBLUTL.Location = new Point(2, 84);
@@ -765,7 +765,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramEBBLUT.BackColor = Color.Transparent;
       paramEBBLUT.Caption = "Upper-Middle";
       paramEBBLUT.Dock = DockStyle.Top;
-      paramEBBLUT.Indent1 = EBMASK_M;
+      paramEBBLUT.Indent1 = 12;
       paramEBBLUT.Indent2 = 17;
       paramEBBLUT.Indent3 = 220;
       paramEBBLUT.Location = new Point(2, 46);
@@ -783,7 +783,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingEBBLUT.Indent2 = 0;
       headingEBBLUT.Location = new Point(2, 9);
       headingEBBLUT.Name = "headingEBBLUT";
-      headingEBBLUT.Padding = new Padding(0, 0, 0, EBMASK_M);
+      headingEBBLUT.Padding = new Padding(0, 0, 0, 12);
       headingEBBLUT.SeperatorColor = SystemColors.ControlDark;
       headingEBBLUT.Size = new Size(275, 37);
       headingEBBLUT.TabIndex = 0;
@@ -835,7 +835,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramGreenDMD.Name = "paramGreenDMD";
       paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
       paramGreenDMD.Size = new Size(275, 21);
-      paramGreenDMD.TabIndex = EBMASK_N;
+      paramGreenDMD.TabIndex = 13;
       paramRedDMD.BackColor = Color.Transparent;
       paramRedDMD.Caption = "Red DMD";
       paramRedDMD.Dock = DockStyle.Top;
@@ -855,14 +855,14 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingRGBDMD.Indent2 = 0;
       headingRGBDMD.Location = new Point(2, 446);
       headingRGBDMD.Name = "headingRGBDMD";
-      headingRGBDMD.Padding = new Padding(0, 0, 0, EBMASK_M);
+      headingRGBDMD.Padding = new Padding(0, 0, 0, 12);
       headingRGBDMD.SeperatorColor = SystemColors.ControlDark;
       headingRGBDMD.Size = new Size(275, 32);
-      headingRGBDMD.TabIndex = EBMASK_L;
+      headingRGBDMD.TabIndex = 11;
       headingRGBDMD.TabStop = false;
       paramBlueGain.BackColor = Color.Transparent;
       paramBlueGain.Dock = DockStyle.Top;
-      paramBlueGain.Indent1 = EBMASK_M;
+      paramBlueGain.Indent1 = 12;
       paramBlueGain.Indent2 = 17;
       paramBlueGain.Indent3 = 225;
       paramBlueGain.Location = new Point(2, 389);
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramBlueGain.TabIndex = 6;
       paramGreenGain.BackColor = Color.Transparent;
       paramGreenGain.Dock = DockStyle.Top;
-      paramGreenGain.Indent1 = EBMASK_M;
+      paramGreenGain.Indent1 = 12;
       paramGreenGain.Indent2 = 17;
       paramGreenGain.Indent3 = 225;
       paramGreenGain.Location = new Point(2, 352);
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramGreenGain.TabIndex = 5;
       paramRedGain.BackColor = Color.Transparent;
       paramRedGain.Dock = DockStyle.Top;
-      paramRedGain.Indent1 = EBMASK_M;
+      paramRedGain.Indent1 = 12;
       paramRedGain.Indent2 = 17;
       paramRedGain.Indent3 = 225;
       paramRedGain.Location = new Point(2, 315);
@@ -909,7 +909,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       headingRGBGain.TabStop = false;
       paramBlueLift.BackColor = Color.Transparent;
       paramBlueLift.Dock = DockStyle.Top;
-      paramBlueLift.Indent1 = EBMASK_M;
+      paramBlueLift.Indent1 = 12;
       paramBlueLift.Indent2 = 17;
       paramBlueLift.Indent3 = 225;
       paramBlueLift.Location = new Point(2, 226);
@@ -920,7 +920,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramBlueLift.TabIndex = 3;
       paramGreenLift.BackColor = Color.Transparent;
       paramGreenLift.Dock = DockStyle.Top;
-      paramGreenLift.Indent1 = EBMASK_M;
+      paramGreenLift.Indent1 = 12;
       paramGreenLift.Indent2 = 17;
       paramGreenLift.Indent3 = 225;
       paramGreenLift.Location = new Point(2, 189);
@@ -931,7 +931,7 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       paramGreenLift.TabIndex = 2;
       paramRedLift.BackColor = Color.Transparent;
       paramRedLift.Dock = DockStyle.Top;
-      paramRedLift.Indent1 = EBMASK_M;
+      paramRedLift.Indent1 = 12;
       paramRedLift.Indent2 = 17;
       paramRedLift.Indent3 = 225;
       paramRedLift.Location = new Point(2, 152);
@@ -963,12 +963,12 @@ namespace DRATEREX.Projector.Model.Titan930Quaralin
       linkColorColorMax.Location = new Point(2, 73);
       linkColorColorMax.Name = "linkColorColorMax";
       linkColorColorMax.Size = new Size(275, 47);
-      linkColorColorMax.TabIndex = EBMASK_ALL;
+      linkColorColorMax.TabIndex = 15;
       linkColorColorMax.Clicked += new EventHandler(linkColorColorMax_Clicked);
       paramGamutTable.BackColor = Color.Transparent;
       paramGamutTable.Caption = "Gamut table";
       paramGamutTable.Dock = DockStyle.Top;
-      paramGamutTable.Indent1 = EBMASK_M;
+      paramGamutTable.Indent1 = 12;
       paramGamutTable.Indent2 = 109;
       paramGamutTable.Indent3 = 248;
       paramGamutTable.Location = new Point(2, 41);

@@ -21,7 +21,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramBlackLevelOffset.TabIndex = 5;
       this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
       this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramSaturation.Indent1 = EBMASK_M;
+      this.paramSaturation.Indent1 = 12;
       this.paramSaturation.Indent2 = 17;
       this.paramSaturation.Indent3 = 225;
       this.paramSaturation.Location = new System.Drawing.Point(2, 251);
@@ -32,7 +32,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramSaturation.TabIndex = 4;
       this.paramHue.BackColor = System.Drawing.Color.Transparent;
       this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramHue.Indent1 = EBMASK_M;
+      this.paramHue.Indent1 = 12;
       this.paramHue.Indent2 = 17;
       this.paramHue.Indent3 = 225;
       this.paramHue.Location = new System.Drawing.Point(2, 213);
@@ -59,7 +59,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramGamma.Caption = "Gamma";
       this.paramGamma.DisplayNames = new string[] { "1.0", "1.8", "2.0", "2.2", "2.4", "2.6", "2.8" };
       this.paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramGamma.Indent1 = EBMASK_M;
+      this.paramGamma.Indent1 = 12;
       this.paramGamma.Indent2 = 135;
       this.paramGamma.Indent3 = 245;
       this.paramGamma.Location = new System.Drawing.Point(2, 126);
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramGamma.TabIndex = 2;
       this.paramContrast.BackColor = System.Drawing.Color.Transparent;
       this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramContrast.Indent1 = EBMASK_M;
+      this.paramContrast.Indent1 = 12;
       this.paramContrast.Indent2 = 17;
       this.paramContrast.Indent3 = 225;
       this.paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramContrast.TabIndex = 1;
       this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
       this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramBrightness.Indent1 = EBMASK_M;
+      this.paramBrightness.Indent1 = 12;
       this.paramBrightness.Indent2 = 17;
       this.paramBrightness.Indent3 = 225;
       this.paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -129,7 +129,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramVSize.BackColor = System.Drawing.Color.Transparent;
       this.paramVSize.Caption = "V-Size";
       this.paramVSize.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramVSize.Indent1 = EBMASK_M;
+      this.paramVSize.Indent1 = 12;
       this.paramVSize.Indent2 = 17;
       this.paramVSize.Indent3 = 215;
       this.paramVSize.Location = new System.Drawing.Point(2, 276);
@@ -141,7 +141,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramHSize.BackColor = System.Drawing.Color.Transparent;
       this.paramHSize.Caption = "H-Size";
       this.paramHSize.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramHSize.Indent1 = EBMASK_M;
+      this.paramHSize.Indent1 = 12;
       this.paramHSize.Indent2 = 17;
       this.paramHSize.Indent3 = 215;
       this.paramHSize.Location = new System.Drawing.Point(2, 232);
@@ -161,7 +161,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramAspectLock.TabIndex = 20;
       this.paramVPos.BackColor = System.Drawing.Color.Transparent;
       this.paramVPos.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramVPos.Indent1 = EBMASK_M;
+      this.paramVPos.Indent1 = 12;
       this.paramVPos.Indent2 = 17;
       this.paramVPos.Indent3 = 215;
       this.paramVPos.Location = new System.Drawing.Point(2, 151);
@@ -169,10 +169,10 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramVPos.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
       this.paramVPos.Parameter = ProjectorCommand.VPosition;
       this.paramVPos.Size = new System.Drawing.Size(275, 52);
-      this.paramVPos.TabIndex = EBMASK_ALL;
+      this.paramVPos.TabIndex = 15;
       this.paramHPos.BackColor = System.Drawing.Color.Transparent;
       this.paramHPos.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramHPos.Indent1 = EBMASK_M;
+      this.paramHPos.Indent1 = 12;
       this.paramHPos.Indent2 = 17;
       this.paramHPos.Indent3 = 215;
       this.paramHPos.Location = new System.Drawing.Point(2, 109);
@@ -180,13 +180,13 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramHPos.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
       this.paramHPos.Parameter = ProjectorCommand.HPosition;
       this.paramHPos.Size = new System.Drawing.Size(275, 42);
-      this.paramHPos.TabIndex = EBMASK_N;
+      this.paramHPos.TabIndex = 13;
       this.paramSizePosScope.BackColor = System.Drawing.Color.Transparent;
       this.paramSizePosScope.Caption = "Mode Setting";
       this.paramSizePosScope.DisplayNames = new string[] { "Global", "PerMode" };
       this.paramSizePosScope.Dock = System.Windows.Forms.DockStyle.Top;
       this.paramSizePosScope.Enabled = false;
-      this.paramSizePosScope.Indent1 = EBMASK_M;
+      this.paramSizePosScope.Indent1 = 12;
       this.paramSizePosScope.Indent2 = 122;
       this.paramSizePosScope.Indent3 = 0;
       this.paramSizePosScope.Location = new System.Drawing.Point(2, 65);
@@ -215,14 +215,14 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
       this.headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-      this.headingGeometryPos.TabIndex = EBMASK_O;
+      this.headingGeometryPos.TabIndex = 14;
       this.headingGeometryPos.TabStop = false;
       this.taskPanePIP.Controls.Add(this.groupPIP);
       this.taskPanePIP.Dock = System.Windows.Forms.DockStyle.Fill;
       this.taskPanePIP.Location = new System.Drawing.Point(0, 0);
       this.taskPanePIP.Name = "taskPanePIP";
       this.taskPanePIP.Size = new System.Drawing.Size(279, 822);
-      this.taskPanePIP.TabIndex = EBMASK_M;
+      this.taskPanePIP.TabIndex = 12;
       this.groupPIP.AutoScroll = true;
       this.groupPIP.Controls.Add(this.paramPIPCustomVPosition);
       this.groupPIP.Controls.Add(this.paramPIPCustomHPosition);
@@ -242,7 +242,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramPIPCustomVPosition.BackColor = System.Drawing.Color.Transparent;
       this.paramPIPCustomVPosition.Caption = "V-Position";
       this.paramPIPCustomVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramPIPCustomVPosition.Indent1 = EBMASK_M;
+      this.paramPIPCustomVPosition.Indent1 = 12;
       this.paramPIPCustomVPosition.Indent2 = 17;
       this.paramPIPCustomVPosition.Indent3 = 224;
       this.paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
@@ -254,7 +254,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
       this.paramPIPCustomHPosition.Caption = "H-Position";
       this.paramPIPCustomHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramPIPCustomHPosition.Indent1 = EBMASK_M;
+      this.paramPIPCustomHPosition.Indent1 = 12;
       this.paramPIPCustomHPosition.Indent2 = 17;
       this.paramPIPCustomHPosition.Indent3 = 224;
       this.paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
@@ -280,7 +280,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramPIPPosition.BackColor = System.Drawing.Color.Transparent;
       this.paramPIPPosition.Caption = "Position";
       this.paramPIPPosition.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramPIPPosition.Indent1 = EBMASK_M;
+      this.paramPIPPosition.Indent1 = 12;
       this.paramPIPPosition.Indent2 = 109;
       this.paramPIPPosition.Indent3 = 248;
       this.paramPIPPosition.Location = new System.Drawing.Point(2, 177);
@@ -291,7 +291,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramPIPSize.BackColor = System.Drawing.Color.Transparent;
       this.paramPIPSize.Caption = "Size";
       this.paramPIPSize.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramPIPSize.Indent1 = EBMASK_M;
+      this.paramPIPSize.Indent1 = 12;
       this.paramPIPSize.Indent2 = 109;
       this.paramPIPSize.Indent3 = 248;
       this.paramPIPSize.Location = new System.Drawing.Point(2, 150);
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramPIPInput.BackColor = System.Drawing.Color.Transparent;
       this.paramPIPInput.Caption = "Input source";
       this.paramPIPInput.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramPIPInput.Indent1 = EBMASK_M;
+      this.paramPIPInput.Indent1 = 12;
       this.paramPIPInput.Indent2 = 109;
       this.paramPIPInput.Indent3 = 248;
       this.paramPIPInput.Location = new System.Drawing.Point(2, 68);
@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramPIPMode.BackColor = System.Drawing.Color.Transparent;
       this.paramPIPMode.Caption = "Mode";
       this.paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramPIPMode.Indent1 = EBMASK_M;
+      this.paramPIPMode.Indent1 = 12;
       this.paramPIPMode.Indent2 = 109;
       this.paramPIPMode.Indent3 = 248;
       this.paramPIPMode.Location = new System.Drawing.Point(2, 41);
@@ -370,7 +370,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
       this.paramEBWidthR.Caption = "Right Blend Region";
       this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBWidthR.Indent1 = EBMASK_M;
+      this.paramEBWidthR.Indent1 = 12;
       this.paramEBWidthR.Indent2 = 17;
       this.paramEBWidthR.Indent3 = 220;
       this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -382,7 +382,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
       this.paramEBWidthL.Caption = "Left Blend Region";
       this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBWidthL.Indent1 = EBMASK_M;
+      this.paramEBWidthL.Indent1 = 12;
       this.paramEBWidthL.Indent2 = 17;
       this.paramEBWidthL.Indent3 = 220;
       this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -394,7 +394,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
       this.paramEBWidthB.Caption = "Bottom Blend Region";
       this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBWidthB.Indent1 = EBMASK_M;
+      this.paramEBWidthB.Indent1 = 12;
       this.paramEBWidthB.Indent2 = 17;
       this.paramEBWidthB.Indent3 = 220;
       this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -406,7 +406,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
       this.paramEBWidthT.Caption = "Top Blend Region";
       this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBWidthT.Indent1 = EBMASK_M;
+      this.paramEBWidthT.Indent1 = 12;
       this.paramEBWidthT.Indent2 = 17;
       this.paramEBWidthT.Indent3 = 220;
       this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -424,7 +424,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingEBWidth.Indent2 = 0;
       this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
       this.headingEBWidth.Name = "headingEBWidth";
-      this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBWidth.Size = new System.Drawing.Size(275, 38);
       this.headingEBWidth.TabIndex = 0;
@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLURBRY4.Caption = "Y";
       this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+      this.paramEBBLURBRY4.Indent1 = 12;
       this.paramEBBLURBRY4.Indent2 = 17;
       this.paramEBBLURBRY4.Indent3 = 220;
       this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -469,7 +469,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLURBRX4.Caption = "X";
       this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+      this.paramEBBLURBRX4.Indent1 = 12;
       this.paramEBBLURBRX4.Indent2 = 17;
       this.paramEBBLURBRX4.Indent3 = 220;
       this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -487,7 +487,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingEBBLURBR.Indent2 = 0;
       this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
       this.headingEBBLURBR.Name = "headingEBBLURBR";
-      this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBBLURBR.Size = new System.Drawing.Size(275, 32);
       this.headingEBBLURBR.TabIndex = 9;
@@ -495,7 +495,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLURBLY3.Caption = "Y";
       this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+      this.paramEBBLURBLY3.Indent1 = 12;
       this.paramEBBLURBLY3.Indent2 = 17;
       this.paramEBBLURBLY3.Indent3 = 220;
       this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -507,7 +507,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLURBLX3.Caption = "X";
       this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+      this.paramEBBLURBLX3.Indent1 = 12;
       this.paramEBBLURBLX3.Indent2 = 17;
       this.paramEBBLURBLX3.Indent3 = 220;
       this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -525,7 +525,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingEBBLURBL.Indent2 = 0;
       this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
       this.headingEBBLURBL.Name = "headingEBBLURBL";
-      this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBBLURBL.Size = new System.Drawing.Size(275, 32);
       this.headingEBBLURBL.TabIndex = 6;
@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLURTRY2.Caption = "Y";
       this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+      this.paramEBBLURTRY2.Indent1 = 12;
       this.paramEBBLURTRY2.Indent2 = 17;
       this.paramEBBLURTRY2.Indent3 = 220;
       this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -545,7 +545,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLURTRX2.Caption = "X";
       this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+      this.paramEBBLURTRX2.Indent1 = 12;
       this.paramEBBLURTRX2.Indent2 = 17;
       this.paramEBBLURTRX2.Indent3 = 220;
       this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -563,7 +563,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingEBBLUTTR.Indent2 = 0;
       this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
       this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-      this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBBLUTTR.Size = new System.Drawing.Size(275, 32);
       this.headingEBBLUTTR.TabIndex = 3;
@@ -571,7 +571,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLURTLY1.Caption = "Y";
       this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+      this.paramEBBLURTLY1.Indent1 = 12;
       this.paramEBBLURTLY1.Indent2 = 17;
       this.paramEBBLURTLY1.Indent3 = 220;
       this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -583,7 +583,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLURTLX1.Caption = "X";
       this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+      this.paramEBBLURTLX1.Indent1 = 12;
       this.paramEBBLURTLX1.Indent2 = 17;
       this.paramEBBLURTLX1.Indent3 = 220;
       this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -601,7 +601,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingEBBLURTL.Indent2 = 0;
       this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
       this.headingEBBLURTL.Name = "headingEBBLURTL";
-      this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBBLURTL.Size = new System.Drawing.Size(275, 32);
       this.headingEBBLURTL.TabIndex = 0;
@@ -634,7 +634,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLUBR.Caption = "Lower-Right";
       this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLUBR.Indent1 = EBMASK_M;
+      this.paramEBBLUBR.Indent1 = 12;
       this.paramEBBLUBR.Indent2 = 17;
       this.paramEBBLUBR.Indent3 = 220;
       this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -646,7 +646,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLUBL.Caption = "Lower-Left";
       this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLUBL.Indent1 = EBMASK_M;
+      this.paramEBBLUBL.Indent1 = 12;
       this.paramEBBLUBL.Indent2 = 17;
       this.paramEBBLUBL.Indent3 = 220;
       this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLUB.Caption = "Lower-Middle";
       this.paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLUB.Indent1 = EBMASK_M;
+      this.paramEBBLUB.Indent1 = 12;
       this.paramEBBLUB.Indent2 = 17;
       this.paramEBBLUB.Indent3 = 220;
       this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -676,15 +676,15 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingEBBLUB.Indent2 = 0;
       this.headingEBBLUB.Location = new System.Drawing.Point(2, 335);
       this.headingEBBLUB.Name = "headingEBBLUB";
-      this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-      this.headingEBBLUB.TabIndex = EBMASK_L;
+      this.headingEBBLUB.TabIndex = 11;
       this.headingEBBLUB.TabStop = false;
       this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLUMR.Caption = "Middle-Right";
       this.paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLUMR.Indent1 = EBMASK_M;
+      this.paramEBBLUMR.Indent1 = 12;
       this.paramEBBLUMR.Indent2 = 17;
       this.paramEBBLUMR.Indent3 = 220;
       this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -696,7 +696,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLUML.Caption = "Middle-Left";
       this.paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLUML.Indent1 = EBMASK_M;
+      this.paramEBBLUML.Indent1 = 12;
       this.paramEBBLUML.Indent2 = 17;
       this.paramEBBLUML.Indent3 = 220;
       this.paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -708,7 +708,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLUUnBlended.Caption = "Unblended Region";
       this.paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+      this.paramEBBLUUnBlended.Indent1 = 12;
       this.paramEBBLUUnBlended.Indent2 = 17;
       this.paramEBBLUUnBlended.Indent3 = 220;
       this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -726,15 +726,15 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingEBBLUM.Indent2 = 0;
       this.headingEBBLUM.Location = new System.Drawing.Point(2, 172);
       this.headingEBBLUM.Name = "headingEBBLUM";
-      this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBBLUM.Size = new System.Drawing.Size(275, 37);
-      this.headingEBBLUM.TabIndex = EBMASK_M;
+      this.headingEBBLUM.TabIndex = 12;
       this.headingEBBLUM.TabStop = false;
       this.paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLUTR.Caption = "Upper-Right";
       this.paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLUTR.Indent1 = EBMASK_M;
+      this.paramEBBLUTR.Indent1 = 12;
       this.paramEBBLUTR.Indent2 = 17;
       this.paramEBBLUTR.Indent3 = 220;
       this.paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLUTL.Caption = "Upper-Left";
       this.paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLUTL.Indent1 = EBMASK_M;
+      this.paramEBBLUTL.Indent1 = 12;
       this.paramEBBLUTL.Indent2 = 17;
       this.paramEBBLUTL.Indent3 = 220;
       this.paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -758,7 +758,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
       this.paramEBBLUT.Caption = "Upper-Middle";
       this.paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramEBBLUT.Indent1 = EBMASK_M;
+      this.paramEBBLUT.Indent1 = 12;
       this.paramEBBLUT.Indent2 = 17;
       this.paramEBBLUT.Indent3 = 220;
       this.paramEBBLUT.Location = new System.Drawing.Point(2, 46);
@@ -776,7 +776,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingEBBLUT.Indent2 = 0;
       this.headingEBBLUT.Location = new System.Drawing.Point(2, 9);
       this.headingEBBLUT.Name = "headingEBBLUT";
-      this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingEBBLUT.Size = new System.Drawing.Size(275, 37);
       this.headingEBBLUT.TabIndex = 0;
@@ -828,7 +828,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramGreenDMD.Name = "paramGreenDMD";
       this.paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
       this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
-      this.paramGreenDMD.TabIndex = EBMASK_N;
+      this.paramGreenDMD.TabIndex = 13;
       this.paramRedDMD.BackColor = System.Drawing.Color.Transparent;
       this.paramRedDMD.Caption = "Red DMD";
       this.paramRedDMD.Dock = System.Windows.Forms.DockStyle.Top;
@@ -848,14 +848,14 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingRGBDMD.Indent2 = 0;
       this.headingRGBDMD.Location = new System.Drawing.Point(2, 446);
       this.headingRGBDMD.Name = "headingRGBDMD";
-      this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
       this.headingRGBDMD.Size = new System.Drawing.Size(275, 32);
-      this.headingRGBDMD.TabIndex = EBMASK_L;
+      this.headingRGBDMD.TabIndex = 11;
       this.headingRGBDMD.TabStop = false;
       this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
       this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramBlueGain.Indent1 = EBMASK_M;
+      this.paramBlueGain.Indent1 = 12;
       this.paramBlueGain.Indent2 = 17;
       this.paramBlueGain.Indent3 = 225;
       this.paramBlueGain.Location = new System.Drawing.Point(2, 389);
@@ -866,7 +866,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramBlueGain.TabIndex = 6;
       this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
       this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramGreenGain.Indent1 = EBMASK_M;
+      this.paramGreenGain.Indent1 = 12;
       this.paramGreenGain.Indent2 = 17;
       this.paramGreenGain.Indent3 = 225;
       this.paramGreenGain.Location = new System.Drawing.Point(2, 352);
@@ -877,7 +877,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramGreenGain.TabIndex = 5;
       this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
       this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramRedGain.Indent1 = EBMASK_M;
+      this.paramRedGain.Indent1 = 12;
       this.paramRedGain.Indent2 = 17;
       this.paramRedGain.Indent3 = 225;
       this.paramRedGain.Location = new System.Drawing.Point(2, 315);
@@ -902,7 +902,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.headingRGBGain.TabStop = false;
       this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
       this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramBlueLift.Indent1 = EBMASK_M;
+      this.paramBlueLift.Indent1 = 12;
       this.paramBlueLift.Indent2 = 17;
       this.paramBlueLift.Indent3 = 225;
       this.paramBlueLift.Location = new System.Drawing.Point(2, 226);
@@ -913,7 +913,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramBlueLift.TabIndex = 3;
       this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
       this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramGreenLift.Indent1 = EBMASK_M;
+      this.paramGreenLift.Indent1 = 12;
       this.paramGreenLift.Indent2 = 17;
       this.paramGreenLift.Indent3 = 225;
       this.paramGreenLift.Location = new System.Drawing.Point(2, 189);
@@ -924,7 +924,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.paramGreenLift.TabIndex = 2;
       this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
       this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramRedLift.Indent1 = EBMASK_M;
+      this.paramRedLift.Indent1 = 12;
       this.paramRedLift.Indent2 = 17;
       this.paramRedLift.Indent3 = 225;
       this.paramRedLift.Location = new System.Drawing.Point(2, 152);
@@ -956,12 +956,12 @@ namespace DRATEREX.Projector.Model.TitanLED2D
       this.linkColorColorMax.Location = new System.Drawing.Point(2, 73);
       this.linkColorColorMax.Name = "linkColorColorMax";
       this.linkColorColorMax.Size = new System.Drawing.Size(275, 47);
-      this.linkColorColorMax.TabIndex = EBMASK_ALL;
+      this.linkColorColorMax.TabIndex = 15;
       this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
       this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
       this.paramGamutTable.Caption = "Gamut table";
       this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-      this.paramGamutTable.Indent1 = EBMASK_M;
+      this.paramGamutTable.Indent1 = 12;
       this.paramGamutTable.Indent2 = 109;
       this.paramGamutTable.Indent3 = 248;
       this.paramGamutTable.Location = new System.Drawing.Point(2, 41);

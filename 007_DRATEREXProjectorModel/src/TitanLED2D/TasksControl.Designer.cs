@@ -19,7 +19,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramOverscan.BackColor = global::System.Drawing.Color.Transparent;
             this.paramOverscan.Caption = "Overscan";
             this.paramOverscan.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramOverscan.Indent1 = EBMASK_M;
+            this.paramOverscan.Indent1 = 12;
             this.paramOverscan.Indent2 = 17;
             this.paramOverscan.Indent3 = 225;
             this.paramOverscan.Location = new global::System.Drawing.Point(2, 77);
@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramOverscan.TabIndex = 1;
             this.paramAspectRatio.BackColor = global::System.Drawing.Color.Transparent;
             this.paramAspectRatio.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramAspectRatio.Indent1 = EBMASK_M;
+            this.paramAspectRatio.Indent1 = 12;
             this.paramAspectRatio.Indent2 = 122;
             this.paramAspectRatio.Indent3 = 248;
             this.paramAspectRatio.Location = new global::System.Drawing.Point(2, 41);
@@ -77,7 +77,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.param3DSourceDominance.BackColor = global::System.Drawing.Color.Transparent;
             this.param3DSourceDominance.Caption = "Source dominance";
             this.param3DSourceDominance.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param3DSourceDominance.Indent1 = EBMASK_M;
+            this.param3DSourceDominance.Indent1 = 12;
             this.param3DSourceDominance.Indent2 = 142;
             this.param3DSourceDominance.Indent3 = 248;
             this.param3DSourceDominance.Location = new global::System.Drawing.Point(2, 275);
@@ -88,7 +88,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.param3DSyncPolarity.BackColor = global::System.Drawing.Color.Transparent;
             this.param3DSyncPolarity.Caption = "Sync polarity";
             this.param3DSyncPolarity.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncPolarity.Indent1 = EBMASK_M;
+            this.param3DSyncPolarity.Indent1 = 12;
             this.param3DSyncPolarity.Indent2 = 142;
             this.param3DSyncPolarity.Indent3 = 248;
             this.param3DSyncPolarity.Location = new global::System.Drawing.Point(2, 247);
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.param3DSyncOffset.BackColor = global::System.Drawing.Color.Transparent;
             this.param3DSyncOffset.Caption = "Sync offset";
             this.param3DSyncOffset.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param3DSyncOffset.Indent1 = EBMASK_M;
+            this.param3DSyncOffset.Indent1 = 12;
             this.param3DSyncOffset.Indent2 = 17;
             this.param3DSyncOffset.Indent3 = 220;
             this.param3DSyncOffset.Location = new global::System.Drawing.Point(2, 200);
@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
                 "1300 µs",
                 "7500 µs"};
             this.param3DDarktime.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param3DDarktime.Indent1 = EBMASK_M;
+            this.param3DDarktime.Indent1 = 12;
             this.param3DDarktime.Indent2 = 142;
             this.param3DDarktime.Indent3 = 248;
             this.param3DDarktime.Location = new global::System.Drawing.Point(2, 165);
@@ -127,7 +127,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.param3DFormat.BackColor = global::System.Drawing.Color.Transparent;
             this.param3DFormat.Caption = "Format";
             this.param3DFormat.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param3DFormat.Indent1 = EBMASK_M;
+            this.param3DFormat.Indent1 = 12;
             this.param3DFormat.Indent2 = 142;
             this.param3DFormat.Indent3 = 248;
             this.param3DFormat.Location = new global::System.Drawing.Point(2, 137);
@@ -138,7 +138,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.param3DFrameRate.BackColor = global::System.Drawing.Color.Transparent;
             this.param3DFrameRate.Caption = "Frame rate multiplier";
             this.param3DFrameRate.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param3DFrameRate.Indent1 = EBMASK_M;
+            this.param3DFrameRate.Indent1 = 12;
             this.param3DFrameRate.Indent2 = 142;
             this.param3DFrameRate.Indent3 = 248;
             this.param3DFrameRate.Location = new global::System.Drawing.Point(2, 109);
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.param3DEnable.BackColor = global::System.Drawing.Color.Transparent;
             this.param3DEnable.Caption = "Enable 3D";
             this.param3DEnable.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent1 = 12;
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new global::System.Drawing.Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramControlDHCP.BackColor = global::System.Drawing.Color.Transparent;
             this.paramControlDHCP.Caption = "Enable DHCP";
             this.paramControlDHCP.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramControlDHCP.Indent1 = EBMASK_ALL;
+            this.paramControlDHCP.Indent1 = 15;
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new global::System.Drawing.Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
@@ -241,7 +241,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramControlSubnet.BackColor = global::System.Drawing.Color.Transparent;
             this.paramControlSubnet.Caption = "Subnet";
             this.paramControlSubnet.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramControlSubnet.Indent1 = EBMASK_M;
+            this.paramControlSubnet.Indent1 = 12;
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new global::System.Drawing.Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
@@ -258,7 +258,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramControlIP.BackColor = global::System.Drawing.Color.Transparent;
             this.paramControlIP.Caption = "IP Address";
             this.paramControlIP.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramControlIP.Indent1 = EBMASK_M;
+            this.paramControlIP.Indent1 = 12;
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new global::System.Drawing.Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramLanDHCP.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLanDHCP.Caption = "Enable DHCP";
             this.paramLanDHCP.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLanDHCP.Indent1 = EBMASK_ALL;
+            this.paramLanDHCP.Indent1 = 15;
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new global::System.Drawing.Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
@@ -319,7 +319,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramLanSubnet.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLanSubnet.Caption = "Subnet";
             this.paramLanSubnet.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLanSubnet.Indent1 = EBMASK_M;
+            this.paramLanSubnet.Indent1 = 12;
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new global::System.Drawing.Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
@@ -336,7 +336,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramLanIP.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLanIP.Caption = "IP Address";
             this.paramLanIP.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLanIP.Indent1 = EBMASK_M;
+            this.paramLanIP.Indent1 = 12;
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new global::System.Drawing.Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
@@ -369,7 +369,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.taskPaneVideoFilters.Location = new global::System.Drawing.Point(0, 0);
             this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             this.taskPaneVideoFilters.Size = new global::System.Drawing.Size(279, 822);
-            this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+            this.taskPaneVideoFilters.TabIndex = 14;
             this.groupVideoFilters.AutoScroll = true;
             this.groupVideoFilters.Controls.Add(this.paramCCS);
             this.groupVideoFilters.Controls.Add(this.paramMpegNR);
@@ -399,7 +399,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramMpegNR.BackColor = global::System.Drawing.Color.Transparent;
             this.paramMpegNR.Caption = "Mosquito NR";
             this.paramMpegNR.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramMpegNR.Indent1 = EBMASK_M;
+            this.paramMpegNR.Indent1 = 12;
             this.paramMpegNR.Indent2 = 130;
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new global::System.Drawing.Point(2, 329);
@@ -410,7 +410,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramRecursiveNR.BackColor = global::System.Drawing.Color.Transparent;
             this.paramRecursiveNR.Caption = "Recursive NR";
             this.paramRecursiveNR.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramRecursiveNR.Indent1 = EBMASK_M;
+            this.paramRecursiveNR.Indent1 = 12;
             this.paramRecursiveNR.Indent2 = 130;
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new global::System.Drawing.Point(2, 302);
@@ -427,7 +427,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.headingNoiseReduction.Indent2 = 0;
             this.headingNoiseReduction.Location = new global::System.Drawing.Point(2, 263);
             this.headingNoiseReduction.Name = "headingNoiseReduction";
-            this.headingNoiseReduction.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingNoiseReduction.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingNoiseReduction.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingNoiseReduction.Size = new global::System.Drawing.Size(275, 39);
             this.headingNoiseReduction.TabIndex = 29;
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramChromaFilter.BackColor = global::System.Drawing.Color.Transparent;
             this.paramChromaFilter.Caption = "Chroma Sharpness";
             this.paramChromaFilter.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramChromaFilter.Indent1 = EBMASK_M;
+            this.paramChromaFilter.Indent1 = 12;
             this.paramChromaFilter.Indent2 = 130;
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new global::System.Drawing.Point(2, 212);
@@ -446,7 +446,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramLumaFilter.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLumaFilter.Caption = "Luma Sharpness";
             this.paramLumaFilter.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLumaFilter.Indent1 = EBMASK_M;
+            this.paramLumaFilter.Indent1 = 12;
             this.paramLumaFilter.Indent2 = 130;
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new global::System.Drawing.Point(2, 185);
@@ -457,7 +457,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramSharpness.BackColor = global::System.Drawing.Color.Transparent;
             this.paramSharpness.Caption = "Picture Sharpness";
             this.paramSharpness.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramSharpness.Indent1 = EBMASK_M;
+            this.paramSharpness.Indent1 = 12;
             this.paramSharpness.Indent2 = 17;
             this.paramSharpness.Indent3 = 224;
             this.paramSharpness.Location = new global::System.Drawing.Point(2, 134);
@@ -475,7 +475,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.headingSharpness.Indent2 = 0;
             this.headingSharpness.Location = new global::System.Drawing.Point(2, 94);
             this.headingSharpness.Name = "headingSharpness";
-            this.headingSharpness.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingSharpness.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingSharpness.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingSharpness.Size = new global::System.Drawing.Size(275, 40);
             this.headingSharpness.TabIndex = 24;
@@ -483,7 +483,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramDetail.BackColor = global::System.Drawing.Color.Transparent;
             this.paramDetail.Caption = "Detail Level";
             this.paramDetail.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramDetail.Indent1 = EBMASK_M;
+            this.paramDetail.Indent1 = 12;
             this.paramDetail.Indent2 = 17;
             this.paramDetail.Indent3 = 224;
             this.paramDetail.Location = new global::System.Drawing.Point(2, 41);
@@ -538,7 +538,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramHSamples.BackColor = global::System.Drawing.Color.Transparent;
             this.paramHSamples.Caption = "Total H Samples";
             this.paramHSamples.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramHSamples.Indent1 = EBMASK_M;
+            this.paramHSamples.Indent1 = 12;
             this.paramHSamples.Indent2 = 24;
             this.paramHSamples.Indent3 = 214;
             this.paramHSamples.Location = new global::System.Drawing.Point(2, 83);
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramVGAPhase.BackColor = global::System.Drawing.Color.Transparent;
             this.paramVGAPhase.Caption = "Phase";
             this.paramVGAPhase.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramVGAPhase.Indent1 = EBMASK_M;
+            this.paramVGAPhase.Indent1 = 12;
             this.paramVGAPhase.Indent2 = 24;
             this.paramVGAPhase.Indent3 = 214;
             this.paramVGAPhase.Location = new global::System.Drawing.Point(2, 41);
@@ -598,7 +598,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.linkInputVGASetup.Dock = global::System.Windows.Forms.DockStyle.Top;
             this.linkInputVGASetup.Enabled = false;
             this.linkInputVGASetup.Image = (global::System.Drawing.Image)(resources.GetObject("linkInputVGASetup.Image"));
-            this.linkInputVGASetup.Indent1 = EBMASK_ALL;
+            this.linkInputVGASetup.Indent1 = 15;
             this.linkInputVGASetup.Indent2 = 0;
             this.linkInputVGASetup.Location = new global::System.Drawing.Point(2, 152);
             this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -608,7 +608,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramTestPattern.BackColor = global::System.Drawing.Color.Transparent;
             this.paramTestPattern.Dock = global::System.Windows.Forms.DockStyle.Top;
             this.paramTestPattern.Enabled = false;
-            this.paramTestPattern.Indent1 = EBMASK_M;
+            this.paramTestPattern.Indent1 = 12;
             this.paramTestPattern.Indent2 = 109;
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new global::System.Drawing.Point(2, 120);
@@ -635,7 +635,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             // 
             this.paramInput.BackColor = global::System.Drawing.Color.Transparent;
             this.paramInput.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramInput.Indent1 = EBMASK_M;
+            this.paramInput.Indent1 = 12;
             this.paramInput.Indent2 = 109;
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new global::System.Drawing.Point(2, 41);
@@ -666,7 +666,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.taskPaneInformation.Location = new global::System.Drawing.Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new global::System.Drawing.Size(279, 822);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
             this.groupInformation.AutoScroll = true;
             this.groupInformation.Controls.Add(this.groupInfoLamps);
             this.groupInformation.Controls.Add(this.group3DInformation);
@@ -703,7 +703,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramLamp4Serial.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp4Serial.Caption = "Lamp 4 serial";
             this.paramLamp4Serial.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp4Serial.Indent1 = EBMASK_M;
+            this.paramLamp4Serial.Indent1 = 12;
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new global::System.Drawing.Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramLamp3Serial.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp3Serial.Caption = "Lamp 3 serial";
             this.paramLamp3Serial.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp3Serial.Indent1 = EBMASK_M;
+            this.paramLamp3Serial.Indent1 = 12;
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new global::System.Drawing.Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -727,7 +727,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramLamp2Serial.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp2Serial.Caption = "Lamp 2 serial";
             this.paramLamp2Serial.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp2Serial.Indent1 = EBMASK_M;
+            this.paramLamp2Serial.Indent1 = 12;
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new global::System.Drawing.Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramLamp1Serial.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLamp1Serial.Caption = "Lamp 1 serial";
             this.paramLamp1Serial.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLamp1Serial.Indent1 = EBMASK_M;
+            this.paramLamp1Serial.Indent1 = 12;
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new global::System.Drawing.Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -771,29 +771,29 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new global::System.Windows.Forms.Padding(2);
             this.group3DInformation.Size = new global::System.Drawing.Size(275, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
             this.param3DBoardID.BackColor = global::System.Drawing.Color.Transparent;
             this.param3DBoardID.Caption = "3D Board ID";
             this.param3DBoardID.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param3DBoardID.Indent1 = EBMASK_M;
+            this.param3DBoardID.Indent1 = 12;
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new global::System.Drawing.Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
             this.param3DBoardID.Size = new global::System.Drawing.Size(271, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new global::System.Drawing.Font("Segoe UI", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.param3DFirmwareVer.BackColor = global::System.Drawing.Color.Transparent;
             this.param3DFirmwareVer.Caption = "3D Firmware";
             this.param3DFirmwareVer.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.param3DFirmwareVer.Indent1 = EBMASK_M;
+            this.param3DFirmwareVer.Indent1 = 12;
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new global::System.Drawing.Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
             this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
             this.param3DFirmwareVer.Size = new global::System.Drawing.Size(271, 27);
-            this.param3DFirmwareVer.TabIndex = EBMASK_M;
+            this.param3DFirmwareVer.TabIndex = 12;
             this.param3DFirmwareVer.TextFont = new global::System.Drawing.Font("Segoe UI", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.heading3DInfo.BackColor = global::System.Drawing.Color.Transparent;
             this.heading3DInfo.Caption = "3D Config";
@@ -807,11 +807,11 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.heading3DInfo.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.heading3DInfo.Size = new global::System.Drawing.Size(271, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
             this.paramSeqVer.BackColor = global::System.Drawing.Color.Transparent;
             this.paramSeqVer.Caption = "Sequences";
             this.paramSeqVer.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramSeqVer.Indent1 = EBMASK_M;
+            this.paramSeqVer.Indent1 = 12;
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new global::System.Drawing.Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
@@ -823,7 +823,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramLensVer.BackColor = global::System.Drawing.Color.Transparent;
             this.paramLensVer.Caption = "Lens mount";
             this.paramLensVer.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramLensVer.Indent1 = EBMASK_M;
+            this.paramLensVer.Indent1 = 12;
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new global::System.Drawing.Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
@@ -835,7 +835,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramBoardID.BackColor = global::System.Drawing.Color.Transparent;
             this.paramBoardID.Caption = "Hardware";
             this.paramBoardID.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramBoardID.Indent1 = EBMASK_M;
+            this.paramBoardID.Indent1 = 12;
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new global::System.Drawing.Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramFactoryROM.BackColor = global::System.Drawing.Color.Transparent;
             this.paramFactoryROM.Caption = "Factory ROM";
             this.paramFactoryROM.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramFactoryROM.Indent1 = EBMASK_M;
+            this.paramFactoryROM.Indent1 = 12;
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new global::System.Drawing.Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";
@@ -873,7 +873,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramFirmwareVer.BackColor = global::System.Drawing.Color.Transparent;
             this.paramFirmwareVer.Caption = "Firmware";
             this.paramFirmwareVer.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramFirmwareVer.Indent1 = EBMASK_M;
+            this.paramFirmwareVer.Indent1 = 12;
             this.paramFirmwareVer.Indent2 = 109;
             this.paramFirmwareVer.Location = new global::System.Drawing.Point(2, 165);
             this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -885,7 +885,7 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramSoftwareVer.BackColor = global::System.Drawing.Color.Transparent;
             this.paramSoftwareVer.Caption = "Interface";
             this.paramSoftwareVer.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramSoftwareVer.Indent1 = EBMASK_M;
+            this.paramSoftwareVer.Indent1 = 12;
             this.paramSoftwareVer.Indent2 = 109;
             this.paramSoftwareVer.Location = new global::System.Drawing.Point(2, 138);
             this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -911,25 +911,25 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.paramProjectorSerial.BackColor = global::System.Drawing.Color.Transparent;
             this.paramProjectorSerial.Caption = "Serial no";
             this.paramProjectorSerial.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorSerial.Indent1 = EBMASK_M;
+            this.paramProjectorSerial.Indent1 = 12;
             this.paramProjectorSerial.Indent2 = 109;
             this.paramProjectorSerial.Location = new global::System.Drawing.Point(2, 68);
             this.paramProjectorSerial.Name = "paramProjectorSerial";
             this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
             this.paramProjectorSerial.Size = new global::System.Drawing.Size(275, 38);
-            this.paramProjectorSerial.TabIndex = EBMASK_N;
+            this.paramProjectorSerial.TabIndex = 13;
             this.paramProjectorSerial.TabStop = false;
             this.paramProjectorSerial.TextFont = new global::System.Drawing.Font("Segoe UI", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.paramProjectorModel.BackColor = global::System.Drawing.Color.Transparent;
             this.paramProjectorModel.Caption = "Model";
             this.paramProjectorModel.Dock = global::System.Windows.Forms.DockStyle.Top;
-            this.paramProjectorModel.Indent1 = EBMASK_M;
+            this.paramProjectorModel.Indent1 = 12;
             this.paramProjectorModel.Indent2 = 109;
             this.paramProjectorModel.Location = new global::System.Drawing.Point(2, 41);
             this.paramProjectorModel.Name = "paramProjectorModel";
             this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
             this.paramProjectorModel.Size = new global::System.Drawing.Size(275, 27);
-            this.paramProjectorModel.TabIndex = EBMASK_M;
+            this.paramProjectorModel.TabIndex = 12;
             this.paramProjectorModel.TabStop = false;
             this.paramProjectorModel.TextFont = new global::System.Drawing.Font("Segoe UI", 9F, global::System.Drawing.FontStyle.Regular, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.headingProjectorInfo.BackColor = global::System.Drawing.Color.Transparent;
@@ -944,14 +944,14 @@ namespace DRATEREX.Projector.Model.TitanLED2D
             this.headingProjectorInfo.Padding = new global::System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingProjectorInfo.SeperatorColor = global::System.Drawing.SystemColors.ControlDark;
             this.headingProjectorInfo.Size = new global::System.Drawing.Size(275, 32);
-            this.headingProjectorInfo.TabIndex = EBMASK_L;
+            this.headingProjectorInfo.TabIndex = 11;
             this.headingProjectorInfo.TabStop = false;
             this.taskPaneLamps.Controls.Add(this.groupLamps);
             this.taskPaneLamps.Dock = global::System.Windows.Forms.DockStyle.Fill;
             this.taskPaneLamps.Location = new global::System.Drawing.Point(0, 0);
             this.taskPaneLamps.Name = "taskPaneLamps";
             this.taskPaneLamps.Size = new global::System.Drawing.Size(279, 822);
-            this.taskPaneLamps.TabIndex = EBMASK_N;
+            this.taskPaneLamps.TabIndex = 13;
             this.taskPaneLamps.EnabledChanged += new global::System.EventHandler(this.taskPaneLamps_EnabledChanged);
             this.groupLamps.AutoScroll = true;
             this.groupLamps.Controls.Add(this.groupLampAdvanced);

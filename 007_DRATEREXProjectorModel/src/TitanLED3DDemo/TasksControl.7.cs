@@ -72,7 +72,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonLensSettings.Click += new EventHandler(this.buttonLensSettings_Click);
       this.buttonLensRecall.Image = (Image) componentResourceManager.GetObject("buttonLensRecall.Image");
       this.buttonLensRecall.ImageAlign = ContentAlignment.MiddleLeft;
-      this.buttonLensRecall.Location = new Point(EBMASK_M, 73);
+      this.buttonLensRecall.Location = new Point(12, 73);
       this.buttonLensRecall.Name = "buttonLensRecall";
       this.buttonLensRecall.Size = new Size(98, 24);
       this.buttonLensRecall.TabIndex = 3;
@@ -82,7 +82,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonLensRecall.Click += new EventHandler(this.buttonLensRecall_Click);
       this.buttonLensSave.Image = (Image) componentResourceManager.GetObject("buttonLensSave.Image");
       this.buttonLensSave.ImageAlign = ContentAlignment.MiddleLeft;
-      this.buttonLensSave.Location = new Point(EBMASK_M, 46);
+      this.buttonLensSave.Location = new Point(12, 46);
       this.buttonLensSave.Name = "buttonLensSave";
       this.buttonLensSave.Size = new Size(98, 24);
       this.buttonLensSave.TabIndex = 2;
@@ -90,7 +90,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonLensSave.TextImageRelation = TextImageRelation.ImageBeforeText;
       this.buttonLensSave.UseVisualStyleBackColor = true;
       this.buttonLensSave.Click += new EventHandler(this.buttonLensSave_Click);
-      this.nudLensMemory.Location = new Point(166, EBMASK_K);
+      this.nudLensMemory.Location = new Point(166, 10);
       this.nudLensMemory.Maximum = new Decimal(new int[4]
       {
         9,
@@ -104,7 +104,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.labelSaveLens.AutoSize = true;
       this.labelSaveLens.Location = new Point(9, 18);
       this.labelSaveLens.Name = "labelSaveLens";
-      this.labelSaveLens.Size = new Size(111, EBMASK_ALL);
+      this.labelSaveLens.Size = new Size(111, 15);
       this.labelSaveLens.TabIndex = 0;
       this.labelSaveLens.Text = "Select memory slot:";
       this.headingLensSaveRecall.BackColor = Color.Transparent;
@@ -134,7 +134,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.panelLensMove.Size = new Size(275, 115);
       this.panelLensMove.TabIndex = 7;
       this.buttonLensCentre2.Image = (Image) componentResourceManager.GetObject("buttonLensCentre2.Image");
-      this.buttonLensCentre2.Location = new Point(111, EBMASK_N);
+      this.buttonLensCentre2.Location = new Point(111, 13);
       this.buttonLensCentre2.Name = "buttonLensCentre2";
       this.buttonLensCentre2.Padding = new Padding(0, 3, 0, 0);
       this.buttonLensCentre2.Size = new Size(50, 44);
@@ -149,14 +149,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonLensMoveStop.Name = "buttonLensMoveStop";
       this.buttonLensMoveStop.Padding = new Padding(0, 3, 0, 0);
       this.buttonLensMoveStop.Size = new Size(50, 44);
-      this.buttonLensMoveStop.TabIndex = EBMASK_N;
+      this.buttonLensMoveStop.TabIndex = 13;
       this.buttonLensMoveStop.TabStop = false;
       this.buttonLensMoveStop.Text = "Stop";
       this.buttonLensMoveStop.TextImageRelation = TextImageRelation.ImageAboveText;
       this.buttonLensMoveStop.UseVisualStyleBackColor = true;
       this.buttonLensMoveStop.Click += new EventHandler(this.buttonLensMoveStop_Click);
       this.buttonLensDown.Image = (Image) componentResourceManager.GetObject("buttonLensDown.Image");
-      this.buttonLensDown.Location = new Point(216, EBMASK_N);
+      this.buttonLensDown.Location = new Point(216, 13);
       this.buttonLensDown.Name = "buttonLensDown";
       this.buttonLensDown.Size = new Size(46, 44);
       this.buttonLensDown.TabIndex = 30;
@@ -166,7 +166,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonLensDown.MouseDown += new MouseEventHandler(this.buttonLensDown_MouseDown);
       this.buttonLensDown.MouseUp += new MouseEventHandler(this.buttonLensDown_MouseUp);
       this.buttonLensUp.Image = (Image) componentResourceManager.GetObject("buttonLensUp.Image");
-      this.buttonLensUp.Location = new Point(170, EBMASK_N);
+      this.buttonLensUp.Location = new Point(170, 13);
       this.buttonLensUp.Margin = new Padding(0);
       this.buttonLensUp.Name = "buttonLensUp";
       this.buttonLensUp.Size = new Size(45, 44);
@@ -177,7 +177,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonLensUp.MouseDown += new MouseEventHandler(this.buttonLensUp_MouseDown);
       this.buttonLensUp.MouseUp += new MouseEventHandler(this.buttonLensUp_MouseUp);
       this.buttonLensRight.Image = (Image) componentResourceManager.GetObject("buttonLensRight.Image");
-      this.buttonLensRight.Location = new Point(57, EBMASK_N);
+      this.buttonLensRight.Location = new Point(57, 13);
       this.buttonLensRight.Name = "buttonLensRight";
       this.buttonLensRight.Size = new Size(45, 44);
       this.buttonLensRight.TabIndex = 31;
@@ -187,7 +187,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonLensRight.MouseDown += new MouseEventHandler(this.buttonLensRight_MouseDown);
       this.buttonLensRight.MouseUp += new MouseEventHandler(this.buttonLensRight_MouseUp);
       this.buttonLensLeft.Image = (Image) componentResourceManager.GetObject("buttonLensLeft.Image");
-      this.buttonLensLeft.Location = new Point(EBMASK_M, EBMASK_N);
+      this.buttonLensLeft.Location = new Point(12, 13);
       this.buttonLensLeft.Name = "buttonLensLeft";
       this.buttonLensLeft.Size = new Size(45, 44);
       this.buttonLensLeft.TabIndex = 29;
@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.panelLensNudge.Size = new Size(275, 71);
       this.panelLensNudge.TabIndex = 5;
       this.buttonLensCentre.Image = (Image) componentResourceManager.GetObject("buttonLensCentre.Image");
-      this.buttonLensCentre.Location = new Point(111, EBMASK_N);
+      this.buttonLensCentre.Location = new Point(111, 13);
       this.buttonLensCentre.Name = "buttonLensCentre";
       this.buttonLensCentre.Padding = new Padding(0, 3, 0, 0);
       this.buttonLensCentre.Size = new Size(50, 44);
@@ -233,7 +233,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonLensCentre.UseVisualStyleBackColor = true;
       this.buttonLensCentre.Click += new EventHandler(this.buttonLensCentre_Click);
       this.buttonNudgeDown.Image = (Image) componentResourceManager.GetObject("buttonNudgeDown.Image");
-      this.buttonNudgeDown.Location = new Point(216, EBMASK_N);
+      this.buttonNudgeDown.Location = new Point(216, 13);
       this.buttonNudgeDown.Name = "buttonNudgeDown";
       this.buttonNudgeDown.Size = new Size(46, 44);
       this.buttonNudgeDown.TabIndex = 24;
@@ -242,7 +242,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonNudgeDown.UseVisualStyleBackColor = true;
       this.buttonNudgeDown.Click += new EventHandler(this.buttonNudgeDown_Click);
       this.buttonNudgeUp.Image = (Image) componentResourceManager.GetObject("buttonNudgeUp.Image");
-      this.buttonNudgeUp.Location = new Point(170, EBMASK_N);
+      this.buttonNudgeUp.Location = new Point(170, 13);
       this.buttonNudgeUp.Margin = new Padding(0);
       this.buttonNudgeUp.Name = "buttonNudgeUp";
       this.buttonNudgeUp.Size = new Size(45, 44);
@@ -252,7 +252,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonNudgeUp.UseVisualStyleBackColor = true;
       this.buttonNudgeUp.Click += new EventHandler(this.buttonNudgeUp_Click);
       this.buttonNudgeRight.Image = (Image) componentResourceManager.GetObject("buttonNudgeRight.Image");
-      this.buttonNudgeRight.Location = new Point(57, EBMASK_N);
+      this.buttonNudgeRight.Location = new Point(57, 13);
       this.buttonNudgeRight.Name = "buttonNudgeRight";
       this.buttonNudgeRight.Size = new Size(45, 44);
       this.buttonNudgeRight.TabIndex = 23;
@@ -261,7 +261,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonNudgeRight.UseVisualStyleBackColor = true;
       this.buttonNudgeRight.Click += new EventHandler(this.buttonNudgeRight_Click);
       this.buttonNudgeLeft.Image = (Image) componentResourceManager.GetObject("buttonNudgeLeft.Image");
-      this.buttonNudgeLeft.Location = new Point(EBMASK_M, EBMASK_N);
+      this.buttonNudgeLeft.Location = new Point(12, 13);
       this.buttonNudgeLeft.Name = "buttonNudgeLeft";
       this.buttonNudgeLeft.Size = new Size(45, 44);
       this.buttonNudgeLeft.TabIndex = 21;
@@ -294,7 +294,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.panelLensFocus.TabIndex = 3;
       this.buttonFocusStop.Image = (Image) componentResourceManager.GetObject("buttonFocusStop.Image");
       this.buttonFocusStop.ImageAlign = ContentAlignment.MiddleLeft;
-      this.buttonFocusStop.Location = new Point(164, EBMASK_K);
+      this.buttonFocusStop.Location = new Point(164, 10);
       this.buttonFocusStop.Name = "buttonFocusStop";
       this.buttonFocusStop.Size = new Size(98, 24);
       this.buttonFocusStop.TabIndex = 6;
@@ -305,7 +305,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonFocusStop.Click += new EventHandler(this.buttonFocusStop_Click);
       this.buttonFocusFar.Image = (Image) componentResourceManager.GetObject("buttonFocusFar.Image");
       this.buttonFocusFar.ImageAlign = ContentAlignment.MiddleLeft;
-      this.buttonFocusFar.Location = new Point(EBMASK_M, 37);
+      this.buttonFocusFar.Location = new Point(12, 37);
       this.buttonFocusFar.Name = "buttonFocusFar";
       this.buttonFocusFar.Size = new Size(98, 24);
       this.buttonFocusFar.TabIndex = 5;
@@ -317,7 +317,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonFocusFar.MouseUp += new MouseEventHandler(this.buttonFocus_MouseUp);
       this.buttonFocusNear.Image = (Image) componentResourceManager.GetObject("buttonFocusNear.Image");
       this.buttonFocusNear.ImageAlign = ContentAlignment.MiddleLeft;
-      this.buttonFocusNear.Location = new Point(EBMASK_M, EBMASK_K);
+      this.buttonFocusNear.Location = new Point(12, 10);
       this.buttonFocusNear.Name = "buttonFocusNear";
       this.buttonFocusNear.Size = new Size(98, 24);
       this.buttonFocusNear.TabIndex = 4;
@@ -363,7 +363,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonZoomStop.Click += new EventHandler(this.buttonZoomStop_Click);
       this.buttonZoomOut.Image = (Image) componentResourceManager.GetObject("buttonZoomOut.Image");
       this.buttonZoomOut.ImageAlign = ContentAlignment.MiddleLeft;
-      this.buttonZoomOut.Location = new Point(EBMASK_M, 36);
+      this.buttonZoomOut.Location = new Point(12, 36);
       this.buttonZoomOut.Name = "buttonZoomOut";
       this.buttonZoomOut.Size = new Size(98, 24);
       this.buttonZoomOut.TabIndex = 1;
@@ -375,7 +375,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.buttonZoomOut.MouseUp += new MouseEventHandler(this.buttonZoom_MouseUp);
       this.buttonZoomIn.Image = (Image) componentResourceManager.GetObject("buttonZoomIn.Image");
       this.buttonZoomIn.ImageAlign = ContentAlignment.MiddleLeft;
-      this.buttonZoomIn.Location = new Point(EBMASK_M, 9);
+      this.buttonZoomIn.Location = new Point(12, 9);
       this.buttonZoomIn.Name = "buttonZoomIn";
       this.buttonZoomIn.Size = new Size(98, 24);
       this.buttonZoomIn.TabIndex = 0;
@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.taskPaneSetup.Location = new Point(0, 0);
       this.taskPaneSetup.Name = "taskPaneSetup";
       this.taskPaneSetup.Size = new Size(279, 822);
-      this.taskPaneSetup.TabIndex = EBMASK_K;
+      this.taskPaneSetup.TabIndex = 10;
       this.groupSetup.AutoScroll = true;
       this.groupSetup.Controls.Add((Control) this.linkSetupInputConfig);
       this.groupSetup.Controls.Add((Control) this.linkSetupNetwork);
@@ -431,7 +431,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.linkSetupInputConfig.Caption = "Input Configuration";
       this.linkSetupInputConfig.Dock = DockStyle.Top;
       this.linkSetupInputConfig.Image = (Image) componentResourceManager.GetObject("linkSetupInputConfig.Image");
-      this.linkSetupInputConfig.Indent1 = EBMASK_ALL;
+      this.linkSetupInputConfig.Indent1 = 15;
       this.linkSetupInputConfig.Indent2 = 0;
       this.linkSetupInputConfig.Location = new Point(2, 496);
       this.linkSetupInputConfig.Name = "linkSetupInputConfig";
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.linkSetupNetwork.Caption = "Network Setup";
       this.linkSetupNetwork.Dock = DockStyle.Top;
       this.linkSetupNetwork.Image = (Image) componentResourceManager.GetObject("linkSetupNetwork.Image");
-      this.linkSetupNetwork.Indent1 = EBMASK_ALL;
+      this.linkSetupNetwork.Indent1 = 15;
       this.linkSetupNetwork.Indent2 = 0;
       this.linkSetupNetwork.Location = new Point(2, 474);
       this.linkSetupNetwork.Name = "linkSetupNetwork";
@@ -453,7 +453,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.linkSetupVGA.Caption = "VGA Setup";
       this.linkSetupVGA.Dock = DockStyle.Top;
       this.linkSetupVGA.Image = (Image) componentResourceManager.GetObject("linkSetupVGA.Image");
-      this.linkSetupVGA.Indent1 = EBMASK_ALL;
+      this.linkSetupVGA.Indent1 = 15;
       this.linkSetupVGA.Indent2 = 0;
       this.linkSetupVGA.Location = new Point(2, 452);
       this.linkSetupVGA.Name = "linkSetupVGA";
@@ -502,7 +502,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.paramIRAddress.BackColor = Color.Transparent;
       this.paramIRAddress.Caption = "Address";
       this.paramIRAddress.Dock = DockStyle.Top;
-      this.paramIRAddress.Indent1 = EBMASK_M;
+      this.paramIRAddress.Indent1 = 12;
       this.paramIRAddress.Indent2 = 17;
       this.paramIRAddress.Indent3 = 225;
       this.paramIRAddress.Location = new Point(2, 286);
@@ -555,7 +555,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.paramSystemConfig.BackColor = Color.Transparent;
       this.paramSystemConfig.Caption = "Configuration";
       this.paramSystemConfig.Dock = DockStyle.Top;
-      this.paramSystemConfig.Indent1 = EBMASK_M;
+      this.paramSystemConfig.Indent1 = 12;
       this.paramSystemConfig.Indent2 = 118;
       this.paramSystemConfig.Indent3 = 0;
       this.paramSystemConfig.Location = new Point(2, 148);
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.headingSystem.Indent2 = 0;
       this.headingSystem.Location = new Point(2, 116);
       this.headingSystem.Name = "headingSystem";
-      this.headingSystem.Padding = new Padding(0, 0, 0, EBMASK_M);
+      this.headingSystem.Padding = new Padding(0, 0, 0, 12);
       this.headingSystem.SeperatorColor = SystemColors.ControlDark;
       this.headingSystem.Size = new Size(275, 32);
       this.headingSystem.TabIndex = 6;
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         "Best Video"
       };
       this.paramSetupDisplayMode.Dock = DockStyle.Top;
-      this.paramSetupDisplayMode.Indent1 = EBMASK_M;
+      this.paramSetupDisplayMode.Indent1 = 12;
       this.paramSetupDisplayMode.Indent2 = 118;
       this.paramSetupDisplayMode.Indent3 = 248;
       this.paramSetupDisplayMode.Location = new Point(2, 68);
@@ -596,7 +596,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.paramSetupOrientation.BackColor = Color.Transparent;
       this.paramSetupOrientation.Caption = "Orientation";
       this.paramSetupOrientation.Dock = DockStyle.Top;
-      this.paramSetupOrientation.Indent1 = EBMASK_M;
+      this.paramSetupOrientation.Indent1 = 12;
       this.paramSetupOrientation.Indent2 = 118;
       this.paramSetupOrientation.Indent3 = 248;
       this.paramSetupOrientation.Location = new Point(2, 41);
@@ -685,7 +685,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         "7.5 IRE"
       };
       this.paramBlackLevelOffset.Dock = DockStyle.Top;
-      this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+      this.paramBlackLevelOffset.Indent1 = 12;
       this.paramBlackLevelOffset.Indent2 = 135;
       this.paramBlackLevelOffset.Indent3 = 245;
       this.paramBlackLevelOffset.Location = new Point(2, 293);
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.paramBlackLevelOffset.TabIndex = 5;
       this.paramSaturation.BackColor = Color.Transparent;
       this.paramSaturation.Dock = DockStyle.Top;
-      this.paramSaturation.Indent1 = EBMASK_M;
+      this.paramSaturation.Indent1 = 12;
       this.paramSaturation.Indent2 = 17;
       this.paramSaturation.Indent3 = 225;
       this.paramSaturation.Location = new Point(2, 251);
@@ -712,7 +712,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.paramSaturation.TabIndex = 4;
       this.paramHue.BackColor = Color.Transparent;
       this.paramHue.Dock = DockStyle.Top;
-      this.paramHue.Indent1 = EBMASK_M;
+      this.paramHue.Indent1 = 12;
       this.paramHue.Indent2 = 17;
       this.paramHue.Indent3 = 225;
       this.paramHue.Location = new Point(2, 213);
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         "2.8"
       };
       this.paramGamma.Dock = DockStyle.Top;
-      this.paramGamma.Indent1 = EBMASK_M;
+      this.paramGamma.Indent1 = 12;
       this.paramGamma.Indent2 = 135;
       this.paramGamma.Indent3 = 245;
       this.paramGamma.Location = new Point(2, 126);
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.paramGamma.TabIndex = 2;
       this.paramContrast.BackColor = Color.Transparent;
       this.paramContrast.Dock = DockStyle.Top;
-      this.paramContrast.Indent1 = EBMASK_M;
+      this.paramContrast.Indent1 = 12;
       this.paramContrast.Indent2 = 17;
       this.paramContrast.Indent3 = 225;
       this.paramContrast.Location = new Point(2, 84);
@@ -781,7 +781,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.paramContrast.TabIndex = 1;
       this.paramBrightness.BackColor = Color.Transparent;
       this.paramBrightness.Dock = DockStyle.Top;
-      this.paramBrightness.Indent1 = EBMASK_M;
+      this.paramBrightness.Indent1 = 12;
       this.paramBrightness.Indent2 = 17;
       this.paramBrightness.Indent3 = 225;
       this.paramBrightness.Location = new Point(2, 46);
@@ -842,7 +842,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.groupTasks.Dock = DockStyle.Fill;
       this.groupTasks.Location = new Point(0, 0);
       this.groupTasks.Name = "groupTasks";
-      this.groupTasks.Padding = new Padding(2, EBMASK_M, 2, 2);
+      this.groupTasks.Padding = new Padding(2, 12, 2, 2);
       this.groupTasks.Size = new Size(279, 822);
       this.groupTasks.TabIndex = 0;
       this.groupTasks.Tag = (object) "";
@@ -850,7 +850,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.linkSysSetup.Caption = "System Setup";
       this.linkSysSetup.Dock = DockStyle.Top;
       this.linkSysSetup.Image = (Image) componentResourceManager.GetObject("linkSysSetup.Image");
-      this.linkSysSetup.Indent1 = EBMASK_ALL;
+      this.linkSysSetup.Indent1 = 15;
       this.linkSysSetup.Indent2 = 0;
       this.linkSysSetup.Location = new Point(2, 473);
       this.linkSysSetup.Name = "linkSysSetup";
@@ -861,7 +861,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.linkNetworkSetup.Caption = "Network Setup";
       this.linkNetworkSetup.Dock = DockStyle.Top;
       this.linkNetworkSetup.Image = (Image) componentResourceManager.GetObject("linkNetworkSetup.Image");
-      this.linkNetworkSetup.Indent1 = EBMASK_ALL;
+      this.linkNetworkSetup.Indent1 = 15;
       this.linkNetworkSetup.Indent2 = 0;
       this.linkNetworkSetup.Location = new Point(2, 451);
       this.linkNetworkSetup.Name = "linkNetworkSetup";
@@ -872,7 +872,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.linkVGASetup.Caption = "VGA Setup";
       this.linkVGASetup.Dock = DockStyle.Top;
       this.linkVGASetup.Image = (Image) componentResourceManager.GetObject("linkVGASetup.Image");
-      this.linkVGASetup.Indent1 = EBMASK_ALL;
+      this.linkVGASetup.Indent1 = 15;
       this.linkVGASetup.Indent2 = 0;
       this.linkVGASetup.Location = new Point(2, 427);
       this.linkVGASetup.Name = "linkVGASetup";
@@ -891,80 +891,80 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
       this.headingTasksSetup.Padding = new Padding(0, 0, 0, 9);
       this.headingTasksSetup.SeperatorColor = SystemColors.ControlDark;
       this.headingTasksSetup.Size = new Size(275, 31);
-      this.headingTasksSetup.TabIndex = EBMASK_N;
+      this.headingTasksSetup.TabIndex = 13;
       this.headingTasksSetup.TabStop = false;
       this.linkInformation.BackColor = Color.Transparent;
       this.linkInformation.Caption = "Information";
       this.linkInformation.Dock = DockStyle.Top;
       this.linkInformation.Image = (Image) componentResourceManager.GetObject("linkInformation.Image");
-      this.linkInformation.Indent1 = EBMASK_ALL;
+      this.linkInformation.Indent1 = 15;
       this.linkInformation.Indent2 = 0;
       this.linkInformation.Location = new Point(2, 372);
       this.linkInformation.Name = "linkInformation";
       this.linkInformation.Size = new Size(275, 24);
-      this.linkInformation.TabIndex = EBMASK_ALL;
+      this.linkInformation.TabIndex = 15;
       this.linkInformation.Clicked += new EventHandler(this.linkInformation_Clicked);
       this.linkDiagnostics.BackColor = Color.Transparent;
       this.linkDiagnostics.Caption = "Diagnostics";
       this.linkDiagnostics.Dock = DockStyle.Top;
       this.linkDiagnostics.Image = (Image) componentResourceManager.GetObject("linkDiagnostics.Image");
-      this.linkDiagnostics.Indent1 = EBMASK_ALL;
+      this.linkDiagnostics.Indent1 = 15;
       this.linkDiagnostics.Indent2 = 0;
       this.linkDiagnostics.Location = new Point(2, 348);
       this.linkDiagnostics.Name = "linkDiagnostics";
       this.linkDiagnostics.Size = new Size(275, 24);
-      this.linkDiagnostics.TabIndex = EBMASK_O;
+      this.linkDiagnostics.TabIndex = 14;
       this.linkDiagnostics.Visible = false;
       this.linkDiagnostics.Clicked += new EventHandler(this.linkDiagnostics_Clicked);
       this.link3DSettings.BackColor = Color.Transparent;
       this.link3DSettings.Caption = "3D Settings";
       this.link3DSettings.Dock = DockStyle.Top;
       this.link3DSettings.Image = (Image) componentResourceManager.GetObject("link3DSettings.Image");
-      this.link3DSettings.Indent1 = EBMASK_ALL;
+      this.link3DSettings.Indent1 = 15;
       this.link3DSettings.Indent2 = 0;
       this.link3DSettings.Location = new Point(2, 324);
       this.link3DSettings.Name = "link3DSettings";
       this.link3DSettings.Size = new Size(275, 24);
-      this.link3DSettings.TabIndex = EBMASK_N;
+      this.link3DSettings.TabIndex = 13;
       this.link3DSettings.Clicked += new EventHandler(this.link3DSettings_Clicked);
       this.linkLamps.BackColor = Color.Transparent;
       this.linkLamps.Caption = "Lamps";
       this.linkLamps.Dock = DockStyle.Top;
       this.linkLamps.Image = (Image) componentResourceManager.GetObject("linkLamps.Image");
-      this.linkLamps.Indent1 = EBMASK_ALL;
+      this.linkLamps.Indent1 = 15;
       this.linkLamps.Indent2 = 0;
       this.linkLamps.Location = new Point(2, 300);
       this.linkLamps.Name = "linkLamps";
       this.linkLamps.Size = new Size(275, 24);
-      this.linkLamps.TabIndex = EBMASK_M;
+      this.linkLamps.TabIndex = 12;
       this.linkLamps.Clicked += new EventHandler(this.linkLamps_Clicked);
       this.linkPIPMode.BackColor = Color.Transparent;
       this.linkPIPMode.Caption = "PIP Mode";
       this.linkPIPMode.Dock = DockStyle.Top;
       this.linkPIPMode.Image = (Image) componentResourceManager.GetObject("linkPIPMode.Image");
-      this.linkPIPMode.Indent1 = EBMASK_ALL;
+      this.linkPIPMode.Indent1 = 15;
       this.linkPIPMode.Indent2 = 0;
       this.linkPIPMode.Location = new Point(2, 276);
       this.linkPIPMode.Name = "linkPIPMode";
       this.linkPIPMode.Size = new Size(275, 24);
-      this.linkPIPMode.TabIndex = EBMASK_L;
+      this.linkPIPMode.TabIndex = 11;
       this.linkPIPMode.Clicked += new EventHandler(this.linkPIPMode_Clicked);
       this.linkEdgeBlend.BackColor = Color.Transparent;
       this.linkEdgeBlend.Caption = "Edge Blend";
       this.linkEdgeBlend.Dock = DockStyle.Top;
       this.linkEdgeBlend.Image = (Image) componentResourceManager.GetObject("linkEdgeBlend.Image");
-      this.linkEdgeBlend.Indent1 = EBMASK_ALL;
+      this.linkEdgeBlend.Indent1 = 15;
       this.linkEdgeBlend.Indent2 = 0;
       this.linkEdgeBlend.Location = new Point(2, 252);
       this.linkEdgeBlend.Name = "linkEdgeBlend";
       this.linkEdgeBlend.Size = new Size(275, 24);
-      this.linkEdgeBlend.TabIndex = EBMASK_K;
+      this.linkEdgeBlend.TabIndex = 10;
       this.linkEdgeBlend.Clicked += new EventHandler(this.linkEdgeBlend_Clicked);
       this.linkVideoFilters.BackColor = Color.Transparent;
       this.linkVideoFilters.Caption = "Video Filters";
       this.linkVideoFilters.Dock = DockStyle.Top;
       this.linkVideoFilters.Image = (Image) componentResourceManager.GetObject("linkVideoFilters.Image");
-      this.linkVideoFilters.Indent1 = EBMASK_ALL;
+      this.linkVideoFilters.Indent1 = 15;
       this.linkVideoFilters.Indent2 = 0;
       this.linkVideoFilters.Location = new Point(2, 228);
       this.linkVideoFilters.Name = "linkVideoFilters";

@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkWarpMode.Caption = "Warp Mode";
 			this.linkWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkWarpMode.Image = ((System.Drawing.Image)(resources.GetObject("linkWarpMode.Image")));
-			this.linkWarpMode.Indent1 = EBMASK_ALL;
+			this.linkWarpMode.Indent1 = 15;
 			this.linkWarpMode.Indent2 = 0;
 			this.linkWarpMode.Location = new System.Drawing.Point(2, 204);
 			this.linkWarpMode.Name = "linkWarpMode";
@@ -42,7 +42,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkSizePosition.Caption = "Size and Position";
 			this.linkSizePosition.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkSizePosition.Image = ((System.Drawing.Image)(resources.GetObject("linkSizePosition.Image")));
-			this.linkSizePosition.Indent1 = EBMASK_ALL;
+			this.linkSizePosition.Indent1 = 15;
 			this.linkSizePosition.Indent2 = 0;
 			this.linkSizePosition.Location = new System.Drawing.Point(2, 180);
 			this.linkSizePosition.Name = "linkSizePosition";
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkGeometry.Caption = "Geometry";
 			this.linkGeometry.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkGeometry.Image = ((System.Drawing.Image)(resources.GetObject("linkGeometry.Image")));
-			this.linkGeometry.Indent1 = EBMASK_ALL;
+			this.linkGeometry.Indent1 = 15;
 			this.linkGeometry.Indent2 = 0;
 			this.linkGeometry.Location = new System.Drawing.Point(2, 156);
 			this.linkGeometry.Name = "linkGeometry";
@@ -70,7 +70,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkColorMax.Caption = "ColorMax";
 			this.linkColorMax.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkColorMax.Image = ((System.Drawing.Image)(resources.GetObject("linkColorMax.Image")));
-			this.linkColorMax.Indent1 = EBMASK_ALL;
+			this.linkColorMax.Indent1 = 15;
 			this.linkColorMax.Indent2 = 0;
 			this.linkColorMax.Location = new System.Drawing.Point(2, 132);
 			this.linkColorMax.Name = "linkColorMax";
@@ -84,7 +84,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkColor.Caption = "Color";
 			this.linkColor.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkColor.Image = ((System.Drawing.Image)(resources.GetObject("linkColor.Image")));
-			this.linkColor.Indent1 = EBMASK_ALL;
+			this.linkColor.Indent1 = 15;
 			this.linkColor.Indent2 = 0;
 			this.linkColor.Location = new System.Drawing.Point(2, 108);
 			this.linkColor.Name = "linkColor";
@@ -98,7 +98,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkImage.Caption = "Image";
 			this.linkImage.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkImage.Image = ((System.Drawing.Image)(resources.GetObject("linkImage.Image")));
-			this.linkImage.Indent1 = EBMASK_ALL;
+			this.linkImage.Indent1 = 15;
 			this.linkImage.Indent2 = 0;
 			this.linkImage.Location = new System.Drawing.Point(2, 84);
 			this.linkImage.Name = "linkImage";
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkLens.Caption = "Lens";
 			this.linkLens.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkLens.Image = ((System.Drawing.Image)(resources.GetObject("linkLens.Image")));
-			this.linkLens.Indent1 = EBMASK_ALL;
+			this.linkLens.Indent1 = 15;
 			this.linkLens.Indent2 = 0;
 			this.linkLens.Location = new System.Drawing.Point(2, 60);
 			this.linkLens.Name = "linkLens";
@@ -126,7 +126,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkInputConfig.Caption = "Input Config";
 			this.linkInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkInputConfig.Image = (System.Drawing.Image)resources.GetObject("linkInputConfig.Image");
-			this.linkInputConfig.Indent1 = EBMASK_ALL;
+			this.linkInputConfig.Indent1 = 15;
 			this.linkInputConfig.Indent2 = 0;
 			this.linkInputConfig.Location = new System.Drawing.Point(2, 36);
 			this.linkInputConfig.Name = "linkInputConfig";
@@ -140,9 +140,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkInput.Caption = "Input Source";
 			this.linkInput.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkInput.Image = ((System.Drawing.Image)(resources.GetObject("linkInput.Image")));
-			this.linkInput.Indent1 = EBMASK_ALL;
+			this.linkInput.Indent1 = 15;
 			this.linkInput.Indent2 = 0;
-			this.linkInput.Location = new System.Drawing.Point(2, EBMASK_M);
+			this.linkInput.Location = new System.Drawing.Point(2, 12);
 			this.linkInput.Name = "linkInput";
 			this.linkInput.Size = new System.Drawing.Size(275, 24);
 			this.linkInput.TabIndex = 0;
@@ -199,7 +199,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkGeometryBlanking.Location = new System.Drawing.Point(2, 183);
 			this.linkGeometryBlanking.Name = "linkGeometryBlanking";
 			this.linkGeometryBlanking.Size = new System.Drawing.Size(275, 24);
-			this.linkGeometryBlanking.TabIndex = EBMASK_K;
+			this.linkGeometryBlanking.TabIndex = 10;
 			this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
 			// 
 			// linkGeometrySizePos
@@ -238,7 +238,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramOverscan.BackColor = System.Drawing.Color.Transparent;
 			this.paramOverscan.Caption = "Overscan";
 			this.paramOverscan.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramOverscan.Indent1 = EBMASK_M;
+			this.paramOverscan.Indent1 = 12;
 			this.paramOverscan.Indent2 = 17;
 			this.paramOverscan.Indent3 = 225;
 			this.paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -256,7 +256,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			// 
 			this.paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
 			this.paramAspectRatio.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramAspectRatio.Indent1 = EBMASK_M;
+			this.paramAspectRatio.Indent1 = 12;
 			this.paramAspectRatio.Indent2 = 122;
 			this.paramAspectRatio.Indent3 = 248;
 			this.paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
 			this.param3DSourceDominance.Caption = "Source dominance";
 			this.param3DSourceDominance.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DSourceDominance.Indent1 = EBMASK_M;
+			this.param3DSourceDominance.Indent1 = 12;
 			this.param3DSourceDominance.Indent2 = 142;
 			this.param3DSourceDominance.Indent3 = 248;
 			this.param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
@@ -329,7 +329,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
 			this.param3DSyncPolarity.Caption = "Sync polarity";
 			this.param3DSyncPolarity.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DSyncPolarity.Indent1 = EBMASK_M;
+			this.param3DSyncPolarity.Indent1 = 12;
 			this.param3DSyncPolarity.Indent2 = 142;
 			this.param3DSyncPolarity.Indent3 = 248;
 			this.param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
@@ -343,7 +343,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
 			this.param3DSyncOffset.Caption = "Sync offset";
 			this.param3DSyncOffset.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DSyncOffset.Indent1 = EBMASK_M;
+			this.param3DSyncOffset.Indent1 = 12;
 			this.param3DSyncOffset.Indent2 = 17;
 			this.param3DSyncOffset.Indent3 = 220;
 			this.param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
@@ -367,7 +367,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
         "1300 µs",
         "7500 µs"};
 			this.param3DDarktime.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DDarktime.Indent1 = EBMASK_M;
+			this.param3DDarktime.Indent1 = 12;
 			this.param3DDarktime.Indent2 = 142;
 			this.param3DDarktime.Indent3 = 248;
 			this.param3DDarktime.Location = new System.Drawing.Point(2, 165);
@@ -381,7 +381,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.param3DFormat.BackColor = System.Drawing.Color.Transparent;
 			this.param3DFormat.Caption = "Format";
 			this.param3DFormat.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DFormat.Indent1 = EBMASK_M;
+			this.param3DFormat.Indent1 = 12;
 			this.param3DFormat.Indent2 = 142;
 			this.param3DFormat.Indent3 = 248;
 			this.param3DFormat.Location = new System.Drawing.Point(2, 137);
@@ -395,7 +395,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
 			this.param3DFrameRate.Caption = "Frame rate multiplier";
 			this.param3DFrameRate.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DFrameRate.Indent1 = EBMASK_M;
+			this.param3DFrameRate.Indent1 = 12;
 			this.param3DFrameRate.Indent2 = 142;
 			this.param3DFrameRate.Indent3 = 248;
 			this.param3DFrameRate.Location = new System.Drawing.Point(2, 109);
@@ -426,7 +426,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.param3DEnable.BackColor = System.Drawing.Color.Transparent;
 			this.param3DEnable.Caption = "Enable 3D";
 			this.param3DEnable.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DEnable.Indent1 = EBMASK_M;
+			this.param3DEnable.Indent1 = 12;
 			this.param3DEnable.Indent2 = 0;
 			this.param3DEnable.Location = new System.Drawing.Point(2, 41);
 			this.param3DEnable.Name = "param3DEnable";
@@ -501,7 +501,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramControlDHCP.BackColor = System.Drawing.Color.Transparent;
 			this.paramControlDHCP.Caption = "Enable DHCP";
 			this.paramControlDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramControlDHCP.Indent1 = EBMASK_ALL;
+			this.paramControlDHCP.Indent1 = 15;
 			this.paramControlDHCP.Indent2 = 0;
 			this.paramControlDHCP.Location = new System.Drawing.Point(2, 255);
 			this.paramControlDHCP.Name = "paramControlDHCP";
@@ -514,7 +514,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramControlSubnet.BackColor = System.Drawing.Color.Transparent;
 			this.paramControlSubnet.Caption = "Subnet";
 			this.paramControlSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramControlSubnet.Indent1 = EBMASK_M;
+			this.paramControlSubnet.Indent1 = 12;
 			this.paramControlSubnet.Indent2 = 109;
 			this.paramControlSubnet.Location = new System.Drawing.Point(2, 223);
 			this.paramControlSubnet.Name = "paramControlSubnet";
@@ -530,7 +530,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramControlIP.BackColor = System.Drawing.Color.Transparent;
 			this.paramControlIP.Caption = "IP Address";
 			this.paramControlIP.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramControlIP.Indent1 = EBMASK_M;
+			this.paramControlIP.Indent1 = 12;
 			this.paramControlIP.Indent2 = 109;
 			this.paramControlIP.Location = new System.Drawing.Point(2, 196);
 			this.paramControlIP.Name = "paramControlIP";
@@ -578,7 +578,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLanDHCP.BackColor = System.Drawing.Color.Transparent;
 			this.paramLanDHCP.Caption = "Enable DHCP";
 			this.paramLanDHCP.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLanDHCP.Indent1 = EBMASK_ALL;
+			this.paramLanDHCP.Indent1 = 15;
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new System.Drawing.Point(2, 100);
 			this.paramLanDHCP.Name = "paramLanDHCP";
@@ -591,7 +591,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
 			this.paramLanSubnet.Caption = "Subnet";
 			this.paramLanSubnet.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLanSubnet.Indent1 = EBMASK_M;
+			this.paramLanSubnet.Indent1 = 12;
 			this.paramLanSubnet.Indent2 = 109;
 			this.paramLanSubnet.Location = new System.Drawing.Point(2, 68);
 			this.paramLanSubnet.Name = "paramLanSubnet";
@@ -607,7 +607,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLanIP.BackColor = System.Drawing.Color.Transparent;
 			this.paramLanIP.Caption = "IP Address";
 			this.paramLanIP.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLanIP.Indent1 = EBMASK_M;
+			this.paramLanIP.Indent1 = 12;
 			this.paramLanIP.Indent2 = 109;
 			this.paramLanIP.Location = new System.Drawing.Point(2, 41);
 			this.paramLanIP.Name = "paramLanIP";
@@ -642,7 +642,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
 			this.taskPaneVideoFilters.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+			this.taskPaneVideoFilters.TabIndex = 14;
 			// 
 			// groupVideoFilters
 			// 
@@ -681,7 +681,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramMpegNR.BackColor = System.Drawing.Color.Transparent;
 			this.paramMpegNR.Caption = "Mosquito NR";
 			this.paramMpegNR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramMpegNR.Indent1 = EBMASK_M;
+			this.paramMpegNR.Indent1 = 12;
 			this.paramMpegNR.Indent2 = 130;
 			this.paramMpegNR.Indent3 = 248;
 			this.paramMpegNR.Location = new System.Drawing.Point(2, 329);
@@ -695,7 +695,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramRecursiveNR.BackColor = System.Drawing.Color.Transparent;
 			this.paramRecursiveNR.Caption = "Recursive NR";
 			this.paramRecursiveNR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRecursiveNR.Indent1 = EBMASK_M;
+			this.paramRecursiveNR.Indent1 = 12;
 			this.paramRecursiveNR.Indent2 = 130;
 			this.paramRecursiveNR.Indent3 = 248;
 			this.paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.headingNoiseReduction.Indent2 = 0;
 			this.headingNoiseReduction.Location = new System.Drawing.Point(2, 263);
 			this.headingNoiseReduction.Name = "headingNoiseReduction";
-			this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingNoiseReduction.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingNoiseReduction.Size = new System.Drawing.Size(275, 39);
 			this.headingNoiseReduction.TabIndex = 29;
@@ -726,7 +726,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramChromaFilter.BackColor = System.Drawing.Color.Transparent;
 			this.paramChromaFilter.Caption = "Chroma Sharpness";
 			this.paramChromaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramChromaFilter.Indent1 = EBMASK_M;
+			this.paramChromaFilter.Indent1 = 12;
 			this.paramChromaFilter.Indent2 = 130;
 			this.paramChromaFilter.Indent3 = 248;
 			this.paramChromaFilter.Location = new System.Drawing.Point(2, 212);
@@ -740,7 +740,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLumaFilter.BackColor = System.Drawing.Color.Transparent;
 			this.paramLumaFilter.Caption = "Luma Sharpness";
 			this.paramLumaFilter.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLumaFilter.Indent1 = EBMASK_M;
+			this.paramLumaFilter.Indent1 = 12;
 			this.paramLumaFilter.Indent2 = 130;
 			this.paramLumaFilter.Indent3 = 248;
 			this.paramLumaFilter.Location = new System.Drawing.Point(2, 185);
@@ -754,7 +754,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramSharpness.BackColor = System.Drawing.Color.Transparent;
 			this.paramSharpness.Caption = "Picture Sharpness";
 			this.paramSharpness.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramSharpness.Indent1 = EBMASK_M;
+			this.paramSharpness.Indent1 = 12;
 			this.paramSharpness.Indent2 = 17;
 			this.paramSharpness.Indent3 = 224;
 			this.paramSharpness.Location = new System.Drawing.Point(2, 134);
@@ -779,7 +779,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.headingSharpness.Indent2 = 0;
 			this.headingSharpness.Location = new System.Drawing.Point(2, 94);
 			this.headingSharpness.Name = "headingSharpness";
-			this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingSharpness.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingSharpness.Size = new System.Drawing.Size(275, 40);
 			this.headingSharpness.TabIndex = 24;
@@ -790,7 +790,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramDetail.BackColor = System.Drawing.Color.Transparent;
 			this.paramDetail.Caption = "Detail Level";
 			this.paramDetail.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramDetail.Indent1 = EBMASK_M;
+			this.paramDetail.Indent1 = 12;
 			this.paramDetail.Indent2 = 17;
 			this.paramDetail.Indent3 = 224;
 			this.paramDetail.Location = new System.Drawing.Point(2, 41);
@@ -864,7 +864,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramHSamples.BackColor = System.Drawing.Color.Transparent;
 			this.paramHSamples.Caption = "Total H Samples";
 			this.paramHSamples.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramHSamples.Indent1 = EBMASK_M;
+			this.paramHSamples.Indent1 = 12;
 			this.paramHSamples.Indent2 = 24;
 			this.paramHSamples.Indent3 = 214;
 			this.paramHSamples.Location = new System.Drawing.Point(2, 83);
@@ -883,7 +883,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramVGAPhase.BackColor = System.Drawing.Color.Transparent;
 			this.paramVGAPhase.Caption = "Phase";
 			this.paramVGAPhase.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramVGAPhase.Indent1 = EBMASK_M;
+			this.paramVGAPhase.Indent1 = 12;
 			this.paramVGAPhase.Indent2 = 24;
 			this.paramVGAPhase.Indent3 = 214;
 			this.paramVGAPhase.Location = new System.Drawing.Point(2, 41);
@@ -947,7 +947,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.linkInputVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
 			this.linkInputVGASetup.Enabled = false;
 			this.linkInputVGASetup.Image = ((System.Drawing.Image)(resources.GetObject("linkInputVGASetup.Image")));
-			this.linkInputVGASetup.Indent1 = EBMASK_ALL;
+			this.linkInputVGASetup.Indent1 = 15;
 			this.linkInputVGASetup.Indent2 = 0;
 			this.linkInputVGASetup.Location = new System.Drawing.Point(2, 152);
 			this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -960,7 +960,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramTestPattern.BackColor = System.Drawing.Color.Transparent;
 			this.paramTestPattern.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramTestPattern.Enabled = false;
-			this.paramTestPattern.Indent1 = EBMASK_M;
+			this.paramTestPattern.Indent1 = 12;
 			this.paramTestPattern.Indent2 = 109;
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new System.Drawing.Point(2, 120);
@@ -989,7 +989,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			// 
 			this.paramInput.BackColor = System.Drawing.Color.Transparent;
 			this.paramInput.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramInput.Indent1 = EBMASK_M;
+			this.paramInput.Indent1 = 12;
 			this.paramInput.Indent2 = 109;
 			this.paramInput.Indent3 = 248;
 			this.paramInput.Location = new System.Drawing.Point(2, 41);
@@ -1022,7 +1022,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.taskPaneInformation.Location = new System.Drawing.Point(0, 0);
 			this.taskPaneInformation.Name = "taskPaneInformation";
 			this.taskPaneInformation.Size = new System.Drawing.Size(279, 822);
-			this.taskPaneInformation.TabIndex = EBMASK_L;
+			this.taskPaneInformation.TabIndex = 11;
 			// 
 			// groupInformation
 			// 
@@ -1068,7 +1068,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp4Serial.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp4Serial.Caption = "Lamp 4 serial";
 			this.paramLamp4Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp4Serial.Indent1 = EBMASK_M;
+			this.paramLamp4Serial.Indent1 = 12;
 			this.paramLamp4Serial.Indent2 = 109;
 			this.paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
 			this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -1083,7 +1083,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp3Serial.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp3Serial.Caption = "Lamp 3 serial";
 			this.paramLamp3Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp3Serial.Indent1 = EBMASK_M;
+			this.paramLamp3Serial.Indent1 = 12;
 			this.paramLamp3Serial.Indent2 = 109;
 			this.paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
 			this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -1098,7 +1098,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp2Serial.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp2Serial.Caption = "Lamp 2 serial";
 			this.paramLamp2Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp2Serial.Indent1 = EBMASK_M;
+			this.paramLamp2Serial.Indent1 = 12;
 			this.paramLamp2Serial.Indent2 = 109;
 			this.paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
 			this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -1113,7 +1113,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.paramLamp1Serial.BackColor = System.Drawing.Color.Transparent;
 			this.paramLamp1Serial.Caption = "Lamp 1 serial";
 			this.paramLamp1Serial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramLamp1Serial.Indent1 = EBMASK_M;
+			this.paramLamp1Serial.Indent1 = 12;
 			this.paramLamp1Serial.Indent2 = 109;
 			this.paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
 			this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -1151,7 +1151,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.group3DInformation.Name = "group3DInformation";
 			this.group3DInformation.Padding = new System.Windows.Forms.Padding(2, 2, 2, 2);
 			this.group3DInformation.Size = new System.Drawing.Size(275, 101);
-			this.group3DInformation.TabIndex = EBMASK_O;
+			this.group3DInformation.TabIndex = 14;
 			this.group3DInformation.TabStop = false;
 			// 
 			// param3DBoardID
@@ -1159,13 +1159,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.param3DBoardID.BackColor = System.Drawing.Color.Transparent;
 			this.param3DBoardID.Caption = "3D Board ID";
 			this.param3DBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DBoardID.Indent1 = EBMASK_M;
+			this.param3DBoardID.Indent1 = 12;
 			this.param3DBoardID.Indent2 = 109;
 			this.param3DBoardID.Location = new System.Drawing.Point(2, 61);
 			this.param3DBoardID.Name = "param3DBoardID";
 			this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
 			this.param3DBoardID.Size = new System.Drawing.Size(271, 33);
-			this.param3DBoardID.TabIndex = EBMASK_N;
+			this.param3DBoardID.TabIndex = 13;
 			this.param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// 
 			// param3DFirmwareVer
@@ -1173,13 +1173,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.param3DFirmwareVer.BackColor = System.Drawing.Color.Transparent;
 			this.param3DFirmwareVer.Caption = "3D Firmware";
 			this.param3DFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-			this.param3DFirmwareVer.Indent1 = EBMASK_M;
+			this.param3DFirmwareVer.Indent1 = 12;
 			this.param3DFirmwareVer.Indent2 = 109;
 			this.param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
 			this.param3DFirmwareVer.Name = "param3DFirmwareVer";
 			this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
 			this.param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
-			this.param3DFirmwareVer.TabIndex = EBMASK_M;
+			this.param3DFirmwareVer.TabIndex = 12;
 			this.param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// 
 			// heading3DInfo
@@ -1196,14 +1196,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DDemo
 			this.heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.heading3DInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.heading3DInfo.Size = new System.Drawing.Size(271, 32);
-			this.heading3DInfo.TabIndex = EBMASK_L;
+			this.heading3DInfo.TabIndex = 11;
 			// 
 			// paramSeqVer
 			// 
 			this.paramSeqVer.BackColor = System.Drawing.Color.Transparent;
 			this.paramSeqVer.Caption = "Sequences";
 			this.paramSeqVer.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramSeqVer.Indent1 = EBMASK_M;
+			this.paramSeqVer.Indent1 = 12;
 			this.paramSeqVer.Indent2 = 109;
 			this.paramSeqVer.Location = new System.Drawing.Point(2, 322);
 			this.paramSeqVer.Name = "paramSeqVer";

@@ -38,7 +38,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramOverscan.BackColor = System.Drawing.Color.Transparent;
       paramOverscan.Caption = "Overscan";
       paramOverscan.Dock = DockStyle.Top;
-      paramOverscan.Indent1 = EBMASK_M;
+      paramOverscan.Indent1 = 12;
       paramOverscan.Indent2 = 17;
       paramOverscan.Indent3 = 225;
       paramOverscan.Location = new System.Drawing.Point(2, 77);
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       //
       paramAspectRatio.BackColor = System.Drawing.Color.Transparent;
       paramAspectRatio.Dock = DockStyle.Top;
-      paramAspectRatio.Indent1 = EBMASK_M;
+      paramAspectRatio.Indent1 = 12;
       paramAspectRatio.Indent2 = 122;
       paramAspectRatio.Indent3 = 248;
       paramAspectRatio.Location = new System.Drawing.Point(2, 41);
@@ -116,7 +116,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       param3DSourceDominance.BackColor = System.Drawing.Color.Transparent;
       param3DSourceDominance.Caption = "Source dominance";
       param3DSourceDominance.Dock = DockStyle.Top;
-      param3DSourceDominance.Indent1 = EBMASK_M;
+      param3DSourceDominance.Indent1 = 12;
       param3DSourceDominance.Indent2 = 142;
       param3DSourceDominance.Indent3 = 248;
       param3DSourceDominance.Location = new System.Drawing.Point(2, 275);
@@ -130,7 +130,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       param3DSyncPolarity.BackColor = System.Drawing.Color.Transparent;
       param3DSyncPolarity.Caption = "Sync polarity";
       param3DSyncPolarity.Dock = DockStyle.Top;
-      param3DSyncPolarity.Indent1 = EBMASK_M;
+      param3DSyncPolarity.Indent1 = 12;
       param3DSyncPolarity.Indent2 = 142;
       param3DSyncPolarity.Indent3 = 248;
       param3DSyncPolarity.Location = new System.Drawing.Point(2, 247);
@@ -144,7 +144,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       param3DSyncOffset.BackColor = System.Drawing.Color.Transparent;
       param3DSyncOffset.Caption = "Sync offset";
       param3DSyncOffset.Dock = DockStyle.Top;
-      param3DSyncOffset.Indent1 = EBMASK_M;
+      param3DSyncOffset.Indent1 = 12;
       param3DSyncOffset.Indent2 = 17;
       param3DSyncOffset.Indent3 = 220;
       param3DSyncOffset.Location = new System.Drawing.Point(2, 200);
@@ -168,7 +168,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
         "1300 µs",
         "7500 µs"};
       param3DDarktime.Dock = DockStyle.Top;
-      param3DDarktime.Indent1 = EBMASK_M;
+      param3DDarktime.Indent1 = 12;
       param3DDarktime.Indent2 = 142;
       param3DDarktime.Indent3 = 248;
       param3DDarktime.Location = new System.Drawing.Point(2, 165);
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       param3DFormat.BackColor = System.Drawing.Color.Transparent;
       param3DFormat.Caption = "Format";
       param3DFormat.Dock = DockStyle.Top;
-      param3DFormat.Indent1 = EBMASK_M;
+      param3DFormat.Indent1 = 12;
       param3DFormat.Indent2 = 142;
       param3DFormat.Indent3 = 248;
       param3DFormat.Location = new System.Drawing.Point(2, 137);
@@ -196,7 +196,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       param3DFrameRate.BackColor = System.Drawing.Color.Transparent;
       param3DFrameRate.Caption = "Frame rate multiplier";
       param3DFrameRate.Dock = DockStyle.Top;
-      param3DFrameRate.Indent1 = EBMASK_M;
+      param3DFrameRate.Indent1 = 12;
       param3DFrameRate.Indent2 = 142;
       param3DFrameRate.Indent3 = 248;
       param3DFrameRate.Location = new System.Drawing.Point(2, 109);
@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       param3DEnable.BackColor = System.Drawing.Color.Transparent;
       param3DEnable.Caption = "Enable 3D";
       param3DEnable.Dock = DockStyle.Top;
-      param3DEnable.Indent1 = EBMASK_M;
+      param3DEnable.Indent1 = 12;
       param3DEnable.Indent2 = 0;
       param3DEnable.Location = new System.Drawing.Point(2, 41);
       param3DEnable.Name = "param3DEnable";
@@ -303,7 +303,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramControlDHCP.BackColor = System.Drawing.Color.Transparent;
       paramControlDHCP.Caption = "Enable DHCP";
       paramControlDHCP.Dock = DockStyle.Top;
-      paramControlDHCP.Indent1 = EBMASK_ALL;
+      paramControlDHCP.Indent1 = 15;
       paramControlDHCP.Indent2 = 0;
       paramControlDHCP.Location = new System.Drawing.Point(2, 255);
       paramControlDHCP.Name = "paramControlDHCP";
@@ -316,7 +316,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramControlSubnet.BackColor = System.Drawing.Color.Transparent;
       paramControlSubnet.Caption = "Subnet";
       paramControlSubnet.Dock = DockStyle.Top;
-      paramControlSubnet.Indent1 = EBMASK_M;
+      paramControlSubnet.Indent1 = 12;
       paramControlSubnet.Indent2 = 109;
       paramControlSubnet.Location = new System.Drawing.Point(2, 223);
       paramControlSubnet.Name = "paramControlSubnet";
@@ -332,7 +332,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramControlIP.BackColor = System.Drawing.Color.Transparent;
       paramControlIP.Caption = "IP Address";
       paramControlIP.Dock = DockStyle.Top;
-      paramControlIP.Indent1 = EBMASK_M;
+      paramControlIP.Indent1 = 12;
       paramControlIP.Indent2 = 109;
       paramControlIP.Location = new System.Drawing.Point(2, 196);
       paramControlIP.Name = "paramControlIP";
@@ -380,7 +380,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramLanDHCP.BackColor = System.Drawing.Color.Transparent;
       paramLanDHCP.Caption = "Enable DHCP";
       paramLanDHCP.Dock = DockStyle.Top;
-      paramLanDHCP.Indent1 = EBMASK_ALL;
+      paramLanDHCP.Indent1 = 15;
       paramLanDHCP.Indent2 = 0;
       paramLanDHCP.Location = new System.Drawing.Point(2, 100);
       paramLanDHCP.Name = "paramLanDHCP";
@@ -393,7 +393,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramLanSubnet.BackColor = System.Drawing.Color.Transparent;
       paramLanSubnet.Caption = "Subnet";
       paramLanSubnet.Dock = DockStyle.Top;
-      paramLanSubnet.Indent1 = EBMASK_M;
+      paramLanSubnet.Indent1 = 12;
       paramLanSubnet.Indent2 = 109;
       paramLanSubnet.Location = new System.Drawing.Point(2, 68);
       paramLanSubnet.Name = "paramLanSubnet";
@@ -409,7 +409,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramLanIP.BackColor = System.Drawing.Color.Transparent;
       paramLanIP.Caption = "IP Address";
       paramLanIP.Dock = DockStyle.Top;
-      paramLanIP.Indent1 = EBMASK_M;
+      paramLanIP.Indent1 = 12;
       paramLanIP.Indent2 = 109;
       paramLanIP.Location = new System.Drawing.Point(2, 41);
       paramLanIP.Name = "paramLanIP";
@@ -444,7 +444,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       taskPaneVideoFilters.Location = new System.Drawing.Point(0, 0);
       taskPaneVideoFilters.Name = "taskPaneVideoFilters";
       taskPaneVideoFilters.Size = new System.Drawing.Size(279, 822);
-      taskPaneVideoFilters.TabIndex = EBMASK_O;
+      taskPaneVideoFilters.TabIndex = 14;
       //
       // groupVideoFilters
       //
@@ -484,7 +484,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramMpegNR.BackColor = System.Drawing.Color.Transparent;
       paramMpegNR.Caption = "Mosquito NR";
       paramMpegNR.Dock = DockStyle.Top;
-      paramMpegNR.Indent1 = EBMASK_M;
+      paramMpegNR.Indent1 = 12;
       paramMpegNR.Indent2 = 130;
       paramMpegNR.Indent3 = 248;
       paramMpegNR.Location = new System.Drawing.Point(2, 329);
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramRecursiveNR.BackColor = System.Drawing.Color.Transparent;
       paramRecursiveNR.Caption = "Recursive NR";
       paramRecursiveNR.Dock = DockStyle.Top;
-      paramRecursiveNR.Indent1 = EBMASK_M;
+      paramRecursiveNR.Indent1 = 12;
       paramRecursiveNR.Indent2 = 130;
       paramRecursiveNR.Indent3 = 248;
       paramRecursiveNR.Location = new System.Drawing.Point(2, 302);
@@ -518,7 +518,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       headingNoiseReduction.Indent2 = 0;
       headingNoiseReduction.Location = new System.Drawing.Point(2, 263);
       headingNoiseReduction.Name = "headingNoiseReduction";
-      headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      headingNoiseReduction.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       headingNoiseReduction.SeperatorColor = SystemColors.ControlDark;
       headingNoiseReduction.Size = new System.Drawing.Size(275, 39);
       headingNoiseReduction.TabIndex = 29;
@@ -529,7 +529,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramChromaFilter.BackColor = System.Drawing.Color.Transparent;
       paramChromaFilter.Caption = "Chroma Sharpness";
       paramChromaFilter.Dock = DockStyle.Top;
-      paramChromaFilter.Indent1 = EBMASK_M;
+      paramChromaFilter.Indent1 = 12;
       paramChromaFilter.Indent2 = 130;
       paramChromaFilter.Indent3 = 248;
       paramChromaFilter.Location = new System.Drawing.Point(2, 212);
@@ -543,7 +543,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramLumaFilter.BackColor = System.Drawing.Color.Transparent;
       paramLumaFilter.Caption = "Luma Sharpness";
       paramLumaFilter.Dock = DockStyle.Top;
-      paramLumaFilter.Indent1 = EBMASK_M;
+      paramLumaFilter.Indent1 = 12;
       paramLumaFilter.Indent2 = 130;
       paramLumaFilter.Indent3 = 248;
       paramLumaFilter.Location = new System.Drawing.Point(2, 185);
@@ -557,7 +557,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramSharpness.BackColor = System.Drawing.Color.Transparent;
       paramSharpness.Caption = "Picture Sharpness";
       paramSharpness.Dock = DockStyle.Top;
-      paramSharpness.Indent1 = EBMASK_M;
+      paramSharpness.Indent1 = 12;
       paramSharpness.Indent2 = 17;
       paramSharpness.Indent3 = 224;
       paramSharpness.Location = new System.Drawing.Point(2, 134);
@@ -582,7 +582,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       headingSharpness.Indent2 = 0;
       headingSharpness.Location = new System.Drawing.Point(2, 94);
       headingSharpness.Name = "headingSharpness";
-      headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+      headingSharpness.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
       headingSharpness.SeperatorColor = SystemColors.ControlDark;
       headingSharpness.Size = new System.Drawing.Size(275, 40);
       headingSharpness.TabIndex = 24;
@@ -593,7 +593,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramDetail.BackColor = System.Drawing.Color.Transparent;
       paramDetail.Caption = "Detail Level";
       paramDetail.Dock = DockStyle.Top;
-      paramDetail.Indent1 = EBMASK_M;
+      paramDetail.Indent1 = 12;
       paramDetail.Indent2 = 17;
       paramDetail.Indent3 = 224;
       paramDetail.Location = new System.Drawing.Point(2, 41);
@@ -668,7 +668,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramHSamples.BackColor = System.Drawing.Color.Transparent;
       paramHSamples.Caption = "Total H Samples";
       paramHSamples.Dock = DockStyle.Top;
-      paramHSamples.Indent1 = EBMASK_M;
+      paramHSamples.Indent1 = 12;
       paramHSamples.Indent2 = 24;
       paramHSamples.Indent3 = 214;
       paramHSamples.Location = new System.Drawing.Point(2, 83);
@@ -687,7 +687,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramVGAPhase.BackColor = System.Drawing.Color.Transparent;
       paramVGAPhase.Caption = "Phase";
       paramVGAPhase.Dock = DockStyle.Top;
-      paramVGAPhase.Indent1 = EBMASK_M;
+      paramVGAPhase.Indent1 = 12;
       paramVGAPhase.Indent2 = 24;
       paramVGAPhase.Indent3 = 214;
       paramVGAPhase.Location = new System.Drawing.Point(2, 41);
@@ -751,7 +751,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       linkInputVGASetup.Dock = DockStyle.Top;
       linkInputVGASetup.Enabled = false;
       linkInputVGASetup.Image = (Image)(resources.GetObject("linkInputVGASetup.Image"));
-      linkInputVGASetup.Indent1 = EBMASK_ALL;
+      linkInputVGASetup.Indent1 = 15;
       linkInputVGASetup.Indent2 = 0;
       linkInputVGASetup.Location = new System.Drawing.Point(2, 152);
       linkInputVGASetup.Name = "linkInputVGASetup";
@@ -764,7 +764,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramTestPattern.BackColor = System.Drawing.Color.Transparent;
       paramTestPattern.Dock = DockStyle.Top;
       paramTestPattern.Enabled = false;
-      paramTestPattern.Indent1 = EBMASK_M;
+      paramTestPattern.Indent1 = 12;
       paramTestPattern.Indent2 = 109;
       paramTestPattern.Indent3 = 248;
       paramTestPattern.Location = new System.Drawing.Point(2, 120);
@@ -793,7 +793,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       //
       paramInput.BackColor = System.Drawing.Color.Transparent;
       paramInput.Dock = DockStyle.Top;
-      paramInput.Indent1 = EBMASK_M;
+      paramInput.Indent1 = 12;
       paramInput.Indent2 = 109;
       paramInput.Indent3 = 248;
       paramInput.Location = new System.Drawing.Point(2, 41);
@@ -826,7 +826,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       taskPaneInformation.Location = new System.Drawing.Point(0, 0);
       taskPaneInformation.Name = "taskPaneInformation";
       taskPaneInformation.Size = new System.Drawing.Size(279, 822);
-      taskPaneInformation.TabIndex = EBMASK_L;
+      taskPaneInformation.TabIndex = 11;
       //
       // groupInformation
       //
@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramLamp4Serial.BackColor = System.Drawing.Color.Transparent;
       paramLamp4Serial.Caption = "Lamp 4 serial";
       paramLamp4Serial.Dock = DockStyle.Top;
-      paramLamp4Serial.Indent1 = EBMASK_M;
+      paramLamp4Serial.Indent1 = 12;
       paramLamp4Serial.Indent2 = 109;
       paramLamp4Serial.Location = new System.Drawing.Point(2, 115);
       paramLamp4Serial.Name = "paramLamp4Serial";
@@ -889,7 +889,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramLamp3Serial.BackColor = System.Drawing.Color.Transparent;
       paramLamp3Serial.Caption = "Lamp 3 serial";
       paramLamp3Serial.Dock = DockStyle.Top;
-      paramLamp3Serial.Indent1 = EBMASK_M;
+      paramLamp3Serial.Indent1 = 12;
       paramLamp3Serial.Indent2 = 109;
       paramLamp3Serial.Location = new System.Drawing.Point(2, 88);
       paramLamp3Serial.Name = "paramLamp3Serial";
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramLamp2Serial.BackColor = System.Drawing.Color.Transparent;
       paramLamp2Serial.Caption = "Lamp 2 serial";
       paramLamp2Serial.Dock = DockStyle.Top;
-      paramLamp2Serial.Indent1 = EBMASK_M;
+      paramLamp2Serial.Indent1 = 12;
       paramLamp2Serial.Indent2 = 109;
       paramLamp2Serial.Location = new System.Drawing.Point(2, 61);
       paramLamp2Serial.Name = "paramLamp2Serial";
@@ -919,7 +919,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramLamp1Serial.BackColor = System.Drawing.Color.Transparent;
       paramLamp1Serial.Caption = "Lamp 1 serial";
       paramLamp1Serial.Dock = DockStyle.Top;
-      paramLamp1Serial.Indent1 = EBMASK_M;
+      paramLamp1Serial.Indent1 = 12;
       paramLamp1Serial.Indent2 = 109;
       paramLamp1Serial.Location = new System.Drawing.Point(2, 34);
       paramLamp1Serial.Name = "paramLamp1Serial";
@@ -958,7 +958,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       group3DInformation.Name = "group3DInformation";
       group3DInformation.Padding = new System.Windows.Forms.Padding(2);
       group3DInformation.Size = new System.Drawing.Size(275, 101);
-      group3DInformation.TabIndex = EBMASK_O;
+      group3DInformation.TabIndex = 14;
       group3DInformation.TabStop = false;
       //
       // param3DBoardID
@@ -966,13 +966,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       param3DBoardID.BackColor = System.Drawing.Color.Transparent;
       param3DBoardID.Caption = "3D Board ID";
       param3DBoardID.Dock = DockStyle.Top;
-      param3DBoardID.Indent1 = EBMASK_M;
+      param3DBoardID.Indent1 = 12;
       param3DBoardID.Indent2 = 109;
       param3DBoardID.Location = new System.Drawing.Point(2, 61);
       param3DBoardID.Name = "param3DBoardID";
       param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
       param3DBoardID.Size = new System.Drawing.Size(271, 33);
-      param3DBoardID.TabIndex = EBMASK_N;
+      param3DBoardID.TabIndex = 13;
       param3DBoardID.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
       //
       // param3DFirmwareVer
@@ -980,13 +980,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       param3DFirmwareVer.BackColor = System.Drawing.Color.Transparent;
       param3DFirmwareVer.Caption = "3D Firmware";
       param3DFirmwareVer.Dock = DockStyle.Top;
-      param3DFirmwareVer.Indent1 = EBMASK_M;
+      param3DFirmwareVer.Indent1 = 12;
       param3DFirmwareVer.Indent2 = 109;
       param3DFirmwareVer.Location = new System.Drawing.Point(2, 34);
       param3DFirmwareVer.Name = "param3DFirmwareVer";
       param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
       param3DFirmwareVer.Size = new System.Drawing.Size(271, 27);
-      param3DFirmwareVer.TabIndex = EBMASK_M;
+      param3DFirmwareVer.TabIndex = 12;
       param3DFirmwareVer.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
       //
       // heading3DInfo
@@ -1003,14 +1003,14 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       heading3DInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
       heading3DInfo.SeperatorColor = SystemColors.ControlDark;
       heading3DInfo.Size = new System.Drawing.Size(271, 32);
-      heading3DInfo.TabIndex = EBMASK_L;
+      heading3DInfo.TabIndex = 11;
       //
       // paramSeqVer
       //
       paramSeqVer.BackColor = System.Drawing.Color.Transparent;
       paramSeqVer.Caption = "Sequences";
       paramSeqVer.Dock = DockStyle.Top;
-      paramSeqVer.Indent1 = EBMASK_M;
+      paramSeqVer.Indent1 = 12;
       paramSeqVer.Indent2 = 109;
       paramSeqVer.Location = new System.Drawing.Point(2, 322);
       paramSeqVer.Name = "paramSeqVer";
@@ -1025,7 +1025,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramLensVer.BackColor = System.Drawing.Color.Transparent;
       paramLensVer.Caption = "Lens mount";
       paramLensVer.Dock = DockStyle.Top;
-      paramLensVer.Indent1 = EBMASK_M;
+      paramLensVer.Indent1 = 12;
       paramLensVer.Indent2 = 109;
       paramLensVer.Location = new System.Drawing.Point(2, 295);
       paramLensVer.Name = "paramLensVer";
@@ -1040,7 +1040,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramBoardID.BackColor = System.Drawing.Color.Transparent;
       paramBoardID.Caption = "Hardware";
       paramBoardID.Dock = DockStyle.Top;
-      paramBoardID.Indent1 = EBMASK_M;
+      paramBoardID.Indent1 = 12;
       paramBoardID.Indent2 = 109;
       paramBoardID.Location = new System.Drawing.Point(2, 268);
       paramBoardID.Name = "paramBoardID";
@@ -1072,7 +1072,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
       paramFactoryROM.Caption = "Factory ROM";
       paramFactoryROM.Dock = DockStyle.Top;
-      paramFactoryROM.Indent1 = EBMASK_M;
+      paramFactoryROM.Indent1 = 12;
       paramFactoryROM.Indent2 = 109;
       paramFactoryROM.Location = new System.Drawing.Point(2, 192);
       paramFactoryROM.Name = "paramFactoryROM";
@@ -1087,7 +1087,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
       paramFirmwareVer.Caption = "Firmware";
       paramFirmwareVer.Dock = DockStyle.Top;
-      paramFirmwareVer.Indent1 = EBMASK_M;
+      paramFirmwareVer.Indent1 = 12;
       paramFirmwareVer.Indent2 = 109;
       paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
       paramFirmwareVer.Name = "paramFirmwareVer";
@@ -1102,7 +1102,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
       paramSoftwareVer.Caption = "Interface";
       paramSoftwareVer.Dock = DockStyle.Top;
-      paramSoftwareVer.Indent1 = EBMASK_M;
+      paramSoftwareVer.Indent1 = 12;
       paramSoftwareVer.Indent2 = 109;
       paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
       paramSoftwareVer.Name = "paramSoftwareVer";
@@ -1134,13 +1134,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
       paramProjectorSerial.Caption = "Serial no";
       paramProjectorSerial.Dock = DockStyle.Top;
-      paramProjectorSerial.Indent1 = EBMASK_M;
+      paramProjectorSerial.Indent1 = 12;
       paramProjectorSerial.Indent2 = 109;
       paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
       paramProjectorSerial.Name = "paramProjectorSerial";
       paramProjectorSerial.Parameter = ProjectorCommand.Serial;
       paramProjectorSerial.Size = new System.Drawing.Size(275, 38);
-      paramProjectorSerial.TabIndex = EBMASK_N;
+      paramProjectorSerial.TabIndex = 13;
       paramProjectorSerial.TabStop = false;
       paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
       //
@@ -1149,13 +1149,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
       paramProjectorModel.Caption = "Model";
       paramProjectorModel.Dock = DockStyle.Top;
-      paramProjectorModel.Indent1 = EBMASK_M;
+      paramProjectorModel.Indent1 = 12;
       paramProjectorModel.Indent2 = 109;
       paramProjectorModel.Location = new System.Drawing.Point(2, 41);
       paramProjectorModel.Name = "paramProjectorModel";
       paramProjectorModel.Parameter = ProjectorCommand.ModelName;
       paramProjectorModel.Size = new System.Drawing.Size(275, 27);
-      paramProjectorModel.TabIndex = EBMASK_M;
+      paramProjectorModel.TabIndex = 12;
       paramProjectorModel.TabStop = false;
       paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
       //
@@ -1173,7 +1173,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
       headingProjectorInfo.SeperatorColor = SystemColors.ControlDark;
       headingProjectorInfo.Size = new System.Drawing.Size(275, 32);
-      headingProjectorInfo.TabIndex = EBMASK_L;
+      headingProjectorInfo.TabIndex = 11;
       headingProjectorInfo.TabStop = false;
       //
       // taskPaneLamps
@@ -1183,7 +1183,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DHDBaseT
       taskPaneLamps.Location = new System.Drawing.Point(0, 0);
       taskPaneLamps.Name = "taskPaneLamps";
       taskPaneLamps.Size = new System.Drawing.Size(279, 822);
-      taskPaneLamps.TabIndex = EBMASK_N;
+      taskPaneLamps.TabIndex = 13;
       taskPaneLamps.EnabledChanged += new EventHandler(taskPaneLamps_EnabledChanged);
       //
       // groupLamps

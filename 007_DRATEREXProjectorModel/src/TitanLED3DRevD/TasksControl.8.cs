@@ -20,7 +20,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramBlackLevelOffset.TabIndex = 5;
 			paramSaturation.BackColor = System.Drawing.Color.Transparent;
 			paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-			paramSaturation.Indent1 = EBMASK_M;
+			paramSaturation.Indent1 = 12;
 			paramSaturation.Indent2 = 17;
 			paramSaturation.Indent3 = 225;
 			paramSaturation.Location = new System.Drawing.Point(2, 251);
@@ -35,7 +35,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramSaturation.TabIndex = 4;
 			paramHue.BackColor = System.Drawing.Color.Transparent;
 			paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-			paramHue.Indent1 = EBMASK_M;
+			paramHue.Indent1 = 12;
 			paramHue.Indent2 = 17;
 			paramHue.Indent3 = 225;
 			paramHue.Location = new System.Drawing.Point(2, 213);
@@ -73,7 +73,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 		"2.6",
 		"2.8"};
 			paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-			paramGamma.Indent1 = EBMASK_M;
+			paramGamma.Indent1 = 12;
 			paramGamma.Indent2 = 135;
 			paramGamma.Indent3 = 245;
 			paramGamma.Location = new System.Drawing.Point(2, 126);
@@ -83,7 +83,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramGamma.TabIndex = 2;
 			paramContrast.BackColor = System.Drawing.Color.Transparent;
 			paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-			paramContrast.Indent1 = EBMASK_M;
+			paramContrast.Indent1 = 12;
 			paramContrast.Indent2 = 17;
 			paramContrast.Indent3 = 225;
 			paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -98,7 +98,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramContrast.TabIndex = 1;
 			paramBrightness.BackColor = System.Drawing.Color.Transparent;
 			paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-			paramBrightness.Indent1 = EBMASK_M;
+			paramBrightness.Indent1 = 12;
 			paramBrightness.Indent2 = 17;
 			paramBrightness.Indent3 = 225;
 			paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -160,7 +160,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramVSize.BackColor = System.Drawing.Color.Transparent;
 			paramVSize.Caption = "V-Size";
 			paramVSize.Dock = System.Windows.Forms.DockStyle.Top;
-			paramVSize.Indent1 = EBMASK_M;
+			paramVSize.Indent1 = 12;
 			paramVSize.Indent2 = 17;
 			paramVSize.Indent3 = 215;
 			paramVSize.Location = new System.Drawing.Point(2, 276);
@@ -179,7 +179,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramHSize.BackColor = System.Drawing.Color.Transparent;
 			paramHSize.Caption = "H-Size";
 			paramHSize.Dock = System.Windows.Forms.DockStyle.Top;
-			paramHSize.Indent1 = EBMASK_M;
+			paramHSize.Indent1 = 12;
 			paramHSize.Indent2 = 17;
 			paramHSize.Indent3 = 215;
 			paramHSize.Location = new System.Drawing.Point(2, 232);
@@ -209,7 +209,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			//
 			paramVPos.BackColor = System.Drawing.Color.Transparent;
 			paramVPos.Dock = System.Windows.Forms.DockStyle.Top;
-			paramVPos.Indent1 = EBMASK_M;
+			paramVPos.Indent1 = 12;
 			paramVPos.Indent2 = 17;
 			paramVPos.Indent3 = 215;
 			paramVPos.Location = new System.Drawing.Point(2, 151);
@@ -221,13 +221,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 									0});
 			paramVPos.Parameter = ProjectorCommand.VPosition;
 			paramVPos.Size = new System.Drawing.Size(275, 52);
-			paramVPos.TabIndex = EBMASK_ALL;
+			paramVPos.TabIndex = 15;
 			//
 			// paramHPos
 			//
 			paramHPos.BackColor = System.Drawing.Color.Transparent;
 			paramHPos.Dock = System.Windows.Forms.DockStyle.Top;
-			paramHPos.Indent1 = EBMASK_M;
+			paramHPos.Indent1 = 12;
 			paramHPos.Indent2 = 17;
 			paramHPos.Indent3 = 215;
 			paramHPos.Location = new System.Drawing.Point(2, 109);
@@ -239,7 +239,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 									0});
 			paramHPos.Parameter = ProjectorCommand.HPosition;
 			paramHPos.Size = new System.Drawing.Size(275, 42);
-			paramHPos.TabIndex = EBMASK_N;
+			paramHPos.TabIndex = 13;
 			//
 			// paramSizePosScope
 			//
@@ -250,7 +250,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 		"PerMode"};
 			paramSizePosScope.Dock = System.Windows.Forms.DockStyle.Top;
 			paramSizePosScope.Enabled = false;
-			paramSizePosScope.Indent1 = EBMASK_M;
+			paramSizePosScope.Indent1 = 12;
 			paramSizePosScope.Indent2 = 122;
 			paramSizePosScope.Indent3 = 0;
 			paramSizePosScope.Location = new System.Drawing.Point(2, 65);
@@ -285,7 +285,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			headingGeometryPos.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
 			headingGeometryPos.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingGeometryPos.Size = new System.Drawing.Size(275, 34);
-			headingGeometryPos.TabIndex = EBMASK_O;
+			headingGeometryPos.TabIndex = 14;
 			headingGeometryPos.TabStop = false;
 			//
 			// taskPanePIP
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			taskPanePIP.Location = new System.Drawing.Point(0, 0);
 			taskPanePIP.Name = "taskPanePIP";
 			taskPanePIP.Size = new System.Drawing.Size(279, 822);
-			taskPanePIP.TabIndex = EBMASK_M;
+			taskPanePIP.TabIndex = 12;
 			//
 			// groupPIP
 			//
@@ -321,7 +321,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramPIPCustomVPosition.BackColor = System.Drawing.Color.Transparent;
 			paramPIPCustomVPosition.Caption = "V-Position";
 			paramPIPCustomVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			paramPIPCustomVPosition.Indent1 = EBMASK_M;
+			paramPIPCustomVPosition.Indent1 = 12;
 			paramPIPCustomVPosition.Indent2 = 17;
 			paramPIPCustomVPosition.Indent3 = 224;
 			paramPIPCustomVPosition.Location = new System.Drawing.Point(2, 303);
@@ -340,7 +340,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramPIPCustomHPosition.BackColor = System.Drawing.Color.Transparent;
 			paramPIPCustomHPosition.Caption = "H-Position";
 			paramPIPCustomHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			paramPIPCustomHPosition.Indent1 = EBMASK_M;
+			paramPIPCustomHPosition.Indent1 = 12;
 			paramPIPCustomHPosition.Indent2 = 17;
 			paramPIPCustomHPosition.Indent3 = 224;
 			paramPIPCustomHPosition.Location = new System.Drawing.Point(2, 259);
@@ -376,7 +376,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramPIPPosition.BackColor = System.Drawing.Color.Transparent;
 			paramPIPPosition.Caption = "Position";
 			paramPIPPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			paramPIPPosition.Indent1 = EBMASK_M;
+			paramPIPPosition.Indent1 = 12;
 			paramPIPPosition.Indent2 = 109;
 			paramPIPPosition.Indent3 = 248;
 			paramPIPPosition.Location = new System.Drawing.Point(2, 177);
@@ -390,7 +390,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramPIPSize.BackColor = System.Drawing.Color.Transparent;
 			paramPIPSize.Caption = "Size";
 			paramPIPSize.Dock = System.Windows.Forms.DockStyle.Top;
-			paramPIPSize.Indent1 = EBMASK_M;
+			paramPIPSize.Indent1 = 12;
 			paramPIPSize.Indent2 = 109;
 			paramPIPSize.Indent3 = 248;
 			paramPIPSize.Location = new System.Drawing.Point(2, 150);
@@ -421,7 +421,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramPIPInput.BackColor = System.Drawing.Color.Transparent;
 			paramPIPInput.Caption = "Input source";
 			paramPIPInput.Dock = System.Windows.Forms.DockStyle.Top;
-			paramPIPInput.Indent1 = EBMASK_M;
+			paramPIPInput.Indent1 = 12;
 			paramPIPInput.Indent2 = 109;
 			paramPIPInput.Indent3 = 248;
 			paramPIPInput.Location = new System.Drawing.Point(2, 68);
@@ -435,7 +435,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramPIPMode.BackColor = System.Drawing.Color.Transparent;
 			paramPIPMode.Caption = "Mode";
 			paramPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
-			paramPIPMode.Indent1 = EBMASK_M;
+			paramPIPMode.Indent1 = 12;
 			paramPIPMode.Indent2 = 109;
 			paramPIPMode.Indent3 = 248;
 			paramPIPMode.Location = new System.Drawing.Point(2, 41);
@@ -490,7 +490,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
 			paramEBWidthR.Caption = "Right Blend Region";
 			paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBWidthR.Indent1 = EBMASK_M;
+			paramEBWidthR.Indent1 = 12;
 			paramEBWidthR.Indent2 = 17;
 			paramEBWidthR.Indent3 = 220;
 			paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -509,7 +509,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
 			paramEBWidthL.Caption = "Left Blend Region";
 			paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBWidthL.Indent1 = EBMASK_M;
+			paramEBWidthL.Indent1 = 12;
 			paramEBWidthL.Indent2 = 17;
 			paramEBWidthL.Indent3 = 220;
 			paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -528,7 +528,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
 			paramEBWidthB.Caption = "Bottom Blend Region";
 			paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBWidthB.Indent1 = EBMASK_M;
+			paramEBWidthB.Indent1 = 12;
 			paramEBWidthB.Indent2 = 17;
 			paramEBWidthB.Indent3 = 220;
 			paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -547,7 +547,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
 			paramEBWidthT.Caption = "Top Blend Region";
 			paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBWidthT.Indent1 = EBMASK_M;
+			paramEBWidthT.Indent1 = 12;
 			paramEBWidthT.Indent2 = 17;
 			paramEBWidthT.Indent3 = 220;
 			paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -572,7 +572,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			headingEBWidth.Indent2 = 0;
 			headingEBWidth.Location = new System.Drawing.Point(2, 9);
 			headingEBWidth.Name = "headingEBWidth";
-			headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingEBWidth.Size = new System.Drawing.Size(275, 38);
 			headingEBWidth.TabIndex = 0;
@@ -614,7 +614,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLURBRY4.Caption = "Y";
 			paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLURBRY4.Indent1 = EBMASK_M;
+			paramEBBLURBRY4.Indent1 = 12;
 			paramEBBLURBRY4.Indent2 = 17;
 			paramEBBLURBRY4.Indent3 = 220;
 			paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -633,7 +633,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLURBRX4.Caption = "X";
 			paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLURBRX4.Indent1 = EBMASK_M;
+			paramEBBLURBRX4.Indent1 = 12;
 			paramEBBLURBRX4.Indent2 = 17;
 			paramEBBLURBRX4.Indent3 = 220;
 			paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -658,7 +658,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			headingEBBLURBR.Indent2 = 0;
 			headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
 			headingEBBLURBR.Name = "headingEBBLURBR";
-			headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingEBBLURBR.Size = new System.Drawing.Size(275, 32);
 			headingEBBLURBR.TabIndex = 9;
@@ -669,7 +669,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLURBLY3.Caption = "Y";
 			paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLURBLY3.Indent1 = EBMASK_M;
+			paramEBBLURBLY3.Indent1 = 12;
 			paramEBBLURBLY3.Indent2 = 17;
 			paramEBBLURBLY3.Indent3 = 220;
 			paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -688,7 +688,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLURBLX3.Caption = "X";
 			paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLURBLX3.Indent1 = EBMASK_M;
+			paramEBBLURBLX3.Indent1 = 12;
 			paramEBBLURBLX3.Indent2 = 17;
 			paramEBBLURBLX3.Indent3 = 220;
 			paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -713,7 +713,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			headingEBBLURBL.Indent2 = 0;
 			headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
 			headingEBBLURBL.Name = "headingEBBLURBL";
-			headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingEBBLURBL.Size = new System.Drawing.Size(275, 32);
 			headingEBBLURBL.TabIndex = 6;
@@ -724,7 +724,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLURTRY2.Caption = "Y";
 			paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLURTRY2.Indent1 = EBMASK_M;
+			paramEBBLURTRY2.Indent1 = 12;
 			paramEBBLURTRY2.Indent2 = 17;
 			paramEBBLURTRY2.Indent3 = 220;
 			paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -743,7 +743,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLURTRX2.Caption = "X";
 			paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLURTRX2.Indent1 = EBMASK_M;
+			paramEBBLURTRX2.Indent1 = 12;
 			paramEBBLURTRX2.Indent2 = 17;
 			paramEBBLURTRX2.Indent3 = 220;
 			paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -768,7 +768,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			headingEBBLUTTR.Indent2 = 0;
 			headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
 			headingEBBLUTTR.Name = "headingEBBLUTTR";
-			headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingEBBLUTTR.Size = new System.Drawing.Size(275, 32);
 			headingEBBLUTTR.TabIndex = 3;
@@ -779,7 +779,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLURTLY1.Caption = "Y";
 			paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLURTLY1.Indent1 = EBMASK_M;
+			paramEBBLURTLY1.Indent1 = 12;
 			paramEBBLURTLY1.Indent2 = 17;
 			paramEBBLURTLY1.Indent3 = 220;
 			paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -798,7 +798,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLURTLX1.Caption = "X";
 			paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLURTLX1.Indent1 = EBMASK_M;
+			paramEBBLURTLX1.Indent1 = 12;
 			paramEBBLURTLX1.Indent2 = 17;
 			paramEBBLURTLX1.Indent3 = 220;
 			paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -823,7 +823,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			headingEBBLURTL.Indent2 = 0;
 			headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
 			headingEBBLURTL.Name = "headingEBBLURTL";
-			headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingEBBLURTL.Size = new System.Drawing.Size(275, 32);
 			headingEBBLURTL.TabIndex = 0;
@@ -865,7 +865,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLUBR.Caption = "Lower-Right";
 			paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLUBR.Indent1 = EBMASK_M;
+			paramEBBLUBR.Indent1 = 12;
 			paramEBBLUBR.Indent2 = 17;
 			paramEBBLUBR.Indent3 = 220;
 			paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -884,7 +884,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLUBL.Caption = "Lower-Left";
 			paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLUBL.Indent1 = EBMASK_M;
+			paramEBBLUBL.Indent1 = 12;
 			paramEBBLUBL.Indent2 = 17;
 			paramEBBLUBL.Indent3 = 220;
 			paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -903,7 +903,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLUB.Caption = "Lower-Middle";
 			paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLUB.Indent1 = EBMASK_M;
+			paramEBBLUB.Indent1 = 12;
 			paramEBBLUB.Indent2 = 17;
 			paramEBBLUB.Indent3 = 220;
 			paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -928,10 +928,10 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			headingEBBLUB.Indent2 = 0;
 			headingEBBLUB.Location = new System.Drawing.Point(2, 335);
 			headingEBBLUB.Name = "headingEBBLUB";
-			headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-			headingEBBLUB.TabIndex = EBMASK_L;
+			headingEBBLUB.TabIndex = 11;
 			headingEBBLUB.TabStop = false;
 			//
 			// paramEBBLUMR
@@ -939,7 +939,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLUMR.Caption = "Middle-Right";
 			paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLUMR.Indent1 = EBMASK_M;
+			paramEBBLUMR.Indent1 = 12;
 			paramEBBLUMR.Indent2 = 17;
 			paramEBBLUMR.Indent3 = 220;
 			paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -958,7 +958,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLUML.Caption = "Middle-Left";
 			paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLUML.Indent1 = EBMASK_M;
+			paramEBBLUML.Indent1 = 12;
 			paramEBBLUML.Indent2 = 17;
 			paramEBBLUML.Indent3 = 220;
 			paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -977,7 +977,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLUUnBlended.Caption = "Unblended Region";
 			paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLUUnBlended.Indent1 = EBMASK_M;
+			paramEBBLUUnBlended.Indent1 = 12;
 			paramEBBLUUnBlended.Indent2 = 17;
 			paramEBBLUUnBlended.Indent3 = 220;
 			paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -1002,10 +1002,10 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			headingEBBLUM.Indent2 = 0;
 			headingEBBLUM.Location = new System.Drawing.Point(2, 172);
 			headingEBBLUM.Name = "headingEBBLUM";
-			headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingEBBLUM.Size = new System.Drawing.Size(275, 37);
-			headingEBBLUM.TabIndex = EBMASK_M;
+			headingEBBLUM.TabIndex = 12;
 			headingEBBLUM.TabStop = false;
 			//
 			// paramEBBLUTR
@@ -1013,7 +1013,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLUTR.Caption = "Upper-Right";
 			paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLUTR.Indent1 = EBMASK_M;
+			paramEBBLUTR.Indent1 = 12;
 			paramEBBLUTR.Indent2 = 17;
 			paramEBBLUTR.Indent3 = 220;
 			paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -1032,7 +1032,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLUTL.Caption = "Upper-Left";
 			paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLUTL.Indent1 = EBMASK_M;
+			paramEBBLUTL.Indent1 = 12;
 			paramEBBLUTL.Indent2 = 17;
 			paramEBBLUTL.Indent3 = 220;
 			paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -1051,7 +1051,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
 			paramEBBLUT.Caption = "Upper-Middle";
 			paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-			paramEBBLUT.Indent1 = EBMASK_M;
+			paramEBBLUT.Indent1 = 12;
 			paramEBBLUT.Indent2 = 17;
 			paramEBBLUT.Indent3 = 220;
 			paramEBBLUT.Location = new System.Drawing.Point(2, 46);
@@ -1076,7 +1076,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			headingEBBLUT.Indent2 = 0;
 			headingEBBLUT.Location = new System.Drawing.Point(2, 9);
 			headingEBBLUT.Name = "headingEBBLUT";
-			headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingEBBLUT.Size = new System.Drawing.Size(275, 37);
 			headingEBBLUT.TabIndex = 0;
@@ -1140,7 +1140,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramGreenDMD.Name = "paramGreenDMD";
 			paramGreenDMD.Parameter = ProjectorCommand.GreenDmd;
 			paramGreenDMD.Size = new System.Drawing.Size(275, 21);
-			paramGreenDMD.TabIndex = EBMASK_N;
+			paramGreenDMD.TabIndex = 13;
 			//
 			// paramRedDMD
 			//
@@ -1166,17 +1166,17 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			headingRGBDMD.Indent2 = 0;
 			headingRGBDMD.Location = new System.Drawing.Point(2, 446);
 			headingRGBDMD.Name = "headingRGBDMD";
-			headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			headingRGBDMD.Size = new System.Drawing.Size(275, 32);
-			headingRGBDMD.TabIndex = EBMASK_L;
+			headingRGBDMD.TabIndex = 11;
 			headingRGBDMD.TabStop = false;
 			//
 			// paramBlueGain
 			//
 			paramBlueGain.BackColor = System.Drawing.Color.Transparent;
 			paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-			paramBlueGain.Indent1 = EBMASK_M;
+			paramBlueGain.Indent1 = 12;
 			paramBlueGain.Indent2 = 17;
 			paramBlueGain.Indent3 = 225;
 			paramBlueGain.Location = new System.Drawing.Point(2, 389);
@@ -1194,7 +1194,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			//
 			paramGreenGain.BackColor = System.Drawing.Color.Transparent;
 			paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-			paramGreenGain.Indent1 = EBMASK_M;
+			paramGreenGain.Indent1 = 12;
 			paramGreenGain.Indent2 = 17;
 			paramGreenGain.Indent3 = 225;
 			paramGreenGain.Location = new System.Drawing.Point(2, 352);
@@ -1212,7 +1212,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			//
 			paramRedGain.BackColor = System.Drawing.Color.Transparent;
 			paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-			paramRedGain.Indent1 = EBMASK_M;
+			paramRedGain.Indent1 = 12;
 			paramRedGain.Indent2 = 17;
 			paramRedGain.Indent3 = 225;
 			paramRedGain.Location = new System.Drawing.Point(2, 315);
@@ -1247,7 +1247,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			//
 			paramBlueLift.BackColor = System.Drawing.Color.Transparent;
 			paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-			paramBlueLift.Indent1 = EBMASK_M;
+			paramBlueLift.Indent1 = 12;
 			paramBlueLift.Indent2 = 17;
 			paramBlueLift.Indent3 = 225;
 			paramBlueLift.Location = new System.Drawing.Point(2, 226);
@@ -1265,7 +1265,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			//
 			paramGreenLift.BackColor = System.Drawing.Color.Transparent;
 			paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-			paramGreenLift.Indent1 = EBMASK_M;
+			paramGreenLift.Indent1 = 12;
 			paramGreenLift.Indent2 = 17;
 			paramGreenLift.Indent3 = 225;
 			paramGreenLift.Location = new System.Drawing.Point(2, 189);
@@ -1283,7 +1283,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			//
 			paramRedLift.BackColor = System.Drawing.Color.Transparent;
 			paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-			paramRedLift.Indent1 = EBMASK_M;
+			paramRedLift.Indent1 = 12;
 			paramRedLift.Indent2 = 17;
 			paramRedLift.Indent3 = 225;
 			paramRedLift.Location = new System.Drawing.Point(2, 152);
@@ -1325,7 +1325,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			linkColorColorMax.Location = new System.Drawing.Point(2, 73);
 			linkColorColorMax.Name = "linkColorColorMax";
 			linkColorColorMax.Size = new System.Drawing.Size(275, 47);
-			linkColorColorMax.TabIndex = EBMASK_ALL;
+			linkColorColorMax.TabIndex = 15;
 			linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
 			//
 			// paramGamutTable
@@ -1333,7 +1333,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
 			paramGamutTable.BackColor = System.Drawing.Color.Transparent;
 			paramGamutTable.Caption = "Gamut table";
 			paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-			paramGamutTable.Indent1 = EBMASK_M;
+			paramGamutTable.Indent1 = 12;
 			paramGamutTable.Indent2 = 109;
 			paramGamutTable.Indent3 = 248;
 			paramGamutTable.Location = new System.Drawing.Point(2, 41);

@@ -734,7 +734,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             headingMCGD.Indent2 = 0;
             headingMCGD.Location = new System.Drawing.Point(2, 391);
             headingMCGD.Name = "headingMCGD";
-            headingMCGD.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingMCGD.Padding = new Padding(0, 0, 0, 12);
             headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingMCGD.Size = new System.Drawing.Size(275, 28);
             headingMCGD.TabIndex = 4;
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             nudTCGDBY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDBY2.Name = "nudTCGDBY2";
             nudTCGDBY2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDBY2.TabIndex = EBMASK_ALL;
+            nudTCGDBY2.TabIndex = 15;
             // 
             // lblTCGDW2
             // 
@@ -860,7 +860,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             nudTCGDBX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDBX2.Name = "nudTCGDBX2";
             nudTCGDBX2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDBX2.TabIndex = EBMASK_O;
+            nudTCGDBX2.TabIndex = 14;
             // 
             // nudTCGDRX2
             // 
@@ -871,7 +871,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             nudTCGDRX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDRX2.Name = "nudTCGDRX2";
             nudTCGDRX2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDRX2.TabIndex = EBMASK_K;
+            nudTCGDRX2.TabIndex = 10;
             // 
             // nudTCGDGY2
             // 
@@ -882,7 +882,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             nudTCGDGY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDGY2.Name = "nudTCGDGY2";
             nudTCGDGY2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDGY2.TabIndex = EBMASK_N;
+            nudTCGDGY2.TabIndex = 13;
             // 
             // nudTCGDRY2
             // 
@@ -893,7 +893,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             nudTCGDRY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDRY2.Name = "nudTCGDRY2";
             nudTCGDRY2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDRY2.TabIndex = EBMASK_L;
+            nudTCGDRY2.TabIndex = 11;
             // 
             // nudTCGDGX2
             // 
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             nudTCGDGX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDGX2.Name = "nudTCGDGX2";
             nudTCGDGX2.Size = new System.Drawing.Size(58, 23);
-            nudTCGDGX2.TabIndex = EBMASK_M;
+            nudTCGDGX2.TabIndex = 12;
             // 
             // btnSendTCGD2
             // 
@@ -927,7 +927,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             headingTCGD2.Indent2 = 0;
             headingTCGD2.Location = new System.Drawing.Point(2, 200);
             headingTCGD2.Name = "headingTCGD2";
-            headingTCGD2.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingTCGD2.Padding = new Padding(0, 0, 0, 12);
             headingTCGD2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingTCGD2.Size = new System.Drawing.Size(275, 28);
             headingTCGD2.TabIndex = 2;
@@ -1120,7 +1120,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevD
             headingTCGD1.Indent2 = 0;
             headingTCGD1.Location = new System.Drawing.Point(2, 9);
             headingTCGD1.Name = "headingTCGD1";
-            headingTCGD1.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingTCGD1.Padding = new Padding(0, 0, 0, 12);
             headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingTCGD1.Size = new System.Drawing.Size(275, 28);
             headingTCGD1.TabIndex = 0;

@@ -86,7 +86,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// 
 				this.buttonLensRecall.Image = (System.Drawing.Image)(resources.GetObject("buttonLensRecall.Image"));
 				this.buttonLensRecall.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-				this.buttonLensRecall.Location = new System.Drawing.Point(EBMASK_M, 73);
+				this.buttonLensRecall.Location = new System.Drawing.Point(12, 73);
 				this.buttonLensRecall.Name = "buttonLensRecall";
 				this.buttonLensRecall.Size = new System.Drawing.Size(98, 24);
 				this.buttonLensRecall.TabIndex = 3;
@@ -99,7 +99,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// 
 				this.buttonLensSave.Image = (System.Drawing.Image)(resources.GetObject("buttonLensSave.Image"));
 				this.buttonLensSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-				this.buttonLensSave.Location = new System.Drawing.Point(EBMASK_M, 46);
+				this.buttonLensSave.Location = new System.Drawing.Point(12, 46);
 				this.buttonLensSave.Name = "buttonLensSave";
 				this.buttonLensSave.Size = new System.Drawing.Size(98, 24);
 				this.buttonLensSave.TabIndex = 2;
@@ -110,7 +110,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// 
 				// nudLensMemory
 				// 
-				this.nudLensMemory.Location = new System.Drawing.Point(166, EBMASK_K);
+				this.nudLensMemory.Location = new System.Drawing.Point(166, 10);
 				this.nudLensMemory.Maximum = new decimal(new int[] {
             9,
             0,
@@ -125,7 +125,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.labelSaveLens.AutoSize = true;
 				this.labelSaveLens.Location = new System.Drawing.Point(9, 18);
 				this.labelSaveLens.Name = "labelSaveLens";
-				this.labelSaveLens.Size = new System.Drawing.Size(111, EBMASK_ALL);
+				this.labelSaveLens.Size = new System.Drawing.Size(111, 15);
 				this.labelSaveLens.TabIndex = 0;
 				this.labelSaveLens.Text = "Select memory slot:";
 				// 
@@ -164,7 +164,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// buttonLensCentre2
 				// 
 				this.buttonLensCentre2.Image = (System.Drawing.Image)(resources.GetObject("buttonLensCentre2.Image"));
-				this.buttonLensCentre2.Location = new System.Drawing.Point(111, EBMASK_N);
+				this.buttonLensCentre2.Location = new System.Drawing.Point(111, 13);
 				this.buttonLensCentre2.Name = "buttonLensCentre2";
 				this.buttonLensCentre2.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
 				this.buttonLensCentre2.Size = new System.Drawing.Size(50, 44);
@@ -182,7 +182,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.buttonLensMoveStop.Name = "buttonLensMoveStop";
 				this.buttonLensMoveStop.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
 				this.buttonLensMoveStop.Size = new System.Drawing.Size(50, 44);
-				this.buttonLensMoveStop.TabIndex = EBMASK_N;
+				this.buttonLensMoveStop.TabIndex = 13;
 				this.buttonLensMoveStop.TabStop = false;
 				this.buttonLensMoveStop.Text = "Stop";
 				this.buttonLensMoveStop.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
@@ -192,7 +192,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// buttonLensDown
 				// 
 				this.buttonLensDown.Image = (System.Drawing.Image)(resources.GetObject("buttonLensDown.Image"));
-				this.buttonLensDown.Location = new System.Drawing.Point(216, EBMASK_N);
+				this.buttonLensDown.Location = new System.Drawing.Point(216, 13);
 				this.buttonLensDown.Name = "buttonLensDown";
 				this.buttonLensDown.Size = new System.Drawing.Size(46, 44);
 				this.buttonLensDown.TabIndex = 30;
@@ -205,7 +205,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// buttonLensUp
 				// 
 				this.buttonLensUp.Image = (System.Drawing.Image)(resources.GetObject("buttonLensUp.Image"));
-				this.buttonLensUp.Location = new System.Drawing.Point(170, EBMASK_N);
+				this.buttonLensUp.Location = new System.Drawing.Point(170, 13);
 				this.buttonLensUp.Margin = new System.Windows.Forms.Padding(0);
 				this.buttonLensUp.Name = "buttonLensUp";
 				this.buttonLensUp.Size = new System.Drawing.Size(45, 44);
@@ -219,7 +219,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// buttonLensRight
 				// 
 				this.buttonLensRight.Image = (System.Drawing.Image)(resources.GetObject("buttonLensRight.Image"));
-				this.buttonLensRight.Location = new System.Drawing.Point(57, EBMASK_N);
+				this.buttonLensRight.Location = new System.Drawing.Point(57, 13);
 				this.buttonLensRight.Name = "buttonLensRight";
 				this.buttonLensRight.Size = new System.Drawing.Size(45, 44);
 				this.buttonLensRight.TabIndex = 31;
@@ -232,7 +232,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// buttonLensLeft
 				// 
 				this.buttonLensLeft.Image = (System.Drawing.Image)(resources.GetObject("buttonLensLeft.Image"));
-				this.buttonLensLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+				this.buttonLensLeft.Location = new System.Drawing.Point(12, 13);
 				this.buttonLensLeft.Name = "buttonLensLeft";
 				this.buttonLensLeft.Size = new System.Drawing.Size(45, 44);
 				this.buttonLensLeft.TabIndex = 29;
@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// buttonLensCentre
 				// 
 				this.buttonLensCentre.Image = (System.Drawing.Image)(resources.GetObject("buttonLensCentre.Image"));
-				this.buttonLensCentre.Location = new System.Drawing.Point(111, EBMASK_N);
+				this.buttonLensCentre.Location = new System.Drawing.Point(111, 13);
 				this.buttonLensCentre.Name = "buttonLensCentre";
 				this.buttonLensCentre.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
 				this.buttonLensCentre.Size = new System.Drawing.Size(50, 44);
@@ -290,7 +290,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// buttonNudgeDown
 				// 
 				this.buttonNudgeDown.Image = (System.Drawing.Image)(resources.GetObject("buttonNudgeDown.Image"));
-				this.buttonNudgeDown.Location = new System.Drawing.Point(216, EBMASK_N);
+				this.buttonNudgeDown.Location = new System.Drawing.Point(216, 13);
 				this.buttonNudgeDown.Name = "buttonNudgeDown";
 				this.buttonNudgeDown.Size = new System.Drawing.Size(46, 44);
 				this.buttonNudgeDown.TabIndex = 24;
@@ -302,7 +302,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// buttonNudgeUp
 				// 
 				this.buttonNudgeUp.Image = (System.Drawing.Image)(resources.GetObject("buttonNudgeUp.Image"));
-				this.buttonNudgeUp.Location = new System.Drawing.Point(170, EBMASK_N);
+				this.buttonNudgeUp.Location = new System.Drawing.Point(170, 13);
 				this.buttonNudgeUp.Margin = new System.Windows.Forms.Padding(0);
 				this.buttonNudgeUp.Name = "buttonNudgeUp";
 				this.buttonNudgeUp.Size = new System.Drawing.Size(45, 44);
@@ -315,7 +315,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// buttonNudgeRight
 				// 
 				this.buttonNudgeRight.Image = (System.Drawing.Image)(resources.GetObject("buttonNudgeRight.Image"));
-				this.buttonNudgeRight.Location = new System.Drawing.Point(57, EBMASK_N);
+				this.buttonNudgeRight.Location = new System.Drawing.Point(57, 13);
 				this.buttonNudgeRight.Name = "buttonNudgeRight";
 				this.buttonNudgeRight.Size = new System.Drawing.Size(45, 44);
 				this.buttonNudgeRight.TabIndex = 23;
@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// buttonNudgeLeft
 				// 
 				this.buttonNudgeLeft.Image = (System.Drawing.Image)(resources.GetObject("buttonNudgeLeft.Image"));
-				this.buttonNudgeLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+				this.buttonNudgeLeft.Location = new System.Drawing.Point(12, 13);
 				this.buttonNudgeLeft.Name = "buttonNudgeLeft";
 				this.buttonNudgeLeft.Size = new System.Drawing.Size(45, 44);
 				this.buttonNudgeLeft.TabIndex = 21;
@@ -369,7 +369,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// 
 				this.buttonFocusStop.Image = (System.Drawing.Image)(resources.GetObject("buttonFocusStop.Image"));
 				this.buttonFocusStop.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-				this.buttonFocusStop.Location = new System.Drawing.Point(164, EBMASK_K);
+				this.buttonFocusStop.Location = new System.Drawing.Point(164, 10);
 				this.buttonFocusStop.Name = "buttonFocusStop";
 				this.buttonFocusStop.Size = new System.Drawing.Size(98, 24);
 				this.buttonFocusStop.TabIndex = 6;
@@ -383,7 +383,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// 
 				this.buttonFocusFar.Image = (System.Drawing.Image)(resources.GetObject("buttonFocusFar.Image"));
 				this.buttonFocusFar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-				this.buttonFocusFar.Location = new System.Drawing.Point(EBMASK_M, 37);
+				this.buttonFocusFar.Location = new System.Drawing.Point(12, 37);
 				this.buttonFocusFar.Name = "buttonFocusFar";
 				this.buttonFocusFar.Size = new System.Drawing.Size(98, 24);
 				this.buttonFocusFar.TabIndex = 5;
@@ -398,7 +398,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// 
 				this.buttonFocusNear.Image = (System.Drawing.Image)(resources.GetObject("buttonFocusNear.Image"));
 				this.buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-				this.buttonFocusNear.Location = new System.Drawing.Point(EBMASK_M, EBMASK_K);
+				this.buttonFocusNear.Location = new System.Drawing.Point(12, 10);
 				this.buttonFocusNear.Name = "buttonFocusNear";
 				this.buttonFocusNear.Size = new System.Drawing.Size(98, 24);
 				this.buttonFocusNear.TabIndex = 4;
@@ -456,7 +456,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// 
 				this.buttonZoomOut.Image = (System.Drawing.Image)(resources.GetObject("buttonZoomOut.Image"));
 				this.buttonZoomOut.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-				this.buttonZoomOut.Location = new System.Drawing.Point(EBMASK_M, 36);
+				this.buttonZoomOut.Location = new System.Drawing.Point(12, 36);
 				this.buttonZoomOut.Name = "buttonZoomOut";
 				this.buttonZoomOut.Size = new System.Drawing.Size(98, 24);
 				this.buttonZoomOut.TabIndex = 1;
@@ -471,7 +471,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				// 
 				this.buttonZoomIn.Image = (System.Drawing.Image)(resources.GetObject("buttonZoomIn.Image"));
 				this.buttonZoomIn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-				this.buttonZoomIn.Location = new System.Drawing.Point(EBMASK_M, 9);
+				this.buttonZoomIn.Location = new System.Drawing.Point(12, 9);
 				this.buttonZoomIn.Name = "buttonZoomIn";
 				this.buttonZoomIn.Size = new System.Drawing.Size(98, 24);
 				this.buttonZoomIn.TabIndex = 0;
@@ -506,7 +506,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.taskPaneSetup.Location = new System.Drawing.Point(0, 0);
 				this.taskPaneSetup.Name = "taskPaneSetup";
 				this.taskPaneSetup.Size = new System.Drawing.Size(279, 822);
-				this.taskPaneSetup.TabIndex = EBMASK_K;
+				this.taskPaneSetup.TabIndex = 10;
 				// 
 				// groupSetup
 				// 
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkSetupInputConfig.Caption = "Input Configuration";
 				this.linkSetupInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkSetupInputConfig.Image = (System.Drawing.Image)(resources.GetObject("linkSetupInputConfig.Image"));
-				this.linkSetupInputConfig.Indent1 = EBMASK_ALL;
+				this.linkSetupInputConfig.Indent1 = 15;
 				this.linkSetupInputConfig.Indent2 = 0;
 				this.linkSetupInputConfig.Location = new System.Drawing.Point(2, 496);
 				this.linkSetupInputConfig.Name = "linkSetupInputConfig";
@@ -553,7 +553,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkSetupNetwork.Caption = "Network Setup";
 				this.linkSetupNetwork.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkSetupNetwork.Image = (System.Drawing.Image)(resources.GetObject("linkSetupNetwork.Image"));
-				this.linkSetupNetwork.Indent1 = EBMASK_ALL;
+				this.linkSetupNetwork.Indent1 = 15;
 				this.linkSetupNetwork.Indent2 = 0;
 				this.linkSetupNetwork.Location = new System.Drawing.Point(2, 474);
 				this.linkSetupNetwork.Name = "linkSetupNetwork";
@@ -567,7 +567,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkSetupVGA.Caption = "VGA Setup";
 				this.linkSetupVGA.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkSetupVGA.Image = (System.Drawing.Image)(resources.GetObject("linkSetupVGA.Image"));
-				this.linkSetupVGA.Indent1 = EBMASK_ALL;
+				this.linkSetupVGA.Indent1 = 15;
 				this.linkSetupVGA.Indent2 = 0;
 				this.linkSetupVGA.Location = new System.Drawing.Point(2, 452);
 				this.linkSetupVGA.Name = "linkSetupVGA";
@@ -628,7 +628,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.paramIRAddress.BackColor = System.Drawing.Color.Transparent;
 				this.paramIRAddress.Caption = "Address";
 				this.paramIRAddress.Dock = System.Windows.Forms.DockStyle.Top;
-				this.paramIRAddress.Indent1 = EBMASK_M;
+				this.paramIRAddress.Indent1 = 12;
 				this.paramIRAddress.Indent2 = 17;
 				this.paramIRAddress.Indent3 = 225;
 				this.paramIRAddress.Location = new System.Drawing.Point(2, 286);
@@ -691,7 +691,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.paramSystemConfig.BackColor = System.Drawing.Color.Transparent;
 				this.paramSystemConfig.Caption = "Configuration";
 				this.paramSystemConfig.Dock = System.Windows.Forms.DockStyle.Top;
-				this.paramSystemConfig.Indent1 = EBMASK_M;
+				this.paramSystemConfig.Indent1 = 12;
 				this.paramSystemConfig.Indent2 = 118;
 				this.paramSystemConfig.Indent3 = 0;
 				this.paramSystemConfig.Location = new System.Drawing.Point(2, 148);
@@ -711,7 +711,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.headingSystem.Indent2 = 0;
 				this.headingSystem.Location = new System.Drawing.Point(2, 116);
 				this.headingSystem.Name = "headingSystem";
-				this.headingSystem.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+				this.headingSystem.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 				this.headingSystem.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 				this.headingSystem.Size = new System.Drawing.Size(275, 32);
 				this.headingSystem.TabIndex = 6;
@@ -725,7 +725,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
         "Lowest",
         "Best Video"};
 				this.paramSetupDisplayMode.Dock = System.Windows.Forms.DockStyle.Top;
-				this.paramSetupDisplayMode.Indent1 = EBMASK_M;
+				this.paramSetupDisplayMode.Indent1 = 12;
 				this.paramSetupDisplayMode.Indent2 = 118;
 				this.paramSetupDisplayMode.Indent3 = 248;
 				this.paramSetupDisplayMode.Location = new System.Drawing.Point(2, 68);
@@ -739,7 +739,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.paramSetupOrientation.BackColor = System.Drawing.Color.Transparent;
 				this.paramSetupOrientation.Caption = "Orientation";
 				this.paramSetupOrientation.Dock = System.Windows.Forms.DockStyle.Top;
-				this.paramSetupOrientation.Indent1 = EBMASK_M;
+				this.paramSetupOrientation.Indent1 = 12;
 				this.paramSetupOrientation.Indent2 = 118;
 				this.paramSetupOrientation.Indent3 = 248;
 				this.paramSetupOrientation.Location = new System.Drawing.Point(2, 41);
@@ -801,7 +801,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.groupTasks.Dock = System.Windows.Forms.DockStyle.Fill;
 				this.groupTasks.Location = new System.Drawing.Point(0, 0);
 				this.groupTasks.Name = "groupTasks";
-				this.groupTasks.Padding = new System.Windows.Forms.Padding(2, EBMASK_M, 2, 2);
+				this.groupTasks.Padding = new System.Windows.Forms.Padding(2, 12, 2, 2);
 				this.groupTasks.Size = new System.Drawing.Size(279, 822);
 				this.groupTasks.TabIndex = 0;
 				this.groupTasks.Tag = "";
@@ -812,7 +812,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkSysSetup.Caption = "System Setup";
 				this.linkSysSetup.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkSysSetup.Image = (System.Drawing.Image)(resources.GetObject("linkSysSetup.Image"));
-				this.linkSysSetup.Indent1 = EBMASK_ALL;
+				this.linkSysSetup.Indent1 = 15;
 				this.linkSysSetup.Indent2 = 0;
 				this.linkSysSetup.Location = new System.Drawing.Point(2, 473);
 				this.linkSysSetup.Name = "linkSysSetup";
@@ -826,7 +826,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkNetworkSetup.Caption = "Network Setup";
 				this.linkNetworkSetup.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkNetworkSetup.Image = (System.Drawing.Image)(resources.GetObject("linkNetworkSetup.Image"));
-				this.linkNetworkSetup.Indent1 = EBMASK_ALL;
+				this.linkNetworkSetup.Indent1 = 15;
 				this.linkNetworkSetup.Indent2 = 0;
 				this.linkNetworkSetup.Location = new System.Drawing.Point(2, 451);
 				this.linkNetworkSetup.Name = "linkNetworkSetup";
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkVGASetup.Caption = "VGA Setup";
 				this.linkVGASetup.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkVGASetup.Image = (System.Drawing.Image)(resources.GetObject("linkVGASetup.Image"));
-				this.linkVGASetup.Indent1 = EBMASK_ALL;
+				this.linkVGASetup.Indent1 = 15;
 				this.linkVGASetup.Indent2 = 0;
 				this.linkVGASetup.Location = new System.Drawing.Point(2, 427);
 				this.linkVGASetup.Name = "linkVGASetup";
@@ -862,7 +862,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.headingTasksSetup.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
 				this.headingTasksSetup.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 				this.headingTasksSetup.Size = new System.Drawing.Size(275, 31);
-				this.headingTasksSetup.TabIndex = EBMASK_N;
+				this.headingTasksSetup.TabIndex = 13;
 				this.headingTasksSetup.TabStop = false;
 				// 
 				// linkInformation
@@ -871,12 +871,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkInformation.Caption = "Information";
 				this.linkInformation.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkInformation.Image = (System.Drawing.Image)(resources.GetObject("linkInformation.Image"));
-				this.linkInformation.Indent1 = EBMASK_ALL;
+				this.linkInformation.Indent1 = 15;
 				this.linkInformation.Indent2 = 0;
 				this.linkInformation.Location = new System.Drawing.Point(2, 372);
 				this.linkInformation.Name = "linkInformation";
 				this.linkInformation.Size = new System.Drawing.Size(275, 24);
-				this.linkInformation.TabIndex = EBMASK_ALL;
+				this.linkInformation.TabIndex = 15;
 				this.linkInformation.Clicked += new System.EventHandler(this.linkInformation_Clicked);
 				// 
 				// linkDiagnostics
@@ -885,12 +885,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkDiagnostics.Caption = "Diagnostics";
 				this.linkDiagnostics.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkDiagnostics.Image = (System.Drawing.Image)(resources.GetObject("linkDiagnostics.Image"));
-				this.linkDiagnostics.Indent1 = EBMASK_ALL;
+				this.linkDiagnostics.Indent1 = 15;
 				this.linkDiagnostics.Indent2 = 0;
 				this.linkDiagnostics.Location = new System.Drawing.Point(2, 348);
 				this.linkDiagnostics.Name = "linkDiagnostics";
 				this.linkDiagnostics.Size = new System.Drawing.Size(275, 24);
-				this.linkDiagnostics.TabIndex = EBMASK_O;
+				this.linkDiagnostics.TabIndex = 14;
 				this.linkDiagnostics.Visible = false;
 				this.linkDiagnostics.Clicked += new System.EventHandler(this.linkDiagnostics_Clicked);
 				// 
@@ -900,12 +900,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.link3DSettings.Caption = "3D Settings";
 				this.link3DSettings.Dock = System.Windows.Forms.DockStyle.Top;
 				this.link3DSettings.Image = (System.Drawing.Image)(resources.GetObject("link3DSettings.Image"));
-				this.link3DSettings.Indent1 = EBMASK_ALL;
+				this.link3DSettings.Indent1 = 15;
 				this.link3DSettings.Indent2 = 0;
 				this.link3DSettings.Location = new System.Drawing.Point(2, 324);
 				this.link3DSettings.Name = "link3DSettings";
 				this.link3DSettings.Size = new System.Drawing.Size(275, 24);
-				this.link3DSettings.TabIndex = EBMASK_N;
+				this.link3DSettings.TabIndex = 13;
 				this.link3DSettings.Clicked += new System.EventHandler(this.link3DSettings_Clicked);
 				// 
 				// linkLamps
@@ -914,12 +914,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkLamps.Caption = "Lamps";
 				this.linkLamps.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkLamps.Image = (System.Drawing.Image)(resources.GetObject("linkLamps.Image"));
-				this.linkLamps.Indent1 = EBMASK_ALL;
+				this.linkLamps.Indent1 = 15;
 				this.linkLamps.Indent2 = 0;
 				this.linkLamps.Location = new System.Drawing.Point(2, 300);
 				this.linkLamps.Name = "linkLamps";
 				this.linkLamps.Size = new System.Drawing.Size(275, 24);
-				this.linkLamps.TabIndex = EBMASK_M;
+				this.linkLamps.TabIndex = 12;
 				this.linkLamps.Clicked += new System.EventHandler(this.linkLamps_Clicked);
 				// 
 				// linkPIPMode
@@ -928,12 +928,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkPIPMode.Caption = "PIP Mode";
 				this.linkPIPMode.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkPIPMode.Image = (System.Drawing.Image)(resources.GetObject("linkPIPMode.Image"));
-				this.linkPIPMode.Indent1 = EBMASK_ALL;
+				this.linkPIPMode.Indent1 = 15;
 				this.linkPIPMode.Indent2 = 0;
 				this.linkPIPMode.Location = new System.Drawing.Point(2, 276);
 				this.linkPIPMode.Name = "linkPIPMode";
 				this.linkPIPMode.Size = new System.Drawing.Size(275, 24);
-				this.linkPIPMode.TabIndex = EBMASK_L;
+				this.linkPIPMode.TabIndex = 11;
 				this.linkPIPMode.Clicked += new System.EventHandler(this.linkPIPMode_Clicked);
 				// 
 				// linkEdgeBlend
@@ -942,12 +942,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkEdgeBlend.Caption = "Edge Blend";
 				this.linkEdgeBlend.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkEdgeBlend.Image = (System.Drawing.Image)(resources.GetObject("linkEdgeBlend.Image"));
-				this.linkEdgeBlend.Indent1 = EBMASK_ALL;
+				this.linkEdgeBlend.Indent1 = 15;
 				this.linkEdgeBlend.Indent2 = 0;
 				this.linkEdgeBlend.Location = new System.Drawing.Point(2, 252);
 				this.linkEdgeBlend.Name = "linkEdgeBlend";
 				this.linkEdgeBlend.Size = new System.Drawing.Size(275, 24);
-				this.linkEdgeBlend.TabIndex = EBMASK_K;
+				this.linkEdgeBlend.TabIndex = 10;
 				this.linkEdgeBlend.Clicked += new System.EventHandler(this.linkEdgeBlend_Clicked);
 				// 
 				// linkVideoFilters
@@ -956,7 +956,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkVideoFilters.Caption = "Video Filters";
 				this.linkVideoFilters.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkVideoFilters.Image = (System.Drawing.Image)(resources.GetObject("linkVideoFilters.Image"));
-				this.linkVideoFilters.Indent1 = EBMASK_ALL;
+				this.linkVideoFilters.Indent1 = 15;
 				this.linkVideoFilters.Indent2 = 0;
 				this.linkVideoFilters.Location = new System.Drawing.Point(2, 228);
 				this.linkVideoFilters.Name = "linkVideoFilters";
@@ -970,7 +970,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkWarpMode.Caption = "Warp Mode";
 				this.linkWarpMode.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkWarpMode.Image = (System.Drawing.Image)(resources.GetObject("linkWarpMode.Image"));
-				this.linkWarpMode.Indent1 = EBMASK_ALL;
+				this.linkWarpMode.Indent1 = 15;
 				this.linkWarpMode.Indent2 = 0;
 				this.linkWarpMode.Location = new System.Drawing.Point(2, 204);
 				this.linkWarpMode.Name = "linkWarpMode";
@@ -984,7 +984,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkSizePosition.Caption = "Size and Position";
 				this.linkSizePosition.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkSizePosition.Image = (System.Drawing.Image)(resources.GetObject("linkSizePosition.Image"));
-				this.linkSizePosition.Indent1 = EBMASK_ALL;
+				this.linkSizePosition.Indent1 = 15;
 				this.linkSizePosition.Indent2 = 0;
 				this.linkSizePosition.Location = new System.Drawing.Point(2, 180);
 				this.linkSizePosition.Name = "linkSizePosition";
@@ -998,7 +998,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkGeometry.Caption = "Geometry";
 				this.linkGeometry.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkGeometry.Image = (System.Drawing.Image)(resources.GetObject("linkGeometry.Image"));
-				this.linkGeometry.Indent1 = EBMASK_ALL;
+				this.linkGeometry.Indent1 = 15;
 				this.linkGeometry.Indent2 = 0;
 				this.linkGeometry.Location = new System.Drawing.Point(2, 156);
 				this.linkGeometry.Name = "linkGeometry";
@@ -1012,7 +1012,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkColorMax.Caption = "ColorMax";
 				this.linkColorMax.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkColorMax.Image = (System.Drawing.Image)(resources.GetObject("linkColorMax.Image"));
-				this.linkColorMax.Indent1 = EBMASK_ALL;
+				this.linkColorMax.Indent1 = 15;
 				this.linkColorMax.Indent2 = 0;
 				this.linkColorMax.Location = new System.Drawing.Point(2, 132);
 				this.linkColorMax.Name = "linkColorMax";
@@ -1026,7 +1026,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkColor.Caption = "Color";
 				this.linkColor.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkColor.Image = (System.Drawing.Image)(resources.GetObject("linkColor.Image"));
-				this.linkColor.Indent1 = EBMASK_ALL;
+				this.linkColor.Indent1 = 15;
 				this.linkColor.Indent2 = 0;
 				this.linkColor.Location = new System.Drawing.Point(2, 108);
 				this.linkColor.Name = "linkColor";
@@ -1040,7 +1040,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkImage.Caption = "Image";
 				this.linkImage.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkImage.Image = (System.Drawing.Image)(resources.GetObject("linkImage.Image"));
-				this.linkImage.Indent1 = EBMASK_ALL;
+				this.linkImage.Indent1 = 15;
 				this.linkImage.Indent2 = 0;
 				this.linkImage.Location = new System.Drawing.Point(2, 84);
 				this.linkImage.Name = "linkImage";
@@ -1054,7 +1054,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkLens.Caption = "Lens";
 				this.linkLens.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkLens.Image = (System.Drawing.Image)(resources.GetObject("linkLens.Image"));
-				this.linkLens.Indent1 = EBMASK_ALL;
+				this.linkLens.Indent1 = 15;
 				this.linkLens.Indent2 = 0;
 				this.linkLens.Location = new System.Drawing.Point(2, 60);
 				this.linkLens.Name = "linkLens";
@@ -1068,7 +1068,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkInputConfig.Caption = "Input Config";
 				this.linkInputConfig.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkInputConfig.Image = (System.Drawing.Image)(resources.GetObject("linkInputConfig.Image"));
-				this.linkInputConfig.Indent1 = EBMASK_ALL;
+				this.linkInputConfig.Indent1 = 15;
 				this.linkInputConfig.Indent2 = 0;
 				this.linkInputConfig.Location = new System.Drawing.Point(2, 36);
 				this.linkInputConfig.Name = "linkInputConfig";
@@ -1082,9 +1082,9 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkInput.Caption = "Input Source";
 				this.linkInput.Dock = System.Windows.Forms.DockStyle.Top;
 				this.linkInput.Image = (System.Drawing.Image)(resources.GetObject("linkInput.Image"));
-				this.linkInput.Indent1 = EBMASK_ALL;
+				this.linkInput.Indent1 = 15;
 				this.linkInput.Indent2 = 0;
-				this.linkInput.Location = new System.Drawing.Point(2, EBMASK_M);
+				this.linkInput.Location = new System.Drawing.Point(2, 12);
 				this.linkInput.Name = "linkInput";
 				this.linkInput.Size = new System.Drawing.Size(275, 24);
 				this.linkInput.TabIndex = 0;
@@ -1141,7 +1141,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 				this.linkGeometryBlanking.Location = new System.Drawing.Point(2, 183);
 				this.linkGeometryBlanking.Name = "linkGeometryBlanking";
 				this.linkGeometryBlanking.Size = new System.Drawing.Size(275, 24);
-				this.linkGeometryBlanking.TabIndex = EBMASK_K;
+				this.linkGeometryBlanking.TabIndex = 10;
 				this.linkGeometryBlanking.Clicked += new System.EventHandler(this.linkGeometryBlanking_Clicked);
 				// 
 				// linkGeometrySizePos

@@ -40,7 +40,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.groupLampAdvanced.Name = "groupLampAdvanced";
       this.groupLampAdvanced.Padding = new Padding(2);
       this.groupLampAdvanced.Size = new Size(275, 152);
-      this.groupLampAdvanced.TabIndex = EBMASK_L;
+      this.groupLampAdvanced.TabIndex = 11;
 
       this.paramLampConditioning.BackColor = Color.Transparent;
       this.paramLampConditioning.Dock = DockStyle.Top;
@@ -50,12 +50,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLampConditioning.Name = "paramLampConditioning";
       this.paramLampConditioning.Parameter = ProjectorCommand.Conditioning;
       this.paramLampConditioning.Size = new Size(271, 32);
-      this.paramLampConditioning.TabIndex = EBMASK_N;
+      this.paramLampConditioning.TabIndex = 13;
 
       this.paramLampCompLevel.BackColor = Color.Transparent;
       this.paramLampCompLevel.Caption = "Level";
       this.paramLampCompLevel.Dock = DockStyle.Top;
-      this.paramLampCompLevel.Indent1 = EBMASK_M;
+      this.paramLampCompLevel.Indent1 = 12;
       this.paramLampCompLevel.Indent2 = 17;
       this.paramLampCompLevel.Indent3 = 225;
       this.paramLampCompLevel.Location = new Point(2, 66);
@@ -67,19 +67,19 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
         0});
       this.paramLampCompLevel.Parameter = ProjectorCommand.Compensation;
       this.paramLampCompLevel.Size = new Size(271, 48);
-      this.paramLampCompLevel.TabIndex = EBMASK_M;
+      this.paramLampCompLevel.TabIndex = 12;
 
       this.paramLampCompMode.BackColor = Color.Transparent;
       this.paramLampCompMode.Caption = "Compensation";
       this.paramLampCompMode.Dock = DockStyle.Top;
-      this.paramLampCompMode.Indent1 = EBMASK_M;
+      this.paramLampCompMode.Indent1 = 12;
       this.paramLampCompMode.Indent2 = 130;
       this.paramLampCompMode.Indent3 = 0;
       this.paramLampCompMode.Location = new Point(2, 31);
       this.paramLampCompMode.Name = "paramLampCompMode";
       this.paramLampCompMode.Parameter = ProjectorCommand.CompensationMode;
       this.paramLampCompMode.Size = new Size(271, 35);
-      this.paramLampCompMode.TabIndex = EBMASK_L;
+      this.paramLampCompMode.TabIndex = 11;
 
       this.headingLampAdvanced.BackColor = Color.Transparent;
       this.headingLampAdvanced.Caption = "Advanced Settings";
@@ -110,7 +110,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp4Starts.BackColor = Color.Transparent;
       this.paramLamp4Starts.Caption = "Lamp starts";
       this.paramLamp4Starts.Dock = DockStyle.Top;
-      this.paramLamp4Starts.Indent1 = EBMASK_O;
+      this.paramLamp4Starts.Indent1 = 14;
       this.paramLamp4Starts.Indent2 = 130;
       this.paramLamp4Starts.Location = new Point(2, 55);
       this.paramLamp4Starts.Name = "paramLamp4Starts";
@@ -123,7 +123,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp4Hours.BackColor = Color.Transparent;
       this.paramLamp4Hours.Caption = "Lamp hours";
       this.paramLamp4Hours.Dock = DockStyle.Top;
-      this.paramLamp4Hours.Indent1 = EBMASK_O;
+      this.paramLamp4Hours.Indent1 = 14;
       this.paramLamp4Hours.Indent2 = 130;
       this.paramLamp4Hours.Location = new Point(2, 28);
       this.paramLamp4Hours.Name = "paramLamp4Hours";
@@ -163,7 +163,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp3Starts.BackColor = Color.Transparent;
       this.paramLamp3Starts.Caption = "Lamp starts";
       this.paramLamp3Starts.Dock = DockStyle.Top;
-      this.paramLamp3Starts.Indent1 = EBMASK_O;
+      this.paramLamp3Starts.Indent1 = 14;
       this.paramLamp3Starts.Indent2 = 130;
       this.paramLamp3Starts.Location = new Point(2, 55);
       this.paramLamp3Starts.Name = "paramLamp3Starts";
@@ -176,7 +176,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp3Hours.BackColor = Color.Transparent;
       this.paramLamp3Hours.Caption = "Lamp hours";
       this.paramLamp3Hours.Dock = DockStyle.Top;
-      this.paramLamp3Hours.Indent1 = EBMASK_O;
+      this.paramLamp3Hours.Indent1 = 14;
       this.paramLamp3Hours.Indent2 = 130;
       this.paramLamp3Hours.Location = new Point(2, 28);
       this.paramLamp3Hours.Name = "paramLamp3Hours";
@@ -198,7 +198,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.headingLamp3.Padding = new Padding(0, 0, 0, 8);
       this.headingLamp3.SeperatorColor = SystemColors.ControlDark;
       this.headingLamp3.Size = new Size(271, 26);
-      this.headingLamp3.TabIndex = EBMASK_ALL;
+      this.headingLamp3.TabIndex = 15;
       this.headingLamp3.TabStop = false;
 
       this.groupLamp2.AutoScroll = true;
@@ -216,26 +216,26 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp2Starts.BackColor = Color.Transparent;
       this.paramLamp2Starts.Caption = "Lamp starts";
       this.paramLamp2Starts.Dock = DockStyle.Top;
-      this.paramLamp2Starts.Indent1 = EBMASK_O;
+      this.paramLamp2Starts.Indent1 = 14;
       this.paramLamp2Starts.Indent2 = 130;
       this.paramLamp2Starts.Location = new Point(2, 55);
       this.paramLamp2Starts.Name = "paramLamp2Starts";
       this.paramLamp2Starts.Parameter = ProjectorCommand.Lamp2Starts;
       this.paramLamp2Starts.Size = new Size(271, 27);
-      this.paramLamp2Starts.TabIndex = EBMASK_N;
+      this.paramLamp2Starts.TabIndex = 13;
       this.paramLamp2Starts.TabStop = false;
       this.paramLamp2Starts.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
 
       this.paramLamp2Hours.BackColor = Color.Transparent;
       this.paramLamp2Hours.Caption = "Lamp hours";
       this.paramLamp2Hours.Dock = DockStyle.Top;
-      this.paramLamp2Hours.Indent1 = EBMASK_O;
+      this.paramLamp2Hours.Indent1 = 14;
       this.paramLamp2Hours.Indent2 = 130;
       this.paramLamp2Hours.Location = new Point(2, 28);
       this.paramLamp2Hours.Name = "paramLamp2Hours";
       this.paramLamp2Hours.Parameter = ProjectorCommand.Lamp2Hours;
       this.paramLamp2Hours.Size = new Size(271, 27);
-      this.paramLamp2Hours.TabIndex = EBMASK_M;
+      this.paramLamp2Hours.TabIndex = 12;
       this.paramLamp2Hours.TabStop = false;
       this.paramLamp2Hours.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
 
@@ -251,7 +251,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.headingLamp2.Padding = new Padding(0, 0, 0, 8);
       this.headingLamp2.SeperatorColor = SystemColors.ControlDark;
       this.headingLamp2.Size = new Size(271, 26);
-      this.headingLamp2.TabIndex = EBMASK_L;
+      this.headingLamp2.TabIndex = 11;
       this.headingLamp2.TabStop = false;
 
       this.groupLamp1.AutoScroll = true;
@@ -269,7 +269,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp1Starts.BackColor = Color.Transparent;
       this.paramLamp1Starts.Caption = "Lamp starts";
       this.paramLamp1Starts.Dock = DockStyle.Top;
-      this.paramLamp1Starts.Indent1 = EBMASK_O;
+      this.paramLamp1Starts.Indent1 = 14;
       this.paramLamp1Starts.Indent2 = 130;
       this.paramLamp1Starts.Location = new Point(2, 55);
       this.paramLamp1Starts.Name = "paramLamp1Starts";
@@ -282,7 +282,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLamp1Hours.BackColor = Color.Transparent;
       this.paramLamp1Hours.Caption = "Lamp hours";
       this.paramLamp1Hours.Dock = DockStyle.Top;
-      this.paramLamp1Hours.Indent1 = EBMASK_O;
+      this.paramLamp1Hours.Indent1 = 14;
       this.paramLamp1Hours.Indent2 = 130;
       this.paramLamp1Hours.Location = new Point(2, 28);
       this.paramLamp1Hours.Name = "paramLamp1Hours";
@@ -310,7 +310,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLampPower.BackColor = Color.Transparent;
       this.paramLampPower.Caption = "Power";
       this.paramLampPower.Dock = DockStyle.Top;
-      this.paramLampPower.Indent1 = EBMASK_M;
+      this.paramLampPower.Indent1 = 12;
       this.paramLampPower.Indent2 = 94;
       this.paramLampPower.Indent3 = 225;
       this.paramLampPower.Location = new Point(2, 73);
@@ -327,7 +327,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramLampMode.BackColor = Color.Transparent;
       this.paramLampMode.Caption = "Lamp Mode";
       this.paramLampMode.Dock = DockStyle.Top;
-      this.paramLampMode.Indent1 = EBMASK_M;
+      this.paramLampMode.Indent1 = 12;
       this.paramLampMode.Indent2 = 100;
       this.paramLampMode.Indent3 = 230;
       this.paramLampMode.Location = new Point(2, 41);
@@ -425,7 +425,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.headingEBRegions.Indent2 = 0;
       this.headingEBRegions.Location = new Point(2, 408);
       this.headingEBRegions.Name = "headingEBRegions";
-      this.headingEBRegions.Padding = new Padding(0, 0, 0, EBMASK_M);
+      this.headingEBRegions.Padding = new Padding(0, 0, 0, 12);
       this.headingEBRegions.SeperatorColor = SystemColors.ControlDark;
       this.headingEBRegions.Size = new Size(275, 35);
       this.headingEBRegions.TabIndex = 8;
@@ -441,13 +441,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.buttonEBApplyDimensions.Location = new Point(2, 366);
       this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
       this.buttonEBApplyDimensions.Size = new Size(275, 42);
-      this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+      this.buttonEBApplyDimensions.TabIndex = 10;
       this.buttonEBApplyDimensions.Clicked += new EventHandler(this.buttonEBApplyDimensions_Clicked);
 
       this.paramEBVPosition.BackColor = Color.Transparent;
       this.paramEBVPosition.Caption = "V-Position";
       this.paramEBVPosition.Dock = DockStyle.Top;
-      this.paramEBVPosition.Indent1 = EBMASK_M;
+      this.paramEBVPosition.Indent1 = 12;
       this.paramEBVPosition.Indent2 = 17;
       this.paramEBVPosition.Indent3 = 228;
       this.paramEBVPosition.Location = new Point(2, 320);
@@ -464,7 +464,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramEBHPosition.BackColor = Color.Transparent;
       this.paramEBHPosition.Caption = "H-Position";
       this.paramEBHPosition.Dock = DockStyle.Top;
-      this.paramEBHPosition.Indent1 = EBMASK_M;
+      this.paramEBHPosition.Indent1 = 12;
       this.paramEBHPosition.Indent2 = 17;
       this.paramEBHPosition.Indent3 = 228;
       this.paramEBHPosition.Location = new Point(2, 282);
@@ -481,7 +481,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramEBArrayHeight.BackColor = Color.Transparent;
       this.paramEBArrayHeight.Caption = "Height";
       this.paramEBArrayHeight.Dock = DockStyle.Top;
-      this.paramEBArrayHeight.Indent1 = EBMASK_M;
+      this.paramEBArrayHeight.Indent1 = 12;
       this.paramEBArrayHeight.Indent2 = 17;
       this.paramEBArrayHeight.Indent3 = 228;
       this.paramEBArrayHeight.Location = new Point(2, 244);
@@ -498,7 +498,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramEBArrayWidth.BackColor = Color.Transparent;
       this.paramEBArrayWidth.Caption = "Width";
       this.paramEBArrayWidth.Dock = DockStyle.Top;
-      this.paramEBArrayWidth.Indent1 = EBMASK_M;
+      this.paramEBArrayWidth.Indent1 = 12;
       this.paramEBArrayWidth.Indent2 = 17;
       this.paramEBArrayWidth.Indent3 = 228;
       this.paramEBArrayWidth.Location = new Point(2, 206);
@@ -521,7 +521,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.headingEBArrayDim.Indent2 = 0;
       this.headingEBArrayDim.Location = new Point(2, 168);
       this.headingEBArrayDim.Name = "headingEBArrayDim";
-      this.headingEBArrayDim.Padding = new Padding(0, 0, 0, EBMASK_M);
+      this.headingEBArrayDim.Padding = new Padding(0, 0, 0, 12);
       this.headingEBArrayDim.SeperatorColor = SystemColors.ControlDark;
       this.headingEBArrayDim.Size = new Size(275, 38);
       this.headingEBArrayDim.TabIndex = 3;
@@ -539,7 +539,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
 
       this.paramEBSCurveLevel.BackColor = Color.Transparent;
       this.paramEBSCurveLevel.Dock = DockStyle.Top;
-      this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+      this.paramEBSCurveLevel.Indent1 = 12;
       this.paramEBSCurveLevel.Indent2 = 17;
       this.paramEBSCurveLevel.Indent3 = 228;
       this.paramEBSCurveLevel.Location = new Point(2, 84);
@@ -556,7 +556,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramEBMode.BackColor = Color.Transparent;
       this.paramEBMode.Caption = "Blend mode";
       this.paramEBMode.Dock = DockStyle.Top;
-      this.paramEBMode.Indent1 = EBMASK_M;
+      this.paramEBMode.Indent1 = 12;
       this.paramEBMode.Indent2 = 86;
       this.paramEBMode.Indent3 = 48;
       this.paramEBMode.Location = new Point(2, 46);
@@ -574,7 +574,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.headingEBSettings.Indent2 = 0;
       this.headingEBSettings.Location = new Point(2, 9);
       this.headingEBSettings.Name = "headingEBSettings";
-      this.headingEBSettings.Padding = new Padding(0, 0, 0, EBMASK_M);
+      this.headingEBSettings.Padding = new Padding(0, 0, 0, 12);
       this.headingEBSettings.SeperatorColor = SystemColors.ControlDark;
       this.headingEBSettings.Size = new Size(275, 37);
       this.headingEBSettings.TabIndex = 0;
@@ -585,7 +585,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.taskPaneWarp.Location = new Point(0, 0);
       this.taskPaneWarp.Name = "taskPaneWarp";
       this.taskPaneWarp.Size = new Size(279, 822);
-      this.taskPaneWarp.TabIndex = EBMASK_ALL;
+      this.taskPaneWarp.TabIndex = 15;
 
       this.groupWarp.AutoScroll = true;
       this.groupWarp.Controls.Add(this.param4CornerLRY);
@@ -616,7 +616,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.param4CornerLRY.BackColor = Color.Transparent;
       this.param4CornerLRY.Caption = "Low-Right Y";
       this.param4CornerLRY.Dock = DockStyle.Top;
-      this.param4CornerLRY.Indent1 = EBMASK_M;
+      this.param4CornerLRY.Indent1 = 12;
       this.param4CornerLRY.Indent2 = 17;
       this.param4CornerLRY.Indent3 = 216;
       this.param4CornerLRY.Location = new Point(2, 632);
@@ -628,12 +628,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
         0});
       this.param4CornerLRY.Parameter = ProjectorCommand.Corner4LRY;
       this.param4CornerLRY.Size = new Size(275, 43);
-      this.param4CornerLRY.TabIndex = EBMASK_N;
+      this.param4CornerLRY.TabIndex = 13;
 
       this.param4CornerLRX.BackColor = Color.Transparent;
       this.param4CornerLRX.Caption = "Low-Right X";
       this.param4CornerLRX.Dock = DockStyle.Top;
-      this.param4CornerLRX.Indent1 = EBMASK_M;
+      this.param4CornerLRX.Indent1 = 12;
       this.param4CornerLRX.Indent2 = 17;
       this.param4CornerLRX.Indent3 = 216;
       this.param4CornerLRX.Location = new Point(2, 594);
@@ -645,12 +645,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
         0});
       this.param4CornerLRX.Parameter = ProjectorCommand.Corner4LRX;
       this.param4CornerLRX.Size = new Size(275, 38);
-      this.param4CornerLRX.TabIndex = EBMASK_M;
+      this.param4CornerLRX.TabIndex = 12;
 
       this.param4CornerLLY.BackColor = Color.Transparent;
       this.param4CornerLLY.Caption = "Low-Left Y";
       this.param4CornerLLY.Dock = DockStyle.Top;
-      this.param4CornerLLY.Indent1 = EBMASK_M;
+      this.param4CornerLLY.Indent1 = 12;
       this.param4CornerLLY.Indent2 = 17;
       this.param4CornerLLY.Indent3 = 216;
       this.param4CornerLLY.Location = new Point(2, 556);
@@ -662,12 +662,12 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
         0});
       this.param4CornerLLY.Parameter = ProjectorCommand.Corner4LLY;
       this.param4CornerLLY.Size = new Size(275, 38);
-      this.param4CornerLLY.TabIndex = EBMASK_L;
+      this.param4CornerLLY.TabIndex = 11;
 
       this.param4CornerLLX.BackColor = Color.Transparent;
       this.param4CornerLLX.Caption = "Low-Left X";
       this.param4CornerLLX.Dock = DockStyle.Top;
-      this.param4CornerLLX.Indent1 = EBMASK_M;
+      this.param4CornerLLX.Indent1 = 12;
       this.param4CornerLLX.Indent2 = 17;
       this.param4CornerLLX.Indent3 = 216;
       this.param4CornerLLX.Location = new Point(2, 518);
@@ -679,11 +679,11 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
         0});
       this.param4CornerLLX.Parameter = ProjectorCommand.Corner4LLX;
       this.param4CornerLLX.Size = new Size(275, 38);
-      this.param4CornerLLX.TabIndex = EBMASK_K;
+      this.param4CornerLLX.TabIndex = 10;
 
       this.param4CornerURY.BackColor = Color.Transparent;
       this.param4CornerURY.Dock = DockStyle.Top;
-      this.param4CornerURY.Indent1 = EBMASK_M;
+      this.param4CornerURY.Indent1 = 12;
       this.param4CornerURY.Indent2 = 17;
       this.param4CornerURY.Indent3 = 216;
       this.param4CornerURY.Location = new Point(2, 480);
@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
 
       this.param4CornerURX.BackColor = Color.Transparent;
       this.param4CornerURX.Dock = DockStyle.Top;
-      this.param4CornerURX.Indent1 = EBMASK_M;
+      this.param4CornerURX.Indent1 = 12;
       this.param4CornerURX.Indent2 = 17;
       this.param4CornerURX.Indent3 = 216;
       this.param4CornerURX.Location = new Point(2, 442);
@@ -715,7 +715,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
 
       this.param4CornerULY.BackColor = Color.Transparent;
       this.param4CornerULY.Dock = DockStyle.Top;
-      this.param4CornerULY.Indent1 = EBMASK_M;
+      this.param4CornerULY.Indent1 = 12;
       this.param4CornerULY.Indent2 = 17;
       this.param4CornerULY.Indent3 = 216;
       this.param4CornerULY.Location = new Point(2, 404);
@@ -731,7 +731,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
 
       this.param4CornerULX.BackColor = Color.Transparent;
       this.param4CornerULX.Dock = DockStyle.Top;
-      this.param4CornerULX.Indent1 = EBMASK_M;
+      this.param4CornerULX.Indent1 = 12;
       this.param4CornerULX.Indent2 = 17;
       this.param4CornerULX.Indent3 = 216;
       this.param4CornerULX.Location = new Point(2, 366);
@@ -763,7 +763,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramPincushion.BackColor = Color.Transparent;
       this.paramPincushion.Caption = "Pincushion";
       this.paramPincushion.Dock = DockStyle.Top;
-      this.paramPincushion.Indent1 = EBMASK_M;
+      this.paramPincushion.Indent1 = 12;
       this.paramPincushion.Indent2 = 17;
       this.paramPincushion.Indent3 = 222;
       this.paramPincushion.Location = new Point(2, 284);
@@ -779,7 +779,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
 
       this.paramRotation.BackColor = Color.Transparent;
       this.paramRotation.Dock = DockStyle.Top;
-      this.paramRotation.Indent1 = EBMASK_M;
+      this.paramRotation.Indent1 = 12;
       this.paramRotation.Indent2 = 17;
       this.paramRotation.Indent3 = 222;
       this.paramRotation.Location = new Point(2, 243);
@@ -810,7 +810,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
 
       this.paramVKeystone.BackColor = Color.Transparent;
       this.paramVKeystone.Dock = DockStyle.Top;
-      this.paramVKeystone.Indent1 = EBMASK_M;
+      this.paramVKeystone.Indent1 = 12;
       this.paramVKeystone.Indent2 = 80;
       this.paramVKeystone.Indent3 = 222;
       this.paramVKeystone.Location = new Point(2, 169);
@@ -826,7 +826,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
 
       this.paramHKeyStone.BackColor = Color.Transparent;
       this.paramHKeyStone.Dock = DockStyle.Top;
-      this.paramHKeyStone.Indent1 = EBMASK_M;
+      this.paramHKeyStone.Indent1 = 12;
       this.paramHKeyStone.Indent2 = 80;
       this.paramHKeyStone.Indent3 = 222;
       this.paramHKeyStone.Location = new Point(2, 143);
@@ -858,7 +858,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramWarpMap.BackColor = Color.Transparent;
       this.paramWarpMap.Caption = "Warp map";
       this.paramWarpMap.Dock = DockStyle.Top;
-      this.paramWarpMap.Indent1 = EBMASK_M;
+      this.paramWarpMap.Indent1 = 12;
       this.paramWarpMap.Indent2 = 117;
       this.paramWarpMap.Indent3 = 248;
       this.paramWarpMap.Location = new Point(2, 68);
@@ -870,7 +870,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramWarpMode.BackColor = Color.Transparent;
       this.paramWarpMode.Caption = "Warp mode";
       this.paramWarpMode.Dock = DockStyle.Top;
-      this.paramWarpMode.Indent1 = EBMASK_M;
+      this.paramWarpMode.Indent1 = 12;
       this.paramWarpMode.Indent2 = 117;
       this.paramWarpMode.Indent3 = 248;
       this.paramWarpMode.Location = new Point(2, 41);
@@ -921,7 +921,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
 
       this.param3GSDI.BackColor = Color.Transparent;
       this.param3GSDI.Dock = DockStyle.Top;
-      this.param3GSDI.Indent1 = EBMASK_M;
+      this.param3GSDI.Indent1 = 12;
       this.param3GSDI.Indent2 = 109;
       this.param3GSDI.Indent3 = 248;
       this.param3GSDI.Location = new Point(2, 313);
@@ -948,7 +948,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramCompSyncType.BackColor = Color.Transparent;
       this.paramCompSyncType.Caption = "Sync type";
       this.paramCompSyncType.Dock = DockStyle.Top;
-      this.paramCompSyncType.Indent1 = EBMASK_M;
+      this.paramCompSyncType.Indent1 = 12;
       this.paramCompSyncType.Indent2 = 109;
       this.paramCompSyncType.Indent3 = 248;
       this.paramCompSyncType.Location = new Point(2, 233);
@@ -960,7 +960,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramCompColorSpace.BackColor = Color.Transparent;
       this.paramCompColorSpace.Caption = "Color space";
       this.paramCompColorSpace.Dock = DockStyle.Top;
-      this.paramCompColorSpace.Indent1 = EBMASK_M;
+      this.paramCompColorSpace.Indent1 = 12;
       this.paramCompColorSpace.Indent2 = 109;
       this.paramCompColorSpace.Indent3 = 248;
       this.paramCompColorSpace.Location = new Point(2, 206);
@@ -996,7 +996,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
 
       this.paramDVIPort.BackColor = Color.Transparent;
       this.paramDVIPort.Dock = DockStyle.Top;
-      this.paramDVIPort.Indent1 = EBMASK_M;
+      this.paramDVIPort.Indent1 = 12;
       this.paramDVIPort.Indent2 = 109;
       this.paramDVIPort.Indent3 = 248;
       this.paramDVIPort.Location = new Point(2, 95);
@@ -1008,7 +1008,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramDigitalRange.BackColor = Color.Transparent;
       this.paramDigitalRange.Caption = "Digital range";
       this.paramDigitalRange.Dock = DockStyle.Top;
-      this.paramDigitalRange.Indent1 = EBMASK_M;
+      this.paramDigitalRange.Indent1 = 12;
       this.paramDigitalRange.Indent2 = 109;
       this.paramDigitalRange.Indent3 = 248;
       this.paramDigitalRange.Location = new Point(2, 68);
@@ -1020,7 +1020,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
       this.paramDigitalColorSpace.BackColor = Color.Transparent;
       this.paramDigitalColorSpace.Caption = "Color space";
       this.paramDigitalColorSpace.Dock = DockStyle.Top;
-      this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+      this.paramDigitalColorSpace.Indent1 = 12;
       this.paramDigitalColorSpace.Indent2 = 109;
       this.paramDigitalColorSpace.Indent3 = 248;
       this.paramDigitalColorSpace.Location = new Point(2, 41);
@@ -1113,7 +1113,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE {
         "0 IRE",
         "7.5 IRE"};
       this.paramBlackLevelOffset.Dock = DockStyle.Top;
-      this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+      this.paramBlackLevelOffset.Indent1 = 12;
       this.paramBlackLevelOffset.Indent2 = 135;
       this.paramBlackLevelOffset.Indent3 = 245;
       this.paramBlackLevelOffset.Location = new Point(2, 293);

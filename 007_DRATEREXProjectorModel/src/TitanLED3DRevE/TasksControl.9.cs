@@ -57,7 +57,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 			// 
 			this.paramBlankingR.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingR.Indent1 = EBMASK_M;
+            this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
 			this.paramBlankingR.Indent3 = 225;
 			this.paramBlankingR.Location = new System.Drawing.Point(2, 209);
@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 			// 
 			this.paramBlankingL.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingL.Indent1 = EBMASK_M;
+            this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
 			this.paramBlankingL.Indent3 = 225;
 			this.paramBlankingL.Location = new System.Drawing.Point(2, 165);
@@ -91,7 +91,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 			// 
 			this.paramBlankingB.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingB.Indent1 = EBMASK_M;
+            this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
 			this.paramBlankingB.Indent3 = 225;
 			this.paramBlankingB.Location = new System.Drawing.Point(2, 121);
@@ -108,7 +108,7 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 			// 
 			this.paramBlankingT.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramBlankingT.Indent1 = EBMASK_M;
+            this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
 			this.paramBlankingT.Indent3 = 225;
 			this.paramBlankingT.Location = new System.Drawing.Point(2, 77);
@@ -176,13 +176,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 			this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
 			this.paramDMDTemp.Caption = "DMD";
 			this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramDMDTemp.Indent1 = EBMASK_M;
+            this.paramDMDTemp.Indent1 = 12;
 			this.paramDMDTemp.Indent2 = 118;
 			this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
 			this.paramDMDTemp.Name = "paramDMDTemp";
 			this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
             this.paramDMDTemp.Size = new System.Drawing.Size(275, 38);
-            this.paramDMDTemp.TabIndex = EBMASK_O;
+            this.paramDMDTemp.TabIndex = 14;
 			this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// 
 			// paramInletTemp
@@ -190,13 +190,13 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 			this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
 			this.paramInletTemp.Caption = "Inlet ";
 			this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramInletTemp.Indent1 = EBMASK_M;
+            this.paramInletTemp.Indent1 = 12;
 			this.paramInletTemp.Indent2 = 118;
 			this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
 			this.paramInletTemp.Name = "paramInletTemp";
 			this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
             this.paramInletTemp.Size = new System.Drawing.Size(275, 26);
-            this.paramInletTemp.TabIndex = EBMASK_N;
+            this.paramInletTemp.TabIndex = 13;
 			this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			// 
 			// headingDiagnostics
@@ -210,10 +210,10 @@ namespace DRATEREX.Projector.Model.TitanLED3DRevE
 			this.headingDiagnostics.Indent2 = 0;
 			this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
 			this.headingDiagnostics.Name = "headingDiagnostics";
-            this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingDiagnostics.Size = new System.Drawing.Size(275, 38);
-            this.headingDiagnostics.TabIndex = EBMASK_M;
+            this.headingDiagnostics.TabIndex = 12;
             //
             // TasksControl
             //

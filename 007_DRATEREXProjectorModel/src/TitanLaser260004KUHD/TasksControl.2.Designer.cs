@@ -876,7 +876,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             this.buttonLensCenter.Location = new System.Drawing.Point(114, 13);
             this.buttonLensCenter.Name = "buttonLensCenter";
             this.buttonLensCenter.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
-            this.buttonLensCenter.Size = new System.Drawing.Size(TCGDMY_MINIMUM, 44);
+            this.buttonLensCenter.Size = new System.Drawing.Size(50, 44);
             this.buttonLensCenter.TabIndex = 2;
             this.buttonLensCenter.TabStop = false;
             this.buttonLensCenter.Text = "Center";

@@ -55,7 +55,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlankingR.Indent1 = 12;
 			this.paramBlankingR.Indent2 = 17;
-			this.paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlankingR.Indent3 = 225;
 			this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
 			this.paramBlankingR.Name = "paramBlankingR";
 			this.paramBlankingR.NUDIncrement = new decimal(new int[] {
@@ -74,7 +74,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlankingL.Indent1 = 12;
 			this.paramBlankingL.Indent2 = 17;
-			this.paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlankingL.Indent3 = 225;
 			this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
 			this.paramBlankingL.Name = "paramBlankingL";
 			this.paramBlankingL.NUDIncrement = new decimal(new int[] {
@@ -93,7 +93,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlankingB.Indent1 = 12;
 			this.paramBlankingB.Indent2 = 17;
-			this.paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlankingB.Indent3 = 225;
 			this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
 			this.paramBlankingB.Name = "paramBlankingB";
 			this.paramBlankingB.NUDIncrement = new decimal(new int[] {
@@ -112,7 +112,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBlankingT.Indent1 = 12;
 			this.paramBlankingT.Indent2 = 17;
-			this.paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+			this.paramBlankingT.Indent3 = 225;
 			this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
 			this.paramBlankingT.Name = "paramBlankingT";
 			this.paramBlankingT.NUDIncrement = new decimal(new int[] {
@@ -521,7 +521,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             131072});
-			this.nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+			this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
 			this.nudTCGDMX1.Maximum = new decimal(new int[] {
             400,
             0,
@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             131072});
-			this.nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+			this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
 			this.nudTCGDMY1.Maximum = new decimal(new int[] {
             TCGDMY_MAXIMUM,
             0,
@@ -1468,7 +1468,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             131072});
-			this.nudTCGDMX2.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+			this.nudTCGDMX2.Location = new System.Drawing.Point(85, 125);
 			this.nudTCGDMX2.Maximum = new decimal(new int[] {
             400,
             0,
@@ -1497,7 +1497,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
             0,
             0,
             131072});
-			this.nudTCGDMY2.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+			this.nudTCGDMY2.Location = new System.Drawing.Point(150, 125);
 			this.nudTCGDMY2.Maximum = new decimal(new int[] {
             TCGDMY_MAXIMUM,
             0,

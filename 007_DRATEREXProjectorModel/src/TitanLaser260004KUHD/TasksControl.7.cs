@@ -222,7 +222,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.linkMemoryPresets.Image = ((System.Drawing.Image)(resources.GetObject("linkMemoryPresets.Image")));
 			this.linkMemoryPresets.Indent1 = 15;
 			this.linkMemoryPresets.Indent2 = 0;
-			this.linkMemoryPresets.Location = new System.Drawing.Point(2, TCGDYX_MINIMUM);
+			this.linkMemoryPresets.Location = new System.Drawing.Point(2, 300);
 			this.linkMemoryPresets.Name = @"linkMemoryPresets";
 			this.linkMemoryPresets.Size = new System.Drawing.Size(275, 24);
 			this.linkMemoryPresets.TabIndex = 20;
@@ -783,7 +783,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramPinBarrelRotation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramPinBarrelRotation.Indent1 = 12;
 			this.paramPinBarrelRotation.Indent2 = 17;
-			this.paramPinBarrelRotation.Indent3 = TCGDCY_MINIMUM;
+			this.paramPinBarrelRotation.Indent3 = 225;
 			this.paramPinBarrelRotation.Location = new System.Drawing.Point(0, 209);
 			this.paramPinBarrelRotation.Name = @"paramPinBarrelRotation";
 			this.paramPinBarrelRotation.NUDIncrement = new decimal(new int[] {
@@ -802,7 +802,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramPinBarrelKeystoneV.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramPinBarrelKeystoneV.Indent1 = 12;
 			this.paramPinBarrelKeystoneV.Indent2 = 17;
-			this.paramPinBarrelKeystoneV.Indent3 = TCGDCY_MINIMUM;
+			this.paramPinBarrelKeystoneV.Indent3 = 225;
 			this.paramPinBarrelKeystoneV.Location = new System.Drawing.Point(0, 165);
 			this.paramPinBarrelKeystoneV.Name = @"paramPinBarrelKeystoneV";
 			this.paramPinBarrelKeystoneV.NUDIncrement = new decimal(new int[] {
@@ -821,7 +821,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramPinBarrelKeystoneH.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramPinBarrelKeystoneH.Indent1 = 12;
 			this.paramPinBarrelKeystoneH.Indent2 = 17;
-			this.paramPinBarrelKeystoneH.Indent3 = TCGDCY_MINIMUM;
+			this.paramPinBarrelKeystoneH.Indent3 = 225;
 			this.paramPinBarrelKeystoneH.Location = new System.Drawing.Point(0, 121);
 			this.paramPinBarrelKeystoneH.Name = @"paramPinBarrelKeystoneH";
 			this.paramPinBarrelKeystoneH.NUDIncrement = new decimal(new int[] {
@@ -840,7 +840,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
 			this.paramVertPinBarrel.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramVertPinBarrel.Indent1 = 12;
 			this.paramVertPinBarrel.Indent2 = 17;
-			this.paramVertPinBarrel.Indent3 = TCGDCY_MINIMUM;
+			this.paramVertPinBarrel.Indent3 = 225;
 			this.paramVertPinBarrel.Location = new System.Drawing.Point(0, 77);
 			this.paramVertPinBarrel.Name = @"paramVertPinBarrel";
 			this.paramVertPinBarrel.NUDIncrement = new decimal(new int[] {

@@ -360,7 +360,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.paramDigitalScan.Dock = System.Windows.Forms.DockStyle.Top;
       this.paramDigitalScan.Indent1 = 12;
       this.paramDigitalScan.Indent2 = 17;
-      this.paramDigitalScan.Indent3 = TCGDCY_MINIMUM;
+      this.paramDigitalScan.Indent3 = 225;
       this.paramDigitalScan.Location = new System.Drawing.Point(2, 215);
       this.paramDigitalScan.Name = "paramDigitalScan";
       this.paramDigitalScan.NUDIncrement = new decimal(new int[] {
@@ -379,7 +379,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.paramDigitalPan.Dock = System.Windows.Forms.DockStyle.Top;
       this.paramDigitalPan.Indent1 = 12;
       this.paramDigitalPan.Indent2 = 17;
-      this.paramDigitalPan.Indent3 = TCGDCY_MINIMUM;
+      this.paramDigitalPan.Indent3 = 225;
       this.paramDigitalPan.Location = new System.Drawing.Point(2, 175);
       this.paramDigitalPan.Name = "paramDigitalPan";
       this.paramDigitalPan.NUDIncrement = new decimal(new int[] {
@@ -398,7 +398,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.paramDigitalZoom.Dock = System.Windows.Forms.DockStyle.Top;
       this.paramDigitalZoom.Indent1 = 12;
       this.paramDigitalZoom.Indent2 = 17;
-      this.paramDigitalZoom.Indent3 = TCGDCY_MINIMUM;
+      this.paramDigitalZoom.Indent3 = 225;
       this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
       this.paramDigitalZoom.Name = "paramDigitalZoom";
       this.paramDigitalZoom.NUDIncrement = new decimal(new int[] {
@@ -836,7 +836,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
       this.expandableContainerEBWidth.Location = new System.Drawing.Point(2, 134);
       this.expandableContainerEBWidth.Name = "expandableContainerEBWidth";
       this.expandableContainerEBWidth.Size = new System.Drawing.Size(275, 26);
-      this.expandableContainerEBWidth.TabIndex = TCGDMY_MINIMUM;
+      this.expandableContainerEBWidth.TabIndex = 50;
       // 
       // paramEBWidthR
       // 

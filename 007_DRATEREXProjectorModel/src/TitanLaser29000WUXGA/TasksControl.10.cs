@@ -644,7 +644,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramSaturation.Dock = global::System.Windows.Forms.DockStyle.Top;
             this.paramSaturation.Indent1 = 12;
             this.paramSaturation.Indent2 = 17;
-            this.paramSaturation.Indent3 = TCGDCY_MINIMUM;
+            this.paramSaturation.Indent3 = 225;
             this.paramSaturation.Location = new global::System.Drawing.Point(2, 338);
             this.paramSaturation.Name = "paramSaturation";
             this.paramSaturation.NUDIncrement = new global::System.Decimal(new int[] {
@@ -663,8 +663,8 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramHue.Dock = global::System.Windows.Forms.DockStyle.Top;
             this.paramHue.Indent1 = 12;
             this.paramHue.Indent2 = 17;
-            this.paramHue.Indent3 = TCGDCY_MINIMUM;
-            this.paramHue.Location = new global::System.Drawing.Point(2, TCGDYX_MINIMUM);
+            this.paramHue.Indent3 = 225;
+            this.paramHue.Location = new global::System.Drawing.Point(2, 300);
             this.paramHue.Name = "paramHue";
             this.paramHue.NUDIncrement = new global::System.Decimal(new int[] {
             1,
@@ -746,7 +746,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramContrast.Dock = global::System.Windows.Forms.DockStyle.Top;
             this.paramContrast.Indent1 = 12;
             this.paramContrast.Indent2 = 17;
-            this.paramContrast.Indent3 = TCGDCY_MINIMUM;
+            this.paramContrast.Indent3 = 225;
             this.paramContrast.Location = new global::System.Drawing.Point(2, 84);
             this.paramContrast.Name = "paramContrast";
             this.paramContrast.NUDIncrement = new global::System.Decimal(new int[] {
@@ -765,7 +765,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramBrightness.Dock = global::System.Windows.Forms.DockStyle.Top;
             this.paramBrightness.Indent1 = 12;
             this.paramBrightness.Indent2 = 17;
-            this.paramBrightness.Indent3 = TCGDCY_MINIMUM;
+            this.paramBrightness.Indent3 = 225;
             this.paramBrightness.Location = new global::System.Drawing.Point(2, 46);
             this.paramBrightness.Name = "paramBrightness";
             this.paramBrightness.NUDIncrement = new global::System.Decimal(new int[] {

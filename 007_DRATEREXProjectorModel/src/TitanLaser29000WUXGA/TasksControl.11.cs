@@ -39,7 +39,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramBlankScreen.Indent1 = 12;
             this.paramBlankScreen.Indent2 = 118;
             this.paramBlankScreen.Indent3 = 248;
-            this.paramBlankScreen.Location = new System.Drawing.Point(2, TCGDCX_MINIMUM);
+            this.paramBlankScreen.Location = new System.Drawing.Point(2, 125);
             this.paramBlankScreen.Name = "paramBlankScreen";
             this.paramBlankScreen.Parameter = ProjectorCommand.ProjectorCommand330;
             this.paramBlankScreen.Size = new System.Drawing.Size(275, 28);
@@ -718,7 +718,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramDigitalScan.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalScan.Indent1 = 12;
             this.paramDigitalScan.Indent2 = 17;
-            this.paramDigitalScan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalScan.Indent3 = 225;
             this.paramDigitalScan.Location = new System.Drawing.Point(2, 215);
             this.paramDigitalScan.Name = "paramDigitalScan";
             this.paramDigitalScan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -730,7 +730,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramDigitalPan.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalPan.Indent1 = 12;
             this.paramDigitalPan.Indent2 = 17;
-            this.paramDigitalPan.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalPan.Indent3 = 225;
             this.paramDigitalPan.Location = new System.Drawing.Point(2, 175);
             this.paramDigitalPan.Name = "paramDigitalPan";
             this.paramDigitalPan.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -742,7 +742,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramDigitalZoom.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramDigitalZoom.Indent1 = 12;
             this.paramDigitalZoom.Indent2 = 17;
-            this.paramDigitalZoom.Indent3 = TCGDCY_MINIMUM;
+            this.paramDigitalZoom.Indent3 = 225;
             this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
             this.paramDigitalZoom.Name = "paramDigitalZoom";
             this.paramDigitalZoom.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -1034,7 +1034,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                 ((System.Drawing.Image)(resources.GetObject("linkMemoryPresets.Image")));
             this.linkMemoryPresets.Indent1 = 15;
             this.linkMemoryPresets.Indent2 = 0;
-            this.linkMemoryPresets.Location = new System.Drawing.Point(2, TCGDYX_MINIMUM);
+            this.linkMemoryPresets.Location = new System.Drawing.Point(2, 300);
             this.linkMemoryPresets.Name = "linkMemoryPresets";
             this.linkMemoryPresets.Size = new System.Drawing.Size(275, 24);
             this.linkMemoryPresets.TabIndex = 20;

@@ -48,7 +48,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
-            this.paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] {
@@ -64,7 +64,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
-            this.paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] {
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
-            this.paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] {
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
-            this.paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new decimal(new int[] {
@@ -442,7 +442,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0,
             131072});
-            this.nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX1.Maximum = new decimal(new int[] {
             400,
             0,
@@ -468,7 +468,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0,
             131072});
-            this.nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY1.Maximum = new decimal(new int[] {
             TCGDMY_MAXIMUM,
             0,
@@ -1248,7 +1248,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0,
             131072});
-            this.nudTCGDMX2.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX2.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX2.Maximum = new decimal(new int[] {
             400,
             0,
@@ -1274,7 +1274,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             0,
             0,
             131072});
-            this.nudTCGDMY2.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY2.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY2.Maximum = new decimal(new int[] {
             TCGDMY_MAXIMUM,
             0,

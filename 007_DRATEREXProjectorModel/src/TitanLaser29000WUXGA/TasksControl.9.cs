@@ -958,7 +958,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramPinBarrelRotation.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramPinBarrelRotation.Indent1 = 12;
             this.paramPinBarrelRotation.Indent2 = 17;
-            this.paramPinBarrelRotation.Indent3 = TCGDCY_MINIMUM;
+            this.paramPinBarrelRotation.Indent3 = 225;
             this.paramPinBarrelRotation.Location = new System.Drawing.Point(0, 209);
             this.paramPinBarrelRotation.Name = "paramPinBarrelRotation";
             this.paramPinBarrelRotation.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -973,7 +973,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramPinBarrelKeystoneV.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramPinBarrelKeystoneV.Indent1 = 12;
             this.paramPinBarrelKeystoneV.Indent2 = 17;
-            this.paramPinBarrelKeystoneV.Indent3 = TCGDCY_MINIMUM;
+            this.paramPinBarrelKeystoneV.Indent3 = 225;
             this.paramPinBarrelKeystoneV.Location = new System.Drawing.Point(0, 165);
             this.paramPinBarrelKeystoneV.Name = "paramPinBarrelKeystoneV";
             this.paramPinBarrelKeystoneV.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -988,7 +988,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramPinBarrelKeystoneH.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramPinBarrelKeystoneH.Indent1 = 12;
             this.paramPinBarrelKeystoneH.Indent2 = 17;
-            this.paramPinBarrelKeystoneH.Indent3 = TCGDCY_MINIMUM;
+            this.paramPinBarrelKeystoneH.Indent3 = 225;
             this.paramPinBarrelKeystoneH.Location = new System.Drawing.Point(0, 121);
             this.paramPinBarrelKeystoneH.Name = "paramPinBarrelKeystoneH";
             this.paramPinBarrelKeystoneH.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -1003,7 +1003,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramVertPinBarrel.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramVertPinBarrel.Indent1 = 12;
             this.paramVertPinBarrel.Indent2 = 17;
-            this.paramVertPinBarrel.Indent3 = TCGDCY_MINIMUM;
+            this.paramVertPinBarrel.Indent3 = 225;
             this.paramVertPinBarrel.Location = new System.Drawing.Point(0, 77);
             this.paramVertPinBarrel.Name = "paramVertPinBarrel";
             this.InitializeComponentPart2();

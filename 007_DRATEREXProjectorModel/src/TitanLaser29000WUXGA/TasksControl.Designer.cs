@@ -533,7 +533,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.expandableContainerEBWidth.Location = new System.Drawing.Point(2, 134);
             this.expandableContainerEBWidth.Name = "expandableContainerEBWidth";
             this.expandableContainerEBWidth.Size = new System.Drawing.Size(275, 26);
-            this.expandableContainerEBWidth.TabIndex = TCGDMY_MINIMUM;
+            this.expandableContainerEBWidth.TabIndex = 050;
             // 
             // paramEBWidthR
             // 
@@ -972,7 +972,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramMubcRefreshTime.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramMubcRefreshTime.Indent1 = 14;
             this.paramMubcRefreshTime.Indent2 = 17; 
-            this.paramMubcRefreshTime.Indent3 = TCGDCY_MINIMUM;
+            this.paramMubcRefreshTime.Indent3 = 225;
             this.paramMubcRefreshTime.Location = new System.Drawing.Point(2, 432);
             this.paramMubcRefreshTime.Name = "paramMubcRefreshTime";
             this.paramMubcRefreshTime.NUDIncrement = new decimal(new int[] {
@@ -990,7 +990,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramMubcGroup.Caption = "Group";
             this.paramMubcGroup.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramMubcGroup.Indent1 = 14;
-            this.paramMubcGroup.Indent2 = 17;             this.paramMubcGroup.Indent3 = TCGDCY_MINIMUM;
+            this.paramMubcGroup.Indent2 = 17;             this.paramMubcGroup.Indent3 = 225;
             this.paramMubcGroup.Location = new System.Drawing.Point(2, 385);
             this.paramMubcGroup.Name = "paramMubcGroup";
             this.paramMubcGroup.NUDIncrement = new decimal(new int[] {
@@ -1079,7 +1079,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.headingLamp1.Image = ((System.Drawing.Image)(resources.GetObject("headingLamp1.Image")));
             this.headingLamp1.Indent1 = 3;
             this.headingLamp1.Indent2 = 0;
-            this.headingLamp1.Location = new System.Drawing.Point(2, TCGDCY_MINIMUM);
+            this.headingLamp1.Location = new System.Drawing.Point(2, 225);
             this.headingLamp1.Name = "headingLamp1";
             this.headingLamp1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
             this.headingLamp1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
@@ -1094,7 +1094,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramConstantBrightnessTarget.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramConstantBrightnessTarget.Indent1 = 14;
             this.paramConstantBrightnessTarget.Indent2 = 17; 
-            this.paramConstantBrightnessTarget.Indent3 = TCGDCY_MINIMUM;
+            this.paramConstantBrightnessTarget.Indent3 = 225;
             this.paramConstantBrightnessTarget.Location = new System.Drawing.Point(2, 178);
             this.paramConstantBrightnessTarget.Name = "paramConstantBrightnessTarget";
             this.paramConstantBrightnessTarget.NUDIncrement = new decimal(new int[] {
@@ -1144,7 +1144,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
             this.paramLaserPower.Enabled = false;
             this.paramLaserPower.Indent1 = 12;
             this.paramLaserPower.Indent2 = 17; 
-            this.paramLaserPower.Indent3 = TCGDCY_MINIMUM;
+            this.paramLaserPower.Indent3 = 225;
             this.paramLaserPower.Location = new System.Drawing.Point(2, 76);
             this.paramLaserPower.Name = "paramLaserPower";
             this.paramLaserPower.NUDIncrement = new decimal(new int[] {

@@ -65,7 +65,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 17;
-            this.paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new System.Drawing.Point(2, 173);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new System.Decimal(new int[] {1, 0, 0, 0});
@@ -80,7 +80,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 17;
-            this.paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new System.Drawing.Point(2, 129);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new System.Decimal(new int[] {1, 0, 0, 0});
@@ -95,7 +95,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 17;
-            this.paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new System.Drawing.Point(2, 85);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new System.Decimal(new int[] {1, 0, 0, 0});
@@ -110,7 +110,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 17;
-            this.paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new System.Drawing.Point(2, 41);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new System.Decimal(new int[] {1, 0, 0, 0});
@@ -391,7 +391,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.nudTCGDMX1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.nudTCGDMX1.DecimalPlaces = 3;
             this.nudTCGDMX1.Increment = new decimal(new int[] {1, 0, 0, 131072});
-            this.nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX1.Maximum = new decimal(new int[] {400, 0, 0, 196608});
             this.nudTCGDMX1.Minimum = new decimal(new int[] {TCGDMX_MINIMUM, 0, 0, 196608});
             this.nudTCGDMX1.Name = "nudTCGDMX1";
@@ -404,7 +404,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.nudTCGDMY1.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.nudTCGDMY1.DecimalPlaces = 3;
             this.nudTCGDMY1.Increment = new decimal(new int[] {1, 0, 0, 131072});
-            this.nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY1.Maximum = new decimal(new int[] {TCGDMY_MAXIMUM, 0, 0, 196608});
             this.nudTCGDMY1.Minimum = new decimal(new int[] {TCGDMY_MINIMUM, 0, 0, 196608});
             this.nudTCGDMY1.Name = "nudTCGDMY1";
@@ -1003,7 +1003,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.nudTCGDMX2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.nudTCGDMX2.DecimalPlaces = 3;
             this.nudTCGDMX2.Increment = new decimal(new int[] {1, 0, 0, 131072});
-            this.nudTCGDMX2.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX2.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX2.Maximum = new decimal(new int[] {400, 0, 0, 196608});
             this.nudTCGDMX2.Minimum = new decimal(new int[] {TCGDMX_MINIMUM, 0, 0, 196608});
             this.nudTCGDMX2.Name = "nudTCGDMX2";
@@ -1016,7 +1016,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
             this.nudTCGDMY2.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.nudTCGDMY2.DecimalPlaces = 3;
             this.nudTCGDMY2.Increment = new decimal(new int[] {1, 0, 0, 131072});
-            this.nudTCGDMY2.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY2.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY2.Maximum = new decimal(new int[] {TCGDMY_MAXIMUM, 0, 0, 196608});
             this.nudTCGDMY2.Minimum = new decimal(new int[] {TCGDMY_MINIMUM, 0, 0, 196608});
             this.nudTCGDMY2.Name = "nudTCGDMY2";

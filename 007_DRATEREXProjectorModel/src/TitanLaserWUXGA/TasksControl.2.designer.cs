@@ -276,7 +276,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramPinBarrelRotation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramPinBarrelRotation.Indent1 = 12;
 			this.paramPinBarrelRotation.Indent2 = 17;
-			this.paramPinBarrelRotation.Indent3 = TCGDCY_MINIMUM;
+			this.paramPinBarrelRotation.Indent3 = 225;
 			this.paramPinBarrelRotation.Location = new System.Drawing.Point(0, 209);
 			this.paramPinBarrelRotation.Name = "paramPinBarrelRotation";
 			this.paramPinBarrelRotation.NUDIncrement = new decimal(new int[] {
@@ -295,7 +295,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramPinBarrelKeystoneV.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramPinBarrelKeystoneV.Indent1 = 12;
 			this.paramPinBarrelKeystoneV.Indent2 = 17;
-			this.paramPinBarrelKeystoneV.Indent3 = TCGDCY_MINIMUM;
+			this.paramPinBarrelKeystoneV.Indent3 = 225;
 			this.paramPinBarrelKeystoneV.Location = new System.Drawing.Point(0, 165);
 			this.paramPinBarrelKeystoneV.Name = "paramPinBarrelKeystoneV";
 			this.paramPinBarrelKeystoneV.NUDIncrement = new decimal(new int[] {
@@ -314,7 +314,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramPinBarrelKeystoneH.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramPinBarrelKeystoneH.Indent1 = 12;
 			this.paramPinBarrelKeystoneH.Indent2 = 17;
-			this.paramPinBarrelKeystoneH.Indent3 = TCGDCY_MINIMUM;
+			this.paramPinBarrelKeystoneH.Indent3 = 225;
 			this.paramPinBarrelKeystoneH.Location = new System.Drawing.Point(0, 121);
 			this.paramPinBarrelKeystoneH.Name = "paramPinBarrelKeystoneH";
 			this.paramPinBarrelKeystoneH.NUDIncrement = new decimal(new int[] {
@@ -333,7 +333,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramVertPinBarrel.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramVertPinBarrel.Indent1 = 12;
 			this.paramVertPinBarrel.Indent2 = 17;
-			this.paramVertPinBarrel.Indent3 = TCGDCY_MINIMUM;
+			this.paramVertPinBarrel.Indent3 = 225;
 			this.paramVertPinBarrel.Location = new System.Drawing.Point(0, 77);
 			this.paramVertPinBarrel.Name = "paramVertPinBarrel";
 			this.paramVertPinBarrel.NUDIncrement = new decimal(new int[] {
@@ -353,7 +353,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramHorzPinBarrel.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramHorzPinBarrel.Indent1 = 12;
 			this.paramHorzPinBarrel.Indent2 = 17;
-			this.paramHorzPinBarrel.Indent3 = TCGDCY_MINIMUM;
+			this.paramHorzPinBarrel.Indent3 = 225;
 			this.paramHorzPinBarrel.Location = new System.Drawing.Point(0, 26);
 			this.paramHorzPinBarrel.Name = "paramHorzPinBarrel";
 			this.paramHorzPinBarrel.NUDIncrement = new decimal(new int[] {
@@ -904,7 +904,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramDigitalScan.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramDigitalScan.Indent1 = 12;
 			this.paramDigitalScan.Indent2 = 17;
-			this.paramDigitalScan.Indent3 = TCGDCY_MINIMUM;
+			this.paramDigitalScan.Indent3 = 225;
 			this.paramDigitalScan.Location = new System.Drawing.Point(2, 215);
 			this.paramDigitalScan.Name = "paramDigitalScan";
 			this.paramDigitalScan.NUDIncrement = new decimal(new int[] {
@@ -923,7 +923,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramDigitalPan.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramDigitalPan.Indent1 = 12;
 			this.paramDigitalPan.Indent2 = 17;
-			this.paramDigitalPan.Indent3 = TCGDCY_MINIMUM;
+			this.paramDigitalPan.Indent3 = 225;
 			this.paramDigitalPan.Location = new System.Drawing.Point(2, 175);
 			this.paramDigitalPan.Name = "paramDigitalPan";
 			this.paramDigitalPan.NUDIncrement = new decimal(new int[] {
@@ -942,7 +942,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramDigitalZoom.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramDigitalZoom.Indent1 = 12;
 			this.paramDigitalZoom.Indent2 = 17;
-			this.paramDigitalZoom.Indent3 = TCGDCY_MINIMUM;
+			this.paramDigitalZoom.Indent3 = 225;
 			this.paramDigitalZoom.Location = new System.Drawing.Point(2, 135);
 			this.paramDigitalZoom.Name = "paramDigitalZoom";
 			this.paramDigitalZoom.NUDIncrement = new decimal(new int[] {
@@ -1195,7 +1195,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramSaturation.Indent1 = 12;
 			this.paramSaturation.Indent2 = 17;
-			this.paramSaturation.Indent3 = TCGDCY_MINIMUM;
+			this.paramSaturation.Indent3 = 225;
 			this.paramSaturation.Location = new System.Drawing.Point(2, 338);
 			this.paramSaturation.Name = "paramSaturation";
 			this.paramSaturation.NUDIncrement = new decimal(new int[] {
@@ -1214,8 +1214,8 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramHue.Indent1 = 12;
 			this.paramHue.Indent2 = 17;
-			this.paramHue.Indent3 = TCGDCY_MINIMUM;
-			this.paramHue.Location = new System.Drawing.Point(2, TCGDYX_MINIMUM);
+			this.paramHue.Indent3 = 225;
+			this.paramHue.Location = new System.Drawing.Point(2, 300);
 			this.paramHue.Name = "paramHue";
 			this.paramHue.NUDIncrement = new decimal(new int[] {
             1,
@@ -1297,7 +1297,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramContrast.Indent1 = 12;
 			this.paramContrast.Indent2 = 17;
-			this.paramContrast.Indent3 = TCGDCY_MINIMUM;
+			this.paramContrast.Indent3 = 225;
 			this.paramContrast.Location = new System.Drawing.Point(2, 84);
 			this.paramContrast.Name = "paramContrast";
 			this.paramContrast.NUDIncrement = new decimal(new int[] {
@@ -1316,7 +1316,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 			this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
 			this.paramBrightness.Indent1 = 12;
 			this.paramBrightness.Indent2 = 17;
-			this.paramBrightness.Indent3 = TCGDCY_MINIMUM;
+			this.paramBrightness.Indent3 = 225;
 			this.paramBrightness.Location = new System.Drawing.Point(2, 46);
 			this.paramBrightness.Name = "paramBrightness";
 			this.paramBrightness.NUDIncrement = new decimal(new int[] {

@@ -201,7 +201,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramMubcRefreshTime.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramMubcRefreshTime.Indent1 = 14;
             this.paramMubcRefreshTime.Indent2 = 17;
-            this.paramMubcRefreshTime.Indent3 = TCGDCY_MINIMUM;
+            this.paramMubcRefreshTime.Indent3 = 225;
             this.paramMubcRefreshTime.Location = new System.Drawing.Point(2, 432);
             this.paramMubcRefreshTime.Name = "paramMubcRefreshTime";
             this.paramMubcRefreshTime.NUDIncrement = new decimal(new int[] {
@@ -220,7 +220,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramMubcGroup.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramMubcGroup.Indent1 = 14;
             this.paramMubcGroup.Indent2 = 17;
-            this.paramMubcGroup.Indent3 = TCGDCY_MINIMUM;
+            this.paramMubcGroup.Indent3 = 225;
             this.paramMubcGroup.Location = new System.Drawing.Point(2, 385);
             this.paramMubcGroup.Name = "paramMubcGroup";
             this.paramMubcGroup.NUDIncrement = new decimal(new int[] {
@@ -324,7 +324,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramConstantBrightnessTarget.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramConstantBrightnessTarget.Indent1 = 14;
             this.paramConstantBrightnessTarget.Indent2 = 17;
-            this.paramConstantBrightnessTarget.Indent3 = TCGDCY_MINIMUM;
+            this.paramConstantBrightnessTarget.Indent3 = 225;
             this.paramConstantBrightnessTarget.Location = new System.Drawing.Point(2, 178);
             this.paramConstantBrightnessTarget.Name = "paramConstantBrightnessTarget";
             this.paramConstantBrightnessTarget.NUDIncrement = new decimal(new int[] {
@@ -374,7 +374,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramLaserPower.Enabled = false;
             this.paramLaserPower.Indent1 = 12;
             this.paramLaserPower.Indent2 = 17;
-            this.paramLaserPower.Indent3 = TCGDCY_MINIMUM;
+            this.paramLaserPower.Indent3 = 225;
             this.paramLaserPower.Location = new System.Drawing.Point(2, 76);
             this.paramLaserPower.Name = "paramLaserPower";
             this.paramLaserPower.NUDIncrement = new decimal(new int[] {
@@ -870,7 +870,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             131072});
-            this.nudTCGDMX2.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX2.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX2.Maximum = new decimal(new int[] {
             400,
             0,
@@ -899,7 +899,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             131072});
-            this.nudTCGDMY2.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY2.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY2.Maximum = new decimal(new int[] {
             TCGDMY_MAXIMUM,
             0,
@@ -1450,7 +1450,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             131072});
-            this.nudTCGDMX1.Location = new System.Drawing.Point(85, TCGDCX_MINIMUM);
+            this.nudTCGDMX1.Location = new System.Drawing.Point(85, 125);
             this.nudTCGDMX1.Maximum = new decimal(new int[] {
             400,
             0,
@@ -1479,7 +1479,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             0,
             0,
             131072});
-            this.nudTCGDMY1.Location = new System.Drawing.Point(150, TCGDCX_MINIMUM);
+            this.nudTCGDMY1.Location = new System.Drawing.Point(150, 125);
             this.nudTCGDMY1.Maximum = new decimal(new int[] {
             TCGDMY_MAXIMUM,
             0,

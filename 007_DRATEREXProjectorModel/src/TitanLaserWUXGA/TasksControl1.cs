@@ -30,7 +30,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramBlankingR.Dock = DockStyle.Top;
             this.paramBlankingR.Indent1 = 12;
             this.paramBlankingR.Indent2 = 0x11;
-            this.paramBlankingR.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingR.Indent3 = 225;
             this.paramBlankingR.Location = new Point(2, 0xad);
             this.paramBlankingR.Name = "paramBlankingR";
             this.paramBlankingR.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -43,7 +43,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramBlankingL.Dock = DockStyle.Top;
             this.paramBlankingL.Indent1 = 12;
             this.paramBlankingL.Indent2 = 0x11;
-            this.paramBlankingL.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingL.Indent3 = 225;
             this.paramBlankingL.Location = new Point(2, 0x81);
             this.paramBlankingL.Name = "paramBlankingL";
             this.paramBlankingL.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -56,7 +56,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramBlankingB.Dock = DockStyle.Top;
             this.paramBlankingB.Indent1 = 12;
             this.paramBlankingB.Indent2 = 0x11;
-            this.paramBlankingB.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingB.Indent3 = 225;
             this.paramBlankingB.Location = new Point(2, 0x55);
             this.paramBlankingB.Name = "paramBlankingB";
             this.paramBlankingB.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });
@@ -69,7 +69,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
             this.paramBlankingT.Dock = DockStyle.Top;
             this.paramBlankingT.Indent1 = 12;
             this.paramBlankingT.Indent2 = 0x11;
-            this.paramBlankingT.Indent3 = TCGDCY_MINIMUM;
+            this.paramBlankingT.Indent3 = 225;
             this.paramBlankingT.Location = new Point(2, 0x29);
             this.paramBlankingT.Name = "paramBlankingT";
             this.paramBlankingT.NUDIncrement = new decimal(new int[] { 1, 0, 0, 0 });

@@ -500,7 +500,7 @@ namespace DRATEREX.Controls.HighLiteLaser2 {
             this.expandableContainerEBBLURGB.ExpandedHeight = 211;
             this.expandableContainerEBBLURGB.ExpandImage = ((System.Drawing.Image)(resources1.GetObject("expandableContainerEBBLURGB.ExpandImage")));
             this.expandableContainerEBBLURGB.IsExpanded = false;
-            this.expandableContainerEBBLURGB.Location = new System.Drawing.Point(2, EB_WIDTH_OFF);
+            this.expandableContainerEBBLURGB.Location = new System.Drawing.Point(2, 199);
             this.expandableContainerEBBLURGB.Name = "expandableContainerEBBLURGB";
             this.expandableContainerEBBLURGB.Size = new System.Drawing.Size(275, 26);
             this.expandableContainerEBBLURGB.TabIndex = 52;

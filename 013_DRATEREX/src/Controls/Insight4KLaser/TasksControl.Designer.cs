@@ -2404,7 +2404,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramControlDHCP.BackColor = System.Drawing.Color.Transparent;
 			this.paramControlDHCP.Caption = "Enable DHCP";
 			this.paramControlDHCP.Dock = DockStyle.Top;
-			this.paramControlDHCP.Indent1 = EBMASK_ALL;
+			this.paramControlDHCP.Indent1 = 15;
 			this.paramControlDHCP.Indent2 = 0;
 			this.paramControlDHCP.Location = new Point(2, 255);
 			this.paramControlDHCP.Name = "paramControlDHCP";
@@ -2415,7 +2415,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramControlSubnet.BackColor = Color.Transparent;
 			this.paramControlSubnet.Caption = "Subnet";
 			this.paramControlSubnet.Dock = DockStyle.Top;
-			this.paramControlSubnet.Indent1 = EBMASK_M;
+			this.paramControlSubnet.Indent1 = 12;
 			this.paramControlSubnet.Indent2 = 109;
 			this.paramControlSubnet.Location = new Point(2, 223);
 			this.paramControlSubnet.Name = "paramControlSubnet";
@@ -2429,7 +2429,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramControlIP.BackColor = Color.Transparent;
 			this.paramControlIP.Caption = "IP Address";
 			this.paramControlIP.Dock = DockStyle.Top;
-			this.paramControlIP.Indent1 = EBMASK_M;
+			this.paramControlIP.Indent1 = 12;
 			this.paramControlIP.Indent2 = 109;
 			this.paramControlIP.Location = new Point(2, 196);
 			this.paramControlIP.Name = "paramControlIP";
@@ -2470,7 +2470,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLanDHCP.BackColor = Color.Transparent;
 			this.paramLanDHCP.Caption = "Enable DHCP";
 			this.paramLanDHCP.Dock = DockStyle.Top;
-			this.paramLanDHCP.Indent1 = EBMASK_ALL;
+			this.paramLanDHCP.Indent1 = 15;
 			this.paramLanDHCP.Indent2 = 0;
 			this.paramLanDHCP.Location = new Point(2, 100);
 			this.paramLanDHCP.Name = "paramLanDHCP";
@@ -2480,7 +2480,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLanSubnet.BackColor = Color.Transparent;
 			this.paramLanSubnet.Caption = "Subnet";
 			this.paramLanSubnet.Dock = DockStyle.Top;
-			this.paramLanSubnet.Indent1 = EBMASK_M;
+			this.paramLanSubnet.Indent1 = 12;
 			this.paramLanSubnet.Indent2 = 109;
 			this.paramLanSubnet.Location = new Point(2, 68);
 			this.paramLanSubnet.Name = "paramLanSubnet";
@@ -2493,7 +2493,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLanIP.BackColor = Color.Transparent;
 			this.paramLanIP.Caption = "IP Address";
 			this.paramLanIP.Dock = DockStyle.Top;
-			this.paramLanIP.Indent1 = EBMASK_M;
+			this.paramLanIP.Indent1 = 12;
 			this.paramLanIP.Indent2 = 109;
 			this.paramLanIP.Location = new Point(2, 41);
 			this.paramLanIP.Name = "paramLanIP";
@@ -2573,7 +2573,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonLensSettings.Click += new EventHandler(this.buttonLensSettings_Click);
 			this.buttonLensRecall.Image = (Image)resources.GetObject("buttonLensRecall.Image");
 			this.buttonLensRecall.ImageAlign = ContentAlignment.MiddleLeft;
-			this.buttonLensRecall.Location = new Point(EBMASK_M, 73);
+			this.buttonLensRecall.Location = new Point(12, 73);
 			this.buttonLensRecall.Name = "buttonLensRecall";
 			this.buttonLensRecall.Size = new Size(98, 24);
 			this.buttonLensRecall.TabIndex = 3;
@@ -2583,7 +2583,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonLensRecall.Click += new EventHandler(this.buttonLensRecall_Click);
 			this.buttonLensSave.Image = (Image)resources.GetObject("buttonLensSave.Image");
 			this.buttonLensSave.ImageAlign = ContentAlignment.MiddleLeft;
-			this.buttonLensSave.Location = new Point(EBMASK_M, 46);
+			this.buttonLensSave.Location = new Point(12, 46);
 			this.buttonLensSave.Name = "buttonLensSave";
 			this.buttonLensSave.Size = new Size(98, 24);
 			this.buttonLensSave.TabIndex = 2;
@@ -2591,7 +2591,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonLensSave.TextImageRelation = TextImageRelation.ImageBeforeText;
 			this.buttonLensSave.UseVisualStyleBackColor = true;
 			this.buttonLensSave.Click += new EventHandler(this.buttonLensSave_Click);
-			this.nudLensMemory.Location = new Point(166, EBMASK_K);
+			this.nudLensMemory.Location = new Point(166, 10);
 			this.nudLensMemory.Maximum = new Decimal(9);
 			this.nudLensMemory.Name = "nudLensMemory";
 			this.nudLensMemory.Size = new Size(96, 23);
@@ -2599,7 +2599,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.labelSaveLens.AutoSize = true;
 			this.labelSaveLens.Location = new Point(9, 18);
 			this.labelSaveLens.Name = "labelSaveLens";
-			this.labelSaveLens.Size = new Size(111, EBMASK_ALL);
+			this.labelSaveLens.Size = new Size(111, 15);
 			this.labelSaveLens.TabIndex = 0;
 			this.labelSaveLens.Text = "Select memory slot:";
 			this.headingLensSaveRecall.BackColor = Color.Transparent;
@@ -2629,7 +2629,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.panelLensMove.Size = new Size(283, 115);
 			this.panelLensMove.TabIndex = 7;
 			this.buttonLensCentre2.Image = (Image)resources.GetObject("buttonLensCentre2.Image");
-			this.buttonLensCentre2.Location = new Point(111, EBMASK_N);
+			this.buttonLensCentre2.Location = new Point(111, 13);
 			this.buttonLensCentre2.Name = "buttonLensCentre2";
 			this.buttonLensCentre2.Padding = new Padding(0, 3, 0, 0);
 			this.buttonLensCentre2.Size = new Size(50, 44);
@@ -2644,14 +2644,14 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonLensMoveStop.Name = "buttonLensMoveStop";
 			this.buttonLensMoveStop.Padding = new Padding(0, 3, 0, 0);
 			this.buttonLensMoveStop.Size = new Size(50, 44);
-			this.buttonLensMoveStop.TabIndex = EBMASK_N;
+			this.buttonLensMoveStop.TabIndex = 13;
 			this.buttonLensMoveStop.TabStop = false;
 			this.buttonLensMoveStop.Text = "Stop";
 			this.buttonLensMoveStop.TextImageRelation = TextImageRelation.ImageAboveText;
 			this.buttonLensMoveStop.UseVisualStyleBackColor = true;
 			this.buttonLensMoveStop.Click += new EventHandler(this.buttonLensMoveStop_Click);
 			this.buttonLensDown.Image = (Image)resources.GetObject("buttonLensDown.Image");
-			this.buttonLensDown.Location = new Point(216, EBMASK_N);
+			this.buttonLensDown.Location = new Point(216, 13);
 			this.buttonLensDown.Name = "buttonLensDown";
 			this.buttonLensDown.Size = new Size(46, 44);
 			this.buttonLensDown.TabIndex = 30;
@@ -2661,7 +2661,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonLensDown.MouseDown += new MouseEventHandler(this.buttonLensDown_MouseDown);
 			this.buttonLensDown.MouseUp += new MouseEventHandler(this.buttonLensDown_MouseUp);
 			this.buttonLensUp.Image = (Image)resources.GetObject("buttonLensUp.Image");
-			this.buttonLensUp.Location = new Point(170, EBMASK_N);
+			this.buttonLensUp.Location = new Point(170, 13);
 			this.buttonLensUp.Margin = new Padding(0);
 			this.buttonLensUp.Name = "buttonLensUp";
 			this.buttonLensUp.Size = new Size(45, 44);
@@ -2672,7 +2672,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonLensUp.MouseDown += new MouseEventHandler(this.buttonLensUp_MouseDown);
 			this.buttonLensUp.MouseUp += new MouseEventHandler(this.buttonLensUp_MouseUp);
 			this.buttonLensRight.Image = (Image)resources.GetObject("buttonLensRight.Image");
-			this.buttonLensRight.Location = new Point(57, EBMASK_N);
+			this.buttonLensRight.Location = new Point(57, 13);
 			this.buttonLensRight.Name = "buttonLensRight";
 			this.buttonLensRight.Size = new Size(45, 44);
 			this.buttonLensRight.TabIndex = 31;
@@ -2682,7 +2682,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonLensRight.MouseDown += new MouseEventHandler(this.buttonLensRight_MouseDown);
 			this.buttonLensRight.MouseUp += new MouseEventHandler(this.buttonLensRight_MouseUp);
 			this.buttonLensLeft.Image = (Image)resources.GetObject("buttonLensLeft.Image");
-			this.buttonLensLeft.Location = new Point(EBMASK_M, EBMASK_N);
+			this.buttonLensLeft.Location = new Point(12, 13);
 			this.buttonLensLeft.Name = "buttonLensLeft";
 			this.buttonLensLeft.Size = new Size(45, 44);
 			this.buttonLensLeft.TabIndex = 29;
@@ -2717,7 +2717,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.panelLensNudge.Size = new Size(283, 71);
 			this.panelLensNudge.TabIndex = 5;
 			this.buttonLensCentre.Image = (Image)resources.GetObject("buttonLensCentre.Image");
-			this.buttonLensCentre.Location = new Point(111, EBMASK_N);
+			this.buttonLensCentre.Location = new Point(111, 13);
 			this.buttonLensCentre.Name = "buttonLensCentre";
 			this.buttonLensCentre.Padding = new Padding(0, 3, 0, 0);
 			this.buttonLensCentre.Size = new Size(50, 44);
@@ -2728,7 +2728,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonLensCentre.UseVisualStyleBackColor = true;
 			this.buttonLensCentre.Click += new EventHandler(this.buttonLensCentre_Click);
 			this.buttonNudgeDown.Image = (Image)resources.GetObject("buttonNudgeDown.Image");
-			this.buttonNudgeDown.Location = new Point(216, EBMASK_N);
+			this.buttonNudgeDown.Location = new Point(216, 13);
 			this.buttonNudgeDown.Name = "buttonNudgeDown";
 			this.buttonNudgeDown.Size = new Size(46, 44);
 			this.buttonNudgeDown.TabIndex = 24;
@@ -2737,7 +2737,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonNudgeDown.UseVisualStyleBackColor = true;
 			this.buttonNudgeDown.Click += new EventHandler(this.buttonNudgeDown_Click);
 			this.buttonNudgeUp.Image = (Image)resources.GetObject("buttonNudgeUp.Image");
-			this.buttonNudgeUp.Location = new Point(170, EBMASK_N);
+			this.buttonNudgeUp.Location = new Point(170, 13);
 			this.buttonNudgeUp.Margin = new Padding(0);
 			this.buttonNudgeUp.Name = "buttonNudgeUp";
 			this.buttonNudgeUp.Size = new Size(45, 44);
@@ -2747,7 +2747,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonNudgeUp.UseVisualStyleBackColor = true;
 			this.buttonNudgeUp.Click += new EventHandler(this.buttonNudgeUp_Click);
 			this.buttonNudgeRight.Image = (Image)resources.GetObject("buttonNudgeRight.Image");
-			this.buttonNudgeRight.Location = new Point(57, EBMASK_N);
+			this.buttonNudgeRight.Location = new Point(57, 13);
 			this.buttonNudgeRight.Name = "buttonNudgeRight";
 			this.buttonNudgeRight.Size = new Size(45, 44);
 			this.buttonNudgeRight.TabIndex = 23;
@@ -2756,7 +2756,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonNudgeRight.UseVisualStyleBackColor = true;
 			this.buttonNudgeRight.Click += new EventHandler(this.buttonNudgeRight_Click);
 			this.buttonNudgeLeft.Image = (Image)resources.GetObject("buttonNudgeLeft.Image");
-			this.buttonNudgeLeft.Location = new Point(EBMASK_M, EBMASK_N);
+			this.buttonNudgeLeft.Location = new Point(12, 13);
 			this.buttonNudgeLeft.Name = "buttonNudgeLeft";
 			this.buttonNudgeLeft.Size = new Size(45, 44);
 			this.buttonNudgeLeft.TabIndex = 21;
@@ -2789,7 +2789,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.panelLensFocus.TabIndex = 3;
 			this.buttonFocusStop.Image = (Image)resources.GetObject("buttonFocusStop.Image");
 			this.buttonFocusStop.ImageAlign = ContentAlignment.MiddleLeft;
-			this.buttonFocusStop.Location = new Point(164, EBMASK_K);
+			this.buttonFocusStop.Location = new Point(164, 10);
 			this.buttonFocusStop.Name = "buttonFocusStop";
 			this.buttonFocusStop.Size = new Size(98, 24);
 			this.buttonFocusStop.TabIndex = 6;
@@ -2800,7 +2800,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonFocusStop.Click += new EventHandler(this.buttonFocusStop_Click);
 			this.buttonFocusFar.Image = (Image)resources.GetObject("buttonFocusFar.Image");
 			this.buttonFocusFar.ImageAlign = ContentAlignment.MiddleLeft;
-			this.buttonFocusFar.Location = new Point(EBMASK_M, 37);
+			this.buttonFocusFar.Location = new Point(12, 37);
 			this.buttonFocusFar.Name = "buttonFocusFar";
 			this.buttonFocusFar.Size = new Size(98, 24);
 			this.buttonFocusFar.TabIndex = 5;
@@ -2812,7 +2812,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonFocusFar.MouseUp += new MouseEventHandler(this.buttonFocus_MouseUp);
 			this.buttonFocusNear.Image = (Image)resources.GetObject("buttonFocusNear.Image");
 			this.buttonFocusNear.ImageAlign = ContentAlignment.MiddleLeft;
-			this.buttonFocusNear.Location = new Point(EBMASK_M, EBMASK_K);
+			this.buttonFocusNear.Location = new Point(12, 10);
 			this.buttonFocusNear.Name = "buttonFocusNear";
 			this.buttonFocusNear.Size = new Size(98, 24);
 			this.buttonFocusNear.TabIndex = 4;
@@ -2858,7 +2858,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonZoomStop.Click += new EventHandler(this.buttonZoomStop_Click);
 			this.buttonZoomOut.Image = (Image)resources.GetObject("buttonZoomOut.Image");
 			this.buttonZoomOut.ImageAlign = ContentAlignment.MiddleLeft;
-			this.buttonZoomOut.Location = new Point(EBMASK_M, 36);
+			this.buttonZoomOut.Location = new Point(12, 36);
 			this.buttonZoomOut.Name = "buttonZoomOut";
 			this.buttonZoomOut.Size = new Size(98, 24);
 			this.buttonZoomOut.TabIndex = 1;
@@ -2870,7 +2870,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonZoomOut.MouseUp += new MouseEventHandler(this.buttonZoom_MouseUp);
 			this.buttonZoomIn.Image = (Image)resources.GetObject("buttonZoomIn.Image");
 			this.buttonZoomIn.ImageAlign = ContentAlignment.MiddleLeft;
-			this.buttonZoomIn.Location = new Point(EBMASK_M, 9);
+			this.buttonZoomIn.Location = new Point(12, 9);
 			this.buttonZoomIn.Name = "buttonZoomIn";
 			this.buttonZoomIn.Size = new Size(98, 24);
 			this.buttonZoomIn.TabIndex = 0;
@@ -2920,7 +2920,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.param3GSDI.BackColor = Color.Transparent;
 			this.param3GSDI.Caption = "3G-SDI";
 			this.param3GSDI.Dock = DockStyle.Top;
-			this.param3GSDI.Indent1 = EBMASK_M;
+			this.param3GSDI.Indent1 = 12;
 			this.param3GSDI.Indent2 = 109;
 			this.param3GSDI.Indent3 = 248;
 			this.param3GSDI.Location = new Point(2, 313);
@@ -2945,7 +2945,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramCompSyncType.BackColor = Color.Transparent;
 			this.paramCompSyncType.Caption = "Sync type";
 			this.paramCompSyncType.Dock = DockStyle.Top;
-			this.paramCompSyncType.Indent1 = EBMASK_M;
+			this.paramCompSyncType.Indent1 = 12;
 			this.paramCompSyncType.Indent2 = 109;
 			this.paramCompSyncType.Indent3 = 248;
 			this.paramCompSyncType.Location = new Point(2, 233);
@@ -2956,7 +2956,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramCompColorSpace.BackColor = Color.Transparent;
 			this.paramCompColorSpace.Caption = "Color space";
 			this.paramCompColorSpace.Dock = DockStyle.Top;
-			this.paramCompColorSpace.Indent1 = EBMASK_M;
+			this.paramCompColorSpace.Indent1 = 12;
 			this.paramCompColorSpace.Indent2 = 109;
 			this.paramCompColorSpace.Indent3 = 248;
 			this.paramCompColorSpace.Location = new Point(2, 206);
@@ -2991,7 +2991,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramDVIPort.BackColor = Color.Transparent;
 			this.paramDVIPort.Caption = "DVI port";
 			this.paramDVIPort.Dock = DockStyle.Top;
-			this.paramDVIPort.Indent1 = EBMASK_M;
+			this.paramDVIPort.Indent1 = 12;
 			this.paramDVIPort.Indent2 = 109;
 			this.paramDVIPort.Indent3 = 248;
 			this.paramDVIPort.Location = new Point(2, 95);
@@ -3002,7 +3002,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramDigitalRange.BackColor = Color.Transparent;
 			this.paramDigitalRange.Caption = "Digital range";
 			this.paramDigitalRange.Dock = DockStyle.Top;
-			this.paramDigitalRange.Indent1 = EBMASK_M;
+			this.paramDigitalRange.Indent1 = 12;
 			this.paramDigitalRange.Indent2 = 109;
 			this.paramDigitalRange.Indent3 = 248;
 			this.paramDigitalRange.Location = new Point(2, 68);
@@ -3013,7 +3013,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramDigitalColorSpace.BackColor = Color.Transparent;
 			this.paramDigitalColorSpace.Caption = "Color space";
 			this.paramDigitalColorSpace.Dock = DockStyle.Top;
-			this.paramDigitalColorSpace.Indent1 = EBMASK_M;
+			this.paramDigitalColorSpace.Indent1 = 12;
 			this.paramDigitalColorSpace.Indent2 = 109;
 			this.paramDigitalColorSpace.Indent3 = 248;
 			this.paramDigitalColorSpace.Location = new Point(2, 41);
@@ -3057,7 +3057,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramTestPattern.BackColor = Color.Transparent;
 			this.paramTestPattern.Caption = "Test pattern";
 			this.paramTestPattern.Dock = DockStyle.Top;
-			this.paramTestPattern.Indent1 = EBMASK_M;
+			this.paramTestPattern.Indent1 = 12;
 			this.paramTestPattern.Indent2 = 118;
 			this.paramTestPattern.Indent3 = 248;
 			this.paramTestPattern.Location = new Point(2, 120);
@@ -3092,7 +3092,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			        "Display Port DualPipe LR"
 			            };
 			this.paramInput.Dock = DockStyle.Top;
-			this.paramInput.Indent1 = EBMASK_M;
+			this.paramInput.Indent1 = 12;
 			this.paramInput.Indent2 = 118;
 			this.paramInput.Indent3 = 248;
 			this.paramInput.Location = new Point(2, 41);
@@ -3119,7 +3119,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.taskPaneInformation.Location = new Point(0, 0);
 			this.taskPaneInformation.Name = "taskPaneInformation";
 			this.taskPaneInformation.Size = new Size(287, 822);
-			this.taskPaneInformation.TabIndex = EBMASK_L;
+			this.taskPaneInformation.TabIndex = 11;
 			this.groupInformation.AutoScroll = true;
 			this.groupInformation.Controls.Add((Control)this.groupInfoLamps);
 			this.groupInformation.Controls.Add((Control)this.group3DInformation);
@@ -3156,7 +3156,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLamp4Serial.BackColor = Color.Transparent;
 			this.paramLamp4Serial.Caption = "Lamp 4 serial";
 			this.paramLamp4Serial.Dock = DockStyle.Top;
-			this.paramLamp4Serial.Indent1 = EBMASK_M;
+			this.paramLamp4Serial.Indent1 = 12;
 			this.paramLamp4Serial.Indent2 = 109;
 			this.paramLamp4Serial.Location = new Point(2, 115);
 			this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -3168,7 +3168,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLamp3Serial.BackColor = Color.Transparent;
 			this.paramLamp3Serial.Caption = "Lamp 3 serial";
 			this.paramLamp3Serial.Dock = DockStyle.Top;
-			this.paramLamp3Serial.Indent1 = EBMASK_M;
+			this.paramLamp3Serial.Indent1 = 12;
 			this.paramLamp3Serial.Indent2 = 109;
 			this.paramLamp3Serial.Location = new Point(2, 88);
 			this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -3180,7 +3180,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLamp2Serial.BackColor = Color.Transparent;
 			this.paramLamp2Serial.Caption = "Lamp 2 serial";
 			this.paramLamp2Serial.Dock = DockStyle.Top;
-			this.paramLamp2Serial.Indent1 = EBMASK_M;
+			this.paramLamp2Serial.Indent1 = 12;
 			this.paramLamp2Serial.Indent2 = 109;
 			this.paramLamp2Serial.Location = new Point(2, 61);
 			this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -3192,7 +3192,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLamp1Serial.BackColor = Color.Transparent;
 			this.paramLamp1Serial.Caption = "Lamp 1 serial";
 			this.paramLamp1Serial.Dock = DockStyle.Top;
-			this.paramLamp1Serial.Indent1 = EBMASK_M;
+			this.paramLamp1Serial.Indent1 = 12;
 			this.paramLamp1Serial.Indent2 = 109;
 			this.paramLamp1Serial.Location = new Point(2, 34);
 			this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -3224,30 +3224,30 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.group3DInformation.Name = "group3DInformation";
 			this.group3DInformation.Padding = new Padding(2);
 			this.group3DInformation.Size = new Size(283, 101);
-			this.group3DInformation.TabIndex = EBMASK_O;
+			this.group3DInformation.TabIndex = 14;
 			this.group3DInformation.TabStop = false;
 			this.group3DInformation.Visible = false;
 			this.param3DBoardID.BackColor = Color.Transparent;
 			this.param3DBoardID.Caption = "3D Board ID";
 			this.param3DBoardID.Dock = DockStyle.Top;
-			this.param3DBoardID.Indent1 = EBMASK_M;
+			this.param3DBoardID.Indent1 = 12;
 			this.param3DBoardID.Indent2 = 109;
 			this.param3DBoardID.Location = new Point(2, 61);
 			this.param3DBoardID.Name = "param3DBoardID";
 			this.param3DBoardID.Parameter = ProjectorCommand.BoardID3D;
 			this.param3DBoardID.Size = new Size(279, 33);
-			this.param3DBoardID.TabIndex = EBMASK_N;
+			this.param3DBoardID.TabIndex = 13;
 			this.param3DBoardID.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.param3DFirmwareVer.BackColor = Color.Transparent;
 			this.param3DFirmwareVer.Caption = "3D Firmware";
 			this.param3DFirmwareVer.Dock = DockStyle.Top;
-			this.param3DFirmwareVer.Indent1 = EBMASK_M;
+			this.param3DFirmwareVer.Indent1 = 12;
 			this.param3DFirmwareVer.Indent2 = 109;
 			this.param3DFirmwareVer.Location = new Point(2, 34);
 			this.param3DFirmwareVer.Name = "param3DFirmwareVer";
 			this.param3DFirmwareVer.Parameter = ProjectorCommand.FirmwareVersion3D;
 			this.param3DFirmwareVer.Size = new Size(279, 27);
-			this.param3DFirmwareVer.TabIndex = EBMASK_M;
+			this.param3DFirmwareVer.TabIndex = 12;
 			this.param3DFirmwareVer.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
 			this.heading3DInfo.BackColor = Color.Transparent;
 			this.heading3DInfo.Caption = "3D Config";
@@ -3261,11 +3261,11 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.heading3DInfo.Padding = new Padding(0, 0, 0, 8);
 			this.heading3DInfo.SeperatorColor = SystemColors.ControlDark;
 			this.heading3DInfo.Size = new Size(279, 32);
-			this.heading3DInfo.TabIndex = EBMASK_L;
+			this.heading3DInfo.TabIndex = 11;
 			this.paramSeqVer.BackColor = Color.Transparent;
 			this.paramSeqVer.Caption = "Sequences";
 			this.paramSeqVer.Dock = DockStyle.Top;
-			this.paramSeqVer.Indent1 = EBMASK_M;
+			this.paramSeqVer.Indent1 = 12;
 			this.paramSeqVer.Indent2 = 109;
 			this.paramSeqVer.Location = new Point(2, 376);
 			this.paramSeqVer.Name = "paramSeqVer";
@@ -3277,7 +3277,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLensVer.BackColor = Color.Transparent;
 			this.paramLensVer.Caption = "Lens mount";
 			this.paramLensVer.Dock = DockStyle.Top;
-			this.paramLensVer.Indent1 = EBMASK_M;
+			this.paramLensVer.Indent1 = 12;
 			this.paramLensVer.Indent2 = 109;
 			this.paramLensVer.Location = new Point(2, 349);
 			this.paramLensVer.Name = "paramLensVer";
@@ -3289,7 +3289,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramBoardID.BackColor = System.Drawing.Color.Transparent;
 			this.paramBoardID.Caption = "Hardware";
 			this.paramBoardID.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBoardID.Indent1 = EBMASK_M;
+			this.paramBoardID.Indent1 = 12;
 			this.paramBoardID.Indent2 = 109;
 			this.paramBoardID.Location = new System.Drawing.Point(2, 322);
 			this.paramBoardID.Name = "paramBoardID";
@@ -3315,7 +3315,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramFactoryROM.BackColor = System.Drawing.Color.Transparent;
 			this.paramFactoryROM.Caption = "Factory ROM";
 			this.paramFactoryROM.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramFactoryROM.Indent1 = EBMASK_M;
+			this.paramFactoryROM.Indent1 = 12;
 			this.paramFactoryROM.Indent2 = 109;
 			this.paramFactoryROM.Location = new System.Drawing.Point(2, 192);
 			this.paramFactoryROM.Name = "paramFactoryROM";
@@ -3327,7 +3327,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramFirmwareVer.BackColor = System.Drawing.Color.Transparent;
 			this.paramFirmwareVer.Caption = "Firmware";
 			this.paramFirmwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramFirmwareVer.Indent1 = EBMASK_M;
+			this.paramFirmwareVer.Indent1 = 12;
 			this.paramFirmwareVer.Indent2 = 109;
 			this.paramFirmwareVer.Location = new System.Drawing.Point(2, 165);
 			this.paramFirmwareVer.Name = "paramFirmwareVer";
@@ -3339,7 +3339,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramSoftwareVer.BackColor = System.Drawing.Color.Transparent;
 			this.paramSoftwareVer.Caption = "Interface";
 			this.paramSoftwareVer.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramSoftwareVer.Indent1 = EBMASK_M;
+			this.paramSoftwareVer.Indent1 = 12;
 			this.paramSoftwareVer.Indent2 = 109;
 			this.paramSoftwareVer.Location = new System.Drawing.Point(2, 138);
 			this.paramSoftwareVer.Name = "paramSoftwareVer";
@@ -3365,25 +3365,25 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramProjectorSerial.BackColor = System.Drawing.Color.Transparent;
 			this.paramProjectorSerial.Caption = "Serial no";
 			this.paramProjectorSerial.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramProjectorSerial.Indent1 = EBMASK_M;
+			this.paramProjectorSerial.Indent1 = 12;
 			this.paramProjectorSerial.Indent2 = 109;
 			this.paramProjectorSerial.Location = new System.Drawing.Point(2, 68);
 			this.paramProjectorSerial.Name = "paramProjectorSerial";
 			this.paramProjectorSerial.Parameter = ProjectorCommand.Serial;
 			this.paramProjectorSerial.Size = new System.Drawing.Size(283, 38);
-			this.paramProjectorSerial.TabIndex = EBMASK_N;
+			this.paramProjectorSerial.TabIndex = 13;
 			this.paramProjectorSerial.TabStop = false;
 			this.paramProjectorSerial.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.paramProjectorModel.BackColor = System.Drawing.Color.Transparent;
 			this.paramProjectorModel.Caption = "Model";
 			this.paramProjectorModel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramProjectorModel.Indent1 = EBMASK_M;
+			this.paramProjectorModel.Indent1 = 12;
 			this.paramProjectorModel.Indent2 = 109;
 			this.paramProjectorModel.Location = new System.Drawing.Point(2, 41);
 			this.paramProjectorModel.Name = "paramProjectorModel";
 			this.paramProjectorModel.Parameter = ProjectorCommand.ModelName;
 			this.paramProjectorModel.Size = new System.Drawing.Size(283, 27);
-			this.paramProjectorModel.TabIndex = EBMASK_M;
+			this.paramProjectorModel.TabIndex = 12;
 			this.paramProjectorModel.TabStop = false;
 			this.paramProjectorModel.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, GraphicsUnit.Point, ((byte)(0)));
 			this.headingProjectorInfo.BackColor = System.Drawing.Color.Transparent;
@@ -3398,7 +3398,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingProjectorInfo.Padding = new System.Windows.Forms.Padding(0, 0, 0, 8);
 			this.headingProjectorInfo.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingProjectorInfo.Size = new System.Drawing.Size(283, 32);
-			this.headingProjectorInfo.TabIndex = EBMASK_L;
+			this.headingProjectorInfo.TabIndex = 11;
 			this.headingProjectorInfo.TabStop = false;
 			this.taskPaneImage.Controls.Add(this.groupImage);
 			this.taskPaneImage.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -3469,7 +3469,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			        "0 IRE",
 			        "7.5 IRE"};
 			this.paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlackLevelOffset.Indent1 = EBMASK_M;
+			this.paramBlackLevelOffset.Indent1 = 12;
 			this.paramBlackLevelOffset.Indent2 = 135;
 			this.paramBlackLevelOffset.Indent3 = 245;
 			this.paramBlackLevelOffset.Location = new System.Drawing.Point(2, 350);
@@ -3481,7 +3481,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramSaturation.BackColor = System.Drawing.Color.Transparent;
 			this.paramSaturation.Caption = "Saturation";
 			this.paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramSaturation.Indent1 = EBMASK_M;
+			this.paramSaturation.Indent1 = 12;
 			this.paramSaturation.Indent2 = 17;
 			this.paramSaturation.Indent3 = 225;
 			this.paramSaturation.Location = new System.Drawing.Point(2, 308);
@@ -3498,7 +3498,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramHue.BackColor = System.Drawing.Color.Transparent;
 			this.paramHue.Caption = "Hue";
 			this.paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramHue.Indent1 = EBMASK_M;
+			this.paramHue.Indent1 = 12;
 			this.paramHue.Indent2 = 17;
 			this.paramHue.Indent3 = 225;
 			this.paramHue.Location = new System.Drawing.Point(2, 270);
@@ -3530,7 +3530,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramGamma.BackColor = System.Drawing.Color.Transparent;
 			this.paramGamma.Caption = "Gamma";
 			this.paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGamma.Indent1 = EBMASK_M;
+			this.paramGamma.Indent1 = 12;
 			this.paramGamma.Indent2 = 17;
 			this.paramGamma.Indent3 = 225;
 			this.paramGamma.Location = new System.Drawing.Point(2, 177);
@@ -3541,7 +3541,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramContrast.BackColor = System.Drawing.Color.Transparent;
 			this.paramContrast.Caption = "Contrast";
 			this.paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramContrast.Indent1 = EBMASK_M;
+			this.paramContrast.Indent1 = 12;
 			this.paramContrast.Indent2 = 17;
 			this.paramContrast.Indent3 = 225;
 			this.paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -3557,7 +3557,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramBrightness.BackColor = System.Drawing.Color.Transparent;
 			this.paramBrightness.Caption = "Brightness";
 			this.paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBrightness.Indent1 = EBMASK_M;
+			this.paramBrightness.Indent1 = 12;
 			this.paramBrightness.Indent2 = 17;
 			this.paramBrightness.Indent3 = 225;
 			this.paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -3606,7 +3606,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthR.Caption = "Right Blend Region";
 			this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBWidthR.Indent1 = EBMASK_M;
+			this.paramEBWidthR.Indent1 = 12;
 			this.paramEBWidthR.Indent2 = 17;
 			this.paramEBWidthR.Indent3 = 220;
 			this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -3622,7 +3622,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthL.Caption = "Left Blend Region";
 			this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBWidthL.Indent1 = EBMASK_M;
+			this.paramEBWidthL.Indent1 = 12;
 			this.paramEBWidthL.Indent2 = 17;
 			this.paramEBWidthL.Indent3 = 220;
 			this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -3638,7 +3638,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthB.Caption = "Bottom Blend Region";
 			this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBWidthB.Indent1 = EBMASK_M;
+			this.paramEBWidthB.Indent1 = 12;
 			this.paramEBWidthB.Indent2 = 17;
 			this.paramEBWidthB.Indent3 = 220;
 			this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -3654,7 +3654,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBWidthT.Caption = "Top Blend Region";
 			this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBWidthT.Indent1 = EBMASK_M;
+			this.paramEBWidthT.Indent1 = 12;
 			this.paramEBWidthT.Indent2 = 17;
 			this.paramEBWidthT.Indent3 = 220;
 			this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -3676,7 +3676,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBWidth.Indent2 = 0;
 			this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
 			this.headingEBWidth.Name = "headingEBWidth";
-			this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBWidth.Size = new System.Drawing.Size(283, 38);
 			this.headingEBWidth.TabIndex = 0;
@@ -3709,7 +3709,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBRY4.Caption = "Y";
 			this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+			this.paramEBBLURBRY4.Indent1 = 12;
 			this.paramEBBLURBRY4.Indent2 = 17;
 			this.paramEBBLURBRY4.Indent3 = 220;
 			this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -3725,7 +3725,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBRX4.Caption = "X";
 			this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+			this.paramEBBLURBRX4.Indent1 = 12;
 			this.paramEBBLURBRX4.Indent2 = 17;
 			this.paramEBBLURBRX4.Indent3 = 220;
 			this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -3747,7 +3747,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBBLURBR.Indent2 = 0;
 			this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
 			this.headingEBBLURBR.Name = "headingEBBLURBR";
-			this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLURBR.Size = new System.Drawing.Size(283, 32);
 			this.headingEBBLURBR.TabIndex = 9;
@@ -3755,7 +3755,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBLY3.Caption = "Y";
 			this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+			this.paramEBBLURBLY3.Indent1 = 12;
 			this.paramEBBLURBLY3.Indent2 = 17;
 			this.paramEBBLURBLY3.Indent3 = 220;
 			this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -3771,7 +3771,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURBLX3.Caption = "X";
 			this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+			this.paramEBBLURBLX3.Indent1 = 12;
 			this.paramEBBLURBLX3.Indent2 = 17;
 			this.paramEBBLURBLX3.Indent3 = 220;
 			this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -3793,7 +3793,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBBLURBL.Indent2 = 0;
 			this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
 			this.headingEBBLURBL.Name = "headingEBBLURBL";
-			this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLURBL.Size = new System.Drawing.Size(283, 32);
 			this.headingEBBLURBL.TabIndex = 6;
@@ -3801,7 +3801,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTRY2.Caption = "Y";
 			this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+			this.paramEBBLURTRY2.Indent1 = 12;
 			this.paramEBBLURTRY2.Indent2 = 17;
 			this.paramEBBLURTRY2.Indent3 = 220;
 			this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -3817,7 +3817,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTRX2.Caption = "X";
 			this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+			this.paramEBBLURTRX2.Indent1 = 12;
 			this.paramEBBLURTRX2.Indent2 = 17;
 			this.paramEBBLURTRX2.Indent3 = 220;
 			this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -3839,7 +3839,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBBLUTTR.Indent2 = 0;
 			this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
 			this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-			this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUTTR.Size = new System.Drawing.Size(283, 32);
 			this.headingEBBLUTTR.TabIndex = 3;
@@ -3847,7 +3847,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTLY1.Caption = "Y";
 			this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+			this.paramEBBLURTLY1.Indent1 = 12;
 			this.paramEBBLURTLY1.Indent2 = 17;
 			this.paramEBBLURTLY1.Indent3 = 220;
 			this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -3863,7 +3863,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLURTLX1.Caption = "X";
 			this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+			this.paramEBBLURTLX1.Indent1 = 12;
 			this.paramEBBLURTLX1.Indent2 = 17;
 			this.paramEBBLURTLX1.Indent3 = 220;
 			this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -3885,7 +3885,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBBLURTL.Indent2 = 0;
 			this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
 			this.headingEBBLURTL.Name = "headingEBBLURTL";
-			this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLURTL.Size = new System.Drawing.Size(283, 32);
 			this.headingEBBLURTL.TabIndex = 0;
@@ -3918,7 +3918,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUBR.Caption = "Lower-Right";
 			this.paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUBR.Indent1 = EBMASK_M;
+			this.paramEBBLUBR.Indent1 = 12;
 			this.paramEBBLUBR.Indent2 = 17;
 			this.paramEBBLUBR.Indent3 = 220;
 			this.paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -3934,7 +3934,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUBL.Caption = "Lower-Left";
 			this.paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUBL.Indent1 = EBMASK_M;
+			this.paramEBBLUBL.Indent1 = 12;
 			this.paramEBBLUBL.Indent2 = 17;
 			this.paramEBBLUBL.Indent3 = 220;
 			this.paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -3950,7 +3950,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUB.Caption = "Lower-Middle";
 			this.paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUB.Indent1 = EBMASK_M;
+			this.paramEBBLUB.Indent1 = 12;
 			this.paramEBBLUB.Indent2 = 17;
 			this.paramEBBLUB.Indent3 = 220;
 			this.paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -3972,15 +3972,15 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBBLUB.Indent2 = 0;
 			this.headingEBBLUB.Location = new System.Drawing.Point(2, 335);
 			this.headingEBBLUB.Name = "headingEBBLUB";
-			this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUB.Size = new System.Drawing.Size(283, 37);
-			this.headingEBBLUB.TabIndex = EBMASK_L;
+			this.headingEBBLUB.TabIndex = 11;
 			this.headingEBBLUB.TabStop = false;
 			this.paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUMR.Caption = "Middle-Right";
 			this.paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUMR.Indent1 = EBMASK_M;
+			this.paramEBBLUMR.Indent1 = 12;
 			this.paramEBBLUMR.Indent2 = 17;
 			this.paramEBBLUMR.Indent3 = 220;
 			this.paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -3996,7 +3996,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUML.Caption = "Middle-Left";
 			this.paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUML.Indent1 = EBMASK_M;
+			this.paramEBBLUML.Indent1 = 12;
 			this.paramEBBLUML.Indent2 = 17;
 			this.paramEBBLUML.Indent3 = 220;
 			this.paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -4012,7 +4012,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUUnBlended.Caption = "Unblended Region";
 			this.paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUUnBlended.Indent1 = EBMASK_M;
+			this.paramEBBLUUnBlended.Indent1 = 12;
 			this.paramEBBLUUnBlended.Indent2 = 17;
 			this.paramEBBLUUnBlended.Indent3 = 220;
 			this.paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -4034,15 +4034,15 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBBLUM.Indent2 = 0;
 			this.headingEBBLUM.Location = new System.Drawing.Point(2, 172);
 			this.headingEBBLUM.Name = "headingEBBLUM";
-			this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUM.Size = new System.Drawing.Size(283, 37);
-			this.headingEBBLUM.TabIndex = EBMASK_M;
+			this.headingEBBLUM.TabIndex = 12;
 			this.headingEBBLUM.TabStop = false;
 			this.paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUTR.Caption = "Upper-Right";
 			this.paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUTR.Indent1 = EBMASK_M;
+			this.paramEBBLUTR.Indent1 = 12;
 			this.paramEBBLUTR.Indent2 = 17;
 			this.paramEBBLUTR.Indent3 = 220;
 			this.paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -4058,7 +4058,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUTL.Caption = "Upper-Left";
 			this.paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUTL.Indent1 = EBMASK_M;
+			this.paramEBBLUTL.Indent1 = 12;
 			this.paramEBBLUTL.Indent2 = 17;
 			this.paramEBBLUTL.Indent3 = 220;
 			this.paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -4074,7 +4074,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBBLUT.Caption = "Upper-Middle";
 			this.paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBBLUT.Indent1 = EBMASK_M;
+			this.paramEBBLUT.Indent1 = 12;
 			this.paramEBBLUT.Indent2 = 17;
 			this.paramEBBLUT.Indent3 = 220;
 			this.paramEBBLUT.Location = new System.Drawing.Point(2, 46);
@@ -4096,7 +4096,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBBLUT.Indent2 = 0;
 			this.headingEBBLUT.Location = new System.Drawing.Point(2, 9);
 			this.headingEBBLUT.Name = "headingEBBLUT";
-			this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBBLUT.Size = new System.Drawing.Size(283, 37);
 			this.headingEBBLUT.TabIndex = 0;
@@ -4170,7 +4170,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBRegions.Indent2 = 0;
 			this.headingEBRegions.Location = new System.Drawing.Point(2, 408);
 			this.headingEBRegions.Name = "headingEBRegions";
-			this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBRegions.Size = new System.Drawing.Size(283, 35);
 			this.headingEBRegions.TabIndex = 8;
@@ -4185,12 +4185,12 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
 			this.buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
 			this.buttonEBApplyDimensions.Size = new System.Drawing.Size(283, 42);
-			this.buttonEBApplyDimensions.TabIndex = EBMASK_K;
+			this.buttonEBApplyDimensions.TabIndex = 10;
 			this.buttonEBApplyDimensions.Clicked += new System.EventHandler(this.buttonEBApplyDimensions_Clicked);
 			this.paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBVPosition.Caption = "V-Position";
 			this.paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBVPosition.Indent1 = EBMASK_M;
+			this.paramEBVPosition.Indent1 = 12;
 			this.paramEBVPosition.Indent2 = 17;
 			this.paramEBVPosition.Indent3 = 228;
 			this.paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -4206,7 +4206,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBHPosition.Caption = "H-Position";
 			this.paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBHPosition.Indent1 = EBMASK_M;
+			this.paramEBHPosition.Indent1 = 12;
 			this.paramEBHPosition.Indent2 = 17;
 			this.paramEBHPosition.Indent3 = 228;
 			this.paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -4222,7 +4222,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBArrayHeight.Caption = "Height";
 			this.paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBArrayHeight.Indent1 = EBMASK_M;
+			this.paramEBArrayHeight.Indent1 = 12;
 			this.paramEBArrayHeight.Indent2 = 17;
 			this.paramEBArrayHeight.Indent3 = 228;
 			this.paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -4238,7 +4238,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBArrayWidth.Caption = "Width";
 			this.paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBArrayWidth.Indent1 = EBMASK_M;
+			this.paramEBArrayWidth.Indent1 = 12;
 			this.paramEBArrayWidth.Indent2 = 17;
 			this.paramEBArrayWidth.Indent3 = 228;
 			this.paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -4260,7 +4260,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBArrayDim.Indent2 = 0;
 			this.headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
 			this.headingEBArrayDim.Name = "headingEBArrayDim";
-			this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBArrayDim.Size = new System.Drawing.Size(283, 38);
 			this.headingEBArrayDim.TabIndex = 3;
@@ -4279,7 +4279,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBSCurveLevel.Caption = "S-Curve level";
 			this.paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBSCurveLevel.Indent1 = EBMASK_M;
+			this.paramEBSCurveLevel.Indent1 = 12;
 			this.paramEBSCurveLevel.Indent2 = 17;
 			this.paramEBSCurveLevel.Indent3 = 228;
 			this.paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -4295,7 +4295,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramEBMode.BackColor = System.Drawing.Color.Transparent;
 			this.paramEBMode.Caption = "Blend mode";
 			this.paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramEBMode.Indent1 = EBMASK_M;
+			this.paramEBMode.Indent1 = 12;
 			this.paramEBMode.Indent2 = 86;
 			this.paramEBMode.Indent3 = 48;
 			this.paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -4312,7 +4312,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingEBSettings.Indent2 = 0;
 			this.headingEBSettings.Location = new System.Drawing.Point(2, 9);
 			this.headingEBSettings.Name = "headingEBSettings";
-			this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingEBSettings.Size = new System.Drawing.Size(283, 37);
 			this.headingEBSettings.TabIndex = 0;
@@ -4336,24 +4336,24 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
 			this.paramDMDTemp.Caption = "DMD";
 			this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramDMDTemp.Indent1 = EBMASK_M;
+			this.paramDMDTemp.Indent1 = 12;
 			this.paramDMDTemp.Indent2 = 118;
 			this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
 			this.paramDMDTemp.Name = "paramDMDTemp";
 			this.paramDMDTemp.Parameter = ProjectorCommand.DMDTemp;
 			this.paramDMDTemp.Size = new System.Drawing.Size(283, 38);
-			this.paramDMDTemp.TabIndex = EBMASK_O;
+			this.paramDMDTemp.TabIndex = 14;
 			this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
 			this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
 			this.paramInletTemp.Caption = "Inlet ";
 			this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramInletTemp.Indent1 = EBMASK_M;
+			this.paramInletTemp.Indent1 = 12;
 			this.paramInletTemp.Indent2 = 118;
 			this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
 			this.paramInletTemp.Name = "paramInletTemp";
 			this.paramInletTemp.Parameter = ProjectorCommand.InLetTemp;
 			this.paramInletTemp.Size = new System.Drawing.Size(283, 26);
-			this.paramInletTemp.TabIndex = EBMASK_N;
+			this.paramInletTemp.TabIndex = 13;
 			this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, (byte)(0));
 			this.headingDiagnostics.BackColor = System.Drawing.Color.Transparent;
 			this.headingDiagnostics.Caption = "Temperature";
@@ -4364,10 +4364,10 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingDiagnostics.Indent2 = 0;
 			this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
 			this.headingDiagnostics.Name = "headingDiagnostics";
-			this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingDiagnostics.Size = new System.Drawing.Size(283, 38);
-			this.headingDiagnostics.TabIndex = EBMASK_M;
+			this.headingDiagnostics.TabIndex = 12;
 			this.taskPaneColorMax.Controls.Add(this.groupColorMax);
 			this.taskPaneColorMax.Dock = System.Windows.Forms.DockStyle.Fill;
 			this.taskPaneColorMax.Location = new System.Drawing.Point(0, 0);
@@ -4592,7 +4592,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingMCGD.Indent2 = 0;
 			this.headingMCGD.Location = new System.Drawing.Point(2, 200);
 			this.headingMCGD.Name = "headingMCGD";
-			this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingMCGD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingMCGD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingMCGD.Size = new System.Drawing.Size(283, 28);
 			this.headingMCGD.TabIndex = 4;
@@ -5005,8 +5005,8 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingTCGD2.Location = new System.Drawing.Point(2, 9);
 			this.headingTCGD1.Name = "headingTCGD1";
 			this.headingTCGD2.Name = "headingTCGD2";
-			this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
-			this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
+			this.headingTCGD2.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingTCGD2.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingTCGD1.Size = new System.Drawing.Size(283, 28);
@@ -5085,16 +5085,16 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.headingRGBDMD.Indent2 = 0;
 			this.headingRGBDMD.Location = new System.Drawing.Point(2, 635);
 			this.headingRGBDMD.Name = "headingRGBDMD";
-			this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+			this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 			this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 			this.headingRGBDMD.Size = new System.Drawing.Size(283, 32);
-			this.headingRGBDMD.TabIndex = EBMASK_L;
+			this.headingRGBDMD.TabIndex = 11;
 			this.headingRGBDMD.TabStop = false;
 			this.headingRGBDMD.Visible = false;
 			this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlueGain.Caption = "Blue";
 			this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlueGain.Indent1 = EBMASK_M;
+			this.paramBlueGain.Indent1 = 12;
 			this.paramBlueGain.Indent2 = 17;
 			this.paramBlueGain.Indent3 = 225;
 			this.paramBlueGain.Location = new System.Drawing.Point(2, 588);
@@ -5110,7 +5110,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramGreenGain.Caption = "Green";
 			this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGreenGain.Indent1 = EBMASK_M;
+			this.paramGreenGain.Indent1 = 12;
 			this.paramGreenGain.Indent2 = 17;
 			this.paramGreenGain.Indent3 = 225;
 			this.paramGreenGain.Location = new System.Drawing.Point(2, 551);
@@ -5126,7 +5126,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
 			this.paramRedGain.Caption = "Red";
 			this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRedGain.Indent1 = EBMASK_M;
+			this.paramRedGain.Indent1 = 12;
 			this.paramRedGain.Indent2 = 17;
 			this.paramRedGain.Indent3 = 225;
 			this.paramRedGain.Location = new System.Drawing.Point(2, 514);
@@ -5156,7 +5156,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramBlueLift.Caption = "Blue";
 			this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramBlueLift.Indent1 = EBMASK_M;
+			this.paramBlueLift.Indent1 = 12;
 			this.paramBlueLift.Indent2 = 17;
 			this.paramBlueLift.Indent3 = 225;
 			this.paramBlueLift.Location = new System.Drawing.Point(2, 435);
@@ -5172,7 +5172,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramGreenLift.Caption = "Green";
 			this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGreenLift.Indent1 = EBMASK_M;
+			this.paramGreenLift.Indent1 = 12;
 			this.paramGreenLift.Indent2 = 17;
 			this.paramGreenLift.Indent3 = 225;
 			this.paramGreenLift.Location = new System.Drawing.Point(2, 398);
@@ -5188,7 +5188,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
 			this.paramRedLift.Caption = "Red";
 			this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramRedLift.Indent1 = EBMASK_M;
+			this.paramRedLift.Indent1 = 12;
 			this.paramRedLift.Indent2 = 17;
 			this.paramRedLift.Indent3 = 225;
 			this.paramRedLift.Location = new System.Drawing.Point(2, 361);
@@ -5238,7 +5238,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.linkColorColorMax.Location = new System.Drawing.Point(2, 68);
 			this.linkColorColorMax.Name = "linkColorColorMax";
 			this.linkColorColorMax.Size = new System.Drawing.Size(283, 37);
-			this.linkColorColorMax.TabIndex = EBMASK_K;
+			this.linkColorColorMax.TabIndex = 10;
 			this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
 			this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
 			this.paramGamutTable.Caption = "Gamut table";
@@ -5253,7 +5253,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 				        "C9000K",
 				        " "};
 			this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-			this.paramGamutTable.Indent1 = EBMASK_M;
+			this.paramGamutTable.Indent1 = 12;
 			this.paramGamutTable.Indent2 = 109;
 			this.paramGamutTable.Indent3 = 248;
 			this.paramGamutTable.Location = new System.Drawing.Point(2, 36);

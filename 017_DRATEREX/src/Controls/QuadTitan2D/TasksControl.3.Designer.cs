@@ -39,7 +39,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBWidthR.BackColor = Color.Transparent;
             paramEBWidthR.Caption = "Right Blend Region";
             paramEBWidthR.Dock = DockStyle.Top;
-            paramEBWidthR.Indent1 = EBMASK_M;
+            paramEBWidthR.Indent1 = 12;
             paramEBWidthR.Indent2 = 17;
             paramEBWidthR.Indent3 = 220;
             paramEBWidthR.Location = new Point(2, 173);
@@ -52,7 +52,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBWidthL.BackColor = Color.Transparent;
             paramEBWidthL.Caption = "Left Blend Region";
             paramEBWidthL.Dock = DockStyle.Top;
-            paramEBWidthL.Indent1 = EBMASK_M;
+            paramEBWidthL.Indent1 = 12;
             paramEBWidthL.Indent2 = 17;
             paramEBWidthL.Indent3 = 220;
             paramEBWidthL.Location = new Point(2, 131);
@@ -65,7 +65,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBWidthB.BackColor = Color.Transparent;
             paramEBWidthB.Caption = "Bottom Blend Region";
             paramEBWidthB.Dock = DockStyle.Top;
-            paramEBWidthB.Indent1 = EBMASK_M;
+            paramEBWidthB.Indent1 = 12;
             paramEBWidthB.Indent2 = 17;
             paramEBWidthB.Indent3 = 220;
             paramEBWidthB.Location = new Point(2, 89);
@@ -78,7 +78,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBWidthT.BackColor = Color.Transparent;
             paramEBWidthT.Caption = "Top Blend Region";
             paramEBWidthT.Dock = DockStyle.Top;
-            paramEBWidthT.Indent1 = EBMASK_M;
+            paramEBWidthT.Indent1 = 12;
             paramEBWidthT.Indent2 = 17;
             paramEBWidthT.Indent3 = 220;
             paramEBWidthT.Location = new Point(2, 47);
@@ -97,7 +97,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             headingEBWidth.Indent2 = 0;
             headingEBWidth.Location = new Point(2, 9);
             headingEBWidth.Name = "headingEBWidth";
-            headingEBWidth.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingEBWidth.Padding = new Padding(0, 0, 0, 12);
             headingEBWidth.SeperatorColor = SystemColors.ControlDark;
             headingEBWidth.Size = new Size(275, 38);
             headingEBWidth.TabIndex = 0;
@@ -135,7 +135,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLURBRY4.BackColor = Color.Transparent;
             paramEBBLURBRY4.Caption = "Y";
             paramEBBLURBRY4.Dock = DockStyle.Top;
-            paramEBBLURBRY4.Indent1 = EBMASK_M;
+            paramEBBLURBRY4.Indent1 = 12;
             paramEBBLURBRY4.Indent2 = 17;
             paramEBBLURBRY4.Indent3 = 220;
             paramEBBLURBRY4.Location = new Point(2, 439);
@@ -148,7 +148,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLURBRX4.BackColor = Color.Transparent;
             paramEBBLURBRX4.Caption = "X";
             paramEBBLURBRX4.Dock = DockStyle.Top;
-            paramEBBLURBRX4.Indent1 = EBMASK_M;
+            paramEBBLURBRX4.Indent1 = 12;
             paramEBBLURBRX4.Indent2 = 17;
             paramEBBLURBRX4.Indent3 = 220;
             paramEBBLURBRX4.Location = new Point(2, 401);
@@ -166,7 +166,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             headingEBBLURBR.Indent2 = 0;
             headingEBBLURBR.Location = new Point(2, 369);
             headingEBBLURBR.Name = "headingEBBLURBR";
-            headingEBBLURBR.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingEBBLURBR.Padding = new Padding(0, 0, 0, 12);
             headingEBBLURBR.SeperatorColor = SystemColors.ControlDark;
             headingEBBLURBR.Size = new Size(275, 32);
             headingEBBLURBR.TabIndex = 9;
@@ -175,7 +175,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLURBLY3.BackColor = Color.Transparent;
             paramEBBLURBLY3.Caption = "Y";
             paramEBBLURBLY3.Dock = DockStyle.Top;
-            paramEBBLURBLY3.Indent1 = EBMASK_M;
+            paramEBBLURBLY3.Indent1 = 12;
             paramEBBLURBLY3.Indent2 = 17;
             paramEBBLURBLY3.Indent3 = 220;
             paramEBBLURBLY3.Location = new Point(2, 319);
@@ -188,7 +188,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLURBLX3.BackColor = Color.Transparent;
             paramEBBLURBLX3.Caption = "X";
             paramEBBLURBLX3.Dock = DockStyle.Top;
-            paramEBBLURBLX3.Indent1 = EBMASK_M;
+            paramEBBLURBLX3.Indent1 = 12;
             paramEBBLURBLX3.Indent2 = 17;
             paramEBBLURBLX3.Indent3 = 220;
             paramEBBLURBLX3.Location = new Point(2, 281);
@@ -206,7 +206,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             headingEBBLURBL.Indent2 = 0;
             headingEBBLURBL.Location = new Point(2, 249);
             headingEBBLURBL.Name = "headingEBBLURBL";
-            headingEBBLURBL.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingEBBLURBL.Padding = new Padding(0, 0, 0, 12);
             headingEBBLURBL.SeperatorColor = SystemColors.ControlDark;
             headingEBBLURBL.Size = new Size(275, 32);
             headingEBBLURBL.TabIndex = 6;
@@ -216,7 +216,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLURTRY2.BackColor = Color.Transparent;
             paramEBBLURTRY2.Caption = "Y";
             paramEBBLURTRY2.Dock = DockStyle.Top;
-            paramEBBLURTRY2.Indent1 = EBMASK_M;
+            paramEBBLURTRY2.Indent1 = 12;
             paramEBBLURTRY2.Indent2 = 17;
             paramEBBLURTRY2.Indent3 = 220;
             paramEBBLURTRY2.Location = new Point(2, 199);
@@ -229,7 +229,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLURTRX2.BackColor = Color.Transparent;
             paramEBBLURTRX2.Caption = "X";
             paramEBBLURTRX2.Dock = DockStyle.Top;
-            paramEBBLURTRX2.Indent1 = EBMASK_M;
+            paramEBBLURTRX2.Indent1 = 12;
             paramEBBLURTRX2.Indent2 = 17;
             paramEBBLURTRX2.Indent3 = 220;
             paramEBBLURTRX2.Location = new Point(2, 161);
@@ -247,7 +247,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             headingEBBLUTTR.Indent2 = 0;
             headingEBBLUTTR.Location = new Point(2, 129);
             headingEBBLUTTR.Name = "headingEBBLUTTR";
-            headingEBBLUTTR.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingEBBLUTTR.Padding = new Padding(0, 0, 0, 12);
             headingEBBLUTTR.SeperatorColor = SystemColors.ControlDark;
             headingEBBLUTTR.Size = new Size(275, 32);
             headingEBBLUTTR.TabIndex = 3;
@@ -257,7 +257,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLURTLY1.BackColor = Color.Transparent;
             paramEBBLURTLY1.Caption = "Y";
             paramEBBLURTLY1.Dock = DockStyle.Top;
-            paramEBBLURTLY1.Indent1 = EBMASK_M;
+            paramEBBLURTLY1.Indent1 = 12;
             paramEBBLURTLY1.Indent2 = 17;
             paramEBBLURTLY1.Indent3 = 220;
             paramEBBLURTLY1.Location = new Point(2, 79);
@@ -270,7 +270,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLURTLX1.BackColor = Color.Transparent;
             paramEBBLURTLX1.Caption = "X";
             paramEBBLURTLX1.Dock = DockStyle.Top;
-            paramEBBLURTLX1.Indent1 = EBMASK_M;
+            paramEBBLURTLX1.Indent1 = 12;
             paramEBBLURTLX1.Indent2 = 17;
             paramEBBLURTLX1.Indent3 = 220;
             paramEBBLURTLX1.Location = new Point(2, 41);
@@ -288,7 +288,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             headingEBBLURTL.Indent2 = 0;
             headingEBBLURTL.Location = new Point(2, 9);
             headingEBBLURTL.Name = "headingEBBLURTL";
-            headingEBBLURTL.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingEBBLURTL.Padding = new Padding(0, 0, 0, 12);
             headingEBBLURTL.SeperatorColor = SystemColors.ControlDark;
             headingEBBLURTL.Size = new Size(275, 32);
             headingEBBLURTL.TabIndex = 0;
@@ -324,7 +324,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLUBR.BackColor = Color.Transparent;
             paramEBBLUBR.Caption = "Lower-Right";
             paramEBBLUBR.Dock = DockStyle.Top;
-            paramEBBLUBR.Indent1 = EBMASK_M;
+            paramEBBLUBR.Indent1 = 12;
             paramEBBLUBR.Indent2 = 17;
             paramEBBLUBR.Indent3 = 220;
             paramEBBLUBR.Location = new Point(2, 448);
@@ -337,7 +337,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLUBL.BackColor = Color.Transparent;
             paramEBBLUBL.Caption = "Lower-Left";
             paramEBBLUBL.Dock = DockStyle.Top;
-            paramEBBLUBL.Indent1 = EBMASK_M;
+            paramEBBLUBL.Indent1 = 12;
             paramEBBLUBL.Indent2 = 17;
             paramEBBLUBL.Indent3 = 220;
             paramEBBLUBL.Location = new Point(2, 410);
@@ -350,7 +350,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLUB.BackColor = Color.Transparent;
             paramEBBLUB.Caption = "Lower-Middle";
             paramEBBLUB.Dock = DockStyle.Top;
-            paramEBBLUB.Indent1 = EBMASK_M;
+            paramEBBLUB.Indent1 = 12;
             paramEBBLUB.Indent2 = 17;
             paramEBBLUB.Indent3 = 220;
             paramEBBLUB.Location = new Point(2, 372);
@@ -368,16 +368,16 @@ namespace DRATEREX.Controls.QuadTitan2D
             headingEBBLUB.Indent2 = 0;
             headingEBBLUB.Location = new Point(2, 335);
             headingEBBLUB.Name = "headingEBBLUB";
-            headingEBBLUB.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingEBBLUB.Padding = new Padding(0, 0, 0, 12);
             headingEBBLUB.SeperatorColor = SystemColors.ControlDark;
             headingEBBLUB.Size = new Size(275, 37);
-            headingEBBLUB.TabIndex = EBMASK_L;
+            headingEBBLUB.TabIndex = 11;
             headingEBBLUB.TabStop = false;
 
             paramEBBLUMR.BackColor = Color.Transparent;
             paramEBBLUMR.Caption = "Middle-Right";
             paramEBBLUMR.Dock = DockStyle.Top;
-            paramEBBLUMR.Indent1 = EBMASK_M;
+            paramEBBLUMR.Indent1 = 12;
             paramEBBLUMR.Indent2 = 17;
             paramEBBLUMR.Indent3 = 220;
             paramEBBLUMR.Location = new Point(2, 285);
@@ -390,7 +390,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLUML.BackColor = Color.Transparent;
             paramEBBLUML.Caption = "Middle-Left";
             paramEBBLUML.Dock = DockStyle.Top;
-            paramEBBLUML.Indent1 = EBMASK_M;
+            paramEBBLUML.Indent1 = 12;
             paramEBBLUML.Indent2 = 17;
             paramEBBLUML.Indent3 = 220;
             paramEBBLUML.Location = new Point(2, 247);
@@ -403,7 +403,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLUUnBlended.BackColor = Color.Transparent;
             paramEBBLUUnBlended.Caption = "Unblended Region";
             paramEBBLUUnBlended.Dock = DockStyle.Top;
-            paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            paramEBBLUUnBlended.Indent1 = 12;
             paramEBBLUUnBlended.Indent2 = 17;
             paramEBBLUUnBlended.Indent3 = 220;
             paramEBBLUUnBlended.Location = new Point(2, 209);
@@ -421,16 +421,16 @@ namespace DRATEREX.Controls.QuadTitan2D
             headingEBBLUM.Indent2 = 0;
             headingEBBLUM.Location = new Point(2, 172);
             headingEBBLUM.Name = "headingEBBLUM";
-            headingEBBLUM.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingEBBLUM.Padding = new Padding(0, 0, 0, 12);
             headingEBBLUM.SeperatorColor = SystemColors.ControlDark;
             headingEBBLUM.Size = new Size(275, 37);
-            headingEBBLUM.TabIndex = EBMASK_M;
+            headingEBBLUM.TabIndex = 12;
             headingEBBLUM.TabStop = false;
 
             paramEBBLUTR.BackColor = Color.Transparent;
             paramEBBLUTR.Caption = "Upper-Right";
             paramEBBLUTR.Dock = DockStyle.Top;
-            paramEBBLUTR.Indent1 = EBMASK_M;
+            paramEBBLUTR.Indent1 = 12;
             paramEBBLUTR.Indent2 = 17;
             paramEBBLUTR.Indent3 = 220;
             paramEBBLUTR.Location = new Point(2, 122);
@@ -443,7 +443,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLUTL.BackColor = Color.Transparent;
             paramEBBLUTL.Caption = "Upper-Left";
             paramEBBLUTL.Dock = DockStyle.Top;
-            paramEBBLUTL.Indent1 = EBMASK_M;
+            paramEBBLUTL.Indent1 = 12;
             paramEBBLUTL.Indent2 = 17;
             paramEBBLUTL.Indent3 = 220;
             paramEBBLUTL.Location = new Point(2, 84);
@@ -456,7 +456,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             paramEBBLUT.BackColor = Color.Transparent;
             paramEBBLUT.Caption = "Upper-Middle";
             paramEBBLUT.Dock = DockStyle.Top;
-            paramEBBLUT.Indent1 = EBMASK_M;
+            paramEBBLUT.Indent1 = 12;
             paramEBBLUT.Indent2 = 17;
             paramEBBLUT.Indent3 = 220;
             paramEBBLUT.Location = new Point(2, 46);
@@ -474,7 +474,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             headingEBBLUT.Indent2 = 0;
             headingEBBLUT.Location = new Point(2, 9);
             headingEBBLUT.Name = "headingEBBLUT";
-            headingEBBLUT.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingEBBLUT.Padding = new Padding(0, 0, 0, 12);
             headingEBBLUT.SeperatorColor = SystemColors.ControlDark;
             headingEBBLUT.Size = new Size(275, 37);
             headingEBBLUT.TabIndex = 0;
@@ -659,7 +659,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             headingMCGD.Indent2 = 0;
             headingMCGD.Location = new Point(2, 391);
             headingMCGD.Name = "headingMCGD";
-            headingMCGD.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingMCGD.Padding = new Padding(0, 0, 0, 12);
             headingMCGD.SeperatorColor = SystemColors.ControlDark;
             headingMCGD.Size = new Size(275, 28);
             headingMCGD.TabIndex = 4;
@@ -749,7 +749,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             nudTCGDBY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDBY2.Name = "nudTCGDBY2";
             nudTCGDBY2.Size = new Size(58, 23);
-            nudTCGDBY2.TabIndex = EBMASK_ALL;
+            nudTCGDBY2.TabIndex = 15;
 
             lblTCGDW2.Location = new Point(4, 91);
             lblTCGDW2.Name = "lblTCGDW2";
@@ -765,7 +765,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             nudTCGDBX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDBX2.Name = "nudTCGDBX2";
             nudTCGDBX2.Size = new Size(58, 23);
-            nudTCGDBX2.TabIndex = EBMASK_O;
+            nudTCGDBX2.TabIndex = 14;
 
             nudTCGDRX2.BorderStyle = BorderStyle.FixedSingle;
             nudTCGDRX2.DecimalPlaces = 3;
@@ -774,7 +774,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             nudTCGDRX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDRX2.Name = "nudTCGDRX2";
             nudTCGDRX2.Size = new Size(58, 23);
-            nudTCGDRX2.TabIndex = EBMASK_K;
+            nudTCGDRX2.TabIndex = 10;
 
             nudTCGDGY2.BorderStyle = BorderStyle.FixedSingle;
             nudTCGDGY2.DecimalPlaces = 3;
@@ -783,7 +783,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             nudTCGDGY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDGY2.Name = "nudTCGDGY2";
             nudTCGDGY2.Size = new Size(58, 23);
-            nudTCGDGY2.TabIndex = EBMASK_N;
+            nudTCGDGY2.TabIndex = 13;
 
             nudTCGDRY2.BorderStyle = BorderStyle.FixedSingle;
             nudTCGDRY2.DecimalPlaces = 3;
@@ -792,7 +792,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             nudTCGDRY2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDRY2.Name = "nudTCGDRY2";
             nudTCGDRY2.Size = new Size(58, 23);
-            nudTCGDRY2.TabIndex = EBMASK_L;
+            nudTCGDRY2.TabIndex = 11;
 
             nudTCGDGX2.BorderStyle = BorderStyle.FixedSingle;
             nudTCGDGX2.DecimalPlaces = 3;
@@ -801,7 +801,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             nudTCGDGX2.Maximum = new decimal(new int[] { 1, 0, 0, 0 });
             nudTCGDGX2.Name = "nudTCGDGX2";
             nudTCGDGX2.Size = new Size(58, 23);
-            nudTCGDGX2.TabIndex = EBMASK_M;
+            nudTCGDGX2.TabIndex = 12;
 
             btnSendTCGD2.Location = new Point(160, 134);
             btnSendTCGD2.Name = "btnSendTCGD2";
@@ -820,7 +820,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             headingTCGD2.Indent2 = 0;
             headingTCGD2.Location = new Point(2, 200);
             headingTCGD2.Name = "headingTCGD2";
-            headingTCGD2.Padding = new Padding(0, 0, 0, EBMASK_M);
+            headingTCGD2.Padding = new Padding(0, 0, 0, 12);
             headingTCGD2.SeperatorColor = SystemColors.ControlDark;
             headingTCGD2.Size = new Size(275, 28);
             headingTCGD2.TabIndex = 2;

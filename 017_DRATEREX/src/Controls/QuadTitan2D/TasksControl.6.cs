@@ -28,7 +28,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.param3DEnable.BackColor = Color.Transparent;
             this.param3DEnable.Caption = "Enable 3D";
             this.param3DEnable.Dock = DockStyle.Top;
-            this.param3DEnable.Indent1 = EBMASK_M;
+            this.param3DEnable.Indent1 = 12;
             this.param3DEnable.Indent2 = 0;
             this.param3DEnable.Location = new Point(2, 41);
             this.param3DEnable.Name = "param3DEnable";
@@ -100,7 +100,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramControlDHCP.BackColor = Color.Transparent;
             this.paramControlDHCP.Caption = "Enable DHCP";
             this.paramControlDHCP.Dock = DockStyle.Top;
-            this.paramControlDHCP.Indent1 = EBMASK_ALL;
+            this.paramControlDHCP.Indent1 = 15;
             this.paramControlDHCP.Indent2 = 0;
             this.paramControlDHCP.Location = new Point(2, 255);
             this.paramControlDHCP.Name = "paramControlDHCP";
@@ -113,7 +113,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramControlSubnet.BackColor = Color.Transparent;
             this.paramControlSubnet.Caption = "Subnet";
             this.paramControlSubnet.Dock = DockStyle.Top;
-            this.paramControlSubnet.Indent1 = EBMASK_M;
+            this.paramControlSubnet.Indent1 = 12;
             this.paramControlSubnet.Indent2 = 109;
             this.paramControlSubnet.Location = new Point(2, 223);
             this.paramControlSubnet.Name = "paramControlSubnet";
@@ -129,7 +129,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramControlIP.BackColor = Color.Transparent;
             this.paramControlIP.Caption = "IP Address";
             this.paramControlIP.Dock = DockStyle.Top;
-            this.paramControlIP.Indent1 = EBMASK_M;
+            this.paramControlIP.Indent1 = 12;
             this.paramControlIP.Indent2 = 109;
             this.paramControlIP.Location = new Point(2, 196);
             this.paramControlIP.Name = "paramControlIP";
@@ -176,7 +176,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramLanDHCP.BackColor = Color.Transparent;
             this.paramLanDHCP.Caption = "Enable DHCP";
             this.paramLanDHCP.Dock = DockStyle.Top;
-            this.paramLanDHCP.Indent1 = EBMASK_ALL;
+            this.paramLanDHCP.Indent1 = 15;
             this.paramLanDHCP.Indent2 = 0;
             this.paramLanDHCP.Location = new Point(2, 100);
             this.paramLanDHCP.Name = "paramLanDHCP";
@@ -189,7 +189,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramLanSubnet.BackColor = Color.Transparent;
             this.paramLanSubnet.Caption = "Subnet";
             this.paramLanSubnet.Dock = DockStyle.Top;
-            this.paramLanSubnet.Indent1 = EBMASK_M;
+            this.paramLanSubnet.Indent1 = 12;
             this.paramLanSubnet.Indent2 = 109;
             this.paramLanSubnet.Location = new Point(2, 68);
             this.paramLanSubnet.Name = "paramLanSubnet";
@@ -205,7 +205,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramLanIP.BackColor = Color.Transparent;
             this.paramLanIP.Caption = "IP Address";
             this.paramLanIP.Dock = DockStyle.Top;
-            this.paramLanIP.Indent1 = EBMASK_M;
+            this.paramLanIP.Indent1 = 12;
             this.paramLanIP.Indent2 = 109;
             this.paramLanIP.Location = new Point(2, 41);
             this.paramLanIP.Name = "paramLanIP";
@@ -240,7 +240,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.taskPaneVideoFilters.Location = new Point(0, 0);
             this.taskPaneVideoFilters.Name = "taskPaneVideoFilters";
             this.taskPaneVideoFilters.Size = new Size(279, 797);
-            this.taskPaneVideoFilters.TabIndex = EBMASK_O;
+            this.taskPaneVideoFilters.TabIndex = 14;
             // 
             // groupVideoFilters
             // 
@@ -278,7 +278,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramMpegNR.BackColor = Color.Transparent;
             this.paramMpegNR.Caption = "Mosquito NR";
             this.paramMpegNR.Dock = DockStyle.Top;
-            this.paramMpegNR.Indent1 = EBMASK_M;
+            this.paramMpegNR.Indent1 = 12;
             this.paramMpegNR.Indent2 = 130;
             this.paramMpegNR.Indent3 = 248;
             this.paramMpegNR.Location = new Point(2, 329);
@@ -292,7 +292,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramRecursiveNR.BackColor = Color.Transparent;
             this.paramRecursiveNR.Caption = "Recursive NR";
             this.paramRecursiveNR.Dock = DockStyle.Top;
-            this.paramRecursiveNR.Indent1 = EBMASK_M;
+            this.paramRecursiveNR.Indent1 = 12;
             this.paramRecursiveNR.Indent2 = 130;
             this.paramRecursiveNR.Indent3 = 248;
             this.paramRecursiveNR.Location = new Point(2, 302);
@@ -312,7 +312,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.headingNoiseReduction.Indent2 = 0;
             this.headingNoiseReduction.Location = new Point(2, 263);
             this.headingNoiseReduction.Name = "headingNoiseReduction";
-            this.headingNoiseReduction.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingNoiseReduction.Padding = new Padding(0, 0, 0, 12);
             this.headingNoiseReduction.SeperatorColor = SystemColors.ControlDark;
             this.headingNoiseReduction.Size = new Size(275, 39);
             this.headingNoiseReduction.TabIndex = 29;
@@ -323,7 +323,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramChromaFilter.BackColor = Color.Transparent;
             this.paramChromaFilter.Caption = "Chroma Sharpness";
             this.paramChromaFilter.Dock = DockStyle.Top;
-            this.paramChromaFilter.Indent1 = EBMASK_M;
+            this.paramChromaFilter.Indent1 = 12;
             this.paramChromaFilter.Indent2 = 130;
             this.paramChromaFilter.Indent3 = 248;
             this.paramChromaFilter.Location = new Point(2, 212);
@@ -337,7 +337,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramLumaFilter.BackColor = Color.Transparent;
             this.paramLumaFilter.Caption = "Luma Sharpness";
             this.paramLumaFilter.Dock = DockStyle.Top;
-            this.paramLumaFilter.Indent1 = EBMASK_M;
+            this.paramLumaFilter.Indent1 = 12;
             this.paramLumaFilter.Indent2 = 130;
             this.paramLumaFilter.Indent3 = 248;
             this.paramLumaFilter.Location = new Point(2, 185);
@@ -351,7 +351,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramSharpness.BackColor = Color.Transparent;
             this.paramSharpness.Caption = "Picture Sharpness";
             this.paramSharpness.Dock = DockStyle.Top;
-            this.paramSharpness.Indent1 = EBMASK_M;
+            this.paramSharpness.Indent1 = 12;
             this.paramSharpness.Indent2 = 17;
             this.paramSharpness.Indent3 = 224;
             this.paramSharpness.Location = new Point(2, 134);
@@ -376,7 +376,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.headingSharpness.Indent2 = 0;
             this.headingSharpness.Location = new Point(2, 94);
             this.headingSharpness.Name = "headingSharpness";
-            this.headingSharpness.Padding = new Padding(0, 0, 0, EBMASK_M);
+            this.headingSharpness.Padding = new Padding(0, 0, 0, 12);
             this.headingSharpness.SeperatorColor = SystemColors.ControlDark;
             this.headingSharpness.Size = new Size(275, 40);
             this.headingSharpness.TabIndex = 24;
@@ -387,7 +387,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramDetail.BackColor = Color.Transparent;
             this.paramDetail.Caption = "Detail Level";
             this.paramDetail.Dock = DockStyle.Top;
-            this.paramDetail.Indent1 = EBMASK_M;
+            this.paramDetail.Indent1 = 12;
             this.paramDetail.Indent2 = 17;
             this.paramDetail.Indent3 = 224;
             this.paramDetail.Location = new Point(2, 41);
@@ -461,7 +461,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramHSamples.BackColor = Color.Transparent;
             this.paramHSamples.Caption = "Total H Samples";
             this.paramHSamples.Dock = DockStyle.Top;
-            this.paramHSamples.Indent1 = EBMASK_M;
+            this.paramHSamples.Indent1 = 12;
             this.paramHSamples.Indent2 = 24;
             this.paramHSamples.Indent3 = 214;
             this.paramHSamples.Location = new Point(2, 83);
@@ -480,7 +480,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramVGAPhase.BackColor = Color.Transparent;
             this.paramVGAPhase.Caption = "Phase";
             this.paramVGAPhase.Dock = DockStyle.Top;
-            this.paramVGAPhase.Indent1 = EBMASK_M;
+            this.paramVGAPhase.Indent1 = 12;
             this.paramVGAPhase.Indent2 = 24;
             this.paramVGAPhase.Indent3 = 214;
             this.paramVGAPhase.Location = new Point(2, 41);
@@ -544,7 +544,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.linkInputVGASetup.Dock = DockStyle.Top;
             this.linkInputVGASetup.Enabled = false;
             this.linkInputVGASetup.Image = (Image)resources.GetObject("linkInputVGASetup.Image");
-            this.linkInputVGASetup.Indent1 = EBMASK_ALL;
+            this.linkInputVGASetup.Indent1 = 15;
             this.linkInputVGASetup.Indent2 = 0;
             this.linkInputVGASetup.Location = new Point(2, 152);
             this.linkInputVGASetup.Name = "linkInputVGASetup";
@@ -557,7 +557,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramTestPattern.BackColor = Color.Transparent;
             this.paramTestPattern.Dock = DockStyle.Top;
             this.paramTestPattern.Enabled = false;
-            this.paramTestPattern.Indent1 = EBMASK_M;
+            this.paramTestPattern.Indent1 = 12;
             this.paramTestPattern.Indent2 = 109;
             this.paramTestPattern.Indent3 = 248;
             this.paramTestPattern.Location = new Point(2, 120);
@@ -585,7 +585,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // 
             this.paramInput.BackColor = Color.Transparent;
             this.paramInput.Dock = DockStyle.Top;
-            this.paramInput.Indent1 = EBMASK_M;
+            this.paramInput.Indent1 = 12;
             this.paramInput.Indent2 = 109;
             this.paramInput.Indent3 = 248;
             this.paramInput.Location = new Point(2, 41);
@@ -620,7 +620,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.taskPaneInformation.Location = new Point(0, 0);
             this.taskPaneInformation.Name = "taskPaneInformation";
             this.taskPaneInformation.Size = new Size(279, 797);
-            this.taskPaneInformation.TabIndex = EBMASK_L;
+            this.taskPaneInformation.TabIndex = 11;
             // 
             // groupInformation
             // 
@@ -665,7 +665,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramLamp4Serial.BackColor = Color.Transparent;
             this.paramLamp4Serial.Caption = "Lamp 4 serial";
             this.paramLamp4Serial.Dock = DockStyle.Top;
-            this.paramLamp4Serial.Indent1 = EBMASK_M;
+            this.paramLamp4Serial.Indent1 = 12;
             this.paramLamp4Serial.Indent2 = 109;
             this.paramLamp4Serial.Location = new Point(2, 115);
             this.paramLamp4Serial.Name = "paramLamp4Serial";
@@ -680,7 +680,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramLamp3Serial.BackColor = Color.Transparent;
             this.paramLamp3Serial.Caption = "Lamp 3 serial";
             this.paramLamp3Serial.Dock = DockStyle.Top;
-            this.paramLamp3Serial.Indent1 = EBMASK_M;
+            this.paramLamp3Serial.Indent1 = 12;
             this.paramLamp3Serial.Indent2 = 109;
             this.paramLamp3Serial.Location = new Point(2, 88);
             this.paramLamp3Serial.Name = "paramLamp3Serial";
@@ -695,7 +695,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramLamp2Serial.BackColor = Color.Transparent;
             this.paramLamp2Serial.Caption = "Lamp 2 serial";
             this.paramLamp2Serial.Dock = DockStyle.Top;
-            this.paramLamp2Serial.Indent1 = EBMASK_M;
+            this.paramLamp2Serial.Indent1 = 12;
             this.paramLamp2Serial.Indent2 = 109;
             this.paramLamp2Serial.Location = new Point(2, 61);
             this.paramLamp2Serial.Name = "paramLamp2Serial";
@@ -710,7 +710,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramLamp1Serial.BackColor = Color.Transparent;
             this.paramLamp1Serial.Caption = "Lamp 1 serial";
             this.paramLamp1Serial.Dock = DockStyle.Top;
-            this.paramLamp1Serial.Indent1 = EBMASK_M;
+            this.paramLamp1Serial.Indent1 = 12;
             this.paramLamp1Serial.Indent2 = 109;
             this.paramLamp1Serial.Location = new Point(2, 34);
             this.paramLamp1Serial.Name = "paramLamp1Serial";
@@ -747,7 +747,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.group3DInformation.Name = "group3DInformation";
             this.group3DInformation.Padding = new Padding(2);
             this.group3DInformation.Size = new Size(275, 101);
-            this.group3DInformation.TabIndex = EBMASK_O;
+            this.group3DInformation.TabIndex = 14;
             this.group3DInformation.TabStop = false;
             // 
             // param3DBoardID
@@ -755,13 +755,13 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.param3DBoardID.BackColor = Color.Transparent;
             this.param3DBoardID.Caption = "3D Board ID";
             this.param3DBoardID.Dock = DockStyle.Top;
-            this.param3DBoardID.Indent1 = EBMASK_M;
+            this.param3DBoardID.Indent1 = 12;
             this.param3DBoardID.Indent2 = 109;
             this.param3DBoardID.Location = new Point(2, 61);
             this.param3DBoardID.Name = "param3DBoardID";
             this.param3DBoardID.Parameter = ProjectorParameter._3D_PcbId;
             this.param3DBoardID.Size = new Size(271, 33);
-            this.param3DBoardID.TabIndex = EBMASK_N;
+            this.param3DBoardID.TabIndex = 13;
             this.param3DBoardID.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             // 
             // param3DFirmwareVer
@@ -769,13 +769,13 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.param3DFirmwareVer.BackColor = Color.Transparent;
             this.param3DFirmwareVer.Caption = "3D Firmware";
             this.param3DFirmwareVer.Dock = DockStyle.Top;
-            this.param3DFirmwareVer.Indent1 = EBMASK_M;
+            this.param3DFirmwareVer.Indent1 = 12;
             this.param3DFirmwareVer.Indent2 = 109;
             this.param3DFirmwareVer.Location = new Point(2, 34);
             this.param3DFirmwareVer.Name = "param3DFirmwareVer";
             this.param3DFirmwareVer.Parameter = ProjectorParameter._3DSWversion;
             this.param3DFirmwareVer.Size = new Size(271, 27);
-            this.param3DFirmwareVer.TabIndex = EBMASK_M;
+            this.param3DFirmwareVer.TabIndex = 12;
             this.param3DFirmwareVer.TextFont = new Font("Segoe UI", 9F, FontStyle.Regular, GraphicsUnit.Point, 0);
             // 
             // heading3DInfo
@@ -792,14 +792,14 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.heading3DInfo.Padding = new Padding(0, 0, 0, 8);
             this.heading3DInfo.SeperatorColor = SystemColors.ControlDark;
             this.heading3DInfo.Size = new Size(271, 32);
-            this.heading3DInfo.TabIndex = EBMASK_L;
+            this.heading3DInfo.TabIndex = 11;
             // 
             // paramSeqVer
             // 
             this.paramSeqVer.BackColor = Color.Transparent;
             this.paramSeqVer.Caption = "Sequences";
             this.paramSeqVer.Dock = DockStyle.Top;
-            this.paramSeqVer.Indent1 = EBMASK_M;
+            this.paramSeqVer.Indent1 = 12;
             this.paramSeqVer.Indent2 = 109;
             this.paramSeqVer.Location = new Point(2, 322);
             this.paramSeqVer.Name = "paramSeqVer";
@@ -814,7 +814,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramLensVer.BackColor = Color.Transparent;
             this.paramLensVer.Caption = "Lens mount";
             this.paramLensVer.Dock = DockStyle.Top;
-            this.paramLensVer.Indent1 = EBMASK_M;
+            this.paramLensVer.Indent1 = 12;
             this.paramLensVer.Indent2 = 109;
             this.paramLensVer.Location = new Point(2, 295);
             this.paramLensVer.Name = "paramLensVer";
@@ -829,7 +829,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramBoardID.BackColor = Color.Transparent;
             this.paramBoardID.Caption = "Hardware";
             this.paramBoardID.Dock = DockStyle.Top;
-            this.paramBoardID.Indent1 = EBMASK_M;
+            this.paramBoardID.Indent1 = 12;
             this.paramBoardID.Indent2 = 109;
             this.paramBoardID.Location = new Point(2, 268);
             this.paramBoardID.Name = "paramBoardID";
@@ -861,7 +861,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.paramFactoryROM.BackColor = Color.Transparent;
             this.paramFactoryROM.Caption = "Factory ROM";
             this.paramFactoryROM.Dock = DockStyle.Top;
-            this.paramFactoryROM.Indent1 = EBMASK_M;
+            this.paramFactoryROM.Indent1 = 12;
             this.paramFactoryROM.Indent2 = 109;
             this.paramFactoryROM.Location = new Point(2, 192);
             this.paramFactoryROM.Name = "paramFactoryROM";

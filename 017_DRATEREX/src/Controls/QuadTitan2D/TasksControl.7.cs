@@ -136,7 +136,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    this.headingTCGD1.Indent2 = 0;
 		    this.headingTCGD1.Location = new System.Drawing.Point(2, 9);
 		    this.headingTCGD1.Name = "headingTCGD1";
-		    this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		    this.headingTCGD1.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		    this.headingTCGD1.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		    this.headingTCGD1.Size = new System.Drawing.Size(275, 28);
 		    this.headingTCGD1.TabIndex = 0;
@@ -200,7 +200,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    this.paramGreenDMD.Name = "paramGreenDMD";
 		    this.paramGreenDMD.Parameter = DRATEREX.Projector.ProjectorParameter.GreenDMD;
 		    this.paramGreenDMD.Size = new System.Drawing.Size(275, 21);
-		    this.paramGreenDMD.TabIndex = EBMASK_N;
+		    this.paramGreenDMD.TabIndex = 13;
 		    // 
 		    // paramRedDMD
 		    // 
@@ -226,17 +226,17 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    this.headingRGBDMD.Indent2 = 0;
 		    this.headingRGBDMD.Location = new System.Drawing.Point(2, 446);
 		    this.headingRGBDMD.Name = "headingRGBDMD";
-		    this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		    this.headingRGBDMD.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		    this.headingRGBDMD.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		    this.headingRGBDMD.Size = new System.Drawing.Size(275, 32);
-		    this.headingRGBDMD.TabIndex = EBMASK_L;
+		    this.headingRGBDMD.TabIndex = 11;
 		    this.headingRGBDMD.TabStop = false;
 		    // 
 		    // paramBlueGain
 		    // 
 		    this.paramBlueGain.BackColor = System.Drawing.Color.Transparent;
 		    this.paramBlueGain.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramBlueGain.Indent1 = EBMASK_M;
+		    this.paramBlueGain.Indent1 = 12;
 		    this.paramBlueGain.Indent2 = 17;
 		    this.paramBlueGain.Indent3 = 225;
 		    this.paramBlueGain.Location = new System.Drawing.Point(2, 389);
@@ -254,7 +254,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    // 
 		    this.paramGreenGain.BackColor = System.Drawing.Color.Transparent;
 		    this.paramGreenGain.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramGreenGain.Indent1 = EBMASK_M;
+		    this.paramGreenGain.Indent1 = 12;
 		    this.paramGreenGain.Indent2 = 17;
 		    this.paramGreenGain.Indent3 = 225;
 		    this.paramGreenGain.Location = new System.Drawing.Point(2, 352);
@@ -272,7 +272,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    // 
 		    this.paramRedGain.BackColor = System.Drawing.Color.Transparent;
 		    this.paramRedGain.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramRedGain.Indent1 = EBMASK_M;
+		    this.paramRedGain.Indent1 = 12;
 		    this.paramRedGain.Indent2 = 17;
 		    this.paramRedGain.Indent3 = 225;
 		    this.paramRedGain.Location = new System.Drawing.Point(2, 315);
@@ -307,7 +307,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    // 
 		    this.paramBlueLift.BackColor = System.Drawing.Color.Transparent;
 		    this.paramBlueLift.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramBlueLift.Indent1 = EBMASK_M;
+		    this.paramBlueLift.Indent1 = 12;
 		    this.paramBlueLift.Indent2 = 17;
 		    this.paramBlueLift.Indent3 = 225;
 		    this.paramBlueLift.Location = new System.Drawing.Point(2, 226);
@@ -325,7 +325,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    // 
 		    this.paramGreenLift.BackColor = System.Drawing.Color.Transparent;
 		    this.paramGreenLift.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramGreenLift.Indent1 = EBMASK_M;
+		    this.paramGreenLift.Indent1 = 12;
 		    this.paramGreenLift.Indent2 = 17;
 		    this.paramGreenLift.Indent3 = 225;
 		    this.paramGreenLift.Location = new System.Drawing.Point(2, 189);
@@ -343,7 +343,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    // 
 		    this.paramRedLift.BackColor = System.Drawing.Color.Transparent;
 		    this.paramRedLift.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramRedLift.Indent1 = EBMASK_M;
+		    this.paramRedLift.Indent1 = 12;
 		    this.paramRedLift.Indent2 = 17;
 		    this.paramRedLift.Indent3 = 225;
 		    this.paramRedLift.Location = new System.Drawing.Point(2, 152);
@@ -385,7 +385,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    this.linkColorColorMax.Location = new System.Drawing.Point(2, 73);
 		    this.linkColorColorMax.Name = "linkColorColorMax";
 		    this.linkColorColorMax.Size = new System.Drawing.Size(275, 47);
-		    this.linkColorColorMax.TabIndex = EBMASK_ALL;
+		    this.linkColorColorMax.TabIndex = 15;
 		    this.linkColorColorMax.Clicked += new System.EventHandler(this.linkColorColorMax_Clicked);
 		    // 
 		    // paramGamutTable
@@ -393,7 +393,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    this.paramGamutTable.BackColor = System.Drawing.Color.Transparent;
 		    this.paramGamutTable.Caption = "Gamut table";
 		    this.paramGamutTable.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramGamutTable.Indent1 = EBMASK_M;
+		    this.paramGamutTable.Indent1 = 12;
 		    this.paramGamutTable.Indent2 = 109;
 		    this.paramGamutTable.Indent3 = 248;
 		    this.paramGamutTable.Location = new System.Drawing.Point(2, 41);
@@ -448,7 +448,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    // 
 		    this.paramBlankingR.BackColor = System.Drawing.Color.Transparent;
 		    this.paramBlankingR.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramBlankingR.Indent1 = EBMASK_M;
+		    this.paramBlankingR.Indent1 = 12;
 		    this.paramBlankingR.Indent2 = 17;
 		    this.paramBlankingR.Indent3 = 225;
 		    this.paramBlankingR.Location = new System.Drawing.Point(2, 209);
@@ -466,7 +466,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    // 
 		    this.paramBlankingL.BackColor = System.Drawing.Color.Transparent;
 		    this.paramBlankingL.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramBlankingL.Indent1 = EBMASK_M;
+		    this.paramBlankingL.Indent1 = 12;
 		    this.paramBlankingL.Indent2 = 17;
 		    this.paramBlankingL.Indent3 = 225;
 		    this.paramBlankingL.Location = new System.Drawing.Point(2, 165);
@@ -484,7 +484,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    // 
 		    this.paramBlankingB.BackColor = System.Drawing.Color.Transparent;
 		    this.paramBlankingB.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramBlankingB.Indent1 = EBMASK_M;
+		    this.paramBlankingB.Indent1 = 12;
 		    this.paramBlankingB.Indent2 = 17;
 		    this.paramBlankingB.Indent3 = 225;
 		    this.paramBlankingB.Location = new System.Drawing.Point(2, 121);
@@ -502,7 +502,7 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    // 
 		    this.paramBlankingT.BackColor = System.Drawing.Color.Transparent;
 		    this.paramBlankingT.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramBlankingT.Indent1 = EBMASK_M;
+		    this.paramBlankingT.Indent1 = 12;
 		    this.paramBlankingT.Indent2 = 17;
 		    this.paramBlankingT.Indent3 = 225;
 		    this.paramBlankingT.Location = new System.Drawing.Point(2, 77);
@@ -570,13 +570,13 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    this.paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
 		    this.paramDMDTemp.Caption = "DMD";
 		    this.paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramDMDTemp.Indent1 = EBMASK_M;
+		    this.paramDMDTemp.Indent1 = 12;
 		    this.paramDMDTemp.Indent2 = 118;
 		    this.paramDMDTemp.Location = new System.Drawing.Point(2, 73);
 		    this.paramDMDTemp.Name = "paramDMDTemp";
 		    this.paramDMDTemp.Parameter = DRATEREX.Projector.ProjectorParameter.TempDMD;
 		    this.paramDMDTemp.Size = new System.Drawing.Size(272, 38);
-		    this.paramDMDTemp.TabIndex = EBMASK_O;
+		    this.paramDMDTemp.TabIndex = 14;
 		    this.paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		    // 
 		    // paramInletTemp
@@ -584,13 +584,13 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    this.paramInletTemp.BackColor = System.Drawing.Color.Transparent;
 		    this.paramInletTemp.Caption = "Inlet ";
 		    this.paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-		    this.paramInletTemp.Indent1 = EBMASK_M;
+		    this.paramInletTemp.Indent1 = 12;
 		    this.paramInletTemp.Indent2 = 118;
 		    this.paramInletTemp.Location = new System.Drawing.Point(2, 47);
 		    this.paramInletTemp.Name = "paramInletTemp";
 		    this.paramInletTemp.Parameter = DRATEREX.Projector.ProjectorParameter.TempInlet;
 		    this.paramInletTemp.Size = new System.Drawing.Size(272, 26);
-		    this.paramInletTemp.TabIndex = EBMASK_N;
+		    this.paramInletTemp.TabIndex = 13;
 		    this.paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 		    // 
 		    // headingDiagnostics
@@ -604,10 +604,10 @@ namespace DRATEREX.Controls.QuadTitan2D
 		    this.headingDiagnostics.Indent2 = 0;
 		    this.headingDiagnostics.Location = new System.Drawing.Point(2, 9);
 		    this.headingDiagnostics.Name = "headingDiagnostics";
-		    this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+		    this.headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
 		    this.headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
 		    this.headingDiagnostics.Size = new System.Drawing.Size(272, 38);
-		    this.headingDiagnostics.TabIndex = EBMASK_M;
+		    this.headingDiagnostics.TabIndex = 12;
 		    // 
 		    // TasksControl
 		    // 

@@ -590,7 +590,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // 
             this.buttonLensRecall.Image = ((System.Drawing.Image)(manager.GetObject("buttonLensRecall.Image")));
             this.buttonLensRecall.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensRecall.Location = new System.Drawing.Point(EBMASK_M, 73);
+            this.buttonLensRecall.Location = new System.Drawing.Point(12, 73);
             this.buttonLensRecall.Name = "buttonLensRecall";
             this.buttonLensRecall.Size = new System.Drawing.Size(98, 24);
             this.buttonLensRecall.TabIndex = 3;
@@ -603,7 +603,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // 
             this.buttonLensSave.Image = ((System.Drawing.Image)(manager.GetObject("buttonLensSave.Image")));
             this.buttonLensSave.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonLensSave.Location = new System.Drawing.Point(EBMASK_M, 46);
+            this.buttonLensSave.Location = new System.Drawing.Point(12, 46);
             this.buttonLensSave.Name = "buttonLensSave";
             this.buttonLensSave.Size = new System.Drawing.Size(98, 24);
             this.buttonLensSave.TabIndex = 2;
@@ -614,7 +614,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // 
             // nudLensMemory
             // 
-            this.nudLensMemory.Location = new System.Drawing.Point(166, EBMASK_K);
+            this.nudLensMemory.Location = new System.Drawing.Point(166, 10);
             this.nudLensMemory.Maximum = new decimal(new int[] {
             9,
             0,
@@ -629,7 +629,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.labelSaveLens.AutoSize = true;
             this.labelSaveLens.Location = new System.Drawing.Point(9, 18);
             this.labelSaveLens.Name = "labelSaveLens";
-            this.labelSaveLens.Size = new System.Drawing.Size(111, EBMASK_ALL);
+            this.labelSaveLens.Size = new System.Drawing.Size(111, 15);
             this.labelSaveLens.TabIndex = 0;
             this.labelSaveLens.Text = "Select memory slot:";
             // 
@@ -668,7 +668,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // buttonLensCentre2
             // 
             this.buttonLensCentre2.Image = ((System.Drawing.Image)(manager.GetObject("buttonLensCentre2.Image")));
-            this.buttonLensCentre2.Location = new System.Drawing.Point(111, EBMASK_N);
+            this.buttonLensCentre2.Location = new System.Drawing.Point(111, 13);
             this.buttonLensCentre2.Name = "buttonLensCentre2";
             this.buttonLensCentre2.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensCentre2.Size = new System.Drawing.Size(50, 44);
@@ -686,7 +686,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.buttonLensMoveStop.Name = "buttonLensMoveStop";
             this.buttonLensMoveStop.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensMoveStop.Size = new System.Drawing.Size(50, 44);
-            this.buttonLensMoveStop.TabIndex = EBMASK_N;
+            this.buttonLensMoveStop.TabIndex = 13;
             this.buttonLensMoveStop.TabStop = false;
             this.buttonLensMoveStop.Text = "Stop";
             this.buttonLensMoveStop.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageAboveText;
@@ -696,7 +696,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // buttonLensDown
             // 
             this.buttonLensDown.Image = ((System.Drawing.Image)(manager.GetObject("buttonLensDown.Image")));
-            this.buttonLensDown.Location = new System.Drawing.Point(216, EBMASK_N);
+            this.buttonLensDown.Location = new System.Drawing.Point(216, 13);
             this.buttonLensDown.Name = "buttonLensDown";
             this.buttonLensDown.Size = new System.Drawing.Size(46, 44);
             this.buttonLensDown.TabIndex = 30;
@@ -709,7 +709,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // buttonLensUp
             // 
             this.buttonLensUp.Image = ((System.Drawing.Image)(manager.GetObject("buttonLensUp.Image")));
-            this.buttonLensUp.Location = new System.Drawing.Point(170, EBMASK_N);
+            this.buttonLensUp.Location = new System.Drawing.Point(170, 13);
             this.buttonLensUp.Margin = new System.Windows.Forms.Padding(0);
             this.buttonLensUp.Name = "buttonLensUp";
             this.buttonLensUp.Size = new System.Drawing.Size(45, 44);
@@ -723,7 +723,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // buttonLensRight
             // 
             this.buttonLensRight.Image = ((System.Drawing.Image)(manager.GetObject("buttonLensRight.Image")));
-            this.buttonLensRight.Location = new System.Drawing.Point(57, EBMASK_N);
+            this.buttonLensRight.Location = new System.Drawing.Point(57, 13);
             this.buttonLensRight.Name = "buttonLensRight";
             this.buttonLensRight.Size = new System.Drawing.Size(45, 44);
             this.buttonLensRight.TabIndex = 31;
@@ -736,7 +736,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // buttonLensLeft
             // 
             this.buttonLensLeft.Image = ((System.Drawing.Image)(manager.GetObject("buttonLensLeft.Image")));
-            this.buttonLensLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+            this.buttonLensLeft.Location = new System.Drawing.Point(12, 13);
             this.buttonLensLeft.Name = "buttonLensLeft";
             this.buttonLensLeft.Size = new System.Drawing.Size(45, 44);
             this.buttonLensLeft.TabIndex = 29;
@@ -780,7 +780,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // buttonLensCentre
             // 
             this.buttonLensCentre.Image = ((System.Drawing.Image)(manager.GetObject("buttonLensCentre.Image")));
-            this.buttonLensCentre.Location = new System.Drawing.Point(111, EBMASK_N);
+            this.buttonLensCentre.Location = new System.Drawing.Point(111, 13);
             this.buttonLensCentre.Name = "buttonLensCentre";
             this.buttonLensCentre.Padding = new System.Windows.Forms.Padding(0, 3, 0, 0);
             this.buttonLensCentre.Size = new System.Drawing.Size(50, 44);
@@ -794,7 +794,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // buttonNudgeDown
             // 
             this.buttonNudgeDown.Image = ((System.Drawing.Image)(manager.GetObject("buttonNudgeDown.Image")));
-            this.buttonNudgeDown.Location = new System.Drawing.Point(216, EBMASK_N);
+            this.buttonNudgeDown.Location = new System.Drawing.Point(216, 13);
             this.buttonNudgeDown.Name = "buttonNudgeDown";
             this.buttonNudgeDown.Size = new System.Drawing.Size(46, 44);
             this.buttonNudgeDown.TabIndex = 24;
@@ -806,7 +806,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // buttonNudgeUp
             // 
             this.buttonNudgeUp.Image = ((System.Drawing.Image)(manager.GetObject("buttonNudgeUp.Image")));
-            this.buttonNudgeUp.Location = new System.Drawing.Point(170, EBMASK_N);
+            this.buttonNudgeUp.Location = new System.Drawing.Point(170, 13);
             this.buttonNudgeUp.Margin = new System.Windows.Forms.Padding(0);
             this.buttonNudgeUp.Name = "buttonNudgeUp";
             this.buttonNudgeUp.Size = new System.Drawing.Size(45, 44);
@@ -819,7 +819,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // buttonNudgeRight
             // 
             this.buttonNudgeRight.Image = ((System.Drawing.Image)(manager.GetObject("buttonNudgeRight.Image")));
-            this.buttonNudgeRight.Location = new System.Drawing.Point(57, EBMASK_N);
+            this.buttonNudgeRight.Location = new System.Drawing.Point(57, 13);
             this.buttonNudgeRight.Name = "buttonNudgeRight";
             this.buttonNudgeRight.Size = new System.Drawing.Size(45, 44);
             this.buttonNudgeRight.TabIndex = 23;
@@ -831,7 +831,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // buttonNudgeLeft
             // 
             this.buttonNudgeLeft.Image = ((System.Drawing.Image)(manager.GetObject("buttonNudgeLeft.Image")));
-            this.buttonNudgeLeft.Location = new System.Drawing.Point(EBMASK_M, EBMASK_N);
+            this.buttonNudgeLeft.Location = new System.Drawing.Point(12, 13);
             this.buttonNudgeLeft.Name = "buttonNudgeLeft";
             this.buttonNudgeLeft.Size = new System.Drawing.Size(45, 44);
             this.buttonNudgeLeft.TabIndex = 21;
@@ -873,7 +873,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // 
             this.buttonFocusStop.Image = ((System.Drawing.Image)(manager.GetObject("buttonFocusStop.Image")));
             this.buttonFocusStop.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusStop.Location = new System.Drawing.Point(164, EBMASK_K);
+            this.buttonFocusStop.Location = new System.Drawing.Point(164, 10);
             this.buttonFocusStop.Name = "buttonFocusStop";
             this.buttonFocusStop.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusStop.TabIndex = 6;
@@ -887,7 +887,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // 
             this.buttonFocusFar.Image = ((System.Drawing.Image)(manager.GetObject("buttonFocusFar.Image")));
             this.buttonFocusFar.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusFar.Location = new System.Drawing.Point(EBMASK_M, 37);
+            this.buttonFocusFar.Location = new System.Drawing.Point(12, 37);
             this.buttonFocusFar.Name = "buttonFocusFar";
             this.buttonFocusFar.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusFar.TabIndex = 5;
@@ -902,7 +902,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // 
             this.buttonFocusNear.Image = ((System.Drawing.Image)(manager.GetObject("buttonFocusNear.Image")));
             this.buttonFocusNear.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonFocusNear.Location = new System.Drawing.Point(EBMASK_M, EBMASK_K);
+            this.buttonFocusNear.Location = new System.Drawing.Point(12, 10);
             this.buttonFocusNear.Name = "buttonFocusNear";
             this.buttonFocusNear.Size = new System.Drawing.Size(98, 24);
             this.buttonFocusNear.TabIndex = 4;
@@ -960,7 +960,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // 
             this.buttonZoomOut.Image = ((System.Drawing.Image)(manager.GetObject("buttonZoomOut.Image")));
             this.buttonZoomOut.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonZoomOut.Location = new System.Drawing.Point(EBMASK_M, 36);
+            this.buttonZoomOut.Location = new System.Drawing.Point(12, 36);
             this.buttonZoomOut.Name = "buttonZoomOut";
             this.buttonZoomOut.Size = new System.Drawing.Size(98, 24);
             this.buttonZoomOut.TabIndex = 1;
@@ -975,7 +975,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             // 
             this.buttonZoomIn.Image = ((System.Drawing.Image)(manager.GetObject("buttonZoomIn.Image")));
             this.buttonZoomIn.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
-            this.buttonZoomIn.Location = new System.Drawing.Point(EBMASK_M, 9);
+            this.buttonZoomIn.Location = new System.Drawing.Point(12, 9);
             this.buttonZoomIn.Name = "buttonZoomIn";
             this.buttonZoomIn.Size = new System.Drawing.Size(98, 24);
             this.buttonZoomIn.TabIndex = 0;
@@ -1010,7 +1010,7 @@ namespace DRATEREX.Controls.QuadTitan2D
             this.taskPaneSetup.Location = new System.Drawing.Point(0, 0);
             this.taskPaneSetup.Name = "taskPaneSetup";
             this.taskPaneSetup.Size = new System.Drawing.Size(279, 822);
-            this.taskPaneSetup.TabIndex = EBMASK_K;
+            this.taskPaneSetup.TabIndex = 10;
             // 
             // groupSetup
             // 

@@ -28,7 +28,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.headingEBBLUT.Indent2 = 0;
             this.headingEBBLUT.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLUT.Name = "headingEBBLUT";
-            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUT.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUT.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUT.Size = new System.Drawing.Size(275, 37);
             this.headingEBBLUT.TabIndex = 0;
@@ -63,7 +63,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBWidthR.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthR.Caption = "Right Blend Region";
             this.paramEBWidthR.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthR.Indent1 = EBMASK_M;
+            this.paramEBWidthR.Indent1 = 12;
             this.paramEBWidthR.Indent2 = 17;
             this.paramEBWidthR.Indent3 = 220;
             this.paramEBWidthR.Location = new System.Drawing.Point(2, 173);
@@ -82,7 +82,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBWidthL.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthL.Caption = "Left Blend Region";
             this.paramEBWidthL.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthL.Indent1 = EBMASK_M;
+            this.paramEBWidthL.Indent1 = 12;
             this.paramEBWidthL.Indent2 = 17;
             this.paramEBWidthL.Indent3 = 220;
             this.paramEBWidthL.Location = new System.Drawing.Point(2, 131);
@@ -101,7 +101,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBWidthB.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthB.Caption = "Bottom Blend Region";
             this.paramEBWidthB.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthB.Indent1 = EBMASK_M;
+            this.paramEBWidthB.Indent1 = 12;
             this.paramEBWidthB.Indent2 = 17;
             this.paramEBWidthB.Indent3 = 220;
             this.paramEBWidthB.Location = new System.Drawing.Point(2, 89);
@@ -120,7 +120,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBWidthT.BackColor = System.Drawing.Color.Transparent;
             this.paramEBWidthT.Caption = "Top Blend Region";
             this.paramEBWidthT.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBWidthT.Indent1 = EBMASK_M;
+            this.paramEBWidthT.Indent1 = 12;
             this.paramEBWidthT.Indent2 = 17;
             this.paramEBWidthT.Indent3 = 220;
             this.paramEBWidthT.Location = new System.Drawing.Point(2, 47);
@@ -145,7 +145,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.headingEBWidth.Indent2 = 0;
             this.headingEBWidth.Location = new System.Drawing.Point(2, 9);
             this.headingEBWidth.Name = "headingEBWidth";
-            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBWidth.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBWidth.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBWidth.Size = new System.Drawing.Size(275, 38);
             this.headingEBWidth.TabIndex = 0;
@@ -187,7 +187,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBBLURBRY4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRY4.Caption = "Y";
             this.paramEBBLURBRY4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRY4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRY4.Indent1 = 12;
             this.paramEBBLURBRY4.Indent2 = 17;
             this.paramEBBLURBRY4.Indent3 = 220;
             this.paramEBBLURBRY4.Location = new System.Drawing.Point(2, 439);
@@ -206,7 +206,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBBLURBRX4.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBRX4.Caption = "X";
             this.paramEBBLURBRX4.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBRX4.Indent1 = EBMASK_M;
+            this.paramEBBLURBRX4.Indent1 = 12;
             this.paramEBBLURBRX4.Indent2 = 17;
             this.paramEBBLURBRX4.Indent3 = 220;
             this.paramEBBLURBRX4.Location = new System.Drawing.Point(2, 401);
@@ -230,7 +230,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.headingEBBLURBR.Indent2 = 0;
             this.headingEBBLURBR.Location = new System.Drawing.Point(2, 369);
             this.headingEBBLURBR.Name = "headingEBBLURBR";
-            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBR.TabIndex = 9;
@@ -241,7 +241,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBBLURBLY3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLY3.Caption = "Y";
             this.paramEBBLURBLY3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLY3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLY3.Indent1 = 12;
             this.paramEBBLURBLY3.Indent2 = 17;
             this.paramEBBLURBLY3.Indent3 = 220;
             this.paramEBBLURBLY3.Location = new System.Drawing.Point(2, 319);
@@ -260,7 +260,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBBLURBLX3.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURBLX3.Caption = "X";
             this.paramEBBLURBLX3.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURBLX3.Indent1 = EBMASK_M;
+            this.paramEBBLURBLX3.Indent1 = 12;
             this.paramEBBLURBLX3.Indent2 = 17;
             this.paramEBBLURBLX3.Indent3 = 220;
             this.paramEBBLURBLX3.Location = new System.Drawing.Point(2, 281);
@@ -284,7 +284,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.headingEBBLURBL.Indent2 = 0;
             this.headingEBBLURBL.Location = new System.Drawing.Point(2, 249);
             this.headingEBBLURBL.Name = "headingEBBLURBL";
-            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURBL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURBL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURBL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURBL.TabIndex = 6;
@@ -295,7 +295,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBBLURTRY2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRY2.Caption = "Y";
             this.paramEBBLURTRY2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRY2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRY2.Indent1 = 12;
             this.paramEBBLURTRY2.Indent2 = 17;
             this.paramEBBLURTRY2.Indent3 = 220;
             this.paramEBBLURTRY2.Location = new System.Drawing.Point(2, 199);
@@ -314,7 +314,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBBLURTRX2.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTRX2.Caption = "X";
             this.paramEBBLURTRX2.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTRX2.Indent1 = EBMASK_M;
+            this.paramEBBLURTRX2.Indent1 = 12;
             this.paramEBBLURTRX2.Indent2 = 17;
             this.paramEBBLURTRX2.Indent3 = 220;
             this.paramEBBLURTRX2.Location = new System.Drawing.Point(2, 161);
@@ -338,7 +338,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.headingEBBLUTTR.Indent2 = 0;
             this.headingEBBLUTTR.Location = new System.Drawing.Point(2, 129);
             this.headingEBBLUTTR.Name = "headingEBBLUTTR";
-            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLUTTR.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLUTTR.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLUTTR.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLUTTR.TabIndex = 3;
@@ -349,7 +349,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBBLURTLY1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLY1.Caption = "Y";
             this.paramEBBLURTLY1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLY1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLY1.Indent1 = 12;
             this.paramEBBLURTLY1.Indent2 = 17;
             this.paramEBBLURTLY1.Indent3 = 220;
             this.paramEBBLURTLY1.Location = new System.Drawing.Point(2, 79);
@@ -368,7 +368,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.paramEBBLURTLX1.BackColor = System.Drawing.Color.Transparent;
             this.paramEBBLURTLX1.Caption = "X";
             this.paramEBBLURTLX1.Dock = System.Windows.Forms.DockStyle.Top;
-            this.paramEBBLURTLX1.Indent1 = EBMASK_M;
+            this.paramEBBLURTLX1.Indent1 = 12;
             this.paramEBBLURTLX1.Indent2 = 17;
             this.paramEBBLURTLX1.Indent3 = 220;
             this.paramEBBLURTLX1.Location = new System.Drawing.Point(2, 41);
@@ -392,7 +392,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             this.headingEBBLURTL.Indent2 = 0;
             this.headingEBBLURTL.Location = new System.Drawing.Point(2, 9);
             this.headingEBBLURTL.Name = "headingEBBLURTL";
-            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            this.headingEBBLURTL.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             this.headingEBBLURTL.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             this.headingEBBLURTL.Size = new System.Drawing.Size(275, 32);
             this.headingEBBLURTL.TabIndex = 0;
@@ -403,7 +403,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
             // 
             this.param3DSequenceSet.Caption = "Sequence Set";
             this.param3DSequenceSet.Dock = System.Windows.Forms.DockStyle.Top;
-            this.param3DSequenceSet.Indent1 = EBMASK_M;
+            this.param3DSequenceSet.Indent1 = 12;
             this.param3DSequenceSet.Indent2 = 17;
             this.param3DSequenceSet.Indent3 = 220;
             this.param3DSequenceSet.Location = new System.Drawing.Point(2, 318);

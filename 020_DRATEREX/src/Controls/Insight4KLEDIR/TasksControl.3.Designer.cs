@@ -29,7 +29,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramCompSyncType.BackColor = System.Drawing.Color.Transparent;
             paramCompSyncType.Caption = "Sync type";
             paramCompSyncType.Dock = System.Windows.Forms.DockStyle.Top;
-            paramCompSyncType.Indent1 = EBMASK_M;
+            paramCompSyncType.Indent1 = 12;
             paramCompSyncType.Indent2 = 109;
             paramCompSyncType.Indent3 = 248;
             paramCompSyncType.Location = new System.Drawing.Point(2, 233);
@@ -43,7 +43,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramCompColorSpace.BackColor = System.Drawing.Color.Transparent;
             paramCompColorSpace.Caption = "Color space";
             paramCompColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            paramCompColorSpace.Indent1 = EBMASK_M;
+            paramCompColorSpace.Indent1 = 12;
             paramCompColorSpace.Indent2 = 109;
             paramCompColorSpace.Indent3 = 248;
             paramCompColorSpace.Location = new System.Drawing.Point(2, 206);
@@ -87,7 +87,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramDVIPort.BackColor = System.Drawing.Color.Transparent;
             paramDVIPort.Caption = "DVI port";
             paramDVIPort.Dock = System.Windows.Forms.DockStyle.Top;
-            paramDVIPort.Indent1 = EBMASK_M;
+            paramDVIPort.Indent1 = 12;
             paramDVIPort.Indent2 = 109;
             paramDVIPort.Indent3 = 248;
             paramDVIPort.Location = new System.Drawing.Point(2, 95);
@@ -101,7 +101,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramDigitalRange.BackColor = System.Drawing.Color.Transparent;
             paramDigitalRange.Caption = "Digital range";
             paramDigitalRange.Dock = System.Windows.Forms.DockStyle.Top;
-            paramDigitalRange.Indent1 = EBMASK_M;
+            paramDigitalRange.Indent1 = 12;
             paramDigitalRange.Indent2 = 109;
             paramDigitalRange.Indent3 = 248;
             paramDigitalRange.Location = new System.Drawing.Point(2, 68);
@@ -115,7 +115,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramDigitalColorSpace.BackColor = System.Drawing.Color.Transparent;
             paramDigitalColorSpace.Caption = "Color space";
             paramDigitalColorSpace.Dock = System.Windows.Forms.DockStyle.Top;
-            paramDigitalColorSpace.Indent1 = EBMASK_M;
+            paramDigitalColorSpace.Indent1 = 12;
             paramDigitalColorSpace.Indent2 = 109;
             paramDigitalColorSpace.Indent3 = 248;
             paramDigitalColorSpace.Location = new System.Drawing.Point(2, 41);
@@ -227,7 +227,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
         "0 IRE",
         "7.5 IRE"};
             paramBlackLevelOffset.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBlackLevelOffset.Indent1 = EBMASK_M;
+            paramBlackLevelOffset.Indent1 = 12;
             paramBlackLevelOffset.Indent2 = 135;
             paramBlackLevelOffset.Indent3 = 245;
             paramBlackLevelOffset.Location = new System.Drawing.Point(2, 350);
@@ -242,7 +242,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramSaturation.BackColor = System.Drawing.Color.Transparent;
             paramSaturation.Caption = "Saturation";
             paramSaturation.Dock = System.Windows.Forms.DockStyle.Top;
-            paramSaturation.Indent1 = EBMASK_M;
+            paramSaturation.Indent1 = 12;
             paramSaturation.Indent2 = 17;
             paramSaturation.Indent3 = 225;
             paramSaturation.Location = new System.Drawing.Point(2, 308);
@@ -262,7 +262,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramHue.BackColor = System.Drawing.Color.Transparent;
             paramHue.Caption = "Hue";
             paramHue.Dock = System.Windows.Forms.DockStyle.Top;
-            paramHue.Indent1 = EBMASK_M;
+            paramHue.Indent1 = 12;
             paramHue.Indent2 = 17;
             paramHue.Indent3 = 225;
             paramHue.Location = new System.Drawing.Point(2, 270);
@@ -300,7 +300,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramGamma.BackColor = System.Drawing.Color.Transparent;
             paramGamma.Caption = "Gamma";
             paramGamma.Dock = System.Windows.Forms.DockStyle.Top;
-            paramGamma.Indent1 = EBMASK_M;
+            paramGamma.Indent1 = 12;
             paramGamma.Indent2 = 17;
             paramGamma.Indent3 = 225;
             paramGamma.Location = new System.Drawing.Point(2, 177);
@@ -327,7 +327,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             parameterHeading3.Padding = new System.Windows.Forms.Padding(0, 0, 0, 9);
             parameterHeading3.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             parameterHeading3.Size = new System.Drawing.Size(275, 37);
-            parameterHeading3.TabIndex = EBMASK_K;
+            parameterHeading3.TabIndex = 10;
             parameterHeading3.TabStop = false;
             // 
             // paramContrast
@@ -335,7 +335,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramContrast.BackColor = System.Drawing.Color.Transparent;
             paramContrast.Caption = "Contrast";
             paramContrast.Dock = System.Windows.Forms.DockStyle.Top;
-            paramContrast.Indent1 = EBMASK_M;
+            paramContrast.Indent1 = 12;
             paramContrast.Indent2 = 17;
             paramContrast.Indent3 = 225;
             paramContrast.Location = new System.Drawing.Point(2, 84);
@@ -354,7 +354,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramBrightness.BackColor = System.Drawing.Color.Transparent;
             paramBrightness.Caption = "Brightness";
             paramBrightness.Dock = System.Windows.Forms.DockStyle.Top;
-            paramBrightness.Indent1 = EBMASK_M;
+            paramBrightness.Indent1 = 12;
             paramBrightness.Indent2 = 17;
             paramBrightness.Indent3 = 225;
             paramBrightness.Location = new System.Drawing.Point(2, 46);
@@ -472,7 +472,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             headingEBRegions.Indent2 = 0;
             headingEBRegions.Location = new System.Drawing.Point(2, 408);
             headingEBRegions.Name = "headingEBRegions";
-            headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBRegions.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBRegions.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBRegions.Size = new System.Drawing.Size(275, 35);
             headingEBRegions.TabIndex = 8;
@@ -490,7 +490,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             buttonEBApplyDimensions.Location = new System.Drawing.Point(2, 366);
             buttonEBApplyDimensions.Name = "buttonEBApplyDimensions";
             buttonEBApplyDimensions.Size = new System.Drawing.Size(275, 42);
-            buttonEBApplyDimensions.TabIndex = EBMASK_K;
+            buttonEBApplyDimensions.TabIndex = 10;
             buttonEBApplyDimensions.Clicked += new System.EventHandler(buttonEBApplyDimensions_Clicked);
             // 
             // paramEBVPosition
@@ -498,7 +498,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBVPosition.BackColor = System.Drawing.Color.Transparent;
             paramEBVPosition.Caption = "V-Position";
             paramEBVPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBVPosition.Indent1 = EBMASK_M;
+            paramEBVPosition.Indent1 = 12;
             paramEBVPosition.Indent2 = 17;
             paramEBVPosition.Indent3 = 228;
             paramEBVPosition.Location = new System.Drawing.Point(2, 320);
@@ -517,7 +517,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBHPosition.BackColor = System.Drawing.Color.Transparent;
             paramEBHPosition.Caption = "H-Position";
             paramEBHPosition.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBHPosition.Indent1 = EBMASK_M;
+            paramEBHPosition.Indent1 = 12;
             paramEBHPosition.Indent2 = 17;
             paramEBHPosition.Indent3 = 228;
             paramEBHPosition.Location = new System.Drawing.Point(2, 282);
@@ -536,7 +536,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBArrayHeight.BackColor = System.Drawing.Color.Transparent;
             paramEBArrayHeight.Caption = "Height";
             paramEBArrayHeight.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBArrayHeight.Indent1 = EBMASK_M;
+            paramEBArrayHeight.Indent1 = 12;
             paramEBArrayHeight.Indent2 = 17;
             paramEBArrayHeight.Indent3 = 228;
             paramEBArrayHeight.Location = new System.Drawing.Point(2, 244);
@@ -555,7 +555,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBArrayWidth.BackColor = System.Drawing.Color.Transparent;
             paramEBArrayWidth.Caption = "Width";
             paramEBArrayWidth.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBArrayWidth.Indent1 = EBMASK_M;
+            paramEBArrayWidth.Indent1 = 12;
             paramEBArrayWidth.Indent2 = 17;
             paramEBArrayWidth.Indent3 = 228;
             paramEBArrayWidth.Location = new System.Drawing.Point(2, 206);
@@ -580,7 +580,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             headingEBArrayDim.Indent2 = 0;
             headingEBArrayDim.Location = new System.Drawing.Point(2, 168);
             headingEBArrayDim.Name = "headingEBArrayDim";
-            headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBArrayDim.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBArrayDim.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBArrayDim.Size = new System.Drawing.Size(275, 38);
             headingEBArrayDim.TabIndex = 3;
@@ -605,7 +605,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBSCurveLevel.BackColor = System.Drawing.Color.Transparent;
             paramEBSCurveLevel.Caption = "S-Curve level";
             paramEBSCurveLevel.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBSCurveLevel.Indent1 = EBMASK_M;
+            paramEBSCurveLevel.Indent1 = 12;
             paramEBSCurveLevel.Indent2 = 17;
             paramEBSCurveLevel.Indent3 = 228;
             paramEBSCurveLevel.Location = new System.Drawing.Point(2, 84);
@@ -624,7 +624,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBMode.BackColor = System.Drawing.Color.Transparent;
             paramEBMode.Caption = "Blend mode";
             paramEBMode.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBMode.Indent1 = EBMASK_M;
+            paramEBMode.Indent1 = 12;
             paramEBMode.Indent2 = 86;
             paramEBMode.Indent3 = 48;
             paramEBMode.Location = new System.Drawing.Point(2, 46);
@@ -644,7 +644,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             headingEBSettings.Indent2 = 0;
             headingEBSettings.Location = new System.Drawing.Point(2, 9);
             headingEBSettings.Name = "headingEBSettings";
-            headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBSettings.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBSettings.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBSettings.Size = new System.Drawing.Size(275, 37);
             headingEBSettings.TabIndex = 0;
@@ -677,13 +677,13 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramDMDTemp.BackColor = System.Drawing.Color.Transparent;
             paramDMDTemp.Caption = "DMD";
             paramDMDTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            paramDMDTemp.Indent1 = EBMASK_M;
+            paramDMDTemp.Indent1 = 12;
             paramDMDTemp.Indent2 = 118;
             paramDMDTemp.Location = new System.Drawing.Point(2, 73);
             paramDMDTemp.Name = "paramDMDTemp";
             paramDMDTemp.Parameter = DRATEREX.Projector.ProjectorParameter.G3_DMDTemp;
             paramDMDTemp.Size = new System.Drawing.Size(275, 38);
-            paramDMDTemp.TabIndex = EBMASK_O;
+            paramDMDTemp.TabIndex = 14;
             paramDMDTemp.TextFont = new System.Drawing.Font("Segoe UI", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
             // paramInletTemp
@@ -691,13 +691,13 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramInletTemp.BackColor = System.Drawing.Color.Transparent;
             paramInletTemp.Caption = "Inlet ";
             paramInletTemp.Dock = System.Windows.Forms.DockStyle.Top;
-            paramInletTemp.Indent1 = EBMASK_M;
+            paramInletTemp.Indent1 = 12;
             paramInletTemp.Indent2 = 118;
             paramInletTemp.Location = new System.Drawing.Point(2, 47);
             paramInletTemp.Name = "paramInletTemp";
             paramInletTemp.Parameter = DRATEREX.Projector.ProjectorParameter.G3_InletTemp;
             paramInletTemp.Size = new System.Drawing.Size(275, 26);
-            paramInletTemp.TabIndex = EBMASK_N;
+            paramInletTemp.TabIndex = 13;
             paramInletTemp.TextFont = new System.Drawing.Font("Segoe UI", 9.0F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             // 
             // headingDiagnostics
@@ -711,10 +711,10 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             headingDiagnostics.Indent2 = 0;
             headingDiagnostics.Location = new System.Drawing.Point(2, 9);
             headingDiagnostics.Name = "headingDiagnostics";
-            headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingDiagnostics.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingDiagnostics.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingDiagnostics.Size = new System.Drawing.Size(275, 38);
-            headingDiagnostics.TabIndex = EBMASK_M;
+            headingDiagnostics.TabIndex = 12;
             // 
             // taskPaneEBBLU
             // 
@@ -752,7 +752,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBBLUBR.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUBR.Caption = "Lower-Right";
             paramEBBLUBR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUBR.Indent1 = EBMASK_M;
+            paramEBBLUBR.Indent1 = 12;
             paramEBBLUBR.Indent2 = 17;
             paramEBBLUBR.Indent3 = 220;
             paramEBBLUBR.Location = new System.Drawing.Point(2, 448);
@@ -771,7 +771,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBBLUBL.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUBL.Caption = "Lower-Left";
             paramEBBLUBL.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUBL.Indent1 = EBMASK_M;
+            paramEBBLUBL.Indent1 = 12;
             paramEBBLUBL.Indent2 = 17;
             paramEBBLUBL.Indent3 = 220;
             paramEBBLUBL.Location = new System.Drawing.Point(2, 410);
@@ -790,7 +790,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBBLUB.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUB.Caption = "Lower-Middle";
             paramEBBLUB.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUB.Indent1 = EBMASK_M;
+            paramEBBLUB.Indent1 = 12;
             paramEBBLUB.Indent2 = 17;
             paramEBBLUB.Indent3 = 220;
             paramEBBLUB.Location = new System.Drawing.Point(2, 372);
@@ -814,10 +814,10 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             headingEBBLUB.Indent2 = 0;
             headingEBBLUB.Location = new System.Drawing.Point(2, 335);
             headingEBBLUB.Name = "headingEBBLUB";
-            headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBBLUB.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBBLUB.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBBLUB.Size = new System.Drawing.Size(275, 37);
-            headingEBBLUB.TabIndex = EBMASK_L;
+            headingEBBLUB.TabIndex = 11;
             headingEBBLUB.TabStop = false;
             // 
             // paramEBBLUMR
@@ -825,7 +825,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBBLUMR.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUMR.Caption = "Middle-Right";
             paramEBBLUMR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUMR.Indent1 = EBMASK_M;
+            paramEBBLUMR.Indent1 = 12;
             paramEBBLUMR.Indent2 = 17;
             paramEBBLUMR.Indent3 = 220;
             paramEBBLUMR.Location = new System.Drawing.Point(2, 285);
@@ -844,7 +844,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBBLUML.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUML.Caption = "Middle-Left";
             paramEBBLUML.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUML.Indent1 = EBMASK_M;
+            paramEBBLUML.Indent1 = 12;
             paramEBBLUML.Indent2 = 17;
             paramEBBLUML.Indent3 = 220;
             paramEBBLUML.Location = new System.Drawing.Point(2, 247);
@@ -863,7 +863,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBBLUUnBlended.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUUnBlended.Caption = "Unblended Region";
             paramEBBLUUnBlended.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUUnBlended.Indent1 = EBMASK_M;
+            paramEBBLUUnBlended.Indent1 = 12;
             paramEBBLUUnBlended.Indent2 = 17;
             paramEBBLUUnBlended.Indent3 = 220;
             paramEBBLUUnBlended.Location = new System.Drawing.Point(2, 209);
@@ -887,10 +887,10 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             headingEBBLUM.Indent2 = 0;
             headingEBBLUM.Location = new System.Drawing.Point(2, 172);
             headingEBBLUM.Name = "headingEBBLUM";
-            headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, EBMASK_M);
+            headingEBBLUM.Padding = new System.Windows.Forms.Padding(0, 0, 0, 12);
             headingEBBLUM.SeperatorColor = System.Drawing.SystemColors.ControlDark;
             headingEBBLUM.Size = new System.Drawing.Size(275, 37);
-            headingEBBLUM.TabIndex = EBMASK_M;
+            headingEBBLUM.TabIndex = 12;
             headingEBBLUM.TabStop = false;
             // 
             // paramEBBLUTR
@@ -898,7 +898,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBBLUTR.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUTR.Caption = "Upper-Right";
             paramEBBLUTR.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUTR.Indent1 = EBMASK_M;
+            paramEBBLUTR.Indent1 = 12;
             paramEBBLUTR.Indent2 = 17;
             paramEBBLUTR.Indent3 = 220;
             paramEBBLUTR.Location = new System.Drawing.Point(2, 122);
@@ -917,7 +917,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBBLUTL.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUTL.Caption = "Upper-Left";
             paramEBBLUTL.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUTL.Indent1 = EBMASK_M;
+            paramEBBLUTL.Indent1 = 12;
             paramEBBLUTL.Indent2 = 17;
             paramEBBLUTL.Indent3 = 220;
             paramEBBLUTL.Location = new System.Drawing.Point(2, 84);
@@ -936,7 +936,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR {
             paramEBBLUT.BackColor = System.Drawing.Color.Transparent;
             paramEBBLUT.Caption = "Upper-Middle";
             paramEBBLUT.Dock = System.Windows.Forms.DockStyle.Top;
-            paramEBBLUT.Indent1 = EBMASK_M;
+            paramEBBLUT.Indent1 = 12;
             paramEBBLUT.Indent2 = 17;
             paramEBBLUT.Indent3 = 220;
             paramEBBLUT.Location = new System.Drawing.Point(2, 46);

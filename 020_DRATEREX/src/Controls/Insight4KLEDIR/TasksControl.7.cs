@@ -79,13 +79,13 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.headingRGBDMD.SeperatorColor =
 				SystemColors.ControlDark;
 			this.headingRGBDMD.Size = new Size(283, 32);
-			this.headingRGBDMD.TabIndex = EBMASK_L;
+			this.headingRGBDMD.TabIndex = 11;
 			this.headingRGBDMD.TabStop = false;
 			this.headingRGBDMD.Visible = false;
 			this.paramBlueGain.BackColor = Color.Transparent;
 			this.paramBlueGain.Caption = "Blue";
 			this.paramBlueGain.Dock = DockStyle.Top;
-			this.paramBlueGain.Indent1 = EBMASK_M;
+			this.paramBlueGain.Indent1 = 12;
 			this.paramBlueGain.Indent2 = 17;
 			this.paramBlueGain.Indent3 = 225;
 			this.paramBlueGain.Location = new Point(2, 588);
@@ -106,7 +106,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.paramGreenGain.BackColor = Color.Transparent;
 			this.paramGreenGain.Caption = "Green";
 			this.paramGreenGain.Dock = DockStyle.Top;
-			this.paramGreenGain.Indent1 = EBMASK_M;
+			this.paramGreenGain.Indent1 = 12;
 			this.paramGreenGain.Indent2 = 17;
 			this.paramGreenGain.Indent3 = 225;
 			this.paramGreenGain.Location = new Point(2, 551);
@@ -127,7 +127,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.paramRedGain.BackColor = Color.Transparent;
 			this.paramRedGain.Caption = "Red";
 			this.paramRedGain.Dock = DockStyle.Top;
-			this.paramRedGain.Indent1 = EBMASK_M;
+			this.paramRedGain.Indent1 = 12;
 			this.paramRedGain.Indent2 = 17;
 			this.paramRedGain.Indent3 = 225;
 			this.paramRedGain.Location = new Point(2, 514);
@@ -169,7 +169,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.paramBlueLift.BackColor = Color.Transparent;
 			this.paramBlueLift.Caption = "Blue";
 			this.paramBlueLift.Dock = DockStyle.Top;
-			this.paramBlueLift.Indent1 = EBMASK_M;
+			this.paramBlueLift.Indent1 = 12;
 			this.paramBlueLift.Indent2 = 17;
 			this.paramBlueLift.Indent3 = 225;
 			this.paramBlueLift.Location = new Point(2, 435);
@@ -189,7 +189,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.paramGreenLift.BackColor = Color.Transparent;
 			this.paramGreenLift.Caption = "Green";
 			this.paramGreenLift.Dock = DockStyle.Top;
-			this.paramGreenLift.Indent1 = EBMASK_M;
+			this.paramGreenLift.Indent1 = 12;
 			this.paramGreenLift.Indent2 = 17;
 			this.paramGreenLift.Indent3 = 225;
 			this.paramGreenLift.Location = new Point(2, 398);
@@ -210,7 +210,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.paramRedLift.BackColor = Color.Transparent;
 			this.paramRedLift.Caption = "Red";
 			this.paramRedLift.Dock = DockStyle.Top;
-			this.paramRedLift.Indent1 = EBMASK_M;
+			this.paramRedLift.Indent1 = 12;
 			this.paramRedLift.Indent2 = 17;
 			this.paramRedLift.Indent3 = 225;
 			this.paramRedLift.Location = new Point(2, 361);
@@ -269,7 +269,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 				0 );
 			this.labelCSCr.Location = new Point(259, 103);
 			this.labelCSCr.Name = "labelCSCr";
-			this.labelCSCr.Size = new Size(18, EBMASK_N);
+			this.labelCSCr.Size = new Size(18, 13);
 			this.labelCSCr.TabIndex = 17;
 			this.labelCSCr.Text = "Cr";
 			this.labelCSCb.AutoSize = true;
@@ -279,7 +279,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 				0 );
 			this.labelCSCb.Location = new Point(259, 70);
 			this.labelCSCb.Name = "labelCSCb";
-			this.labelCSCb.Size = new Size(21, EBMASK_N);
+			this.labelCSCb.Size = new Size(21, 13);
 			this.labelCSCb.TabIndex = 16;
 			this.labelCSCb.Text = "Cb";
 			this.labelCSy.AutoSize = true;
@@ -289,8 +289,8 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 				0 );
 			this.labelCSy.Location = new Point(259, 38);
 			this.labelCSy.Name = "labelCSy";
-			this.labelCSy.Size = new Size(EBMASK_M, EBMASK_N);
-			this.labelCSy.TabIndex = EBMASK_ALL;
+			this.labelCSy.Size = new Size(12, 13);
+			this.labelCSy.TabIndex = 15;
 			this.labelCSy.Text = "Y";
 			this.cboCSPresets.DropDownStyle = ComboBoxStyle.DropDownList;
 			this.cboCSPresets.FormattingEnabled = true;
@@ -306,19 +306,19 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.cboCSPresets.Location = new Point(95, 134);
 			this.cboCSPresets.Name = "cboCSPresets";
 			this.cboCSPresets.Size = new Size(161, 23);
-			this.cboCSPresets.TabIndex = EBMASK_N;
+			this.cboCSPresets.TabIndex = 13;
 			this.cboCSPresets.SelectedIndexChanged +=
 				new EventHandler(cboCSPresets_SelectedIndexChanged);
 			this.labelCSPreset.Location = new Point(3, 142);
 			this.labelCSPreset.Name = "labelCSPreset";
-			this.labelCSPreset.Size = new Size(86, EBMASK_ALL);
-			this.labelCSPreset.TabIndex = EBMASK_M;
+			this.labelCSPreset.Size = new Size(86, 15);
+			this.labelCSPreset.TabIndex = 12;
 			this.labelCSPreset.Text = "Select preset:";
 			this.labelEnterCS.AutoSize = true;
 			this.labelEnterCS.Location = new Point(3, 5);
 			this.labelEnterCS.Name = "labelEnterCS";
-			this.labelEnterCS.Size = new Size(167, EBMASK_ALL);
-			this.labelEnterCS.TabIndex = EBMASK_L;
+			this.labelEnterCS.Size = new Size(167, 15);
+			this.labelEnterCS.TabIndex = 11;
 			this.labelEnterCS.Text =
 				"Enter color space coefficients: ";
 			this.tableLayoutCSCMatrix.BackColor =
@@ -370,7 +370,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.tableLayoutCSCMatrix.RowStyles.Add(
 				new RowStyle() );
 			this.tableLayoutCSCMatrix.Size = new Size(250, 99);
-			this.tableLayoutCSCMatrix.TabIndex = EBMASK_K;
+			this.tableLayoutCSCMatrix.TabIndex = 10;
 			this.tableLayoutCSCMatrix.Tag = "XC";
 			this.nudCSCb.Location = new Point(199, 36);
 			this.nudCSCb.Maximum =
@@ -384,7 +384,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 				} );
 			this.nudCSCb.Name = "nudCSCb";
 			this.nudCSCb.Size = new Size(48, 23);
-			this.nudCSCb.TabIndex = EBMASK_K;
+			this.nudCSCb.TabIndex = 10;
 			this.nudCSC7.BorderStyle = BorderStyle.FixedSingle;
 			this.nudCSC7.DecimalPlaces = 4;
 			this.nudCSC7.Increment =
@@ -682,7 +682,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 				} );
 			this.nudCSCr.Name = "nudCSCr";
 			this.nudCSCr.Size = new Size(48, 23);
-			this.nudCSCr.TabIndex = EBMASK_L;
+			this.nudCSCr.TabIndex = 11;
 			this.nudCSC5.BorderStyle = BorderStyle.FixedSingle;
 			this.nudCSC5.DecimalPlaces = 4;
 			this.nudCSC5.Increment =
@@ -756,7 +756,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.linkColorColorMax.Location = new Point(2, 68);
 			this.linkColorColorMax.Name = "linkColorColorMax";
 			this.linkColorColorMax.Size = new Size(283, 37);
-			this.linkColorColorMax.TabIndex = EBMASK_K;
+			this.linkColorColorMax.TabIndex = 10;
 			this.linkColorColorMax.Clicked +=
 				new EventHandler(linkColorColorMax_Clicked);
 			this.paramGamutTable.BackColor = Color.Transparent;
@@ -775,7 +775,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 				" "
 				};
 			this.paramGamutTable.Dock = DockStyle.Top;
-			this.paramGamutTable.Indent1 = EBMASK_M;
+			this.paramGamutTable.Indent1 = 12;
 			this.paramGamutTable.Indent2 = 109;
 			this.paramGamutTable.Indent3 = 248;
 			this.paramGamutTable.Location = new Point(2, 36);
@@ -1469,7 +1469,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 			this.panelTODPresets.Location = new Point(7, 152);
 			this.panelTODPresets.Name = "panelTODPresets";
 			this.panelTODPresets.Size = new Size(267, 336);
-			this.panelTODPresets.TabIndex = EBMASK_O;
+			this.panelTODPresets.TabIndex = 14;
 			this.tableLayoutPanelTODPresets.CellBorderStyle =
 				TableLayoutPanelCellBorderStyle.Single;
 			this.tableLayoutPanelTODPresets.ColumnCount = 3;
@@ -1542,7 +1542,7 @@ namespace DRATEREX.Controls.Insight4KLEDIR
 				this.labelTODPreset2, 0, 1 );
 			this.tableLayoutPanelTODPresets.Controls.Add(
 				this.buttonTODSave1, 1, 0 );
-			this.tableLayoutPanelTODPresets.Location = new Point(9, EBMASK_K);
+			this.tableLayoutPanelTODPresets.Location = new Point(9, 10);
 			this.tableLayoutPanelTODPresets.Name =
 				"tableLayoutPanelTODPresets";
 			this.tableLayoutPanelTODPresets.RowCount = EBMASK_K;
