@@ -1,7 +1,7 @@
 // Stand-in for the native project-design engine (PDProxy.DllProxy.Instance and the engine dll behind it),
 // which the tree lacks. It keeps the items, areas, parameter groups, parameters and connections it is
 // asked to create, answers the queries from them, raises the notify callbacks and saves/loads them as
-// an XML design file. It is compiled into the PDProxy assembly (023_PDProxy/PDProxy.csproj).
+// an XML design file. It is compiled into the PDProxy assembly (PDProxy/PDProxy.csproj).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
