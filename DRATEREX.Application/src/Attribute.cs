@@ -11,7 +11,7 @@
 namespace DRATEREX.Application
 {
 	#region Public Enums
-#if false // built once in 009 DPInfo.cs (DRATEREX.Tools.AppThemeStyle, used by the core)
+#if false // built once in DRATEREX.Projector's src/DPInfo.cs (DRATEREX.Tools.AppThemeStyle, used by the core)
 	/// <summary>
 	/// Enumeration for built-in OfficeTheme styles
 	/// </summary>

@@ -1,5 +1,5 @@
 /*
- * Joined from the older copy of this model (020_DRATEREX/src/Controls/Insight4KLEDIR/TasksControl.5.cs),
+ * Joined from the older copy of this model (OtherVersions/Insight4KLEDIR/Controls/TasksControl.InitializeControl.cs),
  * which holds the members this copy lacks: GetEdgeBlendMask, ThreadSafeCallback, InitializeControl,
  * the video version handlers and the ITasksControl properties.
  * Builds the task-pane side of a projector settings control. InitializeControl gives each

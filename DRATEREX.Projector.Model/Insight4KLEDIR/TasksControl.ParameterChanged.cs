@@ -1,5 +1,5 @@
 /*
- * Joined from the older copy of this model (020_DRATEREX/src/Controls/Insight4KLEDIR/TasksControl.2.cs):
+ * Joined from the older copy of this model (OtherVersions/Insight4KLEDIR/Controls/TasksControl.ParameterHandlers.cs):
  * Paramater_ValueChanged, the shared edit handler this copy lacks. The original header follows.
  * Turns operator edits on the settings pages into projector writes and keeps the dependent pages
  * in step. Paramater_ValueChanged is the shared handler for ParameterControl edits: it maps the

@@ -1,4 +1,4 @@
-// Designer layout (InitializeComponent, part 2 of 6) of the task panes, taken from Insight4KLED's TasksControl.7.cs:
+// Designer layout (InitializeComponent, part 2 of 6) of the task panes, taken from Insight4KLED's TasksControl.Designer.3DGeometryWarpVideoFiltersVGA.cs:
 // Insight4KQuad declares the same controls and had no piece that creates them.
 /*
  * Lays out the task links and setting pages, binding each parameter control to a projector

@@ -1,4 +1,4 @@
-// Designer layout (InitializeComponent, part 5 of 6) of the task panes, taken from Insight4KLED's TasksControl.9.cs:
+// Designer layout (InitializeComponent, part 5 of 6) of the task panes, taken from Insight4KLED's TasksControl.Designer.ImageEdgeBlend.cs:
 // Insight4KQuad declares the same controls and had no piece that creates them.
 /*
  * Sets the layout, captions and projector parameter bindings for the info, image and edge-blend

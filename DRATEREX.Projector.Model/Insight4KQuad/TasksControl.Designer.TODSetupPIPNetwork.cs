@@ -1,4 +1,4 @@
-// Designer layout (InitializeComponent, part 3 of 6) of the task panes, taken from Insight4KLED's TasksControl.2.Designer.cs:
+// Designer layout (InitializeComponent, part 3 of 6) of the task panes, taken from Insight4KLED's TasksControl.Designer.TODSizePosSetupPIPNetwork.cs:
 // Insight4KQuad declares the same controls and had no piece that creates them.
 using DRATEREX.Tools;
 namespace DRATEREX.Projector.Model.Insight4KQuad

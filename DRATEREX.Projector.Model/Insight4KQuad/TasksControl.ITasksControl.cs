@@ -1,4 +1,4 @@
-// Taken from Insight4KLED's TasksControl.6.cs: Insight4KQuad had no piece declaring these members, which its own code calls.
+// Taken from Insight4KLED's TasksControl.PublicProperties.cs: Insight4KQuad had no piece declaring these members, which its own code calls.
 /*
  * Exposes the task control's public surface through ITasksControl: settings injection, the host
  * control, and the selected category, pane and view. ToolboxItem(false) keeps it out of the

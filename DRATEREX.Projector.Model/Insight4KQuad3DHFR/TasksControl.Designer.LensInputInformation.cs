@@ -1,4 +1,4 @@
-// Designer layout (InitializeComponent, part 4 of 6) of the task panes, taken from Insight4KLED's TasksControl.8.cs:
+// Designer layout (InitializeComponent, part 4 of 6) of the task panes, taken from Insight4KLED's TasksControl.Designer.LensInputConfigInputInfo.cs:
 // Insight4KQuad3DHFR declares the same controls and had no piece that creates them.
 /*
  * Lays out the LAN, lens, input and information panes, binding each parameter row to a projector

@@ -1,4 +1,4 @@
-// Joined from Insight4K3D360/TasksControl.8.cs (namespace changed): the part of this TasksControl that this
+// Joined from Insight4K3D360/TasksControl.Designer.VGATODSizePosSetupPIP.cs (namespace changed): the part of this TasksControl that this
 // model's folder lacks; every control field it creates is declared in this folder's TasksControl.cs.
 // Where a control's Parameter or a pane's Tag named no command or category of this model,
 // it was pointed at the one this model's own panes read and write for that control.

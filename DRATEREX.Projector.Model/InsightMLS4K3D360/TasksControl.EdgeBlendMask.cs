@@ -1,4 +1,4 @@
-// Joined from Insight4K3D360/TasksControl.5.cs: GetEdgeBlendMask, which this model's
+// Joined from Insight4K3D360/TasksControl.TaskPaneUpdatesAndEdgeBlend.cs: GetEdgeBlendMask, which this model's
 // UpdateEdgeBlendTaskPaneUI calls and this model's folder lacks.
 using System;
 

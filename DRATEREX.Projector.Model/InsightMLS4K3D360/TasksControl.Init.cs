@@ -1,5 +1,5 @@
-// Joined from Insight4K3D360/TasksControl.6.cs (namespace changed), plus ThreadSafeCallback from
-// Insight4K3D360/TasksControl.5.cs: the members of this TasksControl that this model's folder lacks.
+// Joined from Insight4K3D360/TasksControl.Initialization.cs (namespace changed), plus ThreadSafeCallback from
+// Insight4K3D360/TasksControl.TaskPaneUpdatesAndEdgeBlend.cs: the members of this TasksControl that this model's folder lacks.
 // Where a control's Parameter or a pane's Tag named no command or category of this model,
 // it was pointed at the one this model's own panes read and write for that control.
 using System;

@@ -7,7 +7,7 @@
  */
 namespace DRATEREX.Projector
 {
-#if false // built once in 009 Enums.cs and Comms/Connection.cs
+#if false // built once in src/Enums.cs and src/Comms/Connection.cs
     /// <summary>
     /// Numbered from zero in declaration order, so adding a member anywhere but at the end shifts
     /// every later value.
@@ -167,7 +167,7 @@ namespace DRATEREX.Projector
         Fake = 10,
         Generic = 11,
     }
-#if false // built once in 009 DRATEREX.Tools.optimized.cs
+#if false // built once in src/Enums.LightOffTimerToProjectorColor.cs
     /// <summary>
     /// Unknown is -1. The rest fall into separate blocks: 0 to 54 consecutively, then hexadecimal
     /// 0x0100 to 0x0144, then 0x1000, 0x1003, 0x2000 and Generic. Casting an int that is not listed

@@ -8,7 +8,7 @@ using DRATEREX.Tools.Comms;
 
 namespace DRATEREX.Projector
 {
-#if false // built once in 009 Comms
+#if false // built once in src/Comms
     public delegate void ConnectionStatusEventHandler(object sender, ConnectionStatusEventArgs e);
     public delegate void ConnectionDataEventHandler(object sender, ConnectionDataEventArgs e);
     public delegate void ConnectionErrorEventHandler(object sender, ConnectionErrorEventArgs e);

@@ -68,7 +68,7 @@ namespace DRATEREX.Tools
         None = 6,
     }
 
-#if false // built once in 007 Projector/Enums.cs (the fuller copy)
+#if false // built once in Projector/Enums.cs (the fuller copy)
     /// <summary>
     /// Model Groups.
     /// </summary>

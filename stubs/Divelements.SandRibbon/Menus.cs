@@ -1,6 +1,6 @@
 // Stand-in for the Divelements SandRibbon library (not served by any registry): menus - MenuItem,
 // MainMenuItem, Menu, Popup (with BeforePopup) and the ApplicationMenu with its recent documents
-// and LoadDocument event. Written from the 008 MainForm code; each shows as a plain
+// and LoadDocument event. Written from DRATEREX.Application's MainForm code; each shows as a plain
 // ToolStripMenuItem / ToolStripDropDownMenu and a click raises the item's Activate event.
 using System;
 using System.Collections.ObjectModel;

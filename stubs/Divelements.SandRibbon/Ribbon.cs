@@ -1,6 +1,6 @@
 // Stand-in for the Divelements SandRibbon library (not served by any registry): the controls -
 // RibbonForm, Ribbon, RibbonTab, RibbonManager, QuickAccessToolBar and StatusBar. Written from
-// the 008 MainForm code. The Ribbon is a plain control docked at the top: a header strip with
+// DRATEREX.Application's MainForm code. The Ribbon is a plain control docked at the top: a header strip with
 // the application menu button, the quick-access items and one button per tab, and below it the
 // chosen RibbonTab, a ToolStrip that shows its chunks' commands. The StatusBar is a StatusStrip.
 using System;

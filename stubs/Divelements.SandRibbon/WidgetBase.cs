@@ -1,5 +1,5 @@
 // Stand-in for the Divelements SandRibbon library (not served by any registry): the widget base
-// types. Written from its caller (008 MainForm and its designer code). A widget is a component
+// types. Written from its caller (DRATEREX.Application's MainForm and its designer code). A widget is a component
 // that keeps its settings and shows itself as a plain WinForms ToolStripItem; containers
 // (chunks, strips, menus) hand their items on, and the control at the top (RibbonTab, StatusBar,
 // Popup, ApplicationMenu, Ribbon) rebuilds its strip whenever the items below it change.

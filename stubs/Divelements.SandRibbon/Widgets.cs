@@ -1,6 +1,6 @@
 // Stand-in for the Divelements SandRibbon library (not served by any registry): the ribbon
 // widgets - Button, Label, ProgressBar, Separator, StripLayout, StatusBarStrip, RibbonChunk and
-// the quick-access Shortcut. Written from the 008 MainForm designer code; each shows as a plain
+// the quick-access Shortcut. Written from DRATEREX.Application's MainForm designer code; each shows as a plain
 // ToolStripItem and a button's click raises its Activate event.
 using System;
 using System.Drawing;

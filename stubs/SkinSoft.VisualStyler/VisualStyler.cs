@@ -1,5 +1,5 @@
 // Stand-in for the SkinSoft VisualStyler component (SkinSoft.VisualStyler.VisualStyler), which no
-// package registry serves. Written from its caller (008 MainForm): it accepts the settings the
+// package registry serves. Written from its caller (DRATEREX.Application's MainForm): it accepts the settings the
 // designer and the theme code give it and changes nothing; windows keep their plain look.
 using System.ComponentModel;
 using System.Windows.Forms;

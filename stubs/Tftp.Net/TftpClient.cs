@@ -1,5 +1,5 @@
 // Stand-in for the Tftp.Net library (TftpClient, ITftpTransfer and their event types), which no
-// package registry serves. Written from its callers (TftpController in 009 and 006): a small TFTP
+// package registry serves. Written from its callers (TftpController in DRATEREX.Projector and DRATEREX.Generic.Plugin): a small TFTP
 // client after RFC 1350 - read (RRQ) and write (WRQ) over UDP, octet mode, 512-byte blocks,
 // every block acknowledged, the last packet sent again on a time-out.
 using System;

@@ -11,7 +11,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 11, the Advanced tab: CPU Details (ProcessorInfoForm) shows the emulated projector's warp connection;
+    /// The Advanced tab: CPU Details (ProcessorInfoForm) shows the emulated projector's warp connection;
     /// System Diagnostics reports this machine; the DHCP walkthrough (DhcpHelpForm) opens once at a time; and
     /// Application Settings, with one value changed on each of its pages (and the DHCP range's end) and two in
     /// Advanced DHCP settings (AdvancedDhcpSettingsForm), keeps them: the next start of the program shows them again.
@@ -41,7 +41,7 @@ namespace JobTests
     }
 
     /// <summary>
-    /// Job 11, Advanced > Virtual > E-Vision Laser 10K: the program starts DRATEREX.Virtual.Projector for the model,
+    /// Advanced > Virtual > E-Vision Laser 10K: the program starts DRATEREX.Virtual.Projector for the model,
     /// which answers on the address and TCP port the program gave it, and the program's exit ends it. The menu is enabled
     /// once the program is installed: the test links out/ at the install place, as the README says, unless it is there.
     /// </summary>

@@ -13,7 +13,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 7: Backup (SaveBackupForm) reads the emulated projector's settings and writes them to a folder; after the
+    /// Backup (SaveBackupForm) reads the emulated projector's settings and writes them to a folder; after the
     /// emulator's gamma is changed, Restore (RestoreBackupForm) sends the saved settings back and the emulator has
     /// its old gamma again. Copy on the Projectors page and Paste on the Groups page put the tile into a group; Cut
     /// takes it out of that group and Paste puts it into another.

@@ -12,7 +12,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 13: Restore (RestoreBackupForm) pointed at a folder that holds no backup of the emulated projector
+    /// Restore (RestoreBackupForm) pointed at a folder that holds no backup of the emulated projector
     /// restores nothing and says so; the projector is left as it was.
     /// </summary>
     [Collection("Network")]

@@ -9,7 +9,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 6: the Edge Blend editor (EdgeBlendEditorForm and its start/width strategy) on an emulated MercuryQuad:
+    /// The Edge Blend editor (EdgeBlendEditorForm and its start/width strategy) on an emulated MercuryQuad:
     /// it reads the host's edge blend settings, Enabled turns blending and the alignment pattern on in the host, a
     /// drag of the left blend line (an X press, move and release under Xvfb) and Apply Changes give the host a new left
     /// width, Reset puts the host's widths back to the model's defaults, and the Resolution list changes the image the

@@ -12,7 +12,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 5: the Gamut editor (GamutEditorForm) on the emulated Lightning2D shows the host's MCGD and TCGD tables;
+    /// The Gamut editor (GamutEditorForm) on the emulated Lightning2D shows the host's MCGD and TCGD tables;
     /// a TCGD preset applied to table 1, an exported table 1 imported into table 2 and applied, and the MCGD reset
     /// applied all end in the host's tables. Then the common gamut tool (GamutToolForm, on every listed projector)
     /// applies its target gamut to TCGD table 1 of the host. The chart is the DataVisualization stand-in (stubs/DataVisualization).

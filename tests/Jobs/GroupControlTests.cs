@@ -13,7 +13,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Issue 16 job 1, Group Control: two emulated projectors (10.77.0.2 and 10.77.0.3) are added to a group on the
+    /// Group Control: two emulated projectors (10.77.0.2 and 10.77.0.3) are added to a group on the
     /// Groups page, Group Control shows the group's GroupTasksControl, and each setting chosen there reaches both
     /// emulators: input, test pattern, gamma, colour temperature, orientation, power, shutter and the lens's centring;
     /// on two emulated Lightning3D, 3D on and its format.

@@ -10,8 +10,8 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 1 (the group list): on the Groups page, Create adds a group, Rename changes its name through
-    /// NameEditorForm, and Delete removes it after the Yes of its question. Job 13: an empty name typed in the
+    /// The group list: on the Groups page, Create adds a group, Rename changes its name through
+    /// NameEditorForm, and Delete removes it after the Yes of its question. An empty name typed in the
     /// editor is refused, and the group keeps its name.
     /// </summary>
     [Collection("Network")]

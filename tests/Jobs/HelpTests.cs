@@ -12,7 +12,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 12: F1 on the ribbon, with no user guide installed, shows the About box (name and version). Exit is run by
+    /// F1 on the ribbon, with no user guide installed, shows the About box (name and version). Exit is run by
     /// the workspace test; the Spectral and Data test buttons sit in a hidden ribbon chunk that no user reaches.
     /// </summary>
     [Collection("Network")]

@@ -12,7 +12,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 10: the Logging tab. The program talks to an emulated projector; the commands and answers reach the
+    /// The Logging tab. The program talks to an emulated projector; the commands and answers reach the
     /// log view and, through LogManager's writers, COMMS.LOG.
     /// View Log shows the view, Clear Log empties it, and Comms and Status Log open the
     /// files in the viewer the program starts (here a stand-in on PATH that notes what it opens).

@@ -8,7 +8,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Issue 16 job 2, Network Address: with the emulated Lightning2D selected, ChangeIPForm shows the address and
+    /// Network Address: with the emulated Lightning2D selected, ChangeIPForm shows the address and
     /// subnet the emulator holds, refuses an address that is not one, and OK changes the emulator's address and
     /// subnet; the program's projector then reports the new address.
     /// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Issue 34: with an emulated EVision8500, switched on and in the Service network mode (DHCP, AMX and LAN power on), selected, the user
+    /// With an emulated EVision8500, switched on and in the Service network mode (DHCP, AMX and LAN power on), selected, the user
     /// opens Setup and its Network Setup link; the pane reads the projector's network settings and writes none.
     /// </summary>
     [Collection("Network")]

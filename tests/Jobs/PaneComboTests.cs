@@ -9,7 +9,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 3's panes set their combo boxes from the projector's values. The MVision 18000WU's Image Block pane has a
+    /// The task panes set their combo boxes from the projector's values. The MVision 18000WU's Image Block pane has a
     /// combo (paramCustomMask) whose parameter its table lacks: setting it, as the pane does with the projector's
     /// CustomMask, keeps to the list's items instead of throwing; a combo whose parameter is in the table keeps to the
     /// parameter's range.

@@ -13,8 +13,8 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Issue 16 job 2 (Home tab: Lock/Unlock, Identify, Stop Comms; Network Address skipped, see its reason) and issue 4 job 4 (Remove
-    /// a projector that has gone away), with the Lightning2D emulator host as the projector.
+    /// The Home tab's Lock/Unlock, Identify and Stop Comms (Network Address skipped, see its reason), and Remove
+    /// of a projector that has gone away, with the Lightning2D emulator host as the projector.
     /// </summary>
     [Collection("Network")]
     public class ProjectorActionTests

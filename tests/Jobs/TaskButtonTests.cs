@@ -14,7 +14,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 3: with an emulated Lightning3D selected, each task button of the Home tab (Input, Lens, Image, Color,
+    /// With an emulated Lightning3D selected, each task button of the Home tab (Input, Lens, Image, Color,
     /// Geometry, Lamps, 3D, Information, Setup) is enabled by the model's TasksControl and brings up that model's pane,
     /// which is enabled once its settings are read from the emulator.
     /// </summary>

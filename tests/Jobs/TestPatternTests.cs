@@ -6,7 +6,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 4: the seven items of the Home tab's Test Pattern menu, each clicked with the emulated Lightning2D
+    /// The seven items of the Home tab's Test Pattern menu, each clicked with the emulated Lightning2D
     /// selected; after each the emulator's host holds the model's pattern for it. Then two items with an EVision8500
     /// (model 296, from 127 up, where the pattern goes alone) selected.
     /// </summary>

@@ -12,7 +12,7 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Issue 16 job 8, the tiles: power on/off after the WarnPowerOff question and the shutter change the emulator's
+    /// The tiles: power on/off after the WarnPowerOff question and the shutter change the emulator's
     /// state; Add to Group and Add to Warp put the tile in the selected group and the warp layout; a second (offline)
     /// tile is moved first and deleted.
     /// </summary>
@@ -26,7 +26,7 @@ namespace JobTests
             Assert.True(failure == "", failure);
         }
 
-        /// <summary>Issue 21: a mouse click on the second of two tiles (an X button press under Xvfb) selects it, and a
+        /// <summary>A mouse click on the second of two tiles (an X button press under Xvfb) selects it, and a
         /// click on its power icon powers that projector, not the first.</summary>
         [Fact]
         public void AMouseClickSelectsTheSecondTileAndPowersItsProjector()

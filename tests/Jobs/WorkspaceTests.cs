@@ -10,10 +10,10 @@ using Xunit;
 namespace JobTests
 {
     /// <summary>
-    /// Job 9: the workspace of the application menu. An older .workspace (XML) file and a .dpsj (JSON) file are
+    /// The workspace of the application menu. An older .workspace (XML) file and a .dpsj (JSON) file are
     /// opened through Open Workspace..., the window's projectors and groups are saved through Save Workspace...,
     /// and the saved file comes back through the recent documents, which the next start lists again.
-    /// Job 13: a file with a workspace's name that is not one is refused with a message and changes nothing.
+    /// A file with a workspace's name that is not one is refused with a message and changes nothing.
     /// </summary>
     [Collection("Network")]
     public class WorkspaceTests
@@ -100,7 +100,7 @@ namespace JobTests
                 if (Groups() != "Balcony=" + BalconyMac || Title() != "Saved")
                     return "the recent saved file did not load: groups " + Groups() + ", title " + Title();
 
-                // Job 13: a file named as a workspace that holds no workspace.
+                // A file named as a workspace that holds no workspace.
                 string bad = Path.Combine(dir, "NotOne.dpsj");
                 File.WriteAllText(bad, "this is not a workspace");
                 Click("Open Workspace...");

@@ -16,7 +16,7 @@ using Xunit;
 namespace PlugInTests
 {
     /// <summary>
-    /// Issue 23: an input chosen in HIGHlite660's Input pane reaches its emulated host and the write ends; Network Address
+    /// An input chosen in HIGHlite660's Input pane reaches its emulated host and the write ends; Network Address
     /// shows the address and mask that the emulated EVisionLaser10K, EVisionLaser15KWU and Insight4K3D360 hold.
     /// </summary>
     [Collection("Network")]

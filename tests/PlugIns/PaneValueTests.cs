@@ -16,7 +16,7 @@ using Xunit;
 namespace PlugInTests
 {
     /// <summary>
-    /// Issue 23: every model whose ProjectorHost answers, its Projector connected over TCP to that host after the host was
+    /// Every model whose ProjectorHost answers, its Projector connected over TCP to that host after the host was
     /// given values other than the table's defaults. Each pane that the model's TasksControl tags is read as the
     /// TasksControl reads it when its task button is pressed (DisplayTaskPane), and must show the host's values.
     /// </summary>
@@ -188,7 +188,7 @@ namespace PlugInTests
             }
         }
 
-        /// <summary>Settings that a pane shows but that the model's table once left out, so that none was read (issue 34).</summary>
+        /// <summary>Settings that a pane shows but that the model's table once left out, so that none was read.</summary>
         private static readonly Tuple<ModelType, ProjectorCommand>[] Unread = { Tuple.Create(ModelType.EVision7500, ProjectorCommand.LanGateway) };
 
         /// <summary>Connects the model's Projector to its host, gives the host its values and opens the model's task view as MainForm does.</summary>

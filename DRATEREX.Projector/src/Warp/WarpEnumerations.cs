@@ -111,7 +111,7 @@ namespace DRATEREX.Tools.Warp
         ExtremeWarp,
         Error
     }
-#if false // built once in 007 Projector/Warp/Enum.cs (WarpMapSlot there is WarpSlot)
+#if false // built once in Projector/Warp/Enum.cs (WarpMapSlot there is WarpSlot)
 
     /// <summary>
     ///     Processors supporting warping. Each value represents the firmware name.
