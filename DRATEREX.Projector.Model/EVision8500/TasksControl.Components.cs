@@ -78,7 +78,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramClockTimeZone.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramClockTimeZone.Indent1 = 12;
             this.paramClockTimeZone.Indent2 = 125;
-            this.paramClockTimeZone.Indent3 = ((int)(230));
+            this.paramClockTimeZone.Indent3 = 230;
             this.paramClockTimeZone.Location = new System.Drawing.Point(2, 95);
             this.paramClockTimeZone.Name = "paramClockTimeZone";
             this.paramClockTimeZone.NUDIncrement = new decimal(new int[] {
@@ -96,7 +96,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramClockTime.Caption = "Time";
             this.paramClockTime.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramClockTime.Indent1 = 12;
-            this.paramClockTime.Indent2 = ((int)(130));
+            this.paramClockTime.Indent2 = 130;
             this.paramClockTime.Location = new System.Drawing.Point(2, 68);
             this.paramClockTime.Name = "paramClockTime";
             this.paramClockTime.Parameter = DRATEREX.Tools.ProjectorCommand.Time;
@@ -109,7 +109,7 @@ namespace DRATEREX.Projector.Model.EVision8500
             this.paramClockDate.Caption = "Date";
             this.paramClockDate.Dock = System.Windows.Forms.DockStyle.Top;
             this.paramClockDate.Indent1 = 12;
-            this.paramClockDate.Indent2 = ((int)(130));
+            this.paramClockDate.Indent2 = 130;
             this.paramClockDate.Location = new System.Drawing.Point(2, 41);
             this.paramClockDate.Name = "paramClockDate";
             this.paramClockDate.Parameter = DRATEREX.Tools.ProjectorCommand.Date;

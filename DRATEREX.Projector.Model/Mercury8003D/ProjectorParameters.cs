@@ -141,8 +141,8 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 { ProjectorCommand.PipMode, new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipMode, typeof(PipMode), "PIP Mode", 0, 3, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
                 { ProjectorCommand.PipPosition, new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipPosition, typeof(PipPosition), "PIP Position", 0, 4, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
                 { ProjectorCommand.PipSize, new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipSize, typeof(PipSize), "PIP Size", 0, 2, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
-                { ProjectorCommand.PipVPosition, new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipVPosition, typeof(int), "PIP V-position", (int)0, (int)100, 50, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
-                { ProjectorCommand.PipHPosition, new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipHPosition, typeof(int), "PIP H-position", (int)0, (int)100, 50, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
+                { ProjectorCommand.PipVPosition, new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipVPosition, typeof(int), "PIP V-position", 0, 100, 50, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
+                { ProjectorCommand.PipHPosition, new ParameterInfo(CommandCategory.PIP, ProjectorCommand.PipHPosition, typeof(int), "PIP H-position", 0, 100, 50, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
 
                 // VGA Setup
                 { ProjectorCommand.VGASamples,   new ParameterInfo(CommandCategory.VGASetup, ProjectorCommand.VGASamples, typeof(int), "VGA Samples", 0, 1444, ParameterFlags.ReadWrite)},
@@ -154,8 +154,8 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 { ProjectorCommand.Lamp3Status, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp3Status, typeof(LampStage),     "Lamp 3 Status", 0, 19, ParameterFlags.Read)},
                 { ProjectorCommand.Lamp4Status, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp4Status, typeof(LampStage),     "Lamp 4 Status", 0, 19, ParameterFlags.Read)},
                 { ProjectorCommand.CompensationMode, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.CompensationMode, typeof(CompensationMode),   "Compensation", 0, 1, ParameterFlags.ReadWrite)},
-                { ProjectorCommand.Compensation, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Compensation, typeof(int),               "Compensation", (int)0, (int)200, (int)100, ParameterFlags.ReadWrite)},
-                { ProjectorCommand.Conditioning, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Conditioning, typeof(bool), "Conditioning", (int)0, (int)1, (int)1, ParameterFlags.ReadWrite) },
+                { ProjectorCommand.Compensation, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Compensation, typeof(int),               "Compensation", 0, 200, 100, ParameterFlags.ReadWrite)},
+                { ProjectorCommand.Conditioning, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Conditioning, typeof(bool), "Conditioning", 0, 1, 1, ParameterFlags.ReadWrite) },
                 { ProjectorCommand.Lamp1Hours, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp1Hours, typeof(int),           "Lamp1 hours", ParameterFlags.Read) },
                 { ProjectorCommand.Lamp1Starts, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp1Starts, typeof(int),          "Lamp1 strikes", ParameterFlags.Read) },
                 { ProjectorCommand.Lamp2Hours, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp2Hours, typeof(int),           "Lamp2 hours", ParameterFlags.Read) },
@@ -166,7 +166,7 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 { ProjectorCommand.Lamp4Starts, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.Lamp4Starts, typeof(int),          "Lamp4 strikes", ParameterFlags.Read) },
                 { ProjectorCommand.Lamp2Mode, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.LampMode, typeof(Lamp2Mode),     "Lamp mode", 0, 3, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
                 { ProjectorCommand.Lamp4Mode, new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.LampMode, typeof(Lamp4Mode),     "Lamp mode", 0, 17, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
-                { ProjectorCommand.LampPower,   new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.LampPower, typeof(int),             "Lamp power",   60, 100, (int)100, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting) },
+                { ProjectorCommand.LampPower,   new ParameterInfo(CommandCategory.Lamps, ProjectorCommand.LampPower, typeof(int),             "Lamp power",   60, 100, 100, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting) },
 
 
                 // Deep Color Max Parameters
@@ -230,8 +230,8 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 { ProjectorCommand.Freeze,      new ParameterInfo(CommandCategory.Status, ProjectorCommand.Freeze,typeof(Boolean), "Freeze state", ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
                 { ProjectorCommand.SCurvePower,    new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.SCurvePower, typeof(int), "S-Curve Power",    10, 25, 10, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
                 { ProjectorCommand.Segmentation, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.Segmentation, typeof(bool), "Segmentation", ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
-                { ProjectorCommand.ArrayHeight,    new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayHeight, typeof(int), "Array height", (int)1, (int)4, (int)1, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
-                { ProjectorCommand.ArrayWidth,    new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayWidth, typeof(int), "Array width", (int)1, (int)4, (int)1, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
+                { ProjectorCommand.ArrayHeight,    new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayHeight, typeof(int), "Array height", 1, 4, 1, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
+                { ProjectorCommand.ArrayWidth,    new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayWidth, typeof(int), "Array width", 1, 4, 1, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
                 { ProjectorCommand.ArrayHSet,    new ParameterInfo(CommandCategory.EdgeBlend,  ProjectorCommand.ArrayHSet, typeof(int), "Array H-Position", 0, 3, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
                 { ProjectorCommand.ArrayVSet, new ParameterInfo(CommandCategory.EdgeBlend, ProjectorCommand.ArrayVSet, typeof(int), "Array V-Position", 0, 3, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
 
@@ -239,8 +239,8 @@ namespace DRATEREX.Projector.Model.Mercury8003D
                 { ProjectorCommand.SizePosEnable,      new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizePosEnable,         typeof(bool), "Enable", ParameterFlags.ReadWrite)},
                 { ProjectorCommand.SizePosScope,    new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizePosScope,          typeof(SizePosScope), "Settings", 0, 1, ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},
                 { ProjectorCommand.SizePosAspectLock,  new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.SizePosAspectLock,     typeof(bool), "Aspect Lock", 0, 1, 1, ParameterFlags.ReadWrite | ParameterFlags.ModalSetting)},
-                { ProjectorCommand.HSize,              new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.HSize,                 typeof(int), "H Size", (int)50, (int)5000, (int)1000, ParameterFlags.ReadWrite | ParameterFlags.ModalSetting)},
-                { ProjectorCommand.VSize,              new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.VSize,                 typeof(int), "V Size", (int)50, (int)5000, (int)1000, ParameterFlags.ReadWrite | ParameterFlags.ModalSetting)},
+                { ProjectorCommand.HSize,              new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.HSize,                 typeof(int), "H Size", 50, 5000, 1000, ParameterFlags.ReadWrite | ParameterFlags.ModalSetting)},
+                { ProjectorCommand.VSize,              new ParameterInfo(CommandCategory.SizePosition, ProjectorCommand.VSize,                 typeof(int), "V Size", 50, 5000, 1000, ParameterFlags.ReadWrite | ParameterFlags.ModalSetting)},
 
                 // Blanking Settings
                 { ProjectorCommand.BlankingEnable, new ParameterInfo(CommandCategory.Blanking,    ProjectorCommand.BlankingEnable,  typeof(bool), "Enable Blanking", ParameterFlags.ReadWrite | ParameterFlags.GlobalSetting)},

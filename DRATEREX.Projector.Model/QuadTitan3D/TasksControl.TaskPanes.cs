@@ -904,11 +904,11 @@ namespace DRATEREX.Projector.Model.QuadTitan3D
                     if (_selectedProjector.Information.ModelID == ModelType.Lightning2D ||
                         _selectedProjector.Information.ModelID == ModelType.Lightning3D)
                     {
-                        paramLampPower.Value = Math.Max(_selectedProjector.LampPower, (int)60); // set to min of 60% if needed for Lightning
+                        paramLampPower.Value = Math.Max(_selectedProjector.LampPower, 60); // set to min of 60% if needed for Lightning
                     }
                     else
                     {
-                        paramLampPower.Value = Math.Max(_selectedProjector.LampPower, (int)85); // set to min of 85% if needed for SuperQuad or SuperQuad3D
+                        paramLampPower.Value = Math.Max(_selectedProjector.LampPower, 85); // set to min of 85% if needed for SuperQuad or SuperQuad3D
                     }
                     break;
 

@@ -515,19 +515,19 @@ namespace DRATEREX.Projector.HighLiteLaser
             switch (parameter)
             {
                 case GroupGamma.PV10:
-                    return ((int)0);
+                    return (0);
                 case GroupGamma.PV12:
-                    return ((int)1);
+                    return (1);
                 case GroupGamma.PV18:
-                    return ((int)2);
+                    return (2);
                 case GroupGamma.PV20:
-                    return ((int)3);
+                    return (3);
                 case GroupGamma.PV22:
-                    return ((int)4);
+                    return (4);
                 case GroupGamma.PV26:
-                    return ((int)5);
+                    return (5);
                 case GroupGamma.User:
-                    return ((int)6);
+                    return (6);
                 default:
                     return (-1);
             }
