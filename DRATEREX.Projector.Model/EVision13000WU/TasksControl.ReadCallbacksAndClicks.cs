@@ -488,7 +488,7 @@ namespace DRATEREX.Projector.Model.EVision13000WU
                 // TCGDYX_MINIMUM constant as its value.
                 _selectedView.BusyText = "Factory reset...";
                 _selectedView.Locked = true;
-                _selectedView.LockInterval = TCGDYX_MINIMUM;
+                _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
 
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);

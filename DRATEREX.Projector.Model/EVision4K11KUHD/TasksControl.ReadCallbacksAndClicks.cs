@@ -504,7 +504,7 @@ using System.Windows.Forms;
                 // The view is locked and time-stamped before the command goes out. LockInterval
                 // sets how long the view stays busy while the projector carries out the reset.
                 this._selectedView.Locked = true;
-                this._selectedView.LockInterval = TCGDYX_MINIMUM;
+                this._selectedView.LockInterval = 300;
                 this._selectedView.TimeStamp = DateTime.Now;
 
                 // The factory reset is sent only after the view has been locked, so the user

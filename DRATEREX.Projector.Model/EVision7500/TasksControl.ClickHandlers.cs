@@ -550,7 +550,7 @@ namespace DRATEREX.Projector.Model.EVision7500
                 // LockInterval sets how long the lock lasts.
                 _selectedView.BusyText = "Factory reset...";
                 _selectedView.Locked = true;
-                _selectedView.LockInterval = TCGDYX_MINIMUM;
+                _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
 
                 // The command is forced and parameters are refreshed, so the reset takes effect

@@ -699,7 +699,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser10K
                 // LockInterval sets how long the lock lasts from TimeStamp.
                 _selectedView.BusyText = "Factory reset...";
                 _selectedView.Locked = true;
-                _selectedView.LockInterval = TCGDYX_MINIMUM;
+                _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
 
                 // Factory reset is the only command here that waits for both a reply and received

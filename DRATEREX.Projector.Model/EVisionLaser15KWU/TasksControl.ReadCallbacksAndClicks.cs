@@ -675,7 +675,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser15KWU
                 // reset runs. All of these are set before the command is sent.
                 _selectedView.BusyText = "Factory reset...";
                 _selectedView.Locked = true;
-                _selectedView.LockInterval = TCGDYX_MINIMUM;
+                _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = System.DateTime.Now;
 
                 // The reset is sent with both flags true, while the lens centre command passes

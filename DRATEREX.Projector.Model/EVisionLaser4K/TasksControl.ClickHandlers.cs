@@ -587,7 +587,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 _selectedView.Locked = true;
                 // The lock length here reuses the TCGDYX_MINIMUM constant, while the other resets
                 // use literal seconds.
-                _selectedView.LockInterval = TCGDYX_MINIMUM;
+                _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
                 RefreshTaskPane(this.taskPaneSetup);

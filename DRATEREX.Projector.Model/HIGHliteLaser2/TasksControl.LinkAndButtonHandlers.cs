@@ -569,7 +569,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
                 // lasts.
                 _selectedView.BusyText = "Factory reset...";
                 _selectedView.Locked = true;
-                _selectedView.LockInterval = TCGDYX_MINIMUM;
+                _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
 
                 _selectedProjector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);

@@ -558,7 +558,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser18K
 				// Setup and execute command
 				_selectedView.BusyText = "Factory reset...";
 				_selectedView.Locked = true;
-				_selectedView.LockInterval = TCGDYX_MINIMUM;
+				_selectedView.LockInterval = 300;
 				_selectedView.TimeStamp = DateTime.Now;
 				_projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
 

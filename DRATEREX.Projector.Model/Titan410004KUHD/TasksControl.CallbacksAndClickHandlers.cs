@@ -759,7 +759,7 @@ namespace DRATEREX.Projector.Model.Titan410004KUHD
                 // sent, so the busy state is visible from the moment the reset begins.
                 _selectedView.BusyText = "Factory reset...";
                 _selectedView.Locked = true;
-                _selectedView.LockInterval = TCGDYX_MINIMUM;
+                _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = System.DateTime.Now;
                 _projector.BeginSendCommand(DRATEREX.Tools.ProjectorCommand.FactoryReset, true, true);
                 RefreshTaskPane(taskPaneSetup);

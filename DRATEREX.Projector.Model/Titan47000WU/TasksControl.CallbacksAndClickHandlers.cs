@@ -489,7 +489,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU {
                 // the busy text for the lock interval while the projector resets.
                 _selectedView.BusyText = "Factory reset...";
                 _selectedView.Locked = true;
-                _selectedView.LockInterval = TCGDYX_MINIMUM;
+                _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
                 this.RefreshTaskPane(this.taskPaneSetup);

@@ -652,7 +652,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 // lock is already in place when the command goes out.
                 _selectedView.BusyText = "Factory reset...";
                 _selectedView.Locked = true;
-                _selectedView.LockInterval = TCGDYX_MINIMUM;
+                _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
                 _projector.BeginSendCommand(ProjectorCommand.FactoryReset, true, true);
                 this.RefreshTaskPane(taskPaneSetup);

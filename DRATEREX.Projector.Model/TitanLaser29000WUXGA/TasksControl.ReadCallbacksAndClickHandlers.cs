@@ -641,7 +641,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                 // command is sent.
                 _selectedView.BusyText = "Factory reset...";
                 _selectedView.Locked = true;
-                _selectedView.LockInterval = TCGDYX_MINIMUM;
+                _selectedView.LockInterval = 300;
                 _selectedView.TimeStamp = DateTime.Now;
                 _projector.BeginSendCommand(ProjectorCommand.Reset, true, true);
 

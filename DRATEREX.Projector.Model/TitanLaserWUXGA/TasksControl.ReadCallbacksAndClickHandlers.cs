@@ -731,7 +731,7 @@ namespace DRATEREX.Projector.Model.TitanLaserWUXGA
 				// reset command is sent, so it is already locked while the reset runs.
 				_selectedView.BusyText = "Factory reset...";
 				_selectedView.Locked = true;
-				_selectedView.LockInterval = TCGDYX_MINIMUM;
+				_selectedView.LockInterval = 300;
 				_selectedView.TimeStamp = DateTime.Now;
 				_projector.BeginSendCommand(ProjectorCommand.ProjectorSetupFactoryReset, true, true);
 
