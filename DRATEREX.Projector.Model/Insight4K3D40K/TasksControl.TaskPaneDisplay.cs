@@ -278,7 +278,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
                     // this from adding duplicate names.
                     InitializeInput(SelectedView);
 
-                    // Indexes 0 to 6 follow the order of the input list. Indexes 4 and 6 are the
+                    // Indexes 0 to 6 follow the order of the input list. Indexes 5 and 6 are the
                     // two names appended by InitializeInput, so that method must run first or
                     // those values have no entry. An input not listed here leaves the previous
                     // selection in place.
