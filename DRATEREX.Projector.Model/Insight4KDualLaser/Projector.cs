@@ -1846,11 +1846,11 @@ namespace DRATEREX.Projector.Model.Insight4KDualLaser
 					break;
 
 				case ProjectorCommand.FirmwareVersion3D:
-					_boardID3d = dat.GetStringValue();
+					_fwVersion3d = dat.GetStringValue();
 					break;
 
 				case ProjectorCommand.BoardID3D:
-					_fwVersion3d = dat.GetStringValue();
+					_boardID3d = dat.GetStringValue();
 					break;
 
 				case ProjectorCommand.SequenceVersion:

@@ -194,6 +194,12 @@ namespace PlugInTests
         /// <summary>TitanLaser330004KUHD's reply "1" to dynamic black is stored, as the value its write sends.</summary>
         [Fact]
         public void TitanLaser330004KUHDStoresTheDynamicBlackReply() => Assert.Equal("True", InDomain(c => c.Reply(ModelType.TitanLaser330004KUHD, ProjectorCommand.DynamicBlack, "1", "DynamicBlack")));
+
+        /// <summary>Insight4KDualLaser keeps the 3D firmware version reply and the 3D board ID reply each under its own property.</summary>
+        [Theory]
+        [InlineData(ProjectorCommand.FirmwareVersion3D, "FirmwareVersion3D")]
+        [InlineData(ProjectorCommand.BoardID3D, "BoardID3D")]
+        public void Insight4KDualLaserStoresThe3DVersionReplies(ProjectorCommand command, string property) => Assert.Equal("3.14", InDomain(c => c.Reply(ModelType.Insight4KDualLaser, command, "3.14", property)));
     }
 
     public class ParameterTableTests
