@@ -2,14 +2,16 @@
  * Turns a projector's semicolon-separated discovery reply into one object holding its type,
  * address, host name, MAC, model ID, serial, firmware version, port and parsed status, and turns
  * such an object back into a reply. FromDiscoveryMessage picks one of two positional parsers by
- * whether the text contains "dv=". Each parser strips any prefix before "type=", splits on ';',
- * reads fields by index and wraps any failure in InvalidOperationException. The status field goes
- * to the ProjectorStatus string constructor, and assigning Status raises StatusChanged. ToString
- * and ToMessage write a reply in the UDP layout that IsValid accepts.
+ * whether the text contains "dv=" or has "mac-address=" right after the "type=" field. Each parser
+ * strips any prefix before "type=", splits on ';', reads fields by index and wraps any failure in
+ * InvalidOperationException. The status field goes to the ProjectorStatus string constructor, and
+ * assigning Status raises StatusChanged. ToString and ToMessage write a reply in the UDP layout
+ * that IsValid accepts.
  */
 namespace DRATEREX.Projector {
 	using System;
 	using System.Text;
+	using System.Text.RegularExpressions;
 	using System.Net;
 	using DRATEREX.Tools;
 
@@ -116,10 +118,12 @@ namespace DRATEREX.Projector {
 			// UDP version 3
 			// dv=3.011.004.00;type=DX60;hostname=proj02;mac-address=00:30:07:10:11:11;id=13C;serial=12300000300P320fb;31300008;7.0.11.4;port=8080;ip-address=127.0.0.1;
 
-			// if no "dv=" in the decription, it's a v1 or v2 description
-			if (message.IndexOf("dv=", StringComparison.OrdinalIgnoreCase) < 0) {
-				// A case-insensitive "dv=" anywhere in the message selects the multicast parser;
-				// every other message goes to the UDP parser, including one with no fields at all.
+			// if no "dv=" in the decription and no mac-address right after type, it's a UDP v1 or v2 description
+			if (message.IndexOf("dv=", StringComparison.OrdinalIgnoreCase) < 0
+			  && !Regex.IsMatch(message, S_TYPE + "[^;]*;" + S_MAC, RegexOptions.IgnoreCase)) {
+				// A case-insensitive "dv=" anywhere in the message, or the multicast layout,
+				// selects the multicast parser; every other message goes to the UDP parser,
+				// including one with no fields at all.
 				return FromUdpDiscovery(message);
 			} else {
 				return FromMulticastDiscovery(message);
@@ -212,7 +216,7 @@ namespace DRATEREX.Projector {
 		}
 
 		/// <summary>
-		/// Parse a Multicast discovery message.  Caller has determined that there is a dv= string in the message.
+		/// Parse a Multicast discovery message.  Caller has determined that there is a dv= string in the message, or mac-address= right after type=.
 		/// </summary>
 		/// <param name="message">The message to parse.</param>
 		/// <returns>A populated ProjectorInformation object</returns>

@@ -57,6 +57,17 @@ namespace CoreTests
         }
 
         [Fact]
+        public void MulticastDiscoveryReplyIsReadIntoProjectorInformation()
+        {
+            ProjectorInformation v2 = ProjectorInformation.FromDiscoveryMessage(
+                "type=DP79;mac-address=00:30:07:0f:df:0e;id=0x58;serial=00210932;1000000;version=7.0.9775.38174;ipaddress=169.254.50.86;");
+            Assert.Equal("00:30:07:0f:df:0e", v2.MAC);
+            Assert.Equal((ModelType)0x58, v2.ModelID);
+            Assert.Equal("00210932", v2.SerialNo);
+            Assert.Equal("169.254.50.86", v2.IpAddress);
+        }
+
+        [Fact]
         public void MalformedDiscoveryReplyIsRefused()
         {
             Assert.Throws<InvalidOperationException>(() =>
