@@ -986,7 +986,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser
             paramLaserHours.Indent2 = 130;
             paramLaserHours.Location = new Point(2, 199);
             paramLaserHours.Name = "paramLaserHours";
-            paramLaserHours.Parameter = ProjectorCommand.LaserStatus;
+            paramLaserHours.Parameter = ProjectorCommand.LaserHours;
             paramLaserHours.Size = new Size(275, 32);
             paramLaserHours.TabIndex = 3;
             paramLaserHours.TabStop = false;
