@@ -874,7 +874,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
       this.paramInterlockStatus.Indent2 = 109;
       this.paramInterlockStatus.Location = new System.Drawing.Point(2, 535);
       this.paramInterlockStatus.Name = "paramInterlockStatus";
-      this.paramInterlockStatus.Parameter = ProjectorCommand.InLetTemp;
+      this.paramInterlockStatus.Parameter = ProjectorCommand.InterlockStatus;
       this.paramInterlockStatus.Size = new System.Drawing.Size(282, 27);
       this.paramInterlockStatus.TabIndex = 52;
       this.paramInterlockStatus.TabStop = false;
