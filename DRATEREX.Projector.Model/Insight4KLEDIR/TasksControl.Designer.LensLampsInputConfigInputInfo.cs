@@ -524,7 +524,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
       this.paramLamp4Starts.Name = "paramLamp4Starts";
       this.paramLamp4Starts.Parameter =
-          DRATEREX.Tools.ProjectorCommand.AspectRatio;
+          DRATEREX.Tools.ProjectorCommand.Lamp4Starts;
       this.paramLamp4Starts.Size = new System.Drawing.Size(279, 27);
       this.paramLamp4Starts.TabIndex = 21;
       this.paramLamp4Starts.TabStop = false;
@@ -600,7 +600,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
       this.paramLamp3Starts.Name = "paramLamp3Starts";
       this.paramLamp3Starts.Parameter =
-          DRATEREX.Tools.ProjectorCommand.AspectRatio;
+          DRATEREX.Tools.ProjectorCommand.Lamp3Starts;
       this.paramLamp3Starts.Size = new System.Drawing.Size(279, 27);
       this.paramLamp3Starts.TabIndex = 17;
       this.paramLamp3Starts.TabStop = false;
@@ -676,7 +676,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
       this.paramLamp2Starts.Name = "paramLamp2Starts";
       this.paramLamp2Starts.Parameter =
-          DRATEREX.Tools.ProjectorCommand.AspectRatio;
+          DRATEREX.Tools.ProjectorCommand.Lamp2Starts;
       this.paramLamp2Starts.Size = new System.Drawing.Size(279, 27);
       this.paramLamp2Starts.TabIndex = EBMASK_N;
       this.paramLamp2Starts.TabStop = false;
@@ -752,7 +752,7 @@ namespace DRATEREX.Projector.Model.Insight4KLEDIR
       this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
       this.paramLamp1Starts.Name = "paramLamp1Starts";
       this.paramLamp1Starts.Parameter =
-          DRATEREX.Tools.ProjectorCommand.AspectRatio;
+          DRATEREX.Tools.ProjectorCommand.Lamp1Starts;
       this.paramLamp1Starts.Size = new System.Drawing.Size(279, 27);
       this.paramLamp1Starts.TabIndex = 9;
       this.paramLamp1Starts.TabStop = false;

@@ -615,7 +615,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLamp4Starts.Indent2 = 130;
 			this.paramLamp4Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp4Starts.Name = "paramLamp4Starts";
-			this.paramLamp4Starts.Parameter = ProjectorCommand.AspectRatio;
+			this.paramLamp4Starts.Parameter = ProjectorCommand.Lamp4Starts;
 			this.paramLamp4Starts.Size = new System.Drawing.Size(279, 27);
 			this.paramLamp4Starts.TabIndex = 21;
 			this.paramLamp4Starts.TabStop = false;
@@ -664,7 +664,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLamp3Starts.Indent2 = 130;
 			this.paramLamp3Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp3Starts.Name = "paramLamp3Starts";
-			this.paramLamp3Starts.Parameter = ProjectorCommand.AspectRatio;
+			this.paramLamp3Starts.Parameter = ProjectorCommand.Lamp3Starts;
 			this.paramLamp3Starts.Size = new System.Drawing.Size(279, 27);
 			this.paramLamp3Starts.TabIndex = 17;
 			this.paramLamp3Starts.TabStop = false;
@@ -713,7 +713,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLamp2Starts.Indent2 = 130;
 			this.paramLamp2Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp2Starts.Name = "paramLamp2Starts";
-			this.paramLamp2Starts.Parameter = ProjectorCommand.AspectRatio;
+			this.paramLamp2Starts.Parameter = ProjectorCommand.Lamp2Starts;
 			this.paramLamp2Starts.Size = new System.Drawing.Size(279, 27);
 			this.paramLamp2Starts.TabIndex = 13;
 			this.paramLamp2Starts.TabStop = false;
@@ -762,7 +762,7 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 			this.paramLamp1Starts.Indent2 = 130;
 			this.paramLamp1Starts.Location = new System.Drawing.Point(2, 55);
 			this.paramLamp1Starts.Name = "paramLamp1Starts";
-			this.paramLamp1Starts.Parameter = ProjectorCommand.AspectRatio;
+			this.paramLamp1Starts.Parameter = ProjectorCommand.Lamp1Starts;
 			this.paramLamp1Starts.Size = new System.Drawing.Size(279, 27);
 			this.paramLamp1Starts.TabIndex = 9;
 			this.paramLamp1Starts.TabStop = false;

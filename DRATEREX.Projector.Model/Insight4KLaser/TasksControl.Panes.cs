@@ -77,11 +77,19 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 				case ProjectorCommand.CompensationMode:
 					paramLampCompMode.Value = (int)_selectedProjector.CompensationMode;
 					break;
+				case ProjectorCommand.Lamp4Starts:
+					paramLamp4Starts.Value = _selectedProjector.Lamp4Starts.ToString();
+					break;
+				case ProjectorCommand.Lamp3Starts:
+					paramLamp3Starts.Value = _selectedProjector.Lamp3Starts.ToString();
+					break;
+				case ProjectorCommand.Lamp2Starts:
+					paramLamp2Starts.Value = _selectedProjector.Lamp2Starts.ToString();
+					break;
+				case ProjectorCommand.Lamp1Starts:
+					paramLamp1Starts.Value = _selectedProjector.Lamp1Starts.ToString();
+					break;
 				case ProjectorCommand.AspectRatio:
-					paramLamp4Starts.Value = _selectedProjector.AspectRatio.ToString();
-					paramLamp3Starts.Value = _selectedProjector.AspectRatio.ToString();
-					paramLamp2Starts.Value = _selectedProjector.AspectRatio.ToString();
-					paramLamp1Starts.Value = _selectedProjector.AspectRatio.ToString();
 					paramAspectRatio.Value = (int)_selectedProjector.AspectRatio;
 					break;
 				case ProjectorCommand.DarkTime3D:
