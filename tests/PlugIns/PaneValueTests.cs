@@ -406,10 +406,13 @@ namespace PlugInTests
         /// <summary>
         /// A setting that the pane reads must show the host's value in one of its visible controls; one whose controls all
         /// still show what they showed before the read, or the table's default once the host's answer reached the Projector
-        /// (a slider starts at its minimum), while the host holds another value, was not shown.
+        /// (a slider starts at its minimum), while the host holds another value, was not shown. No two visible controls of
+        /// the pane show the same setting.
         /// </summary>
         private static void Compare(Model model)
         {
+            foreach (var same in model.Before.Keys.Where(c => c.Visible).GroupBy(c => c.Parameter).Where(g => g.Count() > 1))
+                model.Failures.Add(model.Pane.Tag + ": " + string.Join(", ", same.Select(c => c.Name)) + " on the " + model.Pane.Text + " pane all show " + same.Key);
             foreach (var setting in model.Before.Keys.Where(c => c.Visible && model.Read.Contains(c.Parameter)).GroupBy(c => c.Parameter))
             {
                 DataPacket answer = Ask(model.Host, new DataPacket(model.Asked[setting.First()], Mac));
