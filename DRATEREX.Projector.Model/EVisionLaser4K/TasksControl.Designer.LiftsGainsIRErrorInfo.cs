@@ -28,7 +28,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
             this.paramAutoTestPattern.Indent2 = 0;
             this.paramAutoTestPattern.Location = new System.Drawing.Point(2, 41);
             this.paramAutoTestPattern.Name = "paramAutoTestPattern";
-            this.paramAutoTestPattern.Parameter = ((DRATEREX.Tools.ProjectorCommand)(TCGDCY_MAXIMUM));
+            this.paramAutoTestPattern.Parameter = DRATEREX.Tools.ProjectorCommand.AutoTestPattern;
             this.paramAutoTestPattern.Size = new System.Drawing.Size(275, 30);
             this.paramAutoTestPattern.TabIndex = 61;
             this.paramAutoTestPattern.ValueEnum = 0;
