@@ -338,8 +338,7 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                         return;
                     }
                 }
-                // All six properties are stored, but only the four commands below are written. DNS
-                // and gateway changes stay local unless some other write sends them.
+                // All six properties are stored, and all six are written below.
                 _projector.LanIP = paramLanIP.Value;
                 _projector.LanSubnet = paramLanSubnet.Value;
                 _projector.LanGateway = paramLanGateway.Value;
@@ -351,8 +350,10 @@ namespace DRATEREX.Projector.Model.EVisionLaser4K
                 {
                     // DHCP mode is queued first, ahead of the address and mask.
                     _commands.Add(ProjectorCommand.LanDHCP);
-                    _commands.Add(ProjectorCommand.NETWORK_LAN_IP_ADDRESS);
+                    _commands.Add(ProjectorCommand.LanIP);
                     _commands.Add(ProjectorCommand.LanSubnet);
+                    _commands.Add(ProjectorCommand.LanGateway);
+                    _commands.Add(ProjectorCommand.LanDNS);
                     _commands.Add(ProjectorCommand.LanAmxControl);
                 }
                 _projector.BeginWriteParameter(_commands.ToArray());

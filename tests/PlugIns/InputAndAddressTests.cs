@@ -17,7 +17,8 @@ namespace PlugInTests
 {
     /// <summary>
     /// An input chosen in HIGHlite660's Input pane reaches its emulated host and the write ends; Network Address
-    /// shows the address and mask that the emulated EVisionLaser10K, EVisionLaser15KWU and Insight4K3D360 hold.
+    /// shows the address and mask that the emulated EVisionLaser10K, EVisionLaser15KWU and Insight4K3D360 hold; the
+    /// address, mask, gateway and DNS applied on a model's network pane reach its emulated host.
     /// </summary>
     [Collection("Network")]
     public class InputAndAddressTests
@@ -48,6 +49,14 @@ namespace PlugInTests
             int port = 7197;
             Assert.Equal("", string.Concat(new[] { ModelType.EVisionLaser10K, ModelType.EVisionLaser15KWU, ModelType.Insight4K3D360 }.Select(m => InDomain(c => c.ShowAddress(m, port++)))));
         }
+
+        [Fact]
+        public void ApplyOnTheNetworkPaneWritesTheTypedAddressGatewayAndDns()
+        {
+            int port = 7200;
+            string failures = string.Join("; ", new[] { ModelType.EVisionLaser4K }.Select(m => InDomain(c => c.ApplyLan(m, port++))).Where(f => f != ""));
+            Assert.True(failures == "", failures);
+        }
     }
 
     public class InputAndAddressCheck : MarshalByRefObject
@@ -59,6 +68,20 @@ namespace PlugInTests
             var e = new ConnectionDataEventArgs(command);
             typeof(ProjectorHost).GetMethod("OnCommandReceived", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(host, new object[] { host, e });
             return e.Response;
+        }
+
+        /// <summary>
+        /// What the emulated model holds for a command: its ProjectorHost answers a read, a HostProjector's Projector
+        /// gives the value itself.
+        /// </summary>
+        private static string Held(ProjectorHost host, ProjectorCommand command)
+        {
+            var packet = new DataPacket(command, Mac);
+            FieldInfo emulated = host.GetType().GetField("host");
+            if (emulated == null)
+                return Ask(host, packet).GetStringValue();
+            ((Projector)emulated.GetValue(host)).GetCommandValue(packet);
+            return packet.GetStringValue();
         }
 
         private static bool Pump(Func<bool> done, int ms)
@@ -122,11 +145,10 @@ namespace PlugInTests
         }
 
         /// <summary>
-        /// The emulator hosts the model as it does (its ProjectorHost, or else its Projector wrapped in the emulator's
-        /// HostProjector); the program's Network Address form opens on a Projector connected to it. Returns what went
-        /// wrong.
+        /// The emulator hosts the model as it does: its ProjectorHost, or else its Projector wrapped in the emulator's
+        /// HostProjector.
         /// </summary>
-        public string ShowAddress(ModelType model, int port)
+        private static ProjectorHost Host(ModelType model, int port)
         {
             PlugInManager.LoadPlugIns();
             var hostInfo = new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = port, MAC = Mac };
@@ -139,6 +161,70 @@ namespace PlugInTests
                 host = (ProjectorHost)Activator.CreateInstance(hostProjector, emulated);
             }
             host.Connect(hostInfo);
+            return host;
+        }
+
+        /// <summary>
+        /// With the emulated model in the Control network mode, its network pane is shown over a Projector connected to
+        /// it; the user types an address, mask, gateway and DNS and presses Apply. Returns what went wrong.
+        /// </summary>
+        public string ApplyLan(ModelType model, int port)
+        {
+            ProjectorHost host = Host(model, port);
+            Ask(host, new DataPacket(ProjectorCommand.NetworkMode, (int)NetworkMode.Control, Mac));
+            Projector projector = Connect(model, port);
+            var form = new Form();
+            try
+            {
+                if (!projector.IsConnected)
+                    return model + ": no TCP connection";
+                var tasksView = new ProjectorTasksView { Dock = DockStyle.Fill };
+                form.Controls.Add(tasksView);
+                form.Show();
+                var view = new ProjectorViewElement(projector);
+                tasksView.CreateTaskView(view);
+                tasksView.SelectTasksControl(view);
+                var tasks = (Control)tasksView.Controls[view.ProjectorViewID];
+                ParameterButton apply = tasks.Controls.Find("buttonApplyLan", true).OfType<ParameterButton>().Single();
+                Control pane = apply;
+                while (!pane.Name.StartsWith("taskPane"))
+                    pane = pane.Parent;
+                tasks.GetType().GetMethod("DisplayTaskPane", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public, null, new[] { typeof(Panel) }, null).Invoke(tasks, new object[] { pane });
+                if (!Pump(() => pane.Visible && !view.Busy && !projector.IsBusy, 20000))
+                    return model + ": the network pane is not shown";
+                string typed = "10.77.0.42 255.255.0.0 10.77.0.254 10.77.0.53";
+                string[] parts = typed.Split(' ');
+                string[] names = { "paramLanIP", "paramLanSubnet", "paramLanGateway", "paramLanDNS" };
+                for (int i = 0; i < names.Length; i++)
+                    tasks.Controls.Find(names[i], true).OfType<ParameterTextBox>().Single().Value = parts[i];
+                try
+                {
+                    typeof(ParameterButton).GetMethod("button_Click", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(apply, new object[] { null, EventArgs.Empty });
+                }
+                catch (TargetInvocationException e)
+                {
+                    return model + ": Apply throws " + e.InnerException.Message;
+                }
+                ProjectorCommand[] held = { ProjectorCommand.LanIP, ProjectorCommand.LanSubnet, ProjectorCommand.LanGateway, ProjectorCommand.LanDNS };
+                string hostHolds = null;
+                Pump(() => (hostHolds = string.Join(" ", held.Select(c => Held(host, c)))) == typed, 20000);
+                return hostHolds == typed ? "" : model + ": the host holds " + hostHolds + " after Apply with " + typed;
+            }
+            finally
+            {
+                form.Close();
+                projector.Close();
+                host.Close();
+            }
+        }
+
+        /// <summary>
+        /// The emulator hosts the model (see Host); the program's Network Address form opens on a Projector connected to
+        /// it. Returns what went wrong.
+        /// </summary>
+        public string ShowAddress(ModelType model, int port)
+        {
+            ProjectorHost host = Host(model, port);
             Ask(host, new DataPacket(ProjectorCommand.LanIP, "10.77.0.42", Mac));
             Ask(host, new DataPacket(ProjectorCommand.LanSubnet, "255.255.0.0", Mac));
             Projector projector = Connect(model, port);
