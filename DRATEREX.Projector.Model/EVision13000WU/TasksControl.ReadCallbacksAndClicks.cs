@@ -214,11 +214,12 @@ namespace DRATEREX.Projector.Model.EVision13000WU
 
             List<ProjectorCommand> networkCmds = new List<ProjectorCommand>();
 
-            // Command order is the send order: the start command first, then IP and subnet. DNS,
+            // Command order is the send order: the start command first, then IP, subnet and DNS.
             // DHCP and AMX values are assigned above but have no command in this list.
             networkCmds.Add(ProjectorCommand.LanGateway);
             networkCmds.Add(ProjectorCommand.LanIP);
             networkCmds.Add(ProjectorCommand.LanSubnet);
+            networkCmds.Add(ProjectorCommand.LanDNS);
 
             // The gateway command is added only when NetworkMode is DHCP. In any other mode the
             // gateway is assigned but not written.

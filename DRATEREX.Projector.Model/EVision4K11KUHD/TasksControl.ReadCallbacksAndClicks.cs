@@ -290,6 +290,7 @@ using System.Windows.Forms;
             commands.Add(ProjectorCommand.LanIP);
             commands.Add(ProjectorCommand.LanSubnet);
             commands.Add(ProjectorCommand.LanGateway);
+            commands.Add(ProjectorCommand.LanDNS);
             commands.Add(ProjectorCommand.LanDHCP);
 
             this._projector.BeginWriteParameter(commands.ToArray());

@@ -351,12 +351,13 @@ namespace DRATEREX.Projector.Model.EVision7500
             _projector.LanDHCP = paramLanDHCP.Value;
             _projector.LanAmxControl = paramLanAmxControl.Value;
 
-            // The IP address, subnet and gateway go out in that order. Keep this order when
+            // The IP address, subnet, gateway and DNS go out in that order. Keep this order when
             // adding commands.
             var cmds = new List<ProjectorCommand>();
             cmds.Add(ProjectorCommand.LanIP);
             cmds.Add(ProjectorCommand.LanSubnet);
             cmds.Add(ProjectorCommand.LanGateway);
+            cmds.Add(ProjectorCommand.LanDNS);
 
             // The AMX settings are added only when the projector's current NetworkMode is Amx.
             // LanAmxControl is still assigned above in every case.

@@ -297,8 +297,8 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
                 }
             }
 
-            // All seven LAN values are copied onto the projector object, but only DHCP, IP, subnet
-            // and gateway are listed for the write below; DNS, MAC and AMX control are stored
+            // All seven LAN values are copied onto the projector object, but only DHCP, IP, subnet,
+            // gateway and DNS are listed for the write below; MAC and AMX control are stored
             // without being sent here.
             _projector.LanIP = paramLanIP.Value;
             _projector.LanSubnet = paramLanSubnet.Value;
@@ -316,6 +316,7 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser4K
             lstCommands.Add(ProjectorCommand.LanIP);
             lstCommands.Add(ProjectorCommand.LanSubnet);
             lstCommands.Add(ProjectorCommand.LanGateway);
+            lstCommands.Add(ProjectorCommand.LanDNS);
 
             _projector.BeginWriteParameter(lstCommands.ToArray());
 

@@ -476,8 +476,9 @@ namespace DRATEREX.Projector.Model.MVision21000WU
         commands.Add(ProjectorCommand.LanIP);
         commands.Add(ProjectorCommand.LanSubnet);
         commands.Add(ProjectorCommand.LanGateway);
-        // AMX control is written only in Control network mode. DNS and DHCP are stored on the model
-        // but not in this command list.
+        commands.Add(ProjectorCommand.LanDNS);
+        // AMX control is written only in Control network mode. DHCP is stored on the model but not
+        // in this command list.
         if (_selectedProjector.NetworkMode == NetworkMode.Control)
           commands.Add(ProjectorCommand.LanAmxControl);
 

@@ -441,8 +441,8 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             _selectedProjector.LanIP = paramLanIP.Value;
             _selectedProjector.LanSubnet = paramLanSubnet.Value;
             _selectedProjector.LanGateway = paramLanGateway.Value;
-            // DNS and AMX control are stored on the projector object, but no command for them is
-            // queued below. They are also never validated.
+            // AMX control is stored on the projector object, but no command for it is queued
+            // below. DNS and AMX control are never validated.
             _selectedProjector.LanDNS = paramLanDNS.Value;
             _selectedProjector.LanDHCP = paramLanDHCP.Value;
             _selectedProjector.LanAmxControl = paramLanAmxControl.Value;
@@ -451,7 +451,8 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             commands.Add(ProjectorCommand.LanIP);
             commands.Add(ProjectorCommand.LanSubnet);
             commands.Add(ProjectorCommand.LanGateway);
-            // DHCP is only written in LAN mode. In any other mode only IP, subnet and gateway
+            commands.Add(ProjectorCommand.LanDNS);
+            // DHCP is only written in LAN mode. In any other mode only IP, subnet, gateway and DNS
             // commands go out.
             if (_selectedProjector.NetworkMode == NetworkMode.Control)
             { 

@@ -455,6 +455,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser23000
         commands.Add(ProjectorCommand.LanIP);
         commands.Add(ProjectorCommand.LanSubnet);
         commands.Add(ProjectorCommand.LanGateway);
+        commands.Add(ProjectorCommand.LanDNS);
         // DHCP is sent only in Basic network mode. In other modes the LanDHCP property is still
         // updated, but its command is not sent.
         if (_selectedProjector.NetworkMode == NetworkMode.Control)
