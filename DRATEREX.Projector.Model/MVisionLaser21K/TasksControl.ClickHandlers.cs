@@ -459,7 +459,7 @@ namespace DRATEREX.Projector.Model.MVisionLaser21K
 
             if( _selectedProjector.NetworkMode == NetworkMode.Control )
             {
-                commands.Add( ProjectorCommand.NetworkGateway );
+                commands.Add( ProjectorCommand.LanGateway );
             }
 
             // BeginWriteParameter needs a typed array, so the ArrayList is converted to

@@ -54,7 +54,7 @@ namespace PlugInTests
         public void ApplyOnTheNetworkPaneWritesTheTypedAddressGatewayAndDns()
         {
             int port = 7200;
-            string failures = string.Join("; ", new[] { ModelType.EVisionLaser4K, ModelType.EVision13000WU, ModelType.EVision4K11KUHD, ModelType.EVision7500, ModelType.HIGHliteLaser4K, ModelType.MVision21000WU, ModelType.MVision27000WU, ModelType.MVisionLaser23000 }.Select(m => InDomain(c => c.ApplyLan(m, port++))).Where(f => f != ""));
+            string failures = string.Join("; ", new[] { ModelType.EVisionLaser4K, ModelType.EVision13000WU, ModelType.EVision4K11KUHD, ModelType.EVision7500, ModelType.HIGHliteLaser4K, ModelType.MVision21000WU, ModelType.MVision27000WU, ModelType.MVisionLaser23000, ModelType.MVisionLaser21K }.Select(m => InDomain(c => c.ApplyLan(m, port++))).Where(f => f != ""));
             Assert.True(failures == "", failures);
         }
     }
