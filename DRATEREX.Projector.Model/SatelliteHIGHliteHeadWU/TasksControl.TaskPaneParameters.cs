@@ -230,8 +230,6 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHeadWU
                     paramOSDLanguage.ValueEnum = (int)_projector.OSDLanguageUFT;
                     paramOSDMenuPos.Value = (int)_projector.OSDMenuPosition;
                     paramOSDTimer.Value = (int)_projector.OSDTimer;
-                    // The rotation control is filled from OSDTimer, the same source as the line
-                    // above.
                     paramOSDRotation.Value = (int)_projector.OSDRotation;
                     break;
                 case CommandCategory.Preset:
