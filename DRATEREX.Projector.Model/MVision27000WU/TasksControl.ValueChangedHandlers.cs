@@ -30,7 +30,8 @@ namespace DRATEREX.Projector.Model.MVision27000WU
             //it must be currently selected if we are here
             if (_selectedProjector != null)
             {
-                // Cleared by the default case and by read-only LanMac, so neither is written.
+                // Cleared by the default case, by read-only LanMac and by a Shutter or Power value
+                // equal to the current one, so none of them is written.
                 bool known = true;
                 // Any exception from here on, including a null sender or a failed cast of Value,
                 // is shown to the user by the catch below, and the change is not written.
@@ -457,10 +458,9 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                         case ProjectorCommand.Shutter:
                             //Ignore a command that would generate a blank
                             bool shutterValue = (bool)control.Value;
-                            // Breaking here still leaves known true, so BeginWriteParameter runs
-                            // with the unchanged value.
                             if (shutterValue == _selectedProjector.Shutter)
                             {
+                                known = false;
                                 break;
                             }
                             _selectedProjector.Shutter = shutterValue;
@@ -470,6 +470,7 @@ namespace DRATEREX.Projector.Model.MVision27000WU
                             bool powerValue = (bool)control.Value;
                             if (powerValue == _selectedProjector.Power)
                             {
+                                known = false;
                                 break;
                             }
 
