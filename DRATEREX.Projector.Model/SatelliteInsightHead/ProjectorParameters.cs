@@ -191,8 +191,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             foreach (KeyValuePair<ProjectorCommand, ParameterInfo> pair in ProjectorParameters.Parameters)
             {
                 ProjectorCommand command = pair.Key;
-                // Same all-bits test as the flags-only overload: (entry & flags) == flags.
-                if ((pair.Value.Flags & flags) == flags)
+                // Same all-bits test as the flags-only overload: (entry & flags) == flags. A
+                // projector without 3D leaves out the commands that Is3DParameter lists.
+                if ((pair.Value.Flags & flags) == flags && (projector.Is3DProjector || !Is3DParameter(command)))
                 {
                     parameters.Add(pair.Key);
                 }

@@ -962,7 +962,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             this.paramLaserHours.Location = new System.Drawing.Point(2, 137);
             this.paramLaserHours.MultiLineHeight = 23;
             this.paramLaserHours.Name = "paramLaserHours";
-            this.paramLaserHours.Parameter = ProjectorCommand.LampAsset;
+            this.paramLaserHours.Parameter = ProjectorCommand.LaserHours;
             this.paramLaserHours.Size = new System.Drawing.Size(282, 32);
             this.paramLaserHours.TabIndex = 12;
             this.paramLaserHours.TabStop = false;

@@ -289,7 +289,7 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
             this.paramInterlockStatus.Location = new System.Drawing.Point(2, 535);
             this.paramInterlockStatus.MultiLineHeight = 23;
             this.paramInterlockStatus.Name = "paramInterlockStatus";
-            this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.CmdTemperatureInlet;
+            this.paramInterlockStatus.Parameter = DRATEREX.Tools.ProjectorCommand.InterlockStatus;
             this.paramInterlockStatus.Size = new System.Drawing.Size(282, 27);
             this.paramInterlockStatus.TabIndex = 52;
             this.paramInterlockStatus.TabStop = false;
