@@ -862,10 +862,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad
                     case ProjectorCommand.RedDmd: _redDMD = e.Response.GetBoolValue(); break;
                     case ProjectorCommand.GreenDmd: _greenDMD = e.Response.GetBoolValue(); break;
                     case ProjectorCommand.BlueDmd: _blueDMD = e.Response.GetBoolValue(); break;
-                    // CSC replies are copied with a fixed length of twelve. A reply with fewer
-                    // values makes Array.Copy throw ArgumentException, and extra values are
-                    // ignored.
-                    case ProjectorCommand.CSCMatrix: Array.Copy(e.Response.GetFloatValues(','), _cscMatrix, CSC_TABLE_SIZE); break;
+                    // CSC replies are copied up to a length of twelve. A reply with fewer values
+                    // fills the leading entries only, and extra values are ignored.
+                    case ProjectorCommand.CSCMatrix: { float[] values = e.Response.GetFloatValues(','); Array.Copy(values, _cscMatrix, Math.Min(values.Length, CSC_TABLE_SIZE)); break; }
                     // All TOD setting, preset and query replies share one layout of five
                     // comma-separated integers, in the order global, red, green, blue, IR.
                     case ProjectorCommand.TODSetting:

@@ -1068,9 +1068,9 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
                     case ProjectorCommand.RedDmd: _redDMD = e.Response.GetBoolValue(); break;
                     case ProjectorCommand.GreenDmd: _greenDMD = e.Response.GetBoolValue(); break;
                     case ProjectorCommand.BlueDmd: _blueDMD = e.Response.GetBoolValue(); break;
-                    // Always copies exactly twelve values. The reply must hold at least that many
-                    // comma-separated numbers, and any extra values are ignored.
-                    case ProjectorCommand.CSCMatrix: System.Array.Copy(e.Response.GetFloatValues(','), _cscMatrix, CSC_TABLE_SIZE); break;
+                    // Copies at most twelve values. A shorter reply fills the leading entries only,
+                    // and any extra values are ignored.
+                    case ProjectorCommand.CSCMatrix: { float[] values = e.Response.GetFloatValues(','); System.Array.Copy(values, _cscMatrix, System.Math.Min(values.Length, CSC_TABLE_SIZE)); break; }
 
                     // All time-of-day setting, preset and query replies share one layout and land
                     // in the same five fields. The last such reply therefore decides what a

@@ -1061,9 +1061,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 #region Calibration Commands
 
                 case ProjectorCommand.CSCMatrix:
-                    // The copy length is fixed at twelve. The comma-separated reply must therefore
-                    // hold at least twelve floats, and any extra values are ignored.
-                    Array.Copy(dat.GetFloatValues(','), this.CSCMatrix, CSC_TABLE_SIZE);
+                    // At most twelve floats are copied. A shorter comma-separated reply fills the
+                    // leading entries only, and any extra values are ignored.
+                    float[] cscValues = dat.GetFloatValues(',');
+                    Array.Copy(cscValues, this.CSCMatrix, Math.Min(cscValues.Length, CSC_TABLE_SIZE));
                     break;
                 // A reply to the setting, any of the ten presets or any of the ten queries is
                 // parsed the same way. Five comma-separated integers fill TodGlobal, TodRed,

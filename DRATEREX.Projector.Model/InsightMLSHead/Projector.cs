@@ -962,10 +962,10 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead
                     break;
 
                 case ProjectorCommand.CSCMatrix:
-                    // Unlike the MCGD and TCGD cases, the copy length is fixed at
-                    // CSCMatrix.Length, so the reply must carry at least twelve comma-separated
-                    // values.
-                    Array.Copy(dat.GetFloatValues(','), CSCMatrix, CSCMatrix.Length);
+                    // As in the MCGD and TCGD cases, at most CSCMatrix.Length values are copied,
+                    // so a reply with fewer than twelve fills the leading entries only.
+                    float[] cscValues = dat.GetFloatValues(',');
+                    Array.Copy(cscValues, CSCMatrix, Math.Min(cscValues.Length, CSCMatrix.Length));
                     break;
 
                 case ProjectorCommand.VideoSoftwareVersion:

@@ -1239,11 +1239,11 @@ namespace DRATEREX.Projector.Model.SatelliteHIGHliteHead4KUHD
                 case ProjectorCommand.Gamut: this.GamutTable = (GamutMLS)dat.GetEnum(typeof(GamutMLS)); break;
                 case ProjectorCommand.ColorspacePresets: this.CSCPreset = (CSCPresetMLS)dat.GetEnumValue(typeof(CSCPresetMLS), false); break;
                 // CSC_IN carries the whole colour-space matrix in one comma-separated reply.
-                // Array.Copy needs at least CSC_TABLE_SIZE (12) values. With fewer it throws
-                // ArgumentException and CSCMatrix is left unchanged. Values after the twelfth are
-                // ignored. The array is copied into, not replaced, so references to CSCMatrix held
-                // elsewhere stay valid.
-                case ProjectorCommand.CSCMatrix: float[] ft = dat.GetFloatValues(','); Array.Copy(ft, this.CSCMatrix, CSC_TABLE_SIZE); break;
+                // At most CSC_TABLE_SIZE (12) values are copied: a shorter reply fills the leading
+                // entries and leaves the rest, and values after the twelfth are ignored. The array
+                // is copied into, not replaced, so references to CSCMatrix held elsewhere stay
+                // valid.
+                case ProjectorCommand.CSCMatrix: float[] ft = dat.GetFloatValues(','); Array.Copy(ft, this.CSCMatrix, Math.Min(ft.Length, CSC_TABLE_SIZE)); break;
 
                 // Action commands carry no stored value. They are accepted and the method returns
                 // true without changing any property.

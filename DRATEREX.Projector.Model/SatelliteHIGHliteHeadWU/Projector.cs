@@ -1318,10 +1318,9 @@ public CSCPresetMLS CSCPreset { get; set; } = CSCPresetMLS.user;
         case ProjectorCommand.CSCMatrix:
           {
           var cscDatum = dat.GetFloatValues(',');
-          // Array.Copy needs at least CSC_TABLE_SIZE (12) parsed values in cscDatum. With fewer it
-          // throws ArgumentException rather than returning false. Values past the twelfth are
-          // ignored.
-          Array.Copy(cscDatum, CSCMatrix, CSC_TABLE_SIZE);
+          // At most CSC_TABLE_SIZE (12) parsed values are copied: fewer fill the leading entries
+          // only, and values past the twelfth are ignored.
+          Array.Copy(cscDatum, CSCMatrix, Math.Min(cscDatum.Length, CSC_TABLE_SIZE));
           }
           break;
 

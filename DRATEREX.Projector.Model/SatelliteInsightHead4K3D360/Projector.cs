@@ -792,9 +792,9 @@ namespace DRATEREX.Projector.Model.SatelliteInsightHead4K3D360
                 case ProjectorCommand.CSCMatrix:
                     float[] cscArray;
                     cscArray = dat.GetFloatValues(',');
-                    // Copies exactly 12 values with no length check, so a CSC reply with fewer
-                    // than 12 values makes Array.Copy throw.
-                    Array.Copy(cscArray, this.CSCMatrix, 12);
+                    // Copies at most 12 values, so a CSC reply with fewer than 12 values fills the
+                    // leading entries only.
+                    Array.Copy(cscArray, this.CSCMatrix, Math.Min(cscArray.Length, 12));
                     break;
                 case ProjectorCommand.Indentify:
                     // LAMP_BLANKING feeds the Identify flag on this head, and GetCommandValue has

@@ -541,12 +541,11 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHead4KUHD
         case Tools.ProjectorCommand.ColorspacePresets:                     { CSCPreset = (Tools.CSCPresetMLS)dat.GetEnumValue(typeof(Tools.CSCPresetMLS), false); break; }
         case Tools.ProjectorCommand.CSCMatrix:
         {
-          // The reply is a comma-separated list. Array.Copy needs at least CSC_TABLE_SIZE (12)
-          // entries in the parsed result, and a shorter list throws.
+          // The reply is a comma-separated list.
           float[] res = dat.GetFloatValues(',');
-          // Only the first 12 values are copied into the existing array, so any extra values in
-          // the reply are ignored.
-          Array.Copy(res, CSCMatrix, CSC_TABLE_SIZE);
+          // At most the first 12 values are copied into the existing array, so any extra values in
+          // the reply are ignored, and a shorter list fills the leading entries only.
+          Array.Copy(res, CSCMatrix, Math.Min(res.Length, CSC_TABLE_SIZE));
           break;
         }
         default:  // all bypass packets such as action and misc command....

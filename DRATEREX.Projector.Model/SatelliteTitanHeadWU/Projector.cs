@@ -1487,10 +1487,10 @@ namespace DRATEREX.Projector.Model.SatelliteTitanHeadWU
                     break;
 
                 case ProjectorCommand.CSCMatrix:
-                    // The reply must carry at least CSC_TABLE_SIZE (12) values. With fewer,
-                    // Array.Copy throws ArgumentException. Values beyond the twelfth are ignored.
+                    // At most CSC_TABLE_SIZE (12) values are copied. A shorter reply fills the
+                    // leading entries only, and values beyond the twelfth are ignored.
                     float[] values = dat.GetFloatValues(',');
-                    Array.Copy(values, this.CSCMatrix, CSC_TABLE_SIZE);
+                    Array.Copy(values, this.CSCMatrix, Math.Min(values.Length, CSC_TABLE_SIZE));
                     break;
 
                 #endregion

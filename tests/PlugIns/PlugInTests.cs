@@ -200,6 +200,18 @@ namespace PlugInTests
         [InlineData(ProjectorCommand.FirmwareVersion3D, "FirmwareVersion3D")]
         [InlineData(ProjectorCommand.BoardID3D, "BoardID3D")]
         public void Insight4KDualLaserStoresThe3DVersionReplies(ProjectorCommand command, string property) => Assert.Equal("3.14", InDomain(c => c.Reply(ModelType.Insight4KDualLaser, command, "3.14", property)));
+
+        /// <summary>A colour-space matrix reply of three values fills the first three entries of the matrix.</summary>
+        [Theory]
+        [InlineData(ModelType.SatelliteHIGHliteHead4KUHD)]
+        [InlineData(ModelType.SatelliteHIGHliteHeadWU)]
+        [InlineData(ModelType.SatelliteTitanHead4KUHD)]
+        [InlineData(ModelType.SatelliteTitanHeadWU)]
+        [InlineData(ModelType.Insight4KQuad)]
+        [InlineData(ModelType.Insight4KQuad3DHFR)]
+        [InlineData(ModelType.SatelliteInsightHead)]
+        [InlineData(ModelType.SatelliteInsightHead4K3D360)]
+        public void AShortColourSpaceMatrixReplyFillsItsEntries(ModelType model) => Assert.Equal("0.5 0.25 2", InDomain(c => c.CscReply(model, "0.5,0.25,2")));
     }
 
     public class ParameterTableTests
@@ -329,6 +341,16 @@ namespace PlugInTests
             var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), MAC = "00:30:07:00:00:07" });
             Sent(projector, command, value);
             return projector.GetType().GetProperty(property).GetValue(projector).ToString();
+        }
+
+        /// <summary>A model's Projector handed a colour-space matrix reply; gives the matrix's first three entries, or the exception it threw.</summary>
+        public string CscReply(ModelType model, string value)
+        {
+            PlugInManager.LoadPlugIns();
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), MAC = "00:30:07:00:00:07" });
+            try { Sent(projector, ProjectorCommand.CSCMatrix, value); }
+            catch (TargetInvocationException e) { return e.InnerException.GetType().Name; }
+            return string.Join(" ", ((float[])projector.GetType().GetProperty("CSCMatrix").GetValue(projector)).Take(3).Select(v => v.ToString(System.Globalization.CultureInfo.InvariantCulture)));
         }
 
         /// <summary>A model's Projector handed a video software version reply, then asked for the version under a culture.</summary>
