@@ -194,7 +194,7 @@ namespace DRATEREX.Projector.Model.Titan47000WU
                         paramGamma.Value = (int)_projector.Gamma;
                         paramHdr.Value = (int)_projector.Hdr;
 
-                        paramBrightness.Value = (int)_projector.BrightnessCorrection;
+                        paramBrightnessCorrection.Value = (int)_projector.BrightnessCorrection;
                         paramHue.Value = _projector.Hue;
                         paramSaturation.Value = _projector.Saturation;
                         paramFreeze.Value = _projector.Freeze;

@@ -155,9 +155,7 @@ namespace DRATEREX.Projector.Model.TitanLaser260004KUHD
                 paramContrast.Value = _projector.Contrast;
                 paramGamma.Value = (int)_projector.Gamma;
                 paramHdr.Value = (int)_projector.Hdr;
-                // This writes the brightness control a second time, so the value shown ends up as
-                // BrightnessCorrection and not Brightness.
-                paramBrightness.Value = (int)_projector.BrightnessCorrection;
+                paramBrightnessCorrection.Value = (int)_projector.BrightnessCorrection;
                 paramHue.Value = _projector.Hue;
                 paramSaturation.Value = _projector.Saturation;
                 paramFreeze.Value = _projector.Freeze;

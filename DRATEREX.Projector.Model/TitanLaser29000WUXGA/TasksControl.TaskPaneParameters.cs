@@ -157,7 +157,7 @@ namespace DRATEREX.Projector.Model.TitanLaser29000WUXGA
                     paramContrast.Value = _projector.Contrast;
                     paramGamma.Value = (int)_projector.Gamma;
                     paramHdr.Value = (int)_projector.Hdr;
-                    paramBrightness.Value = (int)_projector.BrightnessCorrection;
+                    paramBrightnessCorrection.Value = (int)_projector.BrightnessCorrection;
                     paramHue.Value = _projector.Hue;
                     paramSaturation.Value = _projector.Saturation;
                     paramFreeze.Value = _projector.Freeze;

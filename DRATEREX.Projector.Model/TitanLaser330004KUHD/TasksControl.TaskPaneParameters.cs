@@ -181,9 +181,7 @@ namespace DRATEREX.Projector.Model.TitanLaser330004KUHD
 						paramContrast.Value = _projector.Contrast;
 						paramGamma.Value = (int)_projector.Gamma;
 						paramHdr.Value = (int)_projector.Hdr;
-						// This writes to the brightness control a second time, so the value shown
-						// afterwards is BrightnessCorrection, not Brightness.
-						paramBrightness.Value = (int)_projector.BrightnessCorrection;
+						paramBrightnessCorrection.Value = (int)_projector.BrightnessCorrection;
 						paramHue.Value = _projector.Hue;
 						paramSaturation.Value = _projector.Saturation;
 						paramFreeze.Value = _projector.Freeze;

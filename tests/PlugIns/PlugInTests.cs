@@ -212,6 +212,14 @@ namespace PlugInTests
         [InlineData(ModelType.SatelliteInsightHead)]
         [InlineData(ModelType.SatelliteInsightHead4K3D360)]
         public void AShortColourSpaceMatrixReplyFillsItsEntries(ModelType model) => Assert.Equal("0.5 0.25 2", InDomain(c => c.CscReply(model, "0.5,0.25,2")));
+
+        /// <summary>The picture pane shows the projector's brightness 20 on the brightness slider, not its brightness correction.</summary>
+        [Theory]
+        [InlineData(ModelType.Titan47000WU, CommandCategory.ColourAdjustment)]
+        [InlineData(ModelType.TitanLaser260004KUHD, CommandCategory.ImageSettings)]
+        [InlineData(ModelType.TitanLaser29000WUXGA, CommandCategory.Picture)]
+        [InlineData(ModelType.TitanLaser330004KUHD, CommandCategory.Image)]
+        public void ThePicturePaneShowsTheBrightness(ModelType model, CommandCategory category) => Assert.Equal("20", InDomain(c => c.BrightnessShown(model, category)));
     }
 
     public class ParameterTableTests
@@ -565,6 +573,23 @@ namespace PlugInTests
                 ui.GetType().GetMethod("DisplayTaskPaneParameters", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ui, new object[] { CommandCategory.OSD });
                 var rotation = (DRATEREX.Controls.ParameterComboBox)ui.GetType().GetField("paramOSDRotation", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ui);
                 return rotation.Value.ToString();
+            }
+        }
+
+        /// <summary>The brightness that a model's pane of the given category shows for a projector with brightness 20 and the second brightness correction.</summary>
+        public string BrightnessShown(ModelType model, CommandCategory category)
+        {
+            PlugInManager.LoadPlugIns();
+            var projector = (Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model) });
+            projector.GetType().GetProperty("Brightness").SetValue(projector, 20);
+            PropertyInfo correction = projector.GetType().GetProperty("BrightnessCorrection");
+            correction.SetValue(projector, Enum.ToObject(correction.PropertyType, 2));
+            using (var ui = (System.Windows.Forms.Control)PlugInManager.CreateUIPlugIn((int)model))
+            {
+                ui.GetType().GetField("_projector", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(ui, projector);
+                ui.GetType().GetMethod("DisplayTaskPaneParameters", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ui, new object[] { category });
+                object brightness = ui.GetType().GetField("paramBrightness", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(ui);
+                return brightness.GetType().GetProperty("Value", BindingFlags.Instance | BindingFlags.Public | BindingFlags.DeclaredOnly).GetValue(brightness).ToString();
             }
         }
 
