@@ -14,7 +14,8 @@ namespace JobTests
 {
     /// <summary>
     /// The Home tab's Lock/Unlock, Identify and Stop Comms (Network Address skipped, see its reason), and Remove
-    /// of a projector that has gone away, with the Lightning2D emulator host as the projector.
+    /// of a projector that has gone away (from the tiles and the warp layout), with the Lightning2D emulator host as the
+    /// projector.
     /// </summary>
     [Collection("Network")]
     public class ProjectorActionTests
@@ -133,6 +134,14 @@ namespace JobTests
         {
             if (WidgetEnabled("btnProjRemove"))
                 return "Remove is enabled for a connected projector";
+            // The projector is in the warp layout too (Add to Warp on its tile's menu).
+            ProjectorViewControl tile = Ui(() => Tiles.GetViewControl(View));
+            Ui(() => tile.ResetSingleSelectedPopup());
+            PerformClick((ToolStripItem)Field(tile, "warpToolStripMenuItem"));
+            WaitIdle();
+            var warp = (ProjectorTileView)Field(Main, "projectorWarpView");
+            if (Ui(() => warp.FindView(Mac)) == null)
+                return "Add to Warp: the tile is not in the warp layout";
             Host.Close();
             // The watchdog marks it inactive 15 to 20 s after its last discovery reply.
             if (!SpinWait.SpinUntil(() => WidgetEnabled("btnProjRemove"), 30000))
@@ -140,8 +149,8 @@ namespace JobTests
             ClickWidget("btnProjRemove");
             string question = AnswerMessageBox("Yes");
             WaitIdle();
-            if (question == null || !question.Contains("Remove selected projector") || Ui(() => Tiles.FindView(Mac)) != null || ProjectorManager.Projectors.Any(p => p.MAC == Mac))
-                return "Remove: asked '" + question + "', tile left " + (Ui(() => Tiles.FindView(Mac)) != null);
+            if (question == null || !question.Contains("Remove selected projector") || Ui(() => Tiles.FindView(Mac)) != null || ProjectorManager.Projectors.Any(p => p.MAC == Mac) || Ui(() => warp.FindView(Mac)) != null)
+                return "Remove: asked '" + question + "', tile left " + (Ui(() => Tiles.FindView(Mac)) != null) + ", in the warp layout " + (Ui(() => warp.FindView(Mac)) != null);
             return "";
         }
     }

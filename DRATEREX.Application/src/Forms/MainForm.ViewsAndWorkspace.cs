@@ -449,13 +449,14 @@ namespace DRATEREX.Application.Forms
                                 if (!element.IsProjectorConnected)
                                 {
                                     // The element is removed from every place it was registered:
-                                    // the discovery list, its task view, and both kinds of group.
-                                    // Only after that is its projector dropped from
+                                    // the discovery list, its task view, both kinds of group and the
+                                    // warp layout. Only after that is its projector dropped from
                                     // ProjectorManager by MAC.
                                     this.projectorDiscoveryView.RemoveView(element);
                                     this.projectorTaskView.RemoveTaskView(element);
                                     this.projectorGroupView.RemoveFromGroups(element);
                                     this.projectorMLSGroupView.RemoveFromGroups(element);
+                                    this.projectorWarpView.RemoveView(element);
                                     if (element.Projector != null)
                                     {
                                         ProjectorManager.RemoveProjector(element.MAC);
