@@ -233,8 +233,8 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
     private int _compensation;
     /// <summary>
     /// Live TOD values. A TODSetting packet writes all five, and the TODSetting reply formats them
-    /// as five comma-separated integers. Every TODPresetN command, get or set, copies them into row
-    /// N-1 of _todData.
+    /// as five comma-separated integers. Every TODPresetN set copies them into row N-1 of
+    /// _todData.
     /// </summary>
     private int _todGlobal;
     private int _todRed;
@@ -362,7 +362,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
         _tcgd1Data = new float[TCGD_TABLE_SIZE];
         _tcgd2Data = new float[TCGD_TABLE_SIZE];
         // Ten preset rows of five zeros. Rows are only ever overwritten from the live TOD values
-        // by a TODPresetN command.
+        // by a TODPresetN set.
         _todData = new int[TOD_PRESETS, TOD_TABLE_SIZE];
     }
 
@@ -2245,14 +2245,8 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             }
             case ProjectorCommand.TODPreset1:
             {
-                // Both gets and sets first copy the live TOD values into row 0. A get of preset 1
-                // therefore always answers with the current TODSetting values, and a set stores
-                // them and gets a reply with no value.
-                _todData[0, 0] = _todGlobal;
-                _todData[0, 1] = _todRed;
-                _todData[0, 2] = _todGreen;
-                _todData[0, 3] = _todBlue;
-                _todData[0, 4] = _todIR;
+                // A set copies the live TOD values into row 0 and gets a reply with no value. A
+                // get of preset 1 answers with that row, as the preset was last saved.
                 if (e.Command.IsGetData)
                 {
                     string tmp = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[0, 0], _todData[0, 1], _todData[0, 2], _todData[0, 3], _todData[0, 4]);
@@ -2260,19 +2254,18 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 else
                 {
+                    _todData[0, 0] = _todGlobal;
+                    _todData[0, 1] = _todRed;
+                    _todData[0, 2] = _todGreen;
+                    _todData[0, 3] = _todBlue;
+                    _todData[0, 4] = _todIR;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                 }
                 break;
             }
             case ProjectorCommand.TODPreset2:
             {
-                // Same as preset 1, using row 1: the live values are copied in before the get or
-                // set is answered.
-                _todData[1, 0] = _todGlobal;
-                _todData[1, 1] = _todRed;
-                _todData[1, 2] = _todGreen;
-                _todData[1, 3] = _todBlue;
-                _todData[1, 4] = _todIR;
+                // Same as preset 1, using row 1.
                 if (e.Command.IsGetData)
                 {
                     string tmp = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[1, 0], _todData[1, 1], _todData[1, 2], _todData[1, 3], _todData[1, 4]);
@@ -2280,19 +2273,19 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 else
                 {
+                    _todData[1, 0] = _todGlobal;
+                    _todData[1, 1] = _todRed;
+                    _todData[1, 2] = _todGreen;
+                    _todData[1, 3] = _todBlue;
+                    _todData[1, 4] = _todIR;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                 }
                 break;
             }
             case ProjectorCommand.TODPreset3:
             {
-                // Preset 3 uses row 2. A get after a TODSetting of 50,40,40,40,0 returns
-                // 50,40,40,40,0.
-                _todData[2, 0] = _todGlobal;
-                _todData[2, 1] = _todRed;
-                _todData[2, 2] = _todGreen;
-                _todData[2, 3] = _todBlue;
-                _todData[2, 4] = _todIR;
+                // Preset 3 uses row 2. A get after a TODSetting of 50,40,40,40,0 and a set of
+                // preset 3 returns 50,40,40,40,0.
                 if (e.Command.IsGetData)
                 {
                     string tmp = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[2, 0], _todData[2, 1], _todData[2, 2], _todData[2, 3], _todData[2, 4]);
@@ -2300,18 +2293,18 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 else
                 {
+                    _todData[2, 0] = _todGlobal;
+                    _todData[2, 1] = _todRed;
+                    _todData[2, 2] = _todGreen;
+                    _todData[2, 3] = _todBlue;
+                    _todData[2, 4] = _todIR;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                 }
                 break;
             }
             case ProjectorCommand.TODPreset4:
             {
-                // Preset 4 uses row 3 and is copied from the live values on every command.
-                _todData[3, 0] = _todGlobal;
-                _todData[3, 1] = _todRed;
-                _todData[3, 2] = _todGreen;
-                _todData[3, 3] = _todBlue;
-                _todData[3, 4] = _todIR;
+                // Preset 4 uses row 3 and is copied from the live values on a set.
                 if (e.Command.IsGetData)
                 {
                     string tmp = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[3, 0], _todData[3, 1], _todData[3, 2], _todData[3, 3], _todData[3, 4]);
@@ -2319,6 +2312,11 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 else
                 {
+                    _todData[3, 0] = _todGlobal;
+                    _todData[3, 1] = _todRed;
+                    _todData[3, 2] = _todGreen;
+                    _todData[3, 3] = _todBlue;
+                    _todData[3, 4] = _todIR;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                 }
                 break;
@@ -2326,11 +2324,6 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             case ProjectorCommand.TODPreset5:
             {
                 // Preset 5 uses row 4, written the same way as the other presets.
-                _todData[4, 0] = _todGlobal;
-                _todData[4, 1] = _todRed;
-                _todData[4, 2] = _todGreen;
-                _todData[4, 3] = _todBlue;
-                _todData[4, 4] = _todIR;
                 if (e.Command.IsGetData)
                 {
                     string tmp = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[4, 0], _todData[4, 1], _todData[4, 2], _todData[4, 3], _todData[4, 4]);
@@ -2338,6 +2331,11 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 else
                 {
+                    _todData[4, 0] = _todGlobal;
+                    _todData[4, 1] = _todRed;
+                    _todData[4, 2] = _todGreen;
+                    _todData[4, 3] = _todBlue;
+                    _todData[4, 4] = _todIR;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                 }
                 break;
@@ -2345,11 +2343,6 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             case ProjectorCommand.TODPreset6:
             {
                 // Preset 6 uses row 5. A set answers with a packet carrying no value.
-                _todData[5, 0] = _todGlobal;
-                _todData[5, 1] = _todRed;
-                _todData[5, 2] = _todGreen;
-                _todData[5, 3] = _todBlue;
-                _todData[5, 4] = _todIR;
                 if (e.Command.IsGetData)
                 {
                     string tmp = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[5, 0], _todData[5, 1], _todData[5, 2], _todData[5, 3], _todData[5, 4]);
@@ -2357,6 +2350,11 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 else
                 {
+                    _todData[5, 0] = _todGlobal;
+                    _todData[5, 1] = _todRed;
+                    _todData[5, 2] = _todGreen;
+                    _todData[5, 3] = _todBlue;
+                    _todData[5, 4] = _todIR;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                 }
                 break;
@@ -2365,11 +2363,6 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             {
                 // Preset 7 uses row 6 and takes the live global, red, green, blue and IR values in
                 // that column order.
-                _todData[6, 0] = _todGlobal;
-                _todData[6, 1] = _todRed;
-                _todData[6, 2] = _todGreen;
-                _todData[6, 3] = _todBlue;
-                _todData[6, 4] = _todIR;
                 if (e.Command.IsGetData)
                 {
                     string tmp = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[6, 0], _todData[6, 1], _todData[6, 2], _todData[6, 3], _todData[6, 4]);
@@ -2377,18 +2370,18 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 else
                 {
+                    _todData[6, 0] = _todGlobal;
+                    _todData[6, 1] = _todRed;
+                    _todData[6, 2] = _todGreen;
+                    _todData[6, 3] = _todBlue;
+                    _todData[6, 4] = _todIR;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                 }
                 break;
             }
             case ProjectorCommand.TODPreset8:
             {
-                // Preset 8 uses row 7, copied from the live values before replying.
-                _todData[7, 0] = _todGlobal;
-                _todData[7, 1] = _todRed;
-                _todData[7, 2] = _todGreen;
-                _todData[7, 3] = _todBlue;
-                _todData[7, 4] = _todIR;
+                // Preset 8 uses row 7, copied from the live values on a set.
                 if (e.Command.IsGetData)
                 {
                     string tmp = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[7, 0], _todData[7, 1], _todData[7, 2], _todData[7, 3], _todData[7, 4]);
@@ -2396,18 +2389,18 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 else
                 {
+                    _todData[7, 0] = _todGlobal;
+                    _todData[7, 1] = _todRed;
+                    _todData[7, 2] = _todGreen;
+                    _todData[7, 3] = _todBlue;
+                    _todData[7, 4] = _todIR;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                 }
                 break;
             }
             case ProjectorCommand.TODPreset9:
             {
-                // Preset 9 uses row 8, the same copy-then-reply pattern.
-                _todData[8, 0] = _todGlobal;
-                _todData[8, 1] = _todRed;
-                _todData[8, 2] = _todGreen;
-                _todData[8, 3] = _todBlue;
-                _todData[8, 4] = _todIR;
+                // Preset 9 uses row 8, in the same pattern.
                 if (e.Command.IsGetData)
                 {
                     string tmp = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[8, 0], _todData[8, 1], _todData[8, 2], _todData[8, 3], _todData[8, 4]);
@@ -2415,6 +2408,11 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 else
                 {
+                    _todData[8, 0] = _todGlobal;
+                    _todData[8, 1] = _todRed;
+                    _todData[8, 2] = _todGreen;
+                    _todData[8, 3] = _todBlue;
+                    _todData[8, 4] = _todIR;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                 }
                 break;
@@ -2422,11 +2420,6 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
             case ProjectorCommand.TODPreset10:
             {
                 // Preset 10 uses row 9, the last row of the ten allocated in the constructor.
-                _todData[9, 0] = _todGlobal;
-                _todData[9, 1] = _todRed;
-                _todData[9, 2] = _todGreen;
-                _todData[9, 3] = _todBlue;
-                _todData[9, 4] = _todIR;
                 if (e.Command.IsGetData)
                 {
                     string tmp = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[9, 0], _todData[9, 1], _todData[9, 2], _todData[9, 3], _todData[9, 4]);
@@ -2434,6 +2427,11 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
                 }
                 else
                 {
+                    _todData[9, 0] = _todGlobal;
+                    _todData[9, 1] = _todRed;
+                    _todData[9, 2] = _todGreen;
+                    _todData[9, 3] = _todBlue;
+                    _todData[9, 4] = _todIR;
                     e.Response = new DataPacket(e.Command.Command, _mac);
                 }
                 break;
@@ -4712,7 +4710,7 @@ public sealed class ProjectorHost : DRATEREX.Projector.ProjectorHost, IGamutData
     }
 
     /// <summary>
-    /// Writes here change the live TOD values that the next TODPresetN command copies into its row.
+    /// Writes here change the live TOD values that the next TODPresetN set copies into its row.
     /// </summary>
     public int TodGlobal
     {

@@ -227,7 +227,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
 
         /// <summary>
         /// Current time-of-day values. TODSetting writes all five at once, and every TODPresetN
-        /// command copies them into its own row of _todData.
+        /// set copies them into its own row of _todData.
         /// </summary>
         private int                 _todGlobal;
         private int                 _todRed;
@@ -431,8 +431,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         private float[]             _tcgd1Data;
         private float[]             _tcgd2Data;
         /// <summary>
-        /// Ten preset rows of five integers each. A row is written only when its TODPresetN command
-        /// arrives, and then always from the current TOD fields.
+        /// Ten preset rows of five integers each. A row is written only when its TODPresetN set arrives,
+        /// and then always from the current TOD fields.
         /// </summary>
         private int[,]              _todData;
         #endregion
@@ -1608,7 +1608,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
         }
 
         /// <summary>
-        /// Current TOD value. Changing it here changes what the next TODPresetN command copies into
+        /// Current TOD value. Changing it here changes what the next TODPresetN set copies into
         /// its row.
         /// </summary>
         public int TodGlobal
@@ -3046,18 +3046,13 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     e.Response = new DataPacket(e.Command.Command, todData, _mac);
                     break;
                 }
-                // Both Set and Get first copy the current TOD values into row 0, so the preset
-                // always equals the live TOD state at that moment. A Get replies with that row;
-                // any other packet gets a reply with no value.
+                // A Set copies the current TOD values into row 0, so the preset holds the live
+                // TOD state of that moment. A Get replies with that row; any other packet gets a
+                // reply with no value.
                 case ProjectorCommand.TODPreset1:
                 {
                     // The row index is the preset number minus one, and the columns follow the
                     // TOD_TABLE_SIZE order.
-                    _todData[0, 0] = _todGlobal;
-                    _todData[0, 1] = _todRed;
-                    _todData[0, 2] = _todGreen;
-                    _todData[0, 3] = _todBlue;
-                    _todData[0, 4] = _todIR;
                     // IsGetData decides the shape of the reply: a Get carries the five values, and
                     // anything else is only acknowledged.
                     if (e.Command.IsGetData)
@@ -3069,6 +3064,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     }
                     else
                     {
+                        _todData[0, 0] = _todGlobal;
+                        _todData[0, 1] = _todRed;
+                        _todData[0, 2] = _todGreen;
+                        _todData[0, 3] = _todBlue;
+                        _todData[0, 4] = _todIR;
                         // The two-argument DataPacket builds a reply with no value.
                         e.Response = new DataPacket(e.Command.Command, _mac);   
                     }
@@ -3077,11 +3077,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Same as TODPreset1, using row 1.
                 case ProjectorCommand.TODPreset2:
                 {
-                    _todData[1, 0] = _todGlobal;
-                    _todData[1, 1] = _todRed;
-                    _todData[1, 2] = _todGreen;
-                    _todData[1, 3] = _todBlue;
-                    _todData[1, 4] = _todIR;                    
                     if (e.Command.IsGetData)
                     {
                         String todData = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -3091,6 +3086,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     }
                     else
                     {
+                        _todData[1, 0] = _todGlobal;
+                        _todData[1, 1] = _todRed;
+                        _todData[1, 2] = _todGreen;
+                        _todData[1, 3] = _todBlue;
+                        _todData[1, 4] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);   
                     }
                     break;
@@ -3098,11 +3098,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Same as TODPreset1, using row 2.
                 case ProjectorCommand.TODPreset3:
                 {
-                    _todData[2, 0] = _todGlobal;
-                    _todData[2, 1] = _todRed;
-                    _todData[2, 2] = _todGreen;
-                    _todData[2, 3] = _todBlue;
-                    _todData[2, 4] = _todIR;                      
                     if (e.Command.IsGetData)
                     {
                         String todData = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -3112,6 +3107,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     }
                     else
                     {
+                        _todData[2, 0] = _todGlobal;
+                        _todData[2, 1] = _todRed;
+                        _todData[2, 2] = _todGreen;
+                        _todData[2, 3] = _todBlue;
+                        _todData[2, 4] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);   
                     }
                     break;
@@ -3119,11 +3119,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Same as TODPreset1, using row 3.
                 case ProjectorCommand.TODPreset4:
                 {
-                    _todData[3, 0] = _todGlobal;
-                    _todData[3, 1] = _todRed;
-                    _todData[3, 2] = _todGreen;
-                    _todData[3, 3] = _todBlue;
-                    _todData[3, 4] = _todIR;                     
                     if (e.Command.IsGetData)
                     {
                         String todData = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -3133,6 +3128,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     }
                     else
                     {
+                        _todData[3, 0] = _todGlobal;
+                        _todData[3, 1] = _todRed;
+                        _todData[3, 2] = _todGreen;
+                        _todData[3, 3] = _todBlue;
+                        _todData[3, 4] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);   
                     }
                     break; 
@@ -3140,11 +3140,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Same as TODPreset1, using row 4.
                 case ProjectorCommand.TODPreset5:
                 {
-                    _todData[4, 0] = _todGlobal;
-                    _todData[4, 1] = _todRed;
-                    _todData[4, 2] = _todGreen;
-                    _todData[4, 3] = _todBlue;
-                    _todData[4, 4] = _todIR;                                        
                     if (e.Command.IsGetData)
                     {
                         String todData = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -3154,6 +3149,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     }
                     else
                     {
+                        _todData[4, 0] = _todGlobal;
+                        _todData[4, 1] = _todRed;
+                        _todData[4, 2] = _todGreen;
+                        _todData[4, 3] = _todBlue;
+                        _todData[4, 4] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);   
                     }
                     break;     
@@ -3161,11 +3161,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Same as TODPreset1, using row 5.
                 case ProjectorCommand.TODPreset6:
                 {
-                    _todData[5, 0] = _todGlobal;
-                    _todData[5, 1] = _todRed;
-                    _todData[5, 2] = _todGreen;
-                    _todData[5, 3] = _todBlue;
-                    _todData[5, 4] = _todIR;                                        
                     if (e.Command.IsGetData)
                     {
                         String todData = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -3175,6 +3170,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     }
                     else
                     {
+                        _todData[5, 0] = _todGlobal;
+                        _todData[5, 1] = _todRed;
+                        _todData[5, 2] = _todGreen;
+                        _todData[5, 3] = _todBlue;
+                        _todData[5, 4] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);   
                     }
                     break;
@@ -3182,11 +3182,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Same as TODPreset1, using row 6.
                 case ProjectorCommand.TODPreset7:
                 {
-                    _todData[6, 0] = _todGlobal;
-                    _todData[6, 1] = _todRed;
-                    _todData[6, 2] = _todGreen;
-                    _todData[6, 3] = _todBlue;
-                    _todData[6, 4] = _todIR;                                        
                     if (e.Command.IsGetData)
                     {
                         String todData = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -3196,6 +3191,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     }
                     else
                     {
+                        _todData[6, 0] = _todGlobal;
+                        _todData[6, 1] = _todRed;
+                        _todData[6, 2] = _todGreen;
+                        _todData[6, 3] = _todBlue;
+                        _todData[6, 4] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);   
                     }
                     break;
@@ -3203,11 +3203,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Same as TODPreset1, using row 7.
                 case ProjectorCommand.TODPreset8:
                 {
-                    _todData[7, 0] = _todGlobal;
-                    _todData[7, 1] = _todRed;
-                    _todData[7, 2] = _todGreen;
-                    _todData[7, 3] = _todBlue;
-                    _todData[7, 4] = _todIR;                                        
                     if (e.Command.IsGetData)
                     {
                         String todData = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -3217,6 +3212,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     }
                     else
                     {
+                        _todData[7, 0] = _todGlobal;
+                        _todData[7, 1] = _todRed;
+                        _todData[7, 2] = _todGreen;
+                        _todData[7, 3] = _todBlue;
+                        _todData[7, 4] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);   
                     }
                     break;
@@ -3224,11 +3224,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Same as TODPreset1, using row 8.
                 case ProjectorCommand.TODPreset9:
                 {
-                    _todData[8, 0] = _todGlobal;
-                    _todData[8, 1] = _todRed;
-                    _todData[8, 2] = _todGreen;
-                    _todData[8, 3] = _todBlue;
-                    _todData[8, 4] = _todIR;                                        
                     if (e.Command.IsGetData)
                     {
                         String todData = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -3238,6 +3233,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     }
                     else
                     {
+                        _todData[8, 0] = _todGlobal;
+                        _todData[8, 1] = _todRed;
+                        _todData[8, 2] = _todGreen;
+                        _todData[8, 3] = _todBlue;
+                        _todData[8, 4] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);   
                     }
                     break;
@@ -3245,11 +3245,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                 // Same as TODPreset1, using row 9, the last row of _todData.
                 case ProjectorCommand.TODPreset10:
                 {
-                    _todData[9, 0] = _todGlobal;
-                    _todData[9, 1] = _todRed;
-                    _todData[9, 2] = _todGreen;
-                    _todData[9, 3] = _todBlue;
-                    _todData[9, 4] = _todIR;                                        
                     if (e.Command.IsGetData)
                     {
                         String todData = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -3259,6 +3254,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D240
                     }
                     else
                     {
+                        _todData[9, 0] = _todGlobal;
+                        _todData[9, 1] = _todRed;
+                        _todData[9, 2] = _todGreen;
+                        _todData[9, 3] = _todBlue;
+                        _todData[9, 4] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);   
                     }
                     break;

@@ -1689,17 +1689,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                 e.Response = new DataPacket(e.Command.Command, preset, this._mac);
                 break;
 
-            // Each TODPresetN case first copies the five working TOD values into row N-1 of
-            // _todData, for data and query packets alike. A query then gets that row in the
-            // TODSetting text form; anything else gets an acknowledgement with no value. Because
-            // the copy comes first, a query always returns the values last set by TODSetting.
+            // Each TODPresetN case answers a query with row N-1 of _todData in the TODSetting
+            // text form. Any other packet copies the five working TOD values into that row and
+            // gets an acknowledgement with no value, so a query returns the values last saved to
+            // the preset.
             case ProjectorCommand.TODPreset1:
-                // store setting from first data packet
-                this._todData[0, 0] = this._todGlobal;
-                this._todData[0, 1] = this._todRed;
-                this._todData[0, 2] = this._todGreen;
-                this._todData[0, 3] = this._todBlue;
-                this._todData[0, 4] = this._todIR;
                 // get requested
                 if(e.Command.IsGetData) {
                     // create get data response
@@ -1709,6 +1703,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                     e.Response = new DataPacket(e.Command.Command, presetRead, this._mac);
                 }
                 else {
+                    // store setting from first data packet
+                    this._todData[0, 0] = this._todGlobal;
+                    this._todData[0, 1] = this._todRed;
+                    this._todData[0, 2] = this._todGreen;
+                    this._todData[0, 3] = this._todBlue;
+                    this._todData[0, 4] = this._todIR;
                     // set response
                     e.Response = new DataPacket(e.Command.Command, this._mac);
                 }
@@ -1716,12 +1716,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
 
             // Same as TODPreset1, using row 1 of _todData.
             case ProjectorCommand.TODPreset2:
-                // store setting from first data packet
-                this._todData[1, 0] = this._todGlobal;
-                this._todData[1, 1] = this._todRed;
-                this._todData[1, 2] = this._todGreen;
-                this._todData[1, 3] = this._todBlue;
-                this._todData[1, 4] = this._todIR;
                 // get requested
                 if(e.Command.IsGetData) {
                     // create get data response
@@ -1729,6 +1723,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                     e.Response = new DataPacket(e.Command.Command, presetRead, this._mac);
                 }
                 else {
+                    // store setting from first data packet
+                    this._todData[1, 0] = this._todGlobal;
+                    this._todData[1, 1] = this._todRed;
+                    this._todData[1, 2] = this._todGreen;
+                    this._todData[1, 3] = this._todBlue;
+                    this._todData[1, 4] = this._todIR;
                     // set response
                     e.Response = new DataPacket(e.Command.Command, this._mac);
                 }
@@ -1736,12 +1736,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
 
             // Same as TODPreset1, using row 2 of _todData.
             case ProjectorCommand.TODPreset3:
-                // store setting from first data packet
-                this._todData[2, 0] = this._todGlobal;
-                this._todData[2, 1] = this._todRed;
-                this._todData[2, 2] = this._todGreen;
-                this._todData[2, 3] = this._todBlue;
-                this._todData[2, 4] = this._todIR;
                 // get requested
                 if(e.Command.IsGetData) {
                     // create get data response
@@ -1749,6 +1743,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                     e.Response = new DataPacket(e.Command.Command, presetRead, this._mac);
                 }
                 else {
+                    // store setting from first data packet
+                    this._todData[2, 0] = this._todGlobal;
+                    this._todData[2, 1] = this._todRed;
+                    this._todData[2, 2] = this._todGreen;
+                    this._todData[2, 3] = this._todBlue;
+                    this._todData[2, 4] = this._todIR;
                     // set response
                     e.Response = new DataPacket(e.Command.Command, this._mac);
                 }
@@ -1756,12 +1756,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                 
             // Same as TODPreset1, using row 3 of _todData.
             case ProjectorCommand.TODPreset4:
-                // store setting from first data packet
-                this._todData[3, 0] = this._todGlobal;
-                this._todData[3, 1] = this._todRed;
-                this._todData[3, 2] = this._todGreen;
-                this._todData[3, 3] = this._todBlue;
-                this._todData[3, 4] = this._todIR;
                 // get requested
                 if(e.Command.IsGetData) {
                     // create get data response
@@ -1769,6 +1763,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                     e.Response = new DataPacket(e.Command.Command, presetRead, this._mac);
                 }
                 else {
+                    // store setting from first data packet
+                    this._todData[3, 0] = this._todGlobal;
+                    this._todData[3, 1] = this._todRed;
+                    this._todData[3, 2] = this._todGreen;
+                    this._todData[3, 3] = this._todBlue;
+                    this._todData[3, 4] = this._todIR;
                     // set response
                     e.Response = new DataPacket(e.Command.Command, this._mac);
                 }
@@ -1776,12 +1776,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
 
             // Same as TODPreset1, using row 4 of _todData.
             case ProjectorCommand.TODPreset5:
-                // store setting from first data packet
-                this._todData[4, 0] = this._todGlobal;
-                this._todData[4, 1] = this._todRed;
-                this._todData[4, 2] = this._todGreen;
-                this._todData[4, 3] = this._todBlue;
-                this._todData[4, 4] = this._todIR;
                 // get requested
                 if(e.Command.IsGetData) {
                     // create get data response
@@ -1789,6 +1783,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                     e.Response = new DataPacket(e.Command.Command, presetRead, this._mac);
                 }
                 else {
+                    // store setting from first data packet
+                    this._todData[4, 0] = this._todGlobal;
+                    this._todData[4, 1] = this._todRed;
+                    this._todData[4, 2] = this._todGreen;
+                    this._todData[4, 3] = this._todBlue;
+                    this._todData[4, 4] = this._todIR;
                     // set response
                     e.Response = new DataPacket(e.Command.Command, this._mac);
                 }
@@ -1796,12 +1796,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
 
             // Same as TODPreset1, using row 5 of _todData.
             case ProjectorCommand.TODPreset6:
-                // store setting from first data packet
-                this._todData[5, 0] = this._todGlobal;
-                this._todData[5, 1] = this._todRed;
-                this._todData[5, 2] = this._todGreen;
-                this._todData[5, 3] = this._todBlue;
-                this._todData[5, 4] = this._todIR;
                 // get requested
                 if(e.Command.IsGetData) {
                     // create get data response
@@ -1809,6 +1803,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                     e.Response = new DataPacket(e.Command.Command, presetRead, this._mac);
                 }
                 else {
+                    // store setting from first data packet
+                    this._todData[5, 0] = this._todGlobal;
+                    this._todData[5, 1] = this._todRed;
+                    this._todData[5, 2] = this._todGreen;
+                    this._todData[5, 3] = this._todBlue;
+                    this._todData[5, 4] = this._todIR;
                     // set response
                     e.Response = new DataPacket(e.Command.Command, this._mac);
                 }
@@ -1816,12 +1816,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
 
             // Same as TODPreset1, using row 6 of _todData.
             case ProjectorCommand.TODPreset7:
-                // store setting from first data packet
-                this._todData[6, 0] = this._todGlobal;
-                this._todData[6, 1] = this._todRed;
-                this._todData[6, 2] = this._todGreen;
-                this._todData[6, 3] = this._todBlue;
-                this._todData[6, 4] = this._todIR;
                 // get requested
                 if(e.Command.IsGetData) {
                     // create get data response
@@ -1829,6 +1823,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                     e.Response = new DataPacket(e.Command.Command, presetRead, this._mac);
                 }
                 else {
+                    // store setting from first data packet
+                    this._todData[6, 0] = this._todGlobal;
+                    this._todData[6, 1] = this._todRed;
+                    this._todData[6, 2] = this._todGreen;
+                    this._todData[6, 3] = this._todBlue;
+                    this._todData[6, 4] = this._todIR;
                     // set response
                     e.Response = new DataPacket(e.Command.Command, this._mac);
                 }
@@ -1836,12 +1836,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
 
             // Same as TODPreset1, using row 7 of _todData.
             case ProjectorCommand.TODPreset8:
-                // store setting from first data packet
-                this._todData[7, 0] = this._todGlobal;
-                this._todData[7, 1] = this._todRed;
-                this._todData[7, 2] = this._todGreen;
-                this._todData[7, 3] = this._todBlue;
-                this._todData[7, 4] = this._todIR;
                 // get requested
                 if(e.Command.IsGetData) {
                     // create get data response
@@ -1849,6 +1843,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                     e.Response = new DataPacket(e.Command.Command, presetRead, this._mac);
                 }
                 else {
+                    // store setting from first data packet
+                    this._todData[7, 0] = this._todGlobal;
+                    this._todData[7, 1] = this._todRed;
+                    this._todData[7, 2] = this._todGreen;
+                    this._todData[7, 3] = this._todBlue;
+                    this._todData[7, 4] = this._todIR;
                     // set response
                     e.Response = new DataPacket(e.Command.Command, this._mac);
                 }
@@ -1856,12 +1856,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
 
             // Same as TODPreset1, using row 8 of _todData.
             case ProjectorCommand.TODPreset9:
-                // store setting from first data packet
-                this._todData[8, 0] = this._todGlobal;
-                this._todData[8, 1] = this._todRed;
-                this._todData[8, 2] = this._todGreen;
-                this._todData[8, 3] = this._todBlue;
-                this._todData[8, 4] = this._todIR;
                 // get requested
                 if(e.Command.IsGetData) {
                     // create get data response
@@ -1869,6 +1863,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                     e.Response = new DataPacket(e.Command.Command, presetRead, this._mac);
                 }
                 else {
+                    // store setting from first data packet
+                    this._todData[8, 0] = this._todGlobal;
+                    this._todData[8, 1] = this._todRed;
+                    this._todData[8, 2] = this._todGreen;
+                    this._todData[8, 3] = this._todBlue;
+                    this._todData[8, 4] = this._todIR;
                     // set response
                     e.Response = new DataPacket(e.Command.Command, this._mac);
                 }
@@ -1876,12 +1876,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
 
             // TODPreset10 fills row 9, the last row that TOD_PRESETS allows.
             case ProjectorCommand.TODPreset10:
-                // store setting from first data packet
-                this._todData[9, 0] = this._todGlobal;
-                this._todData[9, 1] = this._todRed;
-                this._todData[9, 2] = this._todGreen;
-                this._todData[9, 3] = this._todBlue;
-                this._todData[9, 4] = this._todIR;
                 // get requested
                 if(e.Command.IsGetData) {
                     // create get data response
@@ -1889,6 +1883,12 @@ namespace DRATEREX.Projector.Model.Insight4K3D360 {
                     e.Response = new DataPacket(e.Command.Command, presetRead, this._mac);
                 }
                 else {
+                    // store setting from first data packet
+                    this._todData[9, 0] = this._todGlobal;
+                    this._todData[9, 1] = this._todRed;
+                    this._todData[9, 2] = this._todGreen;
+                    this._todData[9, 3] = this._todBlue;
+                    this._todData[9, 4] = this._todIR;
                     // set response
                     e.Response = new DataPacket(e.Command.Command, this._mac);
                 }

@@ -1347,7 +1347,7 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
             // values past the fifth are ignored.
             int[] todValues = e.Command.GetIntegerValues(',');
             // Only the live TOD values change here; the preset table is filled later, when a
-            // TODPreset command copies these live values into its row.
+            // TODPreset set copies these live values into its row.
             _todGlobal = todValues[0];
             _todRed = todValues[1];
             _todGreen = todValues[2];
@@ -2469,15 +2469,10 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           e.Response = new DataPacket(e.Command.Command, todValues, _mac);
           break;
           
-        // Every TODPreset1 command copies the five live TOD values into row 0 of the preset table
-        // before replying, whether the command is a get or a set.
+        // A TODPreset1 set copies the five live TOD values into row 0 of the preset table before
+        // replying.
         case ProjectorCommand.TODPreset1:
-          _todData[0, 0] = _todGlobal;
-          _todData[0, 1] = _todRed;
-          _todData[0, 2] = _todGreen;
-          _todData[0, 3] = _todBlue;
-          _todData[0, 4] = _todIR;
-          // A get replies with the row just written, so it returns the current live TOD values.
+          // A get replies with that row, so it returns the values last saved to the preset.
           if (e.Command.IsGetData)
           {
             string preset1Value = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[0, 0], _todData[0, 1], _todData[0, 2], _todData[0, 3], _todData[0, 4]);
@@ -2485,21 +2480,21 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           }
           else
           {
+            _todData[0, 0] = _todGlobal;
+            _todData[0, 1] = _todRed;
+            _todData[0, 2] = _todGreen;
+            _todData[0, 3] = _todBlue;
+            _todData[0, 4] = _todIR;
             // Any other form of the command gets a reply carrying only the command and MAC.
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
 
           break;
           
-        // Preset 2 uses row 1: the preset number minus one selects the row, and the live values
-        // are copied in first.
+        // Preset 2 uses row 1: the preset number minus one selects the row, and a set copies the
+        // live values in.
         case ProjectorCommand.TODPreset2:
-          _todData[1, 0] = _todGlobal;
-          _todData[1, 1] = _todRed;
-          _todData[1, 2] = _todGreen;
-          _todData[1, 3] = _todBlue;
-          _todData[1, 4] = _todIR;
-          // As with preset 1, a get answers with the freshly copied row; anything else gets an
+          // As with preset 1, a get answers with the saved row; anything else gets an
           // empty reply.
           if (e.Command.IsGetData)
           {
@@ -2508,6 +2503,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           }
           else
           {
+            _todData[1, 0] = _todGlobal;
+            _todData[1, 1] = _todRed;
+            _todData[1, 2] = _todGreen;
+            _todData[1, 3] = _todBlue;
+            _todData[1, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
 
@@ -2515,11 +2515,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           
         // Preset 3 copies the live values into row 2.
         case ProjectorCommand.TODPreset3:
-          _todData[2, 0] = _todGlobal;
-          _todData[2, 1] = _todRed;
-          _todData[2, 2] = _todGreen;
-          _todData[2, 3] = _todBlue;
-          _todData[2, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string preset3Value = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[2, 0], _todData[2, 1], _todData[2, 2], _todData[2, 3], _todData[2, 4]);
@@ -2527,6 +2522,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           }
           else
           {
+            _todData[2, 0] = _todGlobal;
+            _todData[2, 1] = _todRed;
+            _todData[2, 2] = _todGreen;
+            _todData[2, 3] = _todBlue;
+            _todData[2, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
 
@@ -2534,11 +2534,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           
         // Preset 4 copies the live values into row 3.
         case ProjectorCommand.TODPreset4:
-          _todData[3, 0] = _todGlobal;
-          _todData[3, 1] = _todRed;
-          _todData[3, 2] = _todGreen;
-          _todData[3, 3] = _todBlue;
-          _todData[3, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string preset4Value = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[3, 0], _todData[3, 1], _todData[3, 2], _todData[3, 3], _todData[3, 4]);
@@ -2546,6 +2541,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           }
           else
           {
+            _todData[3, 0] = _todGlobal;
+            _todData[3, 1] = _todRed;
+            _todData[3, 2] = _todGreen;
+            _todData[3, 3] = _todBlue;
+            _todData[3, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
 
@@ -2553,11 +2553,6 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           
         // Preset 5 copies the live values into row 4.
         case ProjectorCommand.TODPreset5:
-          _todData[4, 0] = _todGlobal;
-          _todData[4, 1] = _todRed;
-          _todData[4, 2] = _todGreen;
-          _todData[4, 3] = _todBlue;
-          _todData[4, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string preset5Value = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[4, 0], _todData[4, 1], _todData[4, 2], _todData[4, 3], _todData[4, 4]);
@@ -2565,17 +2560,17 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           }
           else
           {
+            _todData[4, 0] = _todGlobal;
+            _todData[4, 1] = _todRed;
+            _todData[4, 2] = _todGreen;
+            _todData[4, 3] = _todBlue;
+            _todData[4, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
           
         // Preset 6 copies the live values into row 5.
         case ProjectorCommand.TODPreset6:
-          _todData[5, 0] = _todGlobal;
-          _todData[5, 1] = _todRed;
-          _todData[5, 2] = _todGreen;
-          _todData[5, 3] = _todBlue;
-          _todData[5, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string preset6Value = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[5, 0], _todData[5, 1], _todData[5, 2], _todData[5, 3], _todData[5, 4]);
@@ -2583,17 +2578,17 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           }
           else
           {
+            _todData[5, 0] = _todGlobal;
+            _todData[5, 1] = _todRed;
+            _todData[5, 2] = _todGreen;
+            _todData[5, 3] = _todBlue;
+            _todData[5, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
           
         // Preset 7 copies the live values into row 6.
         case ProjectorCommand.TODPreset7:
-          _todData[6, 0] = _todGlobal;
-          _todData[6, 1] = _todRed;
-          _todData[6, 2] = _todGreen;
-          _todData[6, 3] = _todBlue;
-          _todData[6, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string preset7Value = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[6, 0], _todData[6, 1], _todData[6, 2], _todData[6, 3], _todData[6, 4]);
@@ -2601,17 +2596,17 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           }
           else
           {
+            _todData[6, 0] = _todGlobal;
+            _todData[6, 1] = _todRed;
+            _todData[6, 2] = _todGreen;
+            _todData[6, 3] = _todBlue;
+            _todData[6, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
           
         // Preset 8 copies the live values into row 7.
         case ProjectorCommand.TODPreset8:
-          _todData[7, 0] = _todGlobal;
-          _todData[7, 1] = _todRed;
-          _todData[7, 2] = _todGreen;
-          _todData[7, 3] = _todBlue;
-          _todData[7, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string preset8Value = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[7, 0], _todData[7, 1], _todData[7, 2], _todData[7, 3], _todData[7, 4]);
@@ -2619,17 +2614,17 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           }
           else
           {
+            _todData[7, 0] = _todGlobal;
+            _todData[7, 1] = _todRed;
+            _todData[7, 2] = _todGreen;
+            _todData[7, 3] = _todBlue;
+            _todData[7, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
           
         // Preset 9 copies the live values into row 8.
         case ProjectorCommand.TODPreset9:
-          _todData[8, 0] = _todGlobal;
-          _todData[8, 1] = _todRed;
-          _todData[8, 2] = _todGreen;
-          _todData[8, 3] = _todBlue;
-          _todData[8, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string preset9Value = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[8, 0], _todData[8, 1], _todData[8, 2], _todData[8, 3], _todData[8, 4]);
@@ -2637,17 +2632,17 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           }
           else
           {
+            _todData[8, 0] = _todGlobal;
+            _todData[8, 1] = _todRed;
+            _todData[8, 2] = _todGreen;
+            _todData[8, 3] = _todBlue;
+            _todData[8, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
           
         // Preset 10 copies the live values into row 9, the last of the ten rows.
         case ProjectorCommand.TODPreset10:
-          _todData[9, 0] = _todGlobal;
-          _todData[9, 1] = _todRed;
-          _todData[9, 2] = _todGreen;
-          _todData[9, 3] = _todBlue;
-          _todData[9, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string preset10Value = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[9, 0], _todData[9, 1], _todData[9, 2], _todData[9, 3], _todData[9, 4]);
@@ -2655,6 +2650,11 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
           }
           else
           {
+            _todData[9, 0] = _todGlobal;
+            _todData[9, 1] = _todRed;
+            _todData[9, 2] = _todGreen;
+            _todData[9, 3] = _todBlue;
+            _todData[9, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
@@ -4400,8 +4400,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D40K
     /// </summary>
     public int TodGlobal
     {
-      // Changing a live TOD value here changes what the next TODSetting reply and TODPreset
-      // command copy.
+      // Changing a live TOD value here changes the next TODSetting reply and what the next
+      // TODPreset set copies.
       get { return _todGlobal; }
       set { _todGlobal = value; }
     }

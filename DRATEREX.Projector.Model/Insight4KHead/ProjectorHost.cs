@@ -1915,16 +1915,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 }
                 case ProjectorCommand.TODPreset1:
                 {
-                    // Every preset command, set or query, first copies the current TOD values into
-                    // row 0 of _todData. The columns come from casting ProjectorTod members, so
-                    // those members must map to 0 to 4 to stay inside TOD_TABLE_SIZE.
-                    _todData[0, (int)ProjectorTod.Gain] = _todGlobal;
-                    _todData[0, (int)ProjectorTod.Red] = _todRed;
-                    _todData[0, (int)ProjectorTod.Green] = _todGreen;
-                    _todData[0, (int)ProjectorTod.Blue] = _todBlue;
-                    _todData[0, (int)ProjectorTod.IR] = _todIR;
-                    // A query replies with the row just written, so a preset always reads back as
-                    // the current TOD setting. Any other packet gets a reply with no value.
+                    // A preset set copies the current TOD values into row 0 of _todData. The
+                    // columns come from casting ProjectorTod members, so those members must map to
+                    // 0 to 4 to stay inside TOD_TABLE_SIZE.
+                    // A query replies with that row, so a preset reads back as it was last saved.
+                    // Any other packet gets a reply with no value.
                     if (e.Command.IsGetData)
                     {
                         String todStr = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -1938,6 +1933,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     else
                     {
+                        _todData[0, (int)ProjectorTod.Gain] = _todGlobal;
+                        _todData[0, (int)ProjectorTod.Red] = _todRed;
+                        _todData[0, (int)ProjectorTod.Green] = _todGreen;
+                        _todData[0, (int)ProjectorTod.Blue] = _todBlue;
+                        _todData[0, (int)ProjectorTod.IR] = _todIR;
                         // The two-argument DataPacket builds a reply carrying no value.
                         e.Response = new DataPacket(e.Command.Command, _mac);
                     }
@@ -1946,11 +1946,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case ProjectorCommand.TODPreset2:
                 {
                     // Preset 2 uses row 1; each preset N uses row N-1.
-                    _todData[1, (int)ProjectorTod.Gain] = _todGlobal;
-                    _todData[1, (int)ProjectorTod.Red] = _todRed;
-                    _todData[1, (int)ProjectorTod.Green] = _todGreen;
-                    _todData[1, (int)ProjectorTod.Blue] = _todBlue;
-                    _todData[1, (int)ProjectorTod.IR] = _todIR;
                     if (e.Command.IsGetData)
                     {
                         String todStr = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -1963,18 +1958,18 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     else
                     {
+                        _todData[1, (int)ProjectorTod.Gain] = _todGlobal;
+                        _todData[1, (int)ProjectorTod.Red] = _todRed;
+                        _todData[1, (int)ProjectorTod.Green] = _todGreen;
+                        _todData[1, (int)ProjectorTod.Blue] = _todBlue;
+                        _todData[1, (int)ProjectorTod.IR] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);
                     }
                     break;
                 }
                 case ProjectorCommand.TODPreset3:
                 {
-                    // Preset 3 writes and reads row 2 in the same copy-then-reply way.
-                    _todData[2, (int)ProjectorTod.Gain] = _todGlobal;
-                    _todData[2, (int)ProjectorTod.Red] = _todRed;
-                    _todData[2, (int)ProjectorTod.Green] = _todGreen;
-                    _todData[2, (int)ProjectorTod.Blue] = _todBlue;
-                    _todData[2, (int)ProjectorTod.IR] = _todIR;
+                    // Preset 3 writes and reads row 2 in the same way.
                     if (e.Command.IsGetData)
                     {
                         String todStr = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -1987,6 +1982,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     else
                     {
+                        _todData[2, (int)ProjectorTod.Gain] = _todGlobal;
+                        _todData[2, (int)ProjectorTod.Red] = _todRed;
+                        _todData[2, (int)ProjectorTod.Green] = _todGreen;
+                        _todData[2, (int)ProjectorTod.Blue] = _todBlue;
+                        _todData[2, (int)ProjectorTod.IR] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);
                     }
                     break;
@@ -1994,11 +1994,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case ProjectorCommand.TODPreset4:
                 {
                     // Preset 4 uses row 3.
-                    _todData[3, (int)ProjectorTod.Gain] = _todGlobal;
-                    _todData[3, (int)ProjectorTod.Red] = _todRed;
-                    _todData[3, (int)ProjectorTod.Green] = _todGreen;
-                    _todData[3, (int)ProjectorTod.Blue] = _todBlue;
-                    _todData[3, (int)ProjectorTod.IR] = _todIR;
                     if (e.Command.IsGetData)
                     {
                         String todStr = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -2011,6 +2006,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     else
                     {
+                        _todData[3, (int)ProjectorTod.Gain] = _todGlobal;
+                        _todData[3, (int)ProjectorTod.Red] = _todRed;
+                        _todData[3, (int)ProjectorTod.Green] = _todGreen;
+                        _todData[3, (int)ProjectorTod.Blue] = _todBlue;
+                        _todData[3, (int)ProjectorTod.IR] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);
                     }
                     break;
@@ -2018,11 +2018,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case ProjectorCommand.TODPreset5:
                 {
                     // Preset 5 uses row 4.
-                    _todData[4, (int)ProjectorTod.Gain] = _todGlobal;
-                    _todData[4, (int)ProjectorTod.Red] = _todRed;
-                    _todData[4, (int)ProjectorTod.Green] = _todGreen;
-                    _todData[4, (int)ProjectorTod.Blue] = _todBlue;
-                    _todData[4, (int)ProjectorTod.IR] = _todIR;
                     if (e.Command.IsGetData)
                     {
                         String todStr = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -2035,6 +2030,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     else
                     {
+                        _todData[4, (int)ProjectorTod.Gain] = _todGlobal;
+                        _todData[4, (int)ProjectorTod.Red] = _todRed;
+                        _todData[4, (int)ProjectorTod.Green] = _todGreen;
+                        _todData[4, (int)ProjectorTod.Blue] = _todBlue;
+                        _todData[4, (int)ProjectorTod.IR] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);
                     }
                     break;
@@ -2042,11 +2042,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case ProjectorCommand.TODPreset6:
                 {
                     // Preset 6 uses row 5.
-                    _todData[5,(int)ProjectorTod.Gain] = _todGlobal;
-                    _todData[5,(int)ProjectorTod.Red] = _todRed;
-                    _todData[5,(int)ProjectorTod.Green] = _todGreen;
-                    _todData[5,(int)ProjectorTod.Blue] = _todBlue;
-                    _todData[5,(int)ProjectorTod.IR] = _todIR;
                     if (e.Command.IsGetData)
                     {
                         String todStr = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -2059,6 +2054,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     else
                     {
+                        _todData[5,(int)ProjectorTod.Gain] = _todGlobal;
+                        _todData[5,(int)ProjectorTod.Red] = _todRed;
+                        _todData[5,(int)ProjectorTod.Green] = _todGreen;
+                        _todData[5,(int)ProjectorTod.Blue] = _todBlue;
+                        _todData[5,(int)ProjectorTod.IR] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);
                     }
                     break;
@@ -2066,11 +2066,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case ProjectorCommand.TODPreset7:
                 {
                     // Preset 7 uses row 6.
-                    _todData[6, (int)ProjectorTod.Gain] = _todGlobal;
-                    _todData[6, (int)ProjectorTod.Red] = _todRed;
-                    _todData[6, (int)ProjectorTod.Green] = _todGreen;
-                    _todData[6, (int)ProjectorTod.Blue] = _todBlue;
-                    _todData[6, (int)ProjectorTod.IR] = _todIR;
                     if (e.Command.IsGetData)
                     {
                         String todStr = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -2083,6 +2078,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     else
                     {
+                        _todData[6, (int)ProjectorTod.Gain] = _todGlobal;
+                        _todData[6, (int)ProjectorTod.Red] = _todRed;
+                        _todData[6, (int)ProjectorTod.Green] = _todGreen;
+                        _todData[6, (int)ProjectorTod.Blue] = _todBlue;
+                        _todData[6, (int)ProjectorTod.IR] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);
                     }
                     break;
@@ -2090,11 +2090,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case ProjectorCommand.TODPreset8:
                 {
                     // Preset 8 uses row 7.
-                    _todData[7, (int)ProjectorTod.Gain] = _todGlobal;
-                    _todData[7, (int)ProjectorTod.Red] = _todRed;
-                    _todData[7, (int)ProjectorTod.Green] = _todGreen;
-                    _todData[7, (int)ProjectorTod.Blue] = _todBlue;
-                    _todData[7, (int)ProjectorTod.IR] = _todIR;
                     if (e.Command.IsGetData)
                     {
                         String todStr = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -2107,6 +2102,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     else
                     {
+                        _todData[7, (int)ProjectorTod.Gain] = _todGlobal;
+                        _todData[7, (int)ProjectorTod.Red] = _todRed;
+                        _todData[7, (int)ProjectorTod.Green] = _todGreen;
+                        _todData[7, (int)ProjectorTod.Blue] = _todBlue;
+                        _todData[7, (int)ProjectorTod.IR] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);
                     }
                     break;
@@ -2114,11 +2114,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case ProjectorCommand.TODPreset9:
                 {
                     // Preset 9 uses row 8.
-                    _todData[8, (int)ProjectorTod.Gain] = _todGlobal;
-                    _todData[8, (int)ProjectorTod.Red] = _todRed;
-                    _todData[8, (int)ProjectorTod.Green] = _todGreen;
-                    _todData[8, (int)ProjectorTod.Blue] = _todBlue;
-                    _todData[8, (int)ProjectorTod.IR] = _todIR;
                     if (e.Command.IsGetData)
                     {
                         String todStr = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -2131,6 +2126,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     else
                     {
+                        _todData[8, (int)ProjectorTod.Gain] = _todGlobal;
+                        _todData[8, (int)ProjectorTod.Red] = _todRed;
+                        _todData[8, (int)ProjectorTod.Green] = _todGreen;
+                        _todData[8, (int)ProjectorTod.Blue] = _todBlue;
+                        _todData[8, (int)ProjectorTod.IR] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);
                     }
                     break;
@@ -2138,11 +2138,6 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                 case ProjectorCommand.TODPreset10:
                 {
                     // Preset 10 uses row 9, the last of the TOD_PRESETS rows.
-                    _todData[9, (int)ProjectorTod.Gain] = _todGlobal;
-                    _todData[9, (int)ProjectorTod.Red] = _todRed;
-                    _todData[9, (int)ProjectorTod.Green] = _todGreen;
-                    _todData[9, (int)ProjectorTod.Blue] = _todBlue;
-                    _todData[9, (int)ProjectorTod.IR] = _todIR;
                     if (e.Command.IsGetData)
                     {
                         String todStr = String.Format("{0:G},{1:G},{2:G},{3:G},{4:G}",
@@ -2155,6 +2150,11 @@ namespace DRATEREX.Projector.Model.Insight4KHead
                     }
                     else
                     {
+                        _todData[9, (int)ProjectorTod.Gain] = _todGlobal;
+                        _todData[9, (int)ProjectorTod.Red] = _todRed;
+                        _todData[9, (int)ProjectorTod.Green] = _todGreen;
+                        _todData[9, (int)ProjectorTod.Blue] = _todBlue;
+                        _todData[9, (int)ProjectorTod.IR] = _todIR;
                         e.Response = new DataPacket(e.Command.Command, _mac);
                     }
                     break;
@@ -4171,7 +4171,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
 
 		#region TodGlobal
 		/// <summary>
-		/// Setting these changes what the next TODPreset command copies into its row and reports.
+		/// Setting these changes what the next TODPreset set copies into its row.
 		/// </summary>
 		public int TodGlobal
 		{
@@ -4502,7 +4502,7 @@ namespace DRATEREX.Projector.Model.Insight4KHead
         private int _irAddress;
         private int _compensation;
         /// <summary>
-        /// The current TOD values; every TODPreset command copies them into its row of _todData.
+        /// The current TOD values; every TODPreset set copies them into its row of _todData.
         /// </summary>
         private int _todGlobal;
         private int _todRed;

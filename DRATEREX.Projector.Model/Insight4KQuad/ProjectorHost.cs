@@ -408,7 +408,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
 
         /// <summary>
         /// The current TOD setting, made of global, red, green, blue and IR values. Every
-        /// TODPresetN command copies these five values into its row of _todData.
+        /// TODPresetN set copies these five values into its row of _todData.
         /// </summary>
         private int _todGlobal;
 
@@ -1691,12 +1691,6 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                     };
                     break;
                 case ProjectorCommand.TODPreset1:
-                    // update presets
-                    this._todData[0, 0] = this._todGlobal;
-                    this._todData[0, 1] = this._todRed;
-                    this._todData[0, 2] = this._todGreen;
-                    this._todData[0, 3] = this._todBlue;
-                    this._todData[0, 4] = this._todIR;
                     // A get sends the five row values joined by commas. Anything else gets an
                     // acknowledgement packet that carries only the command and MAC.
                     if (e.Command.IsGetData) {
@@ -1705,150 +1699,156 @@ namespace DRATEREX.Projector.Model.Insight4KQuad {
                         e.Response = new DataPacket(e.Command.Command, data, this._mac);
                     }
                     else {
+                        // update presets
+                        this._todData[0, 0] = this._todGlobal;
+                        this._todData[0, 1] = this._todRed;
+                        this._todData[0, 2] = this._todGreen;
+                        this._todData[0, 3] = this._todBlue;
+                        this._todData[0, 4] = this._todIR;
                         e.Response = new DataPacket(e.Command.Command, this._mac);
                     }
                     break;
                 case ProjectorCommand.TODPreset2:
-                    // update presets
-                    this._todData[1, 0] = this._todGlobal;
-                    this._todData[1, 1] = this._todRed;
-                    this._todData[1, 2] = this._todGreen;
-                    this._todData[1, 3] = this._todBlue;
-                    this._todData[1, 4] = this._todIR;
                     if (e.Command.IsGetData) {
                         // return results
                         string data = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", this._todData[1, 0], this._todData[1, 1], this._todData[1, 2], this._todData[1, 3], this._todData[1, 4]);
                         e.Response = new DataPacket(e.Command.Command, data, this._mac);
                     }
                     else {
+                        // update presets
+                        this._todData[1, 0] = this._todGlobal;
+                        this._todData[1, 1] = this._todRed;
+                        this._todData[1, 2] = this._todGreen;
+                        this._todData[1, 3] = this._todBlue;
+                        this._todData[1, 4] = this._todIR;
                         e.Response = new DataPacket(e.Command.Command, this._mac);
                     }
                     break;
                 case ProjectorCommand.TODPreset3:
-                    // update presets
-                    this._todData[2, 0] = this._todGlobal;
-                    this._todData[2, 1] = this._todRed;
-                    this._todData[2, 2] = this._todGreen;
-                    this._todData[2, 3] = this._todBlue;
-                    this._todData[2, 4] = this._todIR;
                     if (e.Command.IsGetData) {
                         // return results
                         string data = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", this._todData[2, 0], this._todData[2, 1], this._todData[2, 2], this._todData[2, 3], this._todData[2, 4]);
                         e.Response = new DataPacket(e.Command.Command, data, this._mac);
                     }
                     else {
+                        // update presets
+                        this._todData[2, 0] = this._todGlobal;
+                        this._todData[2, 1] = this._todRed;
+                        this._todData[2, 2] = this._todGreen;
+                        this._todData[2, 3] = this._todBlue;
+                        this._todData[2, 4] = this._todIR;
                         e.Response = new DataPacket(e.Command.Command, this._mac);
                     }
                     break;
                 case ProjectorCommand.TODPreset4:
-                    // update presets
-                    this._todData[3, 0] = this._todGlobal;
-                    this._todData[3, 1] = this._todRed;
-                    this._todData[3, 2] = this._todGreen;
-                    this._todData[3, 3] = this._todBlue;
-                    this._todData[3, 4] = this._todIR;
                     if (e.Command.IsGetData) {
                         // return results
                         string data = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", this._todData[3, 0], this._todData[3, 1], this._todData[3, 2], this._todData[3, 3], this._todData[3, 4]);
                         e.Response = new DataPacket(e.Command.Command, data, this._mac);
                     }
                     else {
+                        // update presets
+                        this._todData[3, 0] = this._todGlobal;
+                        this._todData[3, 1] = this._todRed;
+                        this._todData[3, 2] = this._todGreen;
+                        this._todData[3, 3] = this._todBlue;
+                        this._todData[3, 4] = this._todIR;
                         e.Response = new DataPacket(e.Command.Command, this._mac);
                     }
                     break;
                 case ProjectorCommand.TODPreset5:
-                    // update presets
-                    this._todData[4, 0] = this._todGlobal;
-                    this._todData[4, 1] = this._todRed;
-                    this._todData[4, 2] = this._todGreen;
-                    this._todData[4, 3] = this._todBlue;
-                    this._todData[4, 4] = this._todIR;
                     if (e.Command.IsGetData) {
                         // return results
                         string data = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", this._todData[4, 0], this._todData[4, 1], this._todData[4, 2], this._todData[4, 3], this._todData[4, 4]);
                         e.Response = new DataPacket(e.Command.Command, data, this._mac);
                     }
                     else {
+                        // update presets
+                        this._todData[4, 0] = this._todGlobal;
+                        this._todData[4, 1] = this._todRed;
+                        this._todData[4, 2] = this._todGreen;
+                        this._todData[4, 3] = this._todBlue;
+                        this._todData[4, 4] = this._todIR;
                         e.Response = new DataPacket(e.Command.Command, this._mac);
                     }
                     break;
                 case ProjectorCommand.TODPreset6:
-                    // update presets
-                    this._todData[5, 0] = this._todGlobal;
-                    this._todData[5, 1] = this._todRed;
-                    this._todData[5, 2] = this._todGreen;
-                    this._todData[5, 3] = this._todBlue;
-                    this._todData[5, 4] = this._todIR;
                     if (e.Command.IsGetData) {
                         // return results
                         string data = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", this._todData[5, 0], this._todData[5, 1], this._todData[5, 2], this._todData[5, 3], this._todData[5, 4]);
                         e.Response = new DataPacket(e.Command.Command, data, this._mac);
                     }
                     else {
+                        // update presets
+                        this._todData[5, 0] = this._todGlobal;
+                        this._todData[5, 1] = this._todRed;
+                        this._todData[5, 2] = this._todGreen;
+                        this._todData[5, 3] = this._todBlue;
+                        this._todData[5, 4] = this._todIR;
                         e.Response = new DataPacket(e.Command.Command, this._mac);
                     }
                     break;
                 case ProjectorCommand.TODPreset7:
-                    // update presets
-                    this._todData[6, 0] = this._todGlobal;
-                    this._todData[6, 1] = this._todRed;
-                    this._todData[6, 2] = this._todGreen;
-                    this._todData[6, 3] = this._todBlue;
-                    this._todData[6, 4] = this._todIR;
                     if (e.Command.IsGetData) {
                         // return results
                         string data = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", this._todData[6, 0], this._todData[6, 1], this._todData[6, 2], this._todData[6, 3], this._todData[6, 4]);
                         e.Response = new DataPacket(e.Command.Command, data, this._mac);
                     }
                     else {
+                        // update presets
+                        this._todData[6, 0] = this._todGlobal;
+                        this._todData[6, 1] = this._todRed;
+                        this._todData[6, 2] = this._todGreen;
+                        this._todData[6, 3] = this._todBlue;
+                        this._todData[6, 4] = this._todIR;
                         e.Response = new DataPacket(e.Command.Command, this._mac);
                     }
                     break;
                 case ProjectorCommand.TODPreset8:
-                    // update presets
-                    this._todData[7, 0] = this._todGlobal;
-                    this._todData[7, 1] = this._todRed;
-                    this._todData[7, 2] = this._todGreen;
-                    this._todData[7, 3] = this._todBlue;
-                    this._todData[7, 4] = this._todIR;
                     if (e.Command.IsGetData) {
                         // return results
                         string data = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", this._todData[7, 0], this._todData[7, 1], this._todData[7, 2], this._todData[7, 3], this._todData[7, 4]);
                         e.Response = new DataPacket(e.Command.Command, data, this._mac);
                     }
                     else {
+                        // update presets
+                        this._todData[7, 0] = this._todGlobal;
+                        this._todData[7, 1] = this._todRed;
+                        this._todData[7, 2] = this._todGreen;
+                        this._todData[7, 3] = this._todBlue;
+                        this._todData[7, 4] = this._todIR;
                         e.Response = new DataPacket(e.Command.Command, this._mac);
                     }
                     break;
                 case ProjectorCommand.TODPreset9:
-                    // update presets
-                    this._todData[8, 0] = this._todGlobal;
-                    this._todData[8, 1] = this._todRed;
-                    this._todData[8, 2] = this._todGreen;
-                    this._todData[8, 3] = this._todBlue;
-                    this._todData[8, 4] = this._todIR;
                     if (e.Command.IsGetData) {
                         // return results
                         string data = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", this._todData[8, 0], this._todData[8, 1], this._todData[8, 2], this._todData[8, 3], this._todData[8, 4]);
                         e.Response = new DataPacket(e.Command.Command, data, this._mac);
                     }
                     else {
+                        // update presets
+                        this._todData[8, 0] = this._todGlobal;
+                        this._todData[8, 1] = this._todRed;
+                        this._todData[8, 2] = this._todGreen;
+                        this._todData[8, 3] = this._todBlue;
+                        this._todData[8, 4] = this._todIR;
                         e.Response = new DataPacket(e.Command.Command, this._mac);
                     }
                     break;
                 case ProjectorCommand.TODPreset10:
-                    // update presets
-                    this._todData[9, 0] = this._todGlobal;
-                    this._todData[9, 1] = this._todRed;
-                    this._todData[9, 2] = this._todGreen;
-                    this._todData[9, 3] = this._todBlue;
-                    this._todData[9, 4] = this._todIR;
                     if (e.Command.IsGetData) {
                         // return results
                         string data = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", this._todData[9, 0], this._todData[9, 1], this._todData[9, 2], this._todData[9, 3], this._todData[9, 4]);
                         e.Response = new DataPacket(e.Command.Command, data, this._mac);
                     }
                     else {
+                        // update presets
+                        this._todData[9, 0] = this._todGlobal;
+                        this._todData[9, 1] = this._todRed;
+                        this._todData[9, 2] = this._todGreen;
+                        this._todData[9, 3] = this._todBlue;
+                        this._todData[9, 4] = this._todIR;
                         e.Response = new DataPacket(e.Command.Command, this._mac);
                     }
                     break;

@@ -1220,15 +1220,10 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           string tod = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todGlobal, _todRed, _todGreen, _todBlue, _todIR);
           e.Response = new DataPacket(e.Command.Command, tod, _mac);
           break;
-        // Every preset command first copies the current five tone values into its row, then either
-        // returns that row as text for a get or sends a bare acknowledgement. A preset get
-        // therefore always reports the current TODSetting values, and a preset set records them.
+        // A preset set copies the current five tone values into its row and sends a bare
+        // acknowledgement. A preset get returns that row as text, so it reports the values last
+        // saved to the preset.
         case ProjectorCommand.TODPreset1:
-          _todData[0, 0] = _todGlobal;
-          _todData[0, 1] = _todRed;
-          _todData[0, 2] = _todGreen;
-          _todData[0, 3] = _todBlue;
-          _todData[0, 4] = _todIR;
           // IsGetData decides between a reply that carries a value and an empty acknowledgement.
           if (e.Command.IsGetData)
           {
@@ -1237,17 +1232,17 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           }
           else
           {
+            _todData[0, 0] = _todGlobal;
+            _todData[0, 1] = _todRed;
+            _todData[0, 2] = _todGreen;
+            _todData[0, 3] = _todBlue;
+            _todData[0, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
         // The row index is the preset number minus one, so preset 2 uses row 1 and preset 10 uses
         // row 9; the handling is otherwise identical to preset 1.
         case ProjectorCommand.TODPreset2:
-          _todData[1, 0] = _todGlobal;
-          _todData[1, 1] = _todRed;
-          _todData[1, 2] = _todGreen;
-          _todData[1, 3] = _todBlue;
-          _todData[1, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string todPreset2 = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[1, 0], _todData[1, 1], _todData[1, 2], _todData[1, 3], _todData[1, 4]);
@@ -1255,16 +1250,16 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           }
           else
           {
+            _todData[1, 0] = _todGlobal;
+            _todData[1, 1] = _todRed;
+            _todData[1, 2] = _todGreen;
+            _todData[1, 3] = _todBlue;
+            _todData[1, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
         // Preset 3 snapshots the current tone values into row 2.
         case ProjectorCommand.TODPreset3:
-          _todData[2, 0] = _todGlobal;
-          _todData[2, 1] = _todRed;
-          _todData[2, 2] = _todGreen;
-          _todData[2, 3] = _todBlue;
-          _todData[2, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string todPreset3 = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[2, 0], _todData[2, 1], _todData[2, 2], _todData[2, 3], _todData[2, 4]);
@@ -1272,16 +1267,16 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           }
           else
           {
+            _todData[2, 0] = _todGlobal;
+            _todData[2, 1] = _todRed;
+            _todData[2, 2] = _todGreen;
+            _todData[2, 3] = _todBlue;
+            _todData[2, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
         // Preset 4 snapshots into row 3 and answers in the same way.
         case ProjectorCommand.TODPreset4:
-          _todData[3, 0] = _todGlobal;
-          _todData[3, 1] = _todRed;
-          _todData[3, 2] = _todGreen;
-          _todData[3, 3] = _todBlue;
-          _todData[3, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string todPreset4 = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[3, 0], _todData[3, 1], _todData[3, 2], _todData[3, 3], _todData[3, 4]);
@@ -1289,15 +1284,15 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           }
           else
           {
+            _todData[3, 0] = _todGlobal;
+            _todData[3, 1] = _todRed;
+            _todData[3, 2] = _todGreen;
+            _todData[3, 3] = _todBlue;
+            _todData[3, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
         case ProjectorCommand.TODPreset5:
-          _todData[4, 0] = _todGlobal;
-          _todData[4, 1] = _todRed;
-          _todData[4, 2] = _todGreen;
-          _todData[4, 3] = _todBlue;
-          _todData[4, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string todPreset5 = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[4, 0], _todData[4, 1], _todData[4, 2], _todData[4, 3], _todData[4, 4]);
@@ -1305,16 +1300,16 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           }
           else
           {
+            _todData[4, 0] = _todGlobal;
+            _todData[4, 1] = _todRed;
+            _todData[4, 2] = _todGreen;
+            _todData[4, 3] = _todBlue;
+            _todData[4, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
         // Preset 6 snapshots into row 5.
         case ProjectorCommand.TODPreset6:
-          _todData[5, 0] = _todGlobal;
-          _todData[5, 1] = _todRed;
-          _todData[5, 2] = _todGreen;
-          _todData[5, 3] = _todBlue;
-          _todData[5, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string todPreset6 = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[5, 0], _todData[5, 1], _todData[5, 2], _todData[5, 3], _todData[5, 4]);
@@ -1322,15 +1317,15 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           }
           else
           {
+            _todData[5, 0] = _todGlobal;
+            _todData[5, 1] = _todRed;
+            _todData[5, 2] = _todGreen;
+            _todData[5, 3] = _todBlue;
+            _todData[5, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
         case ProjectorCommand.TODPreset7:
-          _todData[6, 0] = _todGlobal;
-          _todData[6, 1] = _todRed;
-          _todData[6, 2] = _todGreen;
-          _todData[6, 3] = _todBlue;
-          _todData[6, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string todPreset7 = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[6, 0], _todData[6, 1], _todData[6, 2], _todData[6, 3], _todData[6, 4]);
@@ -1338,16 +1333,16 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           }
           else
           {
+            _todData[6, 0] = _todGlobal;
+            _todData[6, 1] = _todRed;
+            _todData[6, 2] = _todGreen;
+            _todData[6, 3] = _todBlue;
+            _todData[6, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
         // Preset 8 snapshots into row 7.
         case ProjectorCommand.TODPreset8:
-          _todData[7, 0] = _todGlobal;
-          _todData[7, 1] = _todRed;
-          _todData[7, 2] = _todGreen;
-          _todData[7, 3] = _todBlue;
-          _todData[7, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string todPreset8 = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[7, 0], _todData[7, 1], _todData[7, 2], _todData[7, 3], _todData[7, 4]);
@@ -1355,15 +1350,15 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           }
           else
           {
+            _todData[7, 0] = _todGlobal;
+            _todData[7, 1] = _todRed;
+            _todData[7, 2] = _todGreen;
+            _todData[7, 3] = _todBlue;
+            _todData[7, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
         case ProjectorCommand.TODPreset9:
-          _todData[8, 0] = _todGlobal;
-          _todData[8, 1] = _todRed;
-          _todData[8, 2] = _todGreen;
-          _todData[8, 3] = _todBlue;
-          _todData[8, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string todPreset9 = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[8, 0], _todData[8, 1], _todData[8, 2], _todData[8, 3], _todData[8, 4]);
@@ -1371,16 +1366,16 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           }
           else
           {
+            _todData[8, 0] = _todGlobal;
+            _todData[8, 1] = _todRed;
+            _todData[8, 2] = _todGreen;
+            _todData[8, 3] = _todBlue;
+            _todData[8, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
         // Preset 10 uses the last row, index 9, which is TOD_PRESETS minus one.
         case ProjectorCommand.TODPreset10:
-          _todData[9, 0] = _todGlobal;
-          _todData[9, 1] = _todRed;
-          _todData[9, 2] = _todGreen;
-          _todData[9, 3] = _todBlue;
-          _todData[9, 4] = _todIR;
           if (e.Command.IsGetData)
           {
             string todPreset10 = string.Format("{0:G},{1:G},{2:G},{3:G},{4:G}", _todData[9, 0], _todData[9, 1], _todData[9, 2], _todData[9, 3], _todData[9, 4]);
@@ -1388,6 +1383,11 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
           }
           else
           {
+            _todData[9, 0] = _todGlobal;
+            _todData[9, 1] = _todRed;
+            _todData[9, 2] = _todGreen;
+            _todData[9, 3] = _todBlue;
+            _todData[9, 4] = _todIR;
             e.Response = new DataPacket(e.Command.Command, _mac);
           }
           break;
@@ -2715,7 +2715,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
     }
 
     /// <summary>
-    /// The tone values hold the live setting; each TODPresetN command copies them into its row of
+    /// The tone values hold the live setting; each TODPresetN set copies them into its row of
     /// _todData.
     /// </summary>
     public int TodGlobal
@@ -3021,7 +3021,7 @@ namespace DRATEREX.Projector.Model.Insight4KQuad3DHFR
     private int _irAddress;
     private int _compensation;
     /// <summary>
-    /// The current tone values, which TODSetting sets and the preset commands snapshot.
+    /// The current tone values, which TODSetting sets and a preset set snapshots.
     /// </summary>
     private int _todGlobal;
     private int _todRed;

@@ -150,6 +150,17 @@ namespace PlugInTests
         [InlineData(ModelType.Insight4K3D40K)]
         public void TheModalSizeAndPositionScopeRoundTrips(ModelType model) => Assert.Equal("modal Modal", InDomain(c => c.SizePositionScope(model)));
 
+        /// <summary>A TOD preset saved on the model's host, and the TOD setting changed after it, is recalled as it was saved.</summary>
+        [Theory]
+        [InlineData(ModelType.Insight4K3D120)]
+        [InlineData(ModelType.Insight4K3D240)]
+        [InlineData(ModelType.Insight4K3D360)]
+        [InlineData(ModelType.Insight4K3D40K)]
+        [InlineData(ModelType.Insight4KHead)]
+        [InlineData(ModelType.Insight4KQuad)]
+        [InlineData(ModelType.Insight4KQuad3DHFR)]
+        public void ASavedTODPresetIsRecalledAsSaved(ModelType model) => Assert.Equal("100,90,95,80,0", InDomain(c => c.RecalledTODPreset(model)));
+
         /// <summary>
         /// Insight4KQuad3DHFR writes the compensation mode as text, and the unit answers a query with that text.
         /// </summary>
@@ -277,6 +288,28 @@ namespace PlugInTests
             {
                 Ask(host, new DataPacket(ProjectorCommand.RecallMemory, 2, "00:30:07:00:00:01"));
                 return Ask(host, new DataPacket(ProjectorCommand.RecallMemory, "00:30:07:00:00:01")).GetIntegerValue().ToString();
+            }
+            finally
+            {
+                host.Close();
+            }
+        }
+
+        /// <summary>
+        /// A model's host given the TOD setting 100,90,95,80,0 and told to save preset 1, then given 50,40,40,40,0: its reply to
+        /// the recall of preset 1, in the texts that the program sends over TCP.
+        /// </summary>
+        public string RecalledTODPreset(ModelType model)
+        {
+            PlugInManager.LoadPlugIns();
+            var host = (ProjectorHost)PlugInManager.CreateProjectorHostPlugIn(model);
+            host.Connect(new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), IpAddress = "127.0.0.1", PortNo = 7193, MAC = "00:30:07:00:00:07" });
+            try
+            {
+                Ask(host, DataPacket.FromTcpCommand("*tod.setting = 100,90,95,80,0\r"));
+                Ask(host, DataPacket.FromTcpCommand("*tod.preset1\r"));
+                Ask(host, DataPacket.FromTcpCommand("*tod.setting = 50,40,40,40,0\r"));
+                return Ask(host, DataPacket.FromTcpCommand("*tod.preset1 ?\r")).Value;
             }
             finally
             {
