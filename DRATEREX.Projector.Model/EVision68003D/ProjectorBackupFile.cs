@@ -242,11 +242,12 @@ namespace DRATEREX.Projector.Model.EVision68003D
 		/// <summary>
 		/// Follows the same positional contract as ReadIntParameter but parses Value as an enum
 		/// member name, matching what the Enum overload of WriteParameter writes. An unknown name
-		/// makes Enum.Parse throw ArgumentException. On a Name mismatch it returns null.
+		/// makes Enum.Parse throw ArgumentException. On a Name mismatch it returns the enum's zero
+		/// value.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, System.Type enumType)
 		{
-			object value = null;
+			object value = Enum.ToObject(enumType, 0);
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
 			{
 				if (string.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)

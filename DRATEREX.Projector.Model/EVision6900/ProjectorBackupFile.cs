@@ -307,11 +307,11 @@ namespace DRATEREX.Projector.Model.EVision6900
 
         /// <summary>
         /// Enum.Parse reverses the member-name text written by the Enum overload of WriteParameter
-        /// and returns the value boxed; if the Name differs it returns null.
+        /// and returns the value boxed; if the Name differs it returns the enum's zero value.
         /// </summary>
         internal Object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            Object result = null;
+            Object result = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {

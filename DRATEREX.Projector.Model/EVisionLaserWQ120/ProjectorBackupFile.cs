@@ -340,11 +340,11 @@ namespace DRATEREX.Projector.Model.EVisionLaserWQ120
 		/// Follows the same positional rule as ReadIntParameter. Value holds the text written by
 		/// the Enum overload of WriteParameter, and this Enum.Parse overload matches it
 		/// case-sensitively, so renaming an enum member makes older files fail with
-		/// ArgumentException. A name mismatch returns null.
+		/// ArgumentException. A name mismatch returns the enum's zero value.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
 		{
-			object value = null;
+			object value = Enum.ToObject(enumType, 0);
 
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
 			{

@@ -299,13 +299,13 @@ namespace DRATEREX.Projector.Model.HIGHliteLaser2
         }
 
         /// <summary>
-        /// Same contract as ReadIntParameter, but a name mismatch returns null. Enum.Parse accepts
-        /// either the member name written by WriteParameter or a numeric string, and matches names
-        /// case-sensitively.
+        /// Same contract as ReadIntParameter, but a name mismatch returns the enum's zero value.
+        /// Enum.Parse accepts either the member name written by WriteParameter or a numeric string,
+        /// and matches names case-sensitively.
         /// </summary>
         internal Object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            Object value = null;
+            Object value = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {

@@ -411,13 +411,13 @@ namespace DRATEREX.Projector.Model.Insight4KLaser
 
         /// <summary>
         /// Works like ReadIntParameter but converts Value with Enum.Parse into enumType and returns
-        /// it boxed; on a Name mismatch it returns null. Enum.Parse is case-sensitive here and
-        /// accepts both member names, as written by the Enum overload, and numeric text, as written
-        /// by the int overload for Input and LampMode.
+        /// it boxed; on a Name mismatch it returns the enum's zero value. Enum.Parse is
+        /// case-sensitive here and accepts both member names, as written by the Enum overload, and
+        /// numeric text, as written by the int overload for Input and LampMode.
         /// </summary>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType)
         {
-            object value = null;
+            object value = Enum.ToObject(enumType, 0);
             if (reader.IsStartElement(ELEMENT_PARAMETER))
             {
                 if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)

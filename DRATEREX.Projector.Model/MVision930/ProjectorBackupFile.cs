@@ -297,10 +297,10 @@ namespace DRATEREX.Projector.Model.MVision930 {
 		/// <summary>
 		/// Follows the same positional rule as ReadIntParameter, but parses Value as a member name
 		/// of enumType, as written by the Enum overload of WriteParameter. A name mismatch returns
-		/// null.
+		/// the enum's zero value.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorCommand parameter, Type enumType) {
-			object returnValue = null;
+			object returnValue = Enum.ToObject(enumType, 0);
 
 			if (reader.IsStartElement(ELEMENT_PARAMETER)) {
 				if (string.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0) {

@@ -96,6 +96,32 @@ namespace PlugInTests
                 AppDomain.Unload(domain);
             }
         }
+
+        /// <summary>
+        /// A backup of another layout, whose parameters carry names that the model's reader does not expect, restores onto
+        /// its projector: each enum setting takes its first value, as each number takes 0.
+        /// </summary>
+        [Theory]
+        [InlineData(ModelType.EVision6900)]
+        [InlineData(ModelType.EVision68003D)]
+        [InlineData(ModelType.EVisionLaserWQ120)]
+        [InlineData(ModelType.HIGHliteLaser2)]
+        [InlineData(ModelType.Insight4KLaser)]
+        [InlineData(ModelType.MVision930)]
+        public void ABackupOfAnotherLayoutRestores(ModelType model)
+        {
+            var setup = new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/') + "/" };
+            AppDomain domain = AppDomain.CreateDomain("Backup", null, setup);
+            try
+            {
+                var check = (PlugInCheck)domain.CreateInstanceAndUnwrap(typeof(PlugInCheck).Assembly.FullName, typeof(PlugInCheck).FullName);
+                Assert.Equal("", check.Restore(model, "00:30:07:00:00:05", "Other"));
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+        }
     }
 
     [Collection("Network")]
@@ -506,13 +532,16 @@ namespace PlugInTests
         /// <summary>
         /// Saves a backup from a model's Projector with MAC 00:30:07:00:00:05 and restores it onto one with the given MAC.
         /// </summary>
-        public string Restore(ModelType model, string mac)
+        public string Restore(ModelType model, string mac, string renameEvery = null)
         {
             PlugInManager.LoadPlugIns();
             string file = Path.GetTempFileName();
             try
             {
                 ((Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), MAC = "00:30:07:00:00:05" })).SaveSettings(file);
+                // Another layout: every parameter carries a name that the reader does not expect.
+                if (renameEvery != null)
+                    File.WriteAllText(file, System.Text.RegularExpressions.Regex.Replace(File.ReadAllText(file), "Name=\"[^\"]*\"", "Name=\"" + renameEvery + "\""));
                 ((Projector)PlugInManager.CreateProjectorPlugIn((int)model, new ProjectorInformation { ModelID = model, Status = new ProjectorStatus(model), MAC = mac })).RestoreSettings(file);
                 return "";
             }

@@ -297,8 +297,8 @@ namespace DRATEREX.Projector.EVision68003D {
         /// <param name="enumType">Enum type.</param>
         /// <returns>Parameter value.</returns>
         internal object ReadEnumParameter(XmlTextReader reader, ProjectorParameter parameter, Type enumType) {
-            // Stays null when the element's Name does not match.
-            object result = null;
+            // Stays the enum's zero value when the element's Name does not match.
+            object result = Enum.ToObject(enumType, 0);
 
             if (reader.IsStartElement(ELEMENT_PARAMETER)) {
                 if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0) {

@@ -355,12 +355,12 @@ namespace DRATEREX.Projector.HighLiteLaser2
 		}
 
 		/// <summary>
-		/// Returns the parsed enum boxed as object, or null when the element's name does not match
-		/// the requested parameter.
+		/// Returns the parsed enum boxed as object, or the enum's zero value when the element's name
+		/// does not match the requested parameter.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorParameter parameter, Type enumType)
 		{
-			object value = null;
+			object value = Enum.ToObject(enumType, 0);
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
 			{
 				if (String.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)

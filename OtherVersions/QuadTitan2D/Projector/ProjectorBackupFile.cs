@@ -397,12 +397,12 @@ namespace DRATEREX.Projector.QuadTitan2D
 
 		/// <summary>
 		/// Same pattern as ReadIntParameter, but parses Value with Enum.Parse against enumType.
-		/// Returns null on a name mismatch, and throws ArgumentException when the text names no
-		/// member of enumType.
+		/// Returns the enum's zero value on a name mismatch, and throws ArgumentException when the
+		/// text names no member of enumType.
 		/// </summary>
 		internal object ReadEnumParameter(XmlTextReader reader, ProjectorParameter parameter, Type enumType)
 		{
-			object value	= null;
+			object value	= Enum.ToObject(enumType, 0);
 			if (reader.IsStartElement(ELEMENT_PARAMETER))
 			{
 				if (string.Compare(reader.GetAttribute(ATTRIBUTE_PARAM_NAME), parameter.ToString(), StringComparison.OrdinalIgnoreCase) == 0)
