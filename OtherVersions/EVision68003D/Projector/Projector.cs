@@ -1069,16 +1069,16 @@ namespace DRATEREX.Projector.EVision68003D
 
                     // Blanking
                     case ProjectorCommand.BlankSetL:
-                        this._blankingT = (e.Response.GetIntegerValue());
-                        break;
-                    case ProjectorCommand.BlankSetR:
-                        this._blankingB = (e.Response.GetIntegerValue());
-                        break;
-                    case ProjectorCommand.BlankSetT:
                         this._blankingL = (e.Response.GetIntegerValue());
                         break;
-                    case ProjectorCommand.BlankSetB:
+                    case ProjectorCommand.BlankSetR:
                         this._blankingR = (e.Response.GetIntegerValue());
+                        break;
+                    case ProjectorCommand.BlankSetT:
+                        this._blankingT = (e.Response.GetIntegerValue());
+                        break;
+                    case ProjectorCommand.BlankSetB:
+                        this._blankingB = (e.Response.GetIntegerValue());
                         break;
 
                     // Settings

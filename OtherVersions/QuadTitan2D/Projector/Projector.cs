@@ -727,19 +727,19 @@ namespace DRATEREX.Projector.QuadTitan2D
             switch (parameter)
             {
                 case GroupOrientation.CeilingFront:
-                    _orientation = Orientation.DesktopFront;
-                    break;
-
-                case GroupOrientation.CeilingRear:
-                    _orientation = Orientation.DesktopRear;
-                    break;
-
-                case GroupOrientation.DeskFront:
                     _orientation = Orientation.CeilingFront;
                     break;
 
-                case GroupOrientation.DeskRear:
+                case GroupOrientation.CeilingRear:
                     _orientation = Orientation.CeilingRear;
+                    break;
+
+                case GroupOrientation.DeskFront:
+                    _orientation = Orientation.DesktopFront;
+                    break;
+
+                case GroupOrientation.DeskRear:
+                    _orientation = Orientation.DesktopRear;
                     break;
             }
         }
@@ -753,16 +753,16 @@ namespace DRATEREX.Projector.QuadTitan2D
             switch (parameter)
             {
                 case GroupOrientation.CeilingFront:
-                    return 0;
-
-                case GroupOrientation.CeilingRear:
-                    return 2;
-
-                case GroupOrientation.DeskFront:
                     return 1;
 
-                case GroupOrientation.DeskRear:
+                case GroupOrientation.CeilingRear:
                     return 3;
+
+                case GroupOrientation.DeskFront:
+                    return 0;
+
+                case GroupOrientation.DeskRear:
+                    return 2;
 
                 default:
                     return -1;
