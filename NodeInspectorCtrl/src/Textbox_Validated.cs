@@ -135,23 +135,23 @@ namespace NodeInspectorCtrl
                 // coerce callback, which reads _tValue to decide on trimming.
                 _tValue = param.ValueTyp;
                 _tSemantic = (ParamTyp)param.SemanticTyp;
+                // The rule is set up before SetBinding too: the new text that SetBinding pushes into
+                // DstText is validated at once, against the new parameter's settings.
+                _ValidationRule.Init(_tValue, (ParamSettingFlag)param.SettingsFlag, param.ValueRangeInfo, _tSemantic);
                 
                 // With no Source set, the path resolves against the DataContext, which is the
                 // parameter.
                 Binding binding = new Binding("Value");
                 binding.Mode = BindingMode.OneWay;
                 SetBinding(SrcTextProperty, binding);
-
-                _ValidationRule.Init(_tValue, (ParamSettingFlag)param.SettingsFlag, param.ValueRangeInfo, _tSemantic);
             }
             else
             {
                 _tValue = ParamValTyp.undefined;
                 _tSemantic = ParamTyp.undefined;
+                _ValidationRule.Init(_tValue, ParamSettingFlag.none, null, _tSemantic);
 
                 BindingOperations.ClearBinding(this, SrcTextProperty);
-
-                _ValidationRule.Init(_tValue, ParamSettingFlag.none, null, _tSemantic);
             }
 
             // DstText is cleared only when the value type actually changes to undefined.
