@@ -319,8 +319,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D120
                 // switched off again after the write is started, so the order of these three calls
                 // matters.
                 _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "on");
-                // The write is begun asynchronously, so the "off" command that follows can go out
-                // before the parameter writes have finished.
+                // The write is queued before the "off" command that follows, and the connection
+                // sends its queue in order, so the writes go out first.
                 _selectedProjector.BeginWriteParameter(cmds.ToArray());
                 _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "off");
             }

@@ -291,9 +291,8 @@ namespace DRATEREX.Projector.Model.Insight4K3D360
                 commands.Add(ProjectorCommand.ArrayVSet);
             }
             // Edge blend is switched on, the changed dimensions are written, then blend is
-            // switched off again. The write is started with BeginWriteParameter while the toggles
-            // use SendCommand, so the "off" can be issued before the dimension writes have been
-            // sent.
+            // switched off again. BeginWriteParameter queues the writes before SendCommand queues
+            // the "off", and the connection sends its queue in order, so the writes go out first.
             if (commands.Count > 0)
             {
                 _selectedProjector.SendCommand(ProjectorCommand.EdgeBlendCommand, "on");
